@@ -1,0 +1,1315 @@
+namespace WelroZa.kalender.A3
+{
+    partial class repPhotoMonateHochQuadratA3
+    {
+        /// <summary>
+        /// Erforderliche Designervariable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Verwendete Ressourcen bereinigen.
+        /// </summary>
+        /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Vom Komponenten-Designer generierter Code
+
+        /// <summary>
+        /// Erforderliche Methode für die Designerunterstützung.
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle1 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle2 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle3 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.xrPanel1 = new DevExpress.XtraReports.UI.XRPanel();
+            this.labBildTitel = new DevExpress.XtraReports.UI.XRLabel();
+            this.labArbeitstage = new DevExpress.XtraReports.UI.XRLabel();
+            this.labFTInfos = new DevExpress.XtraReports.UI.XRLabel();
+            this.tabMonat = new DevExpress.XtraReports.UI.XRTable();
+            this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableCell11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.KW1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1MON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1DIE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1MIT = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1DON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1FRE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1SAM = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W1SON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.KW2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2MON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2DIE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2MIT = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2DON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2FRE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2SAM = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W2SON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow5 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.KW3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3MON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3DIE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3MIT = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3DON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3FRE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3SAM = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W3SON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow6 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.KW4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4MON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4DIE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4MIT = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4DON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4FRE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4SAM = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W4SON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow7 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.KW5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5MON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5DIE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5MIT = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5DON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5FRE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5SAM = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W5SON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrTableRow8 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.KW6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6MON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6DIE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6MIT = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6DON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6FRE = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6SAM = new DevExpress.XtraReports.UI.XRTableCell();
+            this.W6SON = new DevExpress.XtraReports.UI.XRTableCell();
+            this.ShapeMonat = new DevExpress.XtraReports.UI.XRShape();
+            this.labMonatJahr = new DevExpress.XtraReports.UI.XRLabel();
+            this.labDeckblattTitel = new DevExpress.XtraReports.UI.XRLabel();
+            this.labDeckblattShadow = new DevExpress.XtraReports.UI.XRLabel();
+            this.labJahr = new DevExpress.XtraReports.UI.XRLabel();
+            this.labJahrShadow = new DevExpress.XtraReports.UI.XRLabel();
+            this.shapeBildTitel = new DevExpress.XtraReports.UI.XRShape();
+            this.labWMT = new DevExpress.XtraReports.UI.XRLabel();
+            this.picPhoto = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.ShapeMonatJahr = new DevExpress.XtraReports.UI.XRShape();
+            this.JahrStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.MonatStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.TableHeader = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.TageStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.WochenStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.ATInfoStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.FTInfoStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.xrSubreport1 = new DevExpress.XtraReports.UI.XRSubreport();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.DeckblattStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.BildTitelStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.SaStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.SoStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            ((System.ComponentModel.ISupportInitialize)(this.tabMonat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // Detail
+            // 
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrPanel1});
+            this.Detail.Dpi = 96F;
+            this.Detail.HeightF = 1541.291F;
+            this.Detail.HierarchyPrintOptions.Indent = 7.559055F;
+            this.Detail.Name = "Detail";
+            this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.Detail.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.Detail_BeforePrint);
+            // 
+            // xrPanel1
+            // 
+            this.xrPanel1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.labBildTitel,
+            this.labArbeitstage,
+            this.labFTInfos,
+            this.tabMonat,
+            this.ShapeMonat,
+            this.labMonatJahr,
+            this.labDeckblattTitel,
+            this.labDeckblattShadow,
+            this.labJahr,
+            this.labJahrShadow,
+            this.shapeBildTitel,
+            this.labWMT,
+            this.picPhoto,
+            this.ShapeMonatJahr});
+            this.xrPanel1.Dpi = 96F;
+            this.xrPanel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrPanel1.Name = "xrPanel1";
+            this.xrPanel1.SizeF = new System.Drawing.SizeF(1076.409F, 1541.291F);
+            // 
+            // labBildTitel
+            // 
+            this.labBildTitel.AutoWidth = true;
+            this.labBildTitel.CanGrow = false;
+            this.labBildTitel.CanShrink = true;
+            this.labBildTitel.Dpi = 96F;
+            this.labBildTitel.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
+            this.labBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(10F, 1092F);
+            this.labBildTitel.Name = "labBildTitel";
+            this.labBildTitel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labBildTitel.SizeF = new System.Drawing.SizeF(1048F, 37F);
+            this.labBildTitel.StyleName = "BildTitelStyle";
+            this.labBildTitel.StylePriority.UseTextAlignment = false;
+            this.labBildTitel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.labBildTitel.WordWrap = false;
+            // 
+            // labArbeitstage
+            // 
+            this.labArbeitstage.CanGrow = false;
+            this.labArbeitstage.Dpi = 96F;
+            this.labArbeitstage.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labArbeitstage.LocationFloat = new DevExpress.Utils.PointFloat(196.3145F, 1503.897F);
+            this.labArbeitstage.Name = "labArbeitstage";
+            this.labArbeitstage.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labArbeitstage.SizeF = new System.Drawing.SizeF(840F, 27.39368F);
+            this.labArbeitstage.StyleName = "ATInfoStyle";
+            this.labArbeitstage.StylePriority.UseTextAlignment = false;
+            this.labArbeitstage.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // labFTInfos
+            // 
+            this.labFTInfos.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.labFTInfos.CanGrow = false;
+            this.labFTInfos.Dpi = 96F;
+            this.labFTInfos.Font = new System.Drawing.Font("Arial", 6F);
+            this.labFTInfos.LocationFloat = new DevExpress.Utils.PointFloat(196.3145F, 1440F);
+            this.labFTInfos.Multiline = true;
+            this.labFTInfos.Name = "labFTInfos";
+            this.labFTInfos.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labFTInfos.SizeF = new System.Drawing.SizeF(840F, 58.00024F);
+            this.labFTInfos.StyleName = "FTInfoStyle";
+            this.labFTInfos.StylePriority.UseBorders = false;
+            this.labFTInfos.StylePriority.UseTextAlignment = false;
+            this.labFTInfos.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // tabMonat
+            // 
+            this.tabMonat.BackColor = System.Drawing.Color.White;
+            this.tabMonat.Dpi = 96F;
+            this.tabMonat.LocationFloat = new DevExpress.Utils.PointFloat(196.3145F, 1152.477F);
+            this.tabMonat.Name = "tabMonat";
+            this.tabMonat.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow2,
+            this.xrTableRow3,
+            this.xrTableRow4,
+            this.xrTableRow5,
+            this.xrTableRow6,
+            this.xrTableRow7,
+            this.xrTableRow8});
+            this.tabMonat.SizeF = new System.Drawing.SizeF(840F, 274.5198F);
+            this.tabMonat.StylePriority.UseBackColor = false;
+            // 
+            // xrTableRow2
+            // 
+            this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell8,
+            this.xrTableCell4,
+            this.xrTableCell7,
+            this.xrTableCell5,
+            this.xrTableCell6,
+            this.xrTableCell9,
+            this.xrTableCell10,
+            this.xrTableCell11});
+            this.xrTableRow2.Dpi = 96F;
+            this.xrTableRow2.Name = "xrTableRow2";
+            this.xrTableRow2.Weight = 0.11805555555555555D;
+            // 
+            // xrTableCell8
+            // 
+            this.xrTableCell8.CanGrow = false;
+            this.xrTableCell8.Dpi = 96F;
+            this.xrTableCell8.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell8.Multiline = true;
+            this.xrTableCell8.Name = "xrTableCell8";
+            this.xrTableCell8.StyleName = "TableHeader";
+            this.xrTableCell8.StylePriority.UseTextAlignment = false;
+            this.xrTableCell8.Text = "KW\r\n";
+            this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell8.Weight = 0.11419382284226434D;
+            // 
+            // xrTableCell4
+            // 
+            this.xrTableCell4.CanGrow = false;
+            this.xrTableCell4.Dpi = 96F;
+            this.xrTableCell4.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell4.Name = "xrTableCell4";
+            this.xrTableCell4.StyleName = "TableHeader";
+            this.xrTableCell4.StylePriority.UseTextAlignment = false;
+            this.xrTableCell4.Text = "Mon";
+            this.xrTableCell4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell4.Weight = 0.13491561506619498D;
+            // 
+            // xrTableCell7
+            // 
+            this.xrTableCell7.CanGrow = false;
+            this.xrTableCell7.Dpi = 96F;
+            this.xrTableCell7.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell7.Name = "xrTableCell7";
+            this.xrTableCell7.StyleName = "TableHeader";
+            this.xrTableCell7.StylePriority.UseTextAlignment = false;
+            this.xrTableCell7.Text = "Die";
+            this.xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell7.Weight = 0.12455471713462474D;
+            // 
+            // xrTableCell5
+            // 
+            this.xrTableCell5.CanGrow = false;
+            this.xrTableCell5.Dpi = 96F;
+            this.xrTableCell5.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell5.Name = "xrTableCell5";
+            this.xrTableCell5.StyleName = "TableHeader";
+            this.xrTableCell5.StylePriority.UseTextAlignment = false;
+            this.xrTableCell5.Text = "Mit";
+            this.xrTableCell5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell5.Weight = 0.12455471713462472D;
+            // 
+            // xrTableCell6
+            // 
+            this.xrTableCell6.CanGrow = false;
+            this.xrTableCell6.Dpi = 96F;
+            this.xrTableCell6.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell6.Name = "xrTableCell6";
+            this.xrTableCell6.StyleName = "TableHeader";
+            this.xrTableCell6.StylePriority.UseTextAlignment = false;
+            this.xrTableCell6.Text = "Don";
+            this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell6.Weight = 0.12455471713462474D;
+            // 
+            // xrTableCell9
+            // 
+            this.xrTableCell9.CanGrow = false;
+            this.xrTableCell9.Dpi = 96F;
+            this.xrTableCell9.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell9.Name = "xrTableCell9";
+            this.xrTableCell9.StyleName = "TableHeader";
+            this.xrTableCell9.StylePriority.UseTextAlignment = false;
+            this.xrTableCell9.Text = "Fre";
+            this.xrTableCell9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell9.Weight = 0.12455471713462474D;
+            // 
+            // xrTableCell10
+            // 
+            this.xrTableCell10.CanGrow = false;
+            this.xrTableCell10.Dpi = 96F;
+            this.xrTableCell10.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell10.Name = "xrTableCell10";
+            this.xrTableCell10.StyleName = "TableHeader";
+            this.xrTableCell10.StylePriority.UseTextAlignment = false;
+            this.xrTableCell10.Text = "Sam";
+            this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell10.Weight = 0.12455471713462474D;
+            // 
+            // xrTableCell11
+            // 
+            this.xrTableCell11.CanGrow = false;
+            this.xrTableCell11.Dpi = 96F;
+            this.xrTableCell11.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell11.Name = "xrTableCell11";
+            this.xrTableCell11.StyleName = "TableHeader";
+            this.xrTableCell11.StylePriority.UseTextAlignment = false;
+            this.xrTableCell11.Text = "Son";
+            this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableCell11.Weight = 0.12455197177524766D;
+            // 
+            // xrTableRow3
+            // 
+            this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.KW1,
+            this.W1MON,
+            this.W1DIE,
+            this.W1MIT,
+            this.W1DON,
+            this.W1FRE,
+            this.W1SAM,
+            this.W1SON});
+            this.xrTableRow3.Dpi = 96F;
+            this.xrTableRow3.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableRow3.Name = "xrTableRow3";
+            this.xrTableRow3.StylePriority.UseFont = false;
+            this.xrTableRow3.Weight = 0.14699074074074073D;
+            // 
+            // KW1
+            // 
+            this.KW1.CanGrow = false;
+            this.KW1.Dpi = 96F;
+            this.KW1.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KW1.Name = "KW1";
+            this.KW1.StyleName = "WochenStyle";
+            this.KW1.StylePriority.UseTextAlignment = false;
+            this.KW1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.KW1.Weight = 0.11419382284226434D;
+            // 
+            // W1MON
+            // 
+            this.W1MON.CanGrow = false;
+            this.W1MON.Dpi = 96F;
+            this.W1MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1MON.Name = "W1MON";
+            this.W1MON.StyleName = "TageStyle";
+            this.W1MON.StylePriority.UseTextAlignment = false;
+            this.W1MON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1MON.Weight = 0.13491561506619498D;
+            // 
+            // W1DIE
+            // 
+            this.W1DIE.CanGrow = false;
+            this.W1DIE.Dpi = 96F;
+            this.W1DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1DIE.Name = "W1DIE";
+            this.W1DIE.StyleName = "TageStyle";
+            this.W1DIE.StylePriority.UseTextAlignment = false;
+            this.W1DIE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1DIE.Weight = 0.12455471713462474D;
+            // 
+            // W1MIT
+            // 
+            this.W1MIT.CanGrow = false;
+            this.W1MIT.Dpi = 96F;
+            this.W1MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1MIT.Name = "W1MIT";
+            this.W1MIT.StyleName = "TageStyle";
+            this.W1MIT.StylePriority.UseTextAlignment = false;
+            this.W1MIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1MIT.Weight = 0.12455471713462472D;
+            // 
+            // W1DON
+            // 
+            this.W1DON.CanGrow = false;
+            this.W1DON.Dpi = 96F;
+            this.W1DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1DON.Name = "W1DON";
+            this.W1DON.StyleName = "TageStyle";
+            this.W1DON.StylePriority.UseTextAlignment = false;
+            this.W1DON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1DON.Weight = 0.12455471713462474D;
+            // 
+            // W1FRE
+            // 
+            this.W1FRE.CanGrow = false;
+            this.W1FRE.Dpi = 96F;
+            this.W1FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1FRE.Name = "W1FRE";
+            this.W1FRE.StyleName = "TageStyle";
+            this.W1FRE.StylePriority.UseTextAlignment = false;
+            this.W1FRE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1FRE.Weight = 0.12455471713462474D;
+            // 
+            // W1SAM
+            // 
+            this.W1SAM.CanGrow = false;
+            this.W1SAM.Dpi = 96F;
+            this.W1SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1SAM.Name = "W1SAM";
+            this.W1SAM.StyleName = "SaStyle";
+            this.W1SAM.StylePriority.UseTextAlignment = false;
+            this.W1SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1SAM.Weight = 0.12455471713462474D;
+            // 
+            // W1SON
+            // 
+            this.W1SON.CanGrow = false;
+            this.W1SON.Dpi = 96F;
+            this.W1SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W1SON.Name = "W1SON";
+            this.W1SON.StyleName = "SoStyle";
+            this.W1SON.StylePriority.UseTextAlignment = false;
+            this.W1SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W1SON.Weight = 0.12455197177524766D;
+            // 
+            // xrTableRow4
+            // 
+            this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.KW2,
+            this.W2MON,
+            this.W2DIE,
+            this.W2MIT,
+            this.W2DON,
+            this.W2FRE,
+            this.W2SAM,
+            this.W2SON});
+            this.xrTableRow4.Dpi = 96F;
+            this.xrTableRow4.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableRow4.Name = "xrTableRow4";
+            this.xrTableRow4.StylePriority.UseFont = false;
+            this.xrTableRow4.Weight = 0.14699074074074073D;
+            // 
+            // KW2
+            // 
+            this.KW2.CanGrow = false;
+            this.KW2.Dpi = 96F;
+            this.KW2.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KW2.Name = "KW2";
+            this.KW2.StyleName = "WochenStyle";
+            this.KW2.StylePriority.UseTextAlignment = false;
+            this.KW2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.KW2.Weight = 0.11419382284226434D;
+            // 
+            // W2MON
+            // 
+            this.W2MON.CanGrow = false;
+            this.W2MON.Dpi = 96F;
+            this.W2MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2MON.Name = "W2MON";
+            this.W2MON.StyleName = "TageStyle";
+            this.W2MON.StylePriority.UseTextAlignment = false;
+            this.W2MON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2MON.Weight = 0.13491561506619498D;
+            // 
+            // W2DIE
+            // 
+            this.W2DIE.CanGrow = false;
+            this.W2DIE.Dpi = 96F;
+            this.W2DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2DIE.Name = "W2DIE";
+            this.W2DIE.StyleName = "TageStyle";
+            this.W2DIE.StylePriority.UseTextAlignment = false;
+            this.W2DIE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2DIE.Weight = 0.12455471713462474D;
+            // 
+            // W2MIT
+            // 
+            this.W2MIT.CanGrow = false;
+            this.W2MIT.Dpi = 96F;
+            this.W2MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2MIT.Name = "W2MIT";
+            this.W2MIT.StyleName = "TageStyle";
+            this.W2MIT.StylePriority.UseTextAlignment = false;
+            this.W2MIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2MIT.Weight = 0.12455471713462472D;
+            // 
+            // W2DON
+            // 
+            this.W2DON.CanGrow = false;
+            this.W2DON.Dpi = 96F;
+            this.W2DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2DON.Name = "W2DON";
+            this.W2DON.StyleName = "TageStyle";
+            this.W2DON.StylePriority.UseTextAlignment = false;
+            this.W2DON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2DON.Weight = 0.12455471713462474D;
+            // 
+            // W2FRE
+            // 
+            this.W2FRE.CanGrow = false;
+            this.W2FRE.Dpi = 96F;
+            this.W2FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2FRE.Name = "W2FRE";
+            this.W2FRE.StyleName = "TageStyle";
+            this.W2FRE.StylePriority.UseTextAlignment = false;
+            this.W2FRE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2FRE.Weight = 0.12455471713462474D;
+            // 
+            // W2SAM
+            // 
+            this.W2SAM.CanGrow = false;
+            this.W2SAM.Dpi = 96F;
+            this.W2SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2SAM.Name = "W2SAM";
+            this.W2SAM.StyleName = "SaStyle";
+            this.W2SAM.StylePriority.UseTextAlignment = false;
+            this.W2SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2SAM.Weight = 0.12455471713462474D;
+            // 
+            // W2SON
+            // 
+            this.W2SON.CanGrow = false;
+            this.W2SON.Dpi = 96F;
+            this.W2SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W2SON.Name = "W2SON";
+            this.W2SON.StyleName = "SoStyle";
+            this.W2SON.StylePriority.UseTextAlignment = false;
+            this.W2SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W2SON.Weight = 0.12455197177524766D;
+            // 
+            // xrTableRow5
+            // 
+            this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.KW3,
+            this.W3MON,
+            this.W3DIE,
+            this.W3MIT,
+            this.W3DON,
+            this.W3FRE,
+            this.W3SAM,
+            this.W3SON});
+            this.xrTableRow5.Dpi = 96F;
+            this.xrTableRow5.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableRow5.Name = "xrTableRow5";
+            this.xrTableRow5.StylePriority.UseFont = false;
+            this.xrTableRow5.Weight = 0.14699074074074073D;
+            // 
+            // KW3
+            // 
+            this.KW3.CanGrow = false;
+            this.KW3.Dpi = 96F;
+            this.KW3.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KW3.Name = "KW3";
+            this.KW3.StyleName = "WochenStyle";
+            this.KW3.StylePriority.UseTextAlignment = false;
+            this.KW3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.KW3.Weight = 0.11419382284226434D;
+            // 
+            // W3MON
+            // 
+            this.W3MON.CanGrow = false;
+            this.W3MON.Dpi = 96F;
+            this.W3MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3MON.Name = "W3MON";
+            this.W3MON.StyleName = "TageStyle";
+            this.W3MON.StylePriority.UseTextAlignment = false;
+            this.W3MON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3MON.Weight = 0.13491561506619498D;
+            // 
+            // W3DIE
+            // 
+            this.W3DIE.CanGrow = false;
+            this.W3DIE.Dpi = 96F;
+            this.W3DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3DIE.Name = "W3DIE";
+            this.W3DIE.StyleName = "TageStyle";
+            this.W3DIE.StylePriority.UseTextAlignment = false;
+            this.W3DIE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3DIE.Weight = 0.12455471713462474D;
+            // 
+            // W3MIT
+            // 
+            this.W3MIT.CanGrow = false;
+            this.W3MIT.Dpi = 96F;
+            this.W3MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3MIT.Name = "W3MIT";
+            this.W3MIT.StyleName = "TageStyle";
+            this.W3MIT.StylePriority.UseTextAlignment = false;
+            this.W3MIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3MIT.Weight = 0.12455471713462472D;
+            // 
+            // W3DON
+            // 
+            this.W3DON.CanGrow = false;
+            this.W3DON.Dpi = 96F;
+            this.W3DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3DON.Name = "W3DON";
+            this.W3DON.StyleName = "TageStyle";
+            this.W3DON.StylePriority.UseTextAlignment = false;
+            this.W3DON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3DON.Weight = 0.12455471713462474D;
+            // 
+            // W3FRE
+            // 
+            this.W3FRE.CanGrow = false;
+            this.W3FRE.Dpi = 96F;
+            this.W3FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3FRE.Name = "W3FRE";
+            this.W3FRE.StyleName = "TageStyle";
+            this.W3FRE.StylePriority.UseTextAlignment = false;
+            this.W3FRE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3FRE.Weight = 0.12455471713462474D;
+            // 
+            // W3SAM
+            // 
+            this.W3SAM.CanGrow = false;
+            this.W3SAM.Dpi = 96F;
+            this.W3SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3SAM.Name = "W3SAM";
+            this.W3SAM.StyleName = "SaStyle";
+            this.W3SAM.StylePriority.UseTextAlignment = false;
+            this.W3SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3SAM.Weight = 0.12455471713462474D;
+            // 
+            // W3SON
+            // 
+            this.W3SON.CanGrow = false;
+            this.W3SON.Dpi = 96F;
+            this.W3SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W3SON.Name = "W3SON";
+            this.W3SON.StyleName = "SoStyle";
+            this.W3SON.StylePriority.UseTextAlignment = false;
+            this.W3SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W3SON.Weight = 0.12455197177524766D;
+            // 
+            // xrTableRow6
+            // 
+            this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.KW4,
+            this.W4MON,
+            this.W4DIE,
+            this.W4MIT,
+            this.W4DON,
+            this.W4FRE,
+            this.W4SAM,
+            this.W4SON});
+            this.xrTableRow6.Dpi = 96F;
+            this.xrTableRow6.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableRow6.Name = "xrTableRow6";
+            this.xrTableRow6.StylePriority.UseFont = false;
+            this.xrTableRow6.Weight = 0.14699074074074073D;
+            // 
+            // KW4
+            // 
+            this.KW4.CanGrow = false;
+            this.KW4.Dpi = 96F;
+            this.KW4.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KW4.Name = "KW4";
+            this.KW4.StyleName = "WochenStyle";
+            this.KW4.StylePriority.UseTextAlignment = false;
+            this.KW4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.KW4.Weight = 0.11419382284226434D;
+            // 
+            // W4MON
+            // 
+            this.W4MON.CanGrow = false;
+            this.W4MON.Dpi = 96F;
+            this.W4MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4MON.Name = "W4MON";
+            this.W4MON.StyleName = "TageStyle";
+            this.W4MON.StylePriority.UseTextAlignment = false;
+            this.W4MON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4MON.Weight = 0.13491561506619498D;
+            // 
+            // W4DIE
+            // 
+            this.W4DIE.CanGrow = false;
+            this.W4DIE.Dpi = 96F;
+            this.W4DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4DIE.Name = "W4DIE";
+            this.W4DIE.StyleName = "TageStyle";
+            this.W4DIE.StylePriority.UseTextAlignment = false;
+            this.W4DIE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4DIE.Weight = 0.12455471713462474D;
+            // 
+            // W4MIT
+            // 
+            this.W4MIT.CanGrow = false;
+            this.W4MIT.Dpi = 96F;
+            this.W4MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4MIT.Name = "W4MIT";
+            this.W4MIT.StyleName = "TageStyle";
+            this.W4MIT.StylePriority.UseTextAlignment = false;
+            this.W4MIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4MIT.Weight = 0.12455471713462472D;
+            // 
+            // W4DON
+            // 
+            this.W4DON.CanGrow = false;
+            this.W4DON.Dpi = 96F;
+            this.W4DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4DON.Name = "W4DON";
+            this.W4DON.StyleName = "TageStyle";
+            this.W4DON.StylePriority.UseTextAlignment = false;
+            this.W4DON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4DON.Weight = 0.12455471713462474D;
+            // 
+            // W4FRE
+            // 
+            this.W4FRE.CanGrow = false;
+            this.W4FRE.Dpi = 96F;
+            this.W4FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4FRE.Name = "W4FRE";
+            this.W4FRE.StyleName = "TageStyle";
+            this.W4FRE.StylePriority.UseTextAlignment = false;
+            this.W4FRE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4FRE.Weight = 0.12455471713462474D;
+            // 
+            // W4SAM
+            // 
+            this.W4SAM.CanGrow = false;
+            this.W4SAM.Dpi = 96F;
+            this.W4SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4SAM.Name = "W4SAM";
+            this.W4SAM.StyleName = "SaStyle";
+            this.W4SAM.StylePriority.UseTextAlignment = false;
+            this.W4SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4SAM.Weight = 0.12455471713462474D;
+            // 
+            // W4SON
+            // 
+            this.W4SON.CanGrow = false;
+            this.W4SON.Dpi = 96F;
+            this.W4SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W4SON.Name = "W4SON";
+            this.W4SON.StyleName = "SoStyle";
+            this.W4SON.StylePriority.UseTextAlignment = false;
+            this.W4SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W4SON.Weight = 0.12455197177524766D;
+            // 
+            // xrTableRow7
+            // 
+            this.xrTableRow7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.KW5,
+            this.W5MON,
+            this.W5DIE,
+            this.W5MIT,
+            this.W5DON,
+            this.W5FRE,
+            this.W5SAM,
+            this.W5SON});
+            this.xrTableRow7.Dpi = 96F;
+            this.xrTableRow7.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableRow7.Name = "xrTableRow7";
+            this.xrTableRow7.StylePriority.UseFont = false;
+            this.xrTableRow7.Weight = 0.14699074074074073D;
+            // 
+            // KW5
+            // 
+            this.KW5.CanGrow = false;
+            this.KW5.Dpi = 96F;
+            this.KW5.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KW5.Name = "KW5";
+            this.KW5.StyleName = "WochenStyle";
+            this.KW5.StylePriority.UseTextAlignment = false;
+            this.KW5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.KW5.Weight = 0.11419382284226434D;
+            // 
+            // W5MON
+            // 
+            this.W5MON.CanGrow = false;
+            this.W5MON.Dpi = 96F;
+            this.W5MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5MON.Name = "W5MON";
+            this.W5MON.StyleName = "TageStyle";
+            this.W5MON.StylePriority.UseTextAlignment = false;
+            this.W5MON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5MON.Weight = 0.13491561506619498D;
+            // 
+            // W5DIE
+            // 
+            this.W5DIE.CanGrow = false;
+            this.W5DIE.Dpi = 96F;
+            this.W5DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5DIE.Name = "W5DIE";
+            this.W5DIE.StyleName = "TageStyle";
+            this.W5DIE.StylePriority.UseTextAlignment = false;
+            this.W5DIE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5DIE.Weight = 0.12455471713462474D;
+            // 
+            // W5MIT
+            // 
+            this.W5MIT.CanGrow = false;
+            this.W5MIT.Dpi = 96F;
+            this.W5MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5MIT.Name = "W5MIT";
+            this.W5MIT.StyleName = "TageStyle";
+            this.W5MIT.StylePriority.UseTextAlignment = false;
+            this.W5MIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5MIT.Weight = 0.12455471713462472D;
+            // 
+            // W5DON
+            // 
+            this.W5DON.CanGrow = false;
+            this.W5DON.Dpi = 96F;
+            this.W5DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5DON.Name = "W5DON";
+            this.W5DON.StyleName = "TageStyle";
+            this.W5DON.StylePriority.UseTextAlignment = false;
+            this.W5DON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5DON.Weight = 0.12455471713462474D;
+            // 
+            // W5FRE
+            // 
+            this.W5FRE.CanGrow = false;
+            this.W5FRE.Dpi = 96F;
+            this.W5FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5FRE.Name = "W5FRE";
+            this.W5FRE.StyleName = "TageStyle";
+            this.W5FRE.StylePriority.UseTextAlignment = false;
+            this.W5FRE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5FRE.Weight = 0.12455471713462474D;
+            // 
+            // W5SAM
+            // 
+            this.W5SAM.CanGrow = false;
+            this.W5SAM.Dpi = 96F;
+            this.W5SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5SAM.Name = "W5SAM";
+            this.W5SAM.StyleName = "SaStyle";
+            this.W5SAM.StylePriority.UseTextAlignment = false;
+            this.W5SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5SAM.Weight = 0.12455471713462474D;
+            // 
+            // W5SON
+            // 
+            this.W5SON.CanGrow = false;
+            this.W5SON.Dpi = 96F;
+            this.W5SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W5SON.Name = "W5SON";
+            this.W5SON.StyleName = "SoStyle";
+            this.W5SON.StylePriority.UseTextAlignment = false;
+            this.W5SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W5SON.Weight = 0.12455197177524766D;
+            // 
+            // xrTableRow8
+            // 
+            this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.KW6,
+            this.W6MON,
+            this.W6DIE,
+            this.W6MIT,
+            this.W6DON,
+            this.W6FRE,
+            this.W6SAM,
+            this.W6SON});
+            this.xrTableRow8.Dpi = 96F;
+            this.xrTableRow8.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableRow8.Name = "xrTableRow8";
+            this.xrTableRow8.StylePriority.UseFont = false;
+            this.xrTableRow8.Weight = 0.14699074074074073D;
+            // 
+            // KW6
+            // 
+            this.KW6.CanGrow = false;
+            this.KW6.Dpi = 96F;
+            this.KW6.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KW6.Name = "KW6";
+            this.KW6.StyleName = "WochenStyle";
+            this.KW6.StylePriority.UseTextAlignment = false;
+            this.KW6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.KW6.Weight = 0.11419382284226434D;
+            // 
+            // W6MON
+            // 
+            this.W6MON.CanGrow = false;
+            this.W6MON.Dpi = 96F;
+            this.W6MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6MON.Name = "W6MON";
+            this.W6MON.StyleName = "TageStyle";
+            this.W6MON.StylePriority.UseTextAlignment = false;
+            this.W6MON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6MON.Weight = 0.13491561506619498D;
+            // 
+            // W6DIE
+            // 
+            this.W6DIE.CanGrow = false;
+            this.W6DIE.Dpi = 96F;
+            this.W6DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6DIE.Name = "W6DIE";
+            this.W6DIE.StyleName = "TageStyle";
+            this.W6DIE.StylePriority.UseTextAlignment = false;
+            this.W6DIE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6DIE.Weight = 0.12455471713462474D;
+            // 
+            // W6MIT
+            // 
+            this.W6MIT.CanGrow = false;
+            this.W6MIT.Dpi = 96F;
+            this.W6MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6MIT.Name = "W6MIT";
+            this.W6MIT.StyleName = "TageStyle";
+            this.W6MIT.StylePriority.UseTextAlignment = false;
+            this.W6MIT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6MIT.Weight = 0.12455471713462472D;
+            // 
+            // W6DON
+            // 
+            this.W6DON.CanGrow = false;
+            this.W6DON.Dpi = 96F;
+            this.W6DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6DON.Name = "W6DON";
+            this.W6DON.StyleName = "TageStyle";
+            this.W6DON.StylePriority.UseTextAlignment = false;
+            this.W6DON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6DON.Weight = 0.12455471713462474D;
+            // 
+            // W6FRE
+            // 
+            this.W6FRE.CanGrow = false;
+            this.W6FRE.Dpi = 96F;
+            this.W6FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6FRE.Name = "W6FRE";
+            this.W6FRE.StyleName = "TageStyle";
+            this.W6FRE.StylePriority.UseTextAlignment = false;
+            this.W6FRE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6FRE.Weight = 0.12455471713462474D;
+            // 
+            // W6SAM
+            // 
+            this.W6SAM.CanGrow = false;
+            this.W6SAM.Dpi = 96F;
+            this.W6SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6SAM.Name = "W6SAM";
+            this.W6SAM.StyleName = "SaStyle";
+            this.W6SAM.StylePriority.UseTextAlignment = false;
+            this.W6SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6SAM.Weight = 0.12455471713462474D;
+            // 
+            // W6SON
+            // 
+            this.W6SON.CanGrow = false;
+            this.W6SON.Dpi = 96F;
+            this.W6SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.W6SON.Name = "W6SON";
+            this.W6SON.StyleName = "SoStyle";
+            this.W6SON.StylePriority.UseTextAlignment = false;
+            this.W6SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.W6SON.Weight = 0.12455197177524766D;
+            // 
+            // ShapeMonat
+            // 
+            this.ShapeMonat.Dpi = 96F;
+            this.ShapeMonat.FillColor = System.Drawing.Color.OldLace;
+            this.ShapeMonat.LineWidth = 0;
+            this.ShapeMonat.LocationFloat = new DevExpress.Utils.PointFloat(180.31F, 1142.47F);
+            this.ShapeMonat.Name = "ShapeMonat";
+            shapeRectangle1.Fillet = 25;
+            this.ShapeMonat.Shape = shapeRectangle1;
+            this.ShapeMonat.SizeF = new System.Drawing.SizeF(880F, 398F);
+            // 
+            // labMonatJahr
+            // 
+            this.labMonatJahr.Angle = 90F;
+            this.labMonatJahr.CanGrow = false;
+            this.labMonatJahr.Dpi = 96F;
+            this.labMonatJahr.Font = new System.Drawing.Font("Arial", 54F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labMonatJahr.LocationFloat = new DevExpress.Utils.PointFloat(15F, 1152.477F);
+            this.labMonatJahr.Multiline = true;
+            this.labMonatJahr.Name = "labMonatJahr";
+            this.labMonatJahr.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labMonatJahr.SizeF = new System.Drawing.SizeF(145.2F, 378F);
+            this.labMonatJahr.StyleName = "MonatStyle";
+            this.labMonatJahr.StylePriority.UseTextAlignment = false;
+            this.labMonatJahr.Text = "2018";
+            this.labMonatJahr.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // labDeckblattTitel
+            // 
+            this.labDeckblattTitel.CanGrow = false;
+            this.labDeckblattTitel.Dpi = 96F;
+            this.labDeckblattTitel.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labDeckblattTitel.KeepTogether = true;
+            this.labDeckblattTitel.LocationFloat = new DevExpress.Utils.PointFloat(32.41931F, 1309.76F);
+            this.labDeckblattTitel.Multiline = true;
+            this.labDeckblattTitel.Name = "labDeckblattTitel";
+            this.labDeckblattTitel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labDeckblattTitel.SizeF = new System.Drawing.SizeF(980.874F, 177.1132F);
+            this.labDeckblattTitel.StyleName = "DeckblattStyle";
+            this.labDeckblattTitel.StylePriority.UseTextAlignment = false;
+            this.labDeckblattTitel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            this.labDeckblattTitel.Visible = false;
+            // 
+            // labDeckblattShadow
+            // 
+            this.labDeckblattShadow.CanGrow = false;
+            this.labDeckblattShadow.Dpi = 96F;
+            this.labDeckblattShadow.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labDeckblattShadow.KeepTogether = true;
+            this.labDeckblattShadow.LocationFloat = new DevExpress.Utils.PointFloat(40.57F, 1309.76F);
+            this.labDeckblattShadow.Multiline = true;
+            this.labDeckblattShadow.Name = "labDeckblattShadow";
+            this.labDeckblattShadow.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labDeckblattShadow.SizeF = new System.Drawing.SizeF(980.8743F, 178.4441F);
+            this.labDeckblattShadow.StyleName = "DeckblattStyle";
+            this.labDeckblattShadow.StylePriority.UseTextAlignment = false;
+            this.labDeckblattShadow.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            this.labDeckblattShadow.Visible = false;
+            // 
+            // labJahr
+            // 
+            this.labJahr.CanGrow = false;
+            this.labJahr.Dpi = 96F;
+            this.labJahr.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold);
+            this.labJahr.KeepTogether = true;
+            this.labJahr.LocationFloat = new DevExpress.Utils.PointFloat(30.56995F, 1101.113F);
+            this.labJahr.Name = "labJahr";
+            this.labJahr.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labJahr.SizeF = new System.Drawing.SizeF(1001.924F, 151.1802F);
+            this.labJahr.StyleName = "JahrStyle";
+            this.labJahr.StylePriority.UseTextAlignment = false;
+            this.labJahr.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.labJahr.Visible = false;
+            // 
+            // labJahrShadow
+            // 
+            this.labJahrShadow.CanGrow = false;
+            this.labJahrShadow.Dpi = 96F;
+            this.labJahrShadow.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold);
+            this.labJahrShadow.KeepTogether = true;
+            this.labJahrShadow.LocationFloat = new DevExpress.Utils.PointFloat(41.57F, 1093.48F);
+            this.labJahrShadow.Name = "labJahrShadow";
+            this.labJahrShadow.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labJahrShadow.SizeF = new System.Drawing.SizeF(1004.845F, 151.18F);
+            this.labJahrShadow.StyleName = "JahrStyle";
+            this.labJahrShadow.StylePriority.UseTextAlignment = false;
+            this.labJahrShadow.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.labJahrShadow.Visible = false;
+            // 
+            // shapeBildTitel
+            // 
+            this.shapeBildTitel.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.shapeBildTitel.Dpi = 96F;
+            this.shapeBildTitel.FillColor = System.Drawing.Color.MediumAquamarine;
+            this.shapeBildTitel.ForeColor = System.Drawing.Color.MediumAquamarine;
+            this.shapeBildTitel.LineWidth = 0;
+            this.shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(10F, 1085F);
+            this.shapeBildTitel.Name = "shapeBildTitel";
+            shapeRectangle2.Fillet = 80;
+            this.shapeBildTitel.Shape = shapeRectangle2;
+            this.shapeBildTitel.SizeF = new System.Drawing.SizeF(1050.314F, 51.46356F);
+            this.shapeBildTitel.StylePriority.UseBorders = false;
+            this.shapeBildTitel.StylePriority.UseForeColor = false;
+            // 
+            // labWMT
+            // 
+            this.labWMT.Dpi = 96F;
+            this.labWMT.Font = new System.Drawing.Font("Arial Narrow", 80.25F);
+            this.labWMT.ForeColor = System.Drawing.Color.Silver;
+            this.labWMT.LocationFloat = new DevExpress.Utils.PointFloat(41.57469F, 26.41998F);
+            this.labWMT.Name = "labWMT";
+            this.labWMT.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
+            this.labWMT.SizeF = new System.Drawing.SizeF(990.9192F, 76.95273F);
+            this.labWMT.StylePriority.UseFont = false;
+            this.labWMT.StylePriority.UseForeColor = false;
+            this.labWMT.StylePriority.UseTextAlignment = false;
+            this.labWMT.Text = "www.calendar-designer.example";
+            this.labWMT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // picPhoto
+            // 
+            this.picPhoto.BorderColor = System.Drawing.Color.White;
+            this.picPhoto.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.picPhoto.Dpi = 96F;
+            this.picPhoto.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.picPhoto.Name = "picPhoto";
+            this.picPhoto.SizeF = new System.Drawing.SizeF(1076.41F, 1076.41F);
+            this.picPhoto.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.picPhoto.StylePriority.UseBorderColor = false;
+            this.picPhoto.StylePriority.UseBorders = false;
+            // 
+            // ShapeMonatJahr
+            // 
+            this.ShapeMonatJahr.Dpi = 96F;
+            this.ShapeMonatJahr.FillColor = System.Drawing.Color.OldLace;
+            this.ShapeMonatJahr.LineWidth = 0;
+            this.ShapeMonatJahr.LocationFloat = new DevExpress.Utils.PointFloat(10F, 1142.473F);
+            this.ShapeMonatJahr.Name = "ShapeMonatJahr";
+            shapeRectangle3.Fillet = 25;
+            this.ShapeMonatJahr.Shape = shapeRectangle3;
+            this.ShapeMonatJahr.SizeF = new System.Drawing.SizeF(154.686F, 398F);
+            // 
+            // JahrStyle
+            // 
+            this.JahrStyle.Name = "JahrStyle";
+            this.JahrStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // MonatStyle
+            // 
+            this.MonatStyle.Name = "MonatStyle";
+            this.MonatStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // TableHeader
+            // 
+            this.TableHeader.Name = "TableHeader";
+            this.TableHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // TageStyle
+            // 
+            this.TageStyle.Name = "TageStyle";
+            this.TageStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // WochenStyle
+            // 
+            this.WochenStyle.Name = "WochenStyle";
+            this.WochenStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // ATInfoStyle
+            // 
+            this.ATInfoStyle.Name = "ATInfoStyle";
+            this.ATInfoStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // FTInfoStyle
+            // 
+            this.FTInfoStyle.Name = "FTInfoStyle";
+            this.FTInfoStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // topMarginBand1
+            // 
+            this.topMarginBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrSubreport1});
+            this.topMarginBand1.Dpi = 96F;
+            this.topMarginBand1.HeightF = 22.67717F;
+            this.topMarginBand1.Name = "topMarginBand1";
+            // 
+            // xrSubreport1
+            // 
+            this.xrSubreport1.Dpi = 96F;
+            this.xrSubreport1.LocationFloat = new DevExpress.Utils.PointFloat(314F, 19F);
+            this.xrSubreport1.Name = "xrSubreport1";
+            this.xrSubreport1.SizeF = new System.Drawing.SizeF(11F, 2F);
+            // 
+            // bottomMarginBand1
+            // 
+            this.bottomMarginBand1.Dpi = 96F;
+            this.bottomMarginBand1.HeightF = 22.67717F;
+            this.bottomMarginBand1.Name = "bottomMarginBand1";
+            // 
+            // DeckblattStyle
+            // 
+            this.DeckblattStyle.Name = "DeckblattStyle";
+            this.DeckblattStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // BildTitelStyle
+            // 
+            this.BildTitelStyle.Name = "BildTitelStyle";
+            this.BildTitelStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // SaStyle
+            // 
+            this.SaStyle.Name = "SaStyle";
+            this.SaStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // SoStyle
+            // 
+            this.SoStyle.Name = "SoStyle";
+            this.SoStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 96F);
+            // 
+            // repPhotoMonateHochQuadratA3
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail,
+            this.topMarginBand1,
+            this.bottomMarginBand1});
+            this.BorderWidth = 8F;
+            this.Dpi = 96F;
+            this.Margins = new System.Drawing.Printing.Margins(23, 23, 23, 23);
+            this.PageHeight = 1587;
+            this.PageWidth = 1123;
+            this.PaperKind = System.Drawing.Printing.PaperKind.A3;
+            this.ReportUnit = DevExpress.XtraReports.UI.ReportUnit.Pixels;
+            this.SnapGridSize = 9.448819F;
+            this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
+            this.JahrStyle,
+            this.MonatStyle,
+            this.TableHeader,
+            this.TageStyle,
+            this.WochenStyle,
+            this.ATInfoStyle,
+            this.FTInfoStyle,
+            this.DeckblattStyle,
+            this.BildTitelStyle,
+            this.SaStyle,
+            this.SoStyle});
+            this.Version = "21.2";
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.RepPhotoMonate_BeforePrint);
+            ((System.ComponentModel.ISupportInitialize)(this.tabMonat)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraReports.UI.DetailBand Detail;
+        private DevExpress.XtraReports.UI.XRPictureBox picPhoto;
+        private DevExpress.XtraReports.UI.XRTable tabMonat;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell7;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell5;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell6;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell9;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell10;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell11;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow3;
+        private DevExpress.XtraReports.UI.XRTableCell KW1;
+        private DevExpress.XtraReports.UI.XRTableCell W1MON;
+        private DevExpress.XtraReports.UI.XRTableCell W1DIE;
+        private DevExpress.XtraReports.UI.XRTableCell W1MIT;
+        private DevExpress.XtraReports.UI.XRTableCell W1DON;
+        private DevExpress.XtraReports.UI.XRTableCell W1FRE;
+        private DevExpress.XtraReports.UI.XRTableCell W1SAM;
+        private DevExpress.XtraReports.UI.XRTableCell W1SON;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow4;
+        private DevExpress.XtraReports.UI.XRTableCell KW2;
+        private DevExpress.XtraReports.UI.XRTableCell W2MON;
+        private DevExpress.XtraReports.UI.XRTableCell W2DIE;
+        private DevExpress.XtraReports.UI.XRTableCell W2MIT;
+        private DevExpress.XtraReports.UI.XRTableCell W2DON;
+        private DevExpress.XtraReports.UI.XRTableCell W2FRE;
+        private DevExpress.XtraReports.UI.XRTableCell W2SAM;
+        private DevExpress.XtraReports.UI.XRTableCell W2SON;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow5;
+        private DevExpress.XtraReports.UI.XRTableCell KW3;
+        private DevExpress.XtraReports.UI.XRTableCell W3MON;
+        private DevExpress.XtraReports.UI.XRTableCell W3DIE;
+        private DevExpress.XtraReports.UI.XRTableCell W3MIT;
+        private DevExpress.XtraReports.UI.XRTableCell W3DON;
+        private DevExpress.XtraReports.UI.XRTableCell W3FRE;
+        private DevExpress.XtraReports.UI.XRTableCell W3SAM;
+        private DevExpress.XtraReports.UI.XRTableCell W3SON;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow6;
+        private DevExpress.XtraReports.UI.XRTableCell KW4;
+        private DevExpress.XtraReports.UI.XRTableCell W4MON;
+        private DevExpress.XtraReports.UI.XRTableCell W4DIE;
+        private DevExpress.XtraReports.UI.XRTableCell W4MIT;
+        private DevExpress.XtraReports.UI.XRTableCell W4DON;
+        private DevExpress.XtraReports.UI.XRTableCell W4FRE;
+        private DevExpress.XtraReports.UI.XRTableCell W4SAM;
+        private DevExpress.XtraReports.UI.XRTableCell W4SON;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow7;
+        private DevExpress.XtraReports.UI.XRTableCell KW5;
+        private DevExpress.XtraReports.UI.XRTableCell W5MON;
+        private DevExpress.XtraReports.UI.XRTableCell W5DIE;
+        private DevExpress.XtraReports.UI.XRTableCell W5MIT;
+        private DevExpress.XtraReports.UI.XRTableCell W5DON;
+        private DevExpress.XtraReports.UI.XRTableCell W5FRE;
+        private DevExpress.XtraReports.UI.XRTableCell W5SAM;
+        private DevExpress.XtraReports.UI.XRTableCell W5SON;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRow8;
+        private DevExpress.XtraReports.UI.XRTableCell KW6;
+        private DevExpress.XtraReports.UI.XRTableCell W6MON;
+        private DevExpress.XtraReports.UI.XRTableCell W6DIE;
+        private DevExpress.XtraReports.UI.XRTableCell W6MIT;
+        private DevExpress.XtraReports.UI.XRTableCell W6DON;
+        private DevExpress.XtraReports.UI.XRTableCell W6FRE;
+        private DevExpress.XtraReports.UI.XRTableCell W6SAM;
+        private DevExpress.XtraReports.UI.XRTableCell W6SON;
+        private DevExpress.XtraReports.UI.XRLabel labArbeitstage;
+        private DevExpress.XtraReports.UI.XRLabel labFTInfos;
+        private DevExpress.XtraReports.UI.XRLabel labJahr;
+        private DevExpress.XtraReports.UI.XRControlStyle JahrStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle MonatStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle TableHeader;
+        private DevExpress.XtraReports.UI.XRControlStyle TageStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle WochenStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle ATInfoStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle FTInfoStyle;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel1;
+        private DevExpress.XtraReports.UI.XRSubreport xrSubreport1;
+        private DevExpress.XtraReports.UI.XRLabel labDeckblattTitel;
+        private DevExpress.XtraReports.UI.XRLabel labWMT;
+        private DevExpress.XtraReports.UI.XRControlStyle DeckblattStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle BildTitelStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle SaStyle;
+        private DevExpress.XtraReports.UI.XRControlStyle SoStyle;
+        private DevExpress.XtraReports.UI.XRShape shapeBildTitel;
+        private DevExpress.XtraReports.UI.XRLabel labBildTitel;
+        private DevExpress.XtraReports.UI.XRLabel labMonatJahr;
+        private DevExpress.XtraReports.UI.XRShape ShapeMonat;
+        private DevExpress.XtraReports.UI.XRLabel labJahrShadow;
+        private DevExpress.XtraReports.UI.XRLabel labDeckblattShadow;
+        private DevExpress.XtraReports.UI.XRShape ShapeMonatJahr;
+    }
+}

@@ -1,0 +1,1805 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.Resources;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using calvitec.backgrounds;
+using DevExpress.XtraPrinting.Shape;
+using DevExpress.Utils;
+
+namespace WelroZa.kalender.A3
+{
+    /// <summary>
+    /// One data record prints one page. The detail band is 4078 high, and the A3 page leaves 4080
+    /// between its 60 top and bottom margins, in tenths of a millimetre at 254 dpi. A record with
+    /// Monat 0 is the cover page; Monat 1 to 12 are the month pages.
+    /// </summary>
+    public class repPhotoMonateVollHochKastenA3 : DevExpress.XtraReports.UI.XtraReport
+    {
+        private readonly bool _bDeft;
+        private readonly bool _bAtft;
+        private readonly bool _bChft;
+        private readonly bool _bPfti;
+        private readonly bool _bPft;
+        private readonly bool _bCbg;
+        private readonly string _szEventGruppe;
+        /// <summary>
+        /// This is the usable width in tenths of a millimetre: PageWidth 2970 minus margins 61 and
+        /// 61 gives 2848, the width of xrPanel1 and picPhoto.
+        /// </summary>
+        private float _iReportWidth;
+        private readonly bool _bCustomLink;
+        private readonly string _szLinkText;
+        private readonly string _szFontDeckblatt;
+        private readonly string _szFontMonat;
+        private readonly string _szFontWoche;
+        private readonly string _szFontKalendertage;
+        private readonly string _szFontAtInfo;
+        private readonly string _szFontTagenamen;
+        private readonly string _szFontFtInfo;
+        private readonly string _szFontSa;
+        private readonly string _szFontSo;
+        private readonly string _szFontFt;
+        private readonly string _szFontEft;
+        private readonly string _szBildFont;
+        private readonly Color _cColorDeckblatt;
+        private readonly Color _cColorMonat;
+        private readonly Color _cColorWoche;
+        private readonly Color _cColorKalendertage;
+        private readonly Color _cColorAtInfo;
+        private readonly Color _cColorTagenamen;
+        private readonly Color _cColorFtInfo;
+        private readonly Color _cColorSa;
+        private readonly Color _cColorSo;
+        private readonly Color _cColorFt;
+        private readonly Color _cColorEft;
+        private readonly Color _bildColor;
+        private readonly Color _cbildbgcolor;
+        private readonly Color _bildBgColor;
+        private readonly Color _cColorDesignElement1;
+        private readonly Color _cColorDesignElement2;
+        private readonly Color _cColorDesignElement3;
+        private readonly Color _cColorDesignElement4;
+        private readonly Color _cColorDesignElement5;
+        private readonly Color _cColorDesignElement6;
+        private readonly Color _cColorDesignElement7;
+        private readonly Color _cColorDesignElement8;
+        private readonly Color _cColorDesignElement9;
+        private readonly Color _cColorDesignElement10;
+        private readonly Color _cColorDesignElement11;
+        private readonly Color _cColorDesignElement12;
+        private readonly Color _cColorDesignElement13;
+        private readonly bool _bBildSize;
+
+        /// <summary>
+        /// This is used as the alpha channel of every design color, so it must lie between 0 and
+        /// 255.
+        /// </summary>
+        private readonly int _iDesignTransparenz;
+        private readonly int _iBg;
+        private System.Drawing.Image _imgBackground;
+        /// <summary>
+        /// Textures are looked up in the assembly that defines CalvitecBackgrounds, under the
+        /// base name calvitec.backgrounds.images.
+        /// </summary>
+        private readonly System.Resources.ResourceManager _mResourceManager = new System.Resources.ResourceManager(
+                "calvitec.backgrounds.images",
+                System.Reflection.Assembly.GetAssembly(typeof(CalvitecBackgrounds))
+                );
+
+        #region "Initialize"
+        //Initialize this report with it's options
+        public repPhotoMonateVollHochKastenA3(bool deft, bool atft, bool chft, bool bPft, bool bPfti, string eventGruppe, string fontDeckblatt, string fontMonat, string fontKalendertage, string fontTagenamen, string fontSa, string fontSo, string fontFt, string fontEft, string bildfont, string fontFtInfo, string fontAtInfo, Color bildColor, Color bildBgColor, Color colorDeckblatt, Color colorMonat, Color colorWoche, Color colorKalendertage, Color colorTagenamen, Color colorFtInfo, Color colorAtInfo, Color colorSa, Color colorSo, Color colorFt, Color colorEft, bool bBildSize, Color colorDesignElement1, Color colorDesignElement2, Color colorDesignElement3, Color colorDesignElement4, Color colorDesignElement5, Color colorDesignElement6, Color colorDesignElement7, Color colorDesignElement8, Color colorDesignElement9, Color colorDesignElement10, Color colorDesignElement11, Color colorDesignElement12, Color colorDesignElement13, int designTransparenz, bool cbg, int bg, bool showLink, string linkText)
+        {
+            // Options are only stored here. Fonts are built from these names and colors are
+            // applied when the report prints, in the two BeforePrint handlers.
+            _bDeft = deft;
+            _bAtft = atft;
+            _bChft = chft;
+            _bPft = bPft;
+            _bPfti = bPfti;
+            _szEventGruppe = eventGruppe;
+            _szFontDeckblatt = fontDeckblatt;
+            _szFontMonat = fontMonat;
+            _szFontKalendertage = fontKalendertage;
+            _szFontTagenamen = fontTagenamen;
+            _szFontSa = fontSa;
+            _szFontSo = fontSo;
+            _szFontFt = fontFt;
+            _szFontEft = fontEft;
+            _szBildFont = bildfont;
+            _szFontFtInfo = fontFtInfo;
+            _szFontAtInfo = fontAtInfo;
+            _bildColor = bildColor;
+            _bildBgColor = bildBgColor;
+            _cColorDeckblatt = colorDeckblatt;
+            _cColorMonat = colorMonat;
+            _cColorWoche = colorWoche;
+            _cColorKalendertage = colorKalendertage;
+            _cColorTagenamen = colorTagenamen;
+            _cColorFtInfo = colorFtInfo;
+            _cColorAtInfo = colorAtInfo;
+            _cColorSa = colorSa;
+            _cColorSo = colorSo;
+            _cColorFt = colorFt;
+            _cColorEft = colorEft;
+            _bBildSize = bBildSize;
+            _cColorDesignElement1 = colorDesignElement1;
+            _cColorDesignElement2 = colorDesignElement2;
+            _cColorDesignElement3 = colorDesignElement3;
+            _cColorDesignElement4 = colorDesignElement4;
+            _cColorDesignElement5 = colorDesignElement5;
+            _cColorDesignElement6 = colorDesignElement6;
+            _cColorDesignElement7 = colorDesignElement7;
+            _cColorDesignElement8 = colorDesignElement8;
+            _cColorDesignElement9 = colorDesignElement9;
+            _cColorDesignElement10 = colorDesignElement10;
+            _cColorDesignElement11 = colorDesignElement11;
+            _cColorDesignElement12 = colorDesignElement12;
+            _cColorDesignElement13 = colorDesignElement13;
+            _iDesignTransparenz = designTransparenz;
+            _bCbg = cbg;
+            _iBg = bg;
+            _bCustomLink = showLink;
+            _szLinkText = linkText;
+
+            InitializeComponent();
+        }
+        #endregion
+
+        #region "Events"
+        // the report is loaded always at this position
+        // we can set the colors here
+        private void Detail_BeforePrint(object sender, PrintEventArgs e)
+        {
+            labMonat.ForeColor = _cColorMonat;
+            labMonatJahr.ForeColor = _cColorMonat;
+            labArbeitstage.ForeColor = _cColorAtInfo;
+            labFTInfos.ForeColor = _cColorFtInfo;
+            labDeckblattTitel.ForeColor = _cColorDeckblatt;
+            labJahr.ForeColor = _cColorDeckblatt;
+            shapeBildTitel.ForeColor = _bildBgColor;
+            shapeBildTitel.FillColor = _bildBgColor;
+            labBildTitel.ForeColor = _bildColor;
+
+            // Convert.ToInt32 returns 0 for null, so a record without Monat prints as the cover
+            // page.
+            int iAktuellesJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
+            int iAktuellerMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
+            DateTime dDatum;
+
+            // A null photo leaves the picture box empty on that page.
+            System.Drawing.Image imgMonatsBild = (System.Drawing.Image)GetCurrentColumnValue("Photo");
+            int iAnzCh = 0;
+            int iAnzAt = 0;
+            int iAnzPi = 0;
+            int iAnzAtG = 0;
+            int iAnzPiG = 0;
+            int iAnzChG = 0;
+            bool bFeiertag = false;
+            bool bFreeDay = false;
+            string szFtDatum = "";
+            string szFtTitel = "";
+            string szDeTitel = "";
+            string szAtTitel = "";
+            string szChTitel = "";
+            string szPfti = "";
+
+            bool bMehrereFeiertage = false;
+            int iMehrereFeiertage = 0;
+            int iKw = 1; // first row of table is header; first kalender week is second row!
+
+            // Style fonts are rebuilt from the configured names on every record at fixed point
+            // sizes. A control uses its style's font unless its StylePriority.UseFont is false.
+            MonatStyle.Font = new System.Drawing.Font(_szFontMonat, 38, System.Drawing.FontStyle.Bold);
+            TableHeader.Font = new System.Drawing.Font(_szFontTagenamen, 16, System.Drawing.FontStyle.Bold);
+            TageStyle.Font = new System.Drawing.Font(_szFontKalendertage, 22, System.Drawing.FontStyle.Bold);
+            WochenStyle.Font = new System.Drawing.Font(_szFontWoche, 22, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+            ATInfoStyle.Font = new System.Drawing.Font(_szFontAtInfo, 14, System.Drawing.FontStyle.Regular);
+            JahrStyle.Font = new System.Drawing.Font(_szFontDeckblatt, 224, System.Drawing.FontStyle.Bold);
+            FTInfoStyle.Font = new System.Drawing.Font(_szFontFtInfo, 14, System.Drawing.FontStyle.Regular);
+            BildTitelStyle.Font = new System.Drawing.Font(_szBildFont, 22, System.Drawing.FontStyle.Bold);
+            DeckblattStyle.Font = new System.Drawing.Font(_szFontDeckblatt, 120, FontStyle.Bold);
+
+            SaStyle.Font = new System.Drawing.Font(_szFontSa, 22, System.Drawing.FontStyle.Bold);
+            SoStyle.Font = new System.Drawing.Font(_szFontSo, 22, System.Drawing.FontStyle.Bold);
+
+            // Visibility is restored on every record because the cover page hides these controls
+            // and the next month reuses them.
+            tabMonat.Visible = true;
+            labMonat.Visible = true;
+            labMonatJahr.Visible = true;
+            labJahr.Visible = false;
+            labJahrShadow.Visible = false;
+            labFTInfos.Visible = true;
+            labArbeitstage.Visible = true;
+            labDeckblattTitel.Visible = false;
+            labBildTitel.Visible = true;
+            shapeBildTitel.Visible = true;
+            ShapeMonat.Visible = true;
+            labDeckblattShadow.Visible = false;
+
+            System.Drawing.Color cTableCellBgColor;
+            // Month 0 is the cover and 12 falls to default, so each of the thirteen pages gets its
+            // own design color, with _iDesignTransparenz as alpha. Color.FromArgb throws if that
+            // alpha is outside 0 to 255.
+            switch (iAktuellerMonat)
+            {
+                case 0:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
+                    break;
+                case 1:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
+                    break;
+                case 2:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
+                    break;
+                case 3:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
+                    break;
+                case 4:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
+                    break;
+                case 5:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
+                    break;
+                case 6:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
+                    break;
+                case 7:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
+                    break;
+                case 8:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
+                    break;
+                case 9:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
+                    break;
+                case 10:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
+                    break;
+                case 11:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
+                    break;
+                default:
+                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
+                    break;
+            }
+            // The same tinted color fills the month box and colors both cover shadow labels.
+            ShapeMonat.FillColor = cTableCellBgColor;
+            labJahrShadow.ForeColor = cTableCellBgColor;
+            labDeckblattShadow.ForeColor = cTableCellBgColor;
+
+            // The same controls print every month, so each grid row's text and colors are reset
+            // before filling; otherwise the previous month's numbers and holiday colors would
+            // remain. Row 0 is the header, column 0 the week number, columns 1 to 5 weekdays, 6
+            // Saturday and 7 Sunday.
+            for (int m = 0; m < 7; m++)
+            {
+                for (int n = 0; n < 8; n++)
+                {
+                    if (m == 0)
+                    {
+                        tabMonat.Rows[m].Cells[n].ForeColor = _cColorTagenamen;
+                        tabMonat.Rows[m].Cells[n].BackColor = System.Drawing.Color.Transparent;
+                    }
+                    else
+                    {
+                        if (n == 0)
+                        {
+                            tabMonat.Rows[m].Cells[n].ForeColor = _cColorWoche;
+                            tabMonat.Rows[m].Cells[n].BackColor = System.Drawing.Color.Transparent;
+                        }
+                        if (n > 0 && n < 6)
+                        {
+                            // This re-enables the style font that a holiday or custom event on an
+                            // earlier page switched off for this cell.
+                            tabMonat.Rows[m].Cells[n].StylePriority.UseFont = true;
+                            tabMonat.Rows[m].Cells[n].ForeColor = _cColorKalendertage;
+                            tabMonat.Rows[m].Cells[n].BackColor = System.Drawing.Color.Transparent;
+                        }
+                        tabMonat.Rows[m].Cells[n].Text = "";
+                    }
+                }
+                if (m > 0)
+                {
+                    tabMonat.Rows[m].Cells[6].BackColor = System.Drawing.Color.Transparent;
+                    tabMonat.Rows[m].Cells[7].BackColor = System.Drawing.Color.Transparent;
+                    tabMonat.Rows[m].Cells[6].ForeColor = _cColorSa;
+                    tabMonat.Rows[m].Cells[7].ForeColor = _cColorSo;
+                }
+            }
+
+            picPhoto.Image = imgMonatsBild;
+            // Month 0 is the cover page. The grid, month labels, tinted box and photo-title pill
+            // are hidden, and the year and BildTitel are printed instead.
+            if (iAktuellerMonat == 0)
+            {
+                // titel-seite
+                tabMonat.Visible = false;
+                labMonat.Visible = false;
+                labMonatJahr.Visible = false;
+
+                labFTInfos.Visible = false;
+                labArbeitstage.Visible = false;
+                labJahr.Visible = true;
+                labJahrShadow.Visible = true;
+                labJahr.Text = iAktuellesJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                labJahrShadow.Text = iAktuellesJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+                labDeckblattTitel.Visible = true;
+                labDeckblattShadow.Visible = true;
+                labBildTitel.Visible = false;
+                shapeBildTitel.Visible = false;
+                ShapeMonat.Visible = false;
+                if (GetCurrentColumnValue("BildTitel") != null)
+                {
+                    labDeckblattTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
+                }
+                // Each shadow label sits 25.4 units (2.54 mm) right of and below its main label
+                // and repeats its text.
+                labDeckblattShadow.Text = labDeckblattTitel.Text;
+            }
+            else
+            {
+                // determine whether de, at, ch or more has been selected
+                if (_bDeft) { iMehrereFeiertage++; }
+                if (_bAtft) { iMehrereFeiertage++; }
+                if (_bChft) { iMehrereFeiertage++; }
+                // With more than one country selected, GetFeiertagsInfo is told to combine the
+                // per-country holiday lists.
+                if (iMehrereFeiertage > 1)
+                {
+                    bMehrereFeiertage = true;
+                }
+
+                int iNumOfDays = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iAktuellesJahr);
+                // Month names are indexed by the language stored in the registry and by month
+                // minus 1, so January reads index 0. A missing entry prints an empty name.
+                labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), (iAktuellerMonat - 1)] ?? "";
+                labMonatJahr.Text = iAktuellesJahr.ToString();
+                picPhoto.Image = imgMonatsBild;
+
+                if (((string)GetCurrentColumnValue("BildTitel") != "") && (GetCurrentColumnValue("BildTitel") != null))
+                {
+                    labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
+                    // The pill width is the measured title width plus 80, centered on x = 690. For
+                    // example, a title 420 wide gives a shape 500 wide starting at x = 440.
+                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.Trim().ToString(System.Globalization.CultureInfo.InvariantCulture),
+                        BildTitelStyle.Font) + 80, shapeBildTitel.Size.Height);
+                    shapeBildTitel.LocationFloat = new PointFloat(690 - (shapeBildTitel.SizeF.Width / 2), shapeBildTitel.Location.Y);
+                }
+                else
+                {
+                    labBildTitel.Text = "";
+                    // A zero-width shape hides the title pill when the photo has no title.
+                    shapeBildTitel.SizeF = new SizeF(0, shapeBildTitel.Height);
+                }
+
+                // write calender table
+                for (int i = 1; i <= iNumOfDays; i++)
+                {
+                    // Only months 1 to 12 reach here; the cover branch keeps month 0 away from the
+                    // DateTime constructor, which would throw.
+                    dDatum = new DateTime(iAktuellesJahr, iAktuellerMonat, i);
+                    int iDayWeek = KalenderProcs.GetWochenTag(dDatum);
+                    // The column index is the weekday from GetWochenTag, matching the header where
+                    // column 1 is Mon and column 7 is Son. Column 0 gets the week number,
+                    // rewritten for every day in the row.
+                    tabMonat.Rows[iKw].Cells[iDayWeek].Text = i.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iKw].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+                    if (iDayWeek == 6)
+                    {
+                        // Samstag
+                        tabMonat.Rows[iKw].Cells[6].StylePriority.UseFont = true;
+                        // Weekend cells get their style font back only here, when a day is written
+                        // into them.
+                        tabMonat.Rows[iKw].Cells[6].BackColor = System.Drawing.Color.Transparent;
+                    }
+                    if (iDayWeek == 7)
+                    {
+                        // Sonntag
+                        tabMonat.Rows[iKw].Cells[7].StylePriority.UseFont = true;
+                        tabMonat.Rows[iKw].Cells[7].BackColor = System.Drawing.Color.Transparent;
+                    }
+                    // feiertag?
+                    bFeiertag = false;
+                    if (_bDeft)
+                    {
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
+                        // iAnzPi counts working days, including holidays that are not free days. A
+                        // holiday that is not a free day counts even on a weekend. iAnzPiG counts
+                        // only Monday to Friday days with no holiday at all.
+                        if (!bFeiertag && iDayWeek < 6)
+                        {
+                            // workingday
+                            iAnzPi++;
+                            iAnzPiG++;
+                        }
+                        else if (bFeiertag && !bFreeDay)
+                        {
+                            // workingday
+                            iAnzPi++;
+                        }
+
+                        if (bFeiertag)
+                        {
+                            // This appends the day number, a dot, szFtDatum and a space, so day 3
+                            // adds "3." followed by szFtDatum. Holidays that are not free days
+                            // also get their title in parentheses.
+                            szDeTitel = string.Format("{0}{1}.{2} ", szDeTitel, i, szFtDatum);
+                            if (bFreeDay == false)
+                            {
+                                szDeTitel = szDeTitel + " (" + szFtTitel + ") ";
+                            }
+                        }
+                    }
+                    if (_bAtft)
+                    {
+                        // This lookup runs only when no earlier selected country has marked the
+                        // day. Otherwise szFtDatum, bFreeDay and szFtTitel still hold the earlier
+                        // country's result, so that holiday is counted and listed for this country
+                        // too.
+                        if (bFeiertag == false)
+                        {
+                            bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
+                        }
+                        if (!bFeiertag && iDayWeek < 6)
+                        {
+                            // workingday
+                            iAnzAt++;
+                            iAnzAtG++;
+                        }
+                        else if (bFeiertag && !bFreeDay)
+                        {
+                            // workingday
+                            iAnzAt++;
+                        }
+
+                        if (bFeiertag)
+                        {
+                            szAtTitel = string.Format("{0}{1}.{2} ", szAtTitel, i, szFtDatum);
+                            if (bFreeDay == false)
+                            {
+                                szAtTitel = szAtTitel + " (" + szFtTitel + ") ";
+                            }
+                        }
+                    }
+                    if (_bChft)
+                    {
+                        // Same short-circuit as above: a day already marked by an earlier selected
+                        // country skips this lookup and reuses that country's outputs.
+                        if (bFeiertag == false)
+                        {
+                            bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
+                        }
+                        // Unlike the other two countries, this count only looks at Monday to
+                        // Friday, so a holiday that is not a free day adds nothing when it falls
+                        // on a weekend.
+                        if (iDayWeek < 6)
+                        {
+                            if (!bFeiertag && iDayWeek < 6)
+                            {
+                                // workingday
+                                iAnzCh++;
+                                iAnzChG++;
+                            }
+                            else if (bFeiertag && !bFreeDay)
+                            {
+                                // workingday
+                                iAnzCh++;
+                            }
+                        }
+                        if (bFeiertag)
+                        {
+                            szChTitel = string.Format("{0}{1}.{2} ", szChTitel, i, szFtDatum);
+                            if (bFreeDay == false)
+                            {
+                                szChTitel = szChTitel + " (" + szFtTitel + ") ";
+                            }
+                        }
+                    }
+                    if (bFeiertag == true)
+                    {
+                        // Turning off the style font lets the explicit holiday font below take
+                        // effect instead of the cell's TageStyle, SaStyle or SoStyle font.
+                        tabMonat.Rows[iKw].Cells[iDayWeek].StylePriority.UseFont = false;
+                        tabMonat.Rows[iKw].Cells[iDayWeek].BackColor = System.Drawing.Color.Transparent;
+                        tabMonat.Rows[iKw].Cells[iDayWeek].ForeColor = _cColorFt;
+                        tabMonat.Rows[iKw].Cells[iDayWeek].Font = new System.Drawing.Font(_szFontFt, 22, System.Drawing.FontStyle.Bold);
+                    }
+                    // This runs after the holiday styling, so a custom event overrides the holiday
+                    // color and font on the same day.
+                    if (_bPft)
+                    {
+                        if (Events.IsCustomFeiertag(_szEventGruppe, i, iAktuellerMonat))
+                        {
+                            tabMonat.Rows[iKw].Cells[iDayWeek].ForeColor = _cColorEft;
+                            tabMonat.Rows[iKw].Cells[iDayWeek].StylePriority.UseFont = false;
+                            tabMonat.Rows[iKw].Cells[iDayWeek].Font = new System.Drawing.Font(_szFontEft, 22, System.Drawing.FontStyle.Bold);
+                        }
+                    }
+                    // Sunday closes a grid row. For example, a 31-day month whose 1st is a Sunday
+                    // puts day 1 in row 1, days 2 to 29 in rows 2 to 5, and 30 and 31 in row 6,
+                    // the last row the table has.
+                    if (iDayWeek == 7)
+                    {
+                        iKw++;
+                    }
+                }
+                // ShowArbeitsTage gets, per country, the count including non-free holidays and the
+                // count of plain weekdays, plus which countries are selected.
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iAnzPi, iAnzPiG, iAnzAt, iAnzAtG, iAnzCh, iAnzChG);
+
+                if (_bPft)
+                {
+                    szPfti = Events.GetCustomFeiertage(iAktuellerMonat, _szEventGruppe);
+                }
+                if (_bPfti)
+                {
+                    // labFTInfos is only written when _bPfti is set. Custom event text is appended
+                    // only when _bPft is also set.
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereFeiertage, szDeTitel, szAtTitel, szChTitel) + szPfti;
+                }
+            }
+        }
+        //we need the width of report and background information before print
+        private void RepPhotoMonate_BeforePrint(object sender, PrintEventArgs e)
+        {
+            //set report width decreased my margins left and right
+            _iReportWidth = PageWidth - Margins.Left - Margins.Right;
+
+            // The link line is shown only when requested, and its designer text is replaced by
+            // _szLinkText.
+            if (_bCustomLink == true)
+            {
+                labWMT.Visible = true;
+                labWMT.Text = _szLinkText;
+            }
+            else
+            {
+                labWMT.Visible = false;
+            }
+
+            // A custom background comes from CustomItems; otherwise it is the built-in resource
+            // named "texture_" plus the number, so bg 3 loads "texture_3". If neither yields an
+            // image, no watermark is set.
+            if (_bCbg == true)
+            {
+                _imgBackground = CustomItems.GetCustomBackground(_iBg);
+            }
+            else
+            {
+                _imgBackground = (System.Drawing.Image)_mResourceManager.GetObject(string.Format("texture_{0}", _iBg));
+            }
+
+            if (_imgBackground != null)
+            {
+                Watermark.Image = _imgBackground;
+                // The texture is tiled behind all controls with ImageTransparency 0, so it prints
+                // fully opaque wherever the photo does not cover it.
+                Watermark.ImageTiling = true;
+                Watermark.ImageTransparency = 0;
+                Watermark.ShowBehind = true;
+            }
+
+            // StretchImage fills the frame and can distort the photo's aspect ratio. Squeeze keeps
+            // the aspect ratio and only shrinks images larger than the frame.
+            if (_bBildSize == true)
+            {
+                picPhoto.Sizing = ImageSizeMode.StretchImage;
+            }
+            else
+            {
+                picPhoto.Sizing = ImageSizeMode.Squeeze;
+            }
+        }
+
+        #endregion
+
+        #region "Component Designer generated code"
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Detail = new DetailBand();
+            xrPanel1 = new XRPanel();
+            labFTInfos = new XRLabel();
+            labDeckblattTitel = new XRLabel();
+            labDeckblattShadow = new XRLabel();
+            labJahr = new XRLabel();
+            labJahrShadow = new XRLabel();
+            labMonatJahr = new XRLabel();
+            labBildTitel = new XRLabel();
+            shapeBildTitel = new XRShape();
+            labWMT = new XRLabel();
+            tabMonat = new XRTable();
+            xrTableRow2 = new XRTableRow();
+            xrTableCell8 = new XRTableCell();
+            xrTableCell4 = new XRTableCell();
+            xrTableCell7 = new XRTableCell();
+            xrTableCell5 = new XRTableCell();
+            xrTableCell6 = new XRTableCell();
+            xrTableCell9 = new XRTableCell();
+            xrTableCell10 = new XRTableCell();
+            xrTableCell11 = new XRTableCell();
+            xrTableRow3 = new XRTableRow();
+            KW1 = new XRTableCell();
+            W1MON = new XRTableCell();
+            W1DIE = new XRTableCell();
+            W1MIT = new XRTableCell();
+            W1DON = new XRTableCell();
+            W1FRE = new XRTableCell();
+            W1SAM = new XRTableCell();
+            W1SON = new XRTableCell();
+            xrTableRow4 = new XRTableRow();
+            KW2 = new XRTableCell();
+            W2MON = new XRTableCell();
+            W2DIE = new XRTableCell();
+            W2MIT = new XRTableCell();
+            W2DON = new XRTableCell();
+            W2FRE = new XRTableCell();
+            W2SAM = new XRTableCell();
+            W2SON = new XRTableCell();
+            xrTableRow5 = new XRTableRow();
+            KW3 = new XRTableCell();
+            W3MON = new XRTableCell();
+            W3DIE = new XRTableCell();
+            W3MIT = new XRTableCell();
+            W3DON = new XRTableCell();
+            W3FRE = new XRTableCell();
+            W3SAM = new XRTableCell();
+            W3SON = new XRTableCell();
+            xrTableRow6 = new XRTableRow();
+            KW4 = new XRTableCell();
+            W4MON = new XRTableCell();
+            W4DIE = new XRTableCell();
+            W4MIT = new XRTableCell();
+            W4DON = new XRTableCell();
+            W4FRE = new XRTableCell();
+            W4SAM = new XRTableCell();
+            W4SON = new XRTableCell();
+            xrTableRow7 = new XRTableRow();
+            KW5 = new XRTableCell();
+            W5MON = new XRTableCell();
+            W5DIE = new XRTableCell();
+            W5MIT = new XRTableCell();
+            W5DON = new XRTableCell();
+            W5FRE = new XRTableCell();
+            W5SAM = new XRTableCell();
+            W5SON = new XRTableCell();
+            xrTableRow8 = new XRTableRow();
+            KW6 = new XRTableCell();
+            W6MON = new XRTableCell();
+            W6DIE = new XRTableCell();
+            W6MIT = new XRTableCell();
+            W6DON = new XRTableCell();
+            W6FRE = new XRTableCell();
+            W6SAM = new XRTableCell();
+            W6SON = new XRTableCell();
+            labArbeitstage = new XRLabel();
+            labMonat = new XRLabel();
+            ShapeMonat = new XRShape();
+            picPhoto = new XRPictureBox();
+            JahrStyle = new XRControlStyle();
+            MonatStyle = new XRControlStyle();
+            TableHeader = new XRControlStyle();
+            TageStyle = new XRControlStyle();
+            WochenStyle = new XRControlStyle();
+            ATInfoStyle = new XRControlStyle();
+            FTInfoStyle = new XRControlStyle();
+            topMarginBand1 = new TopMarginBand();
+            xrSubreport1 = new XRSubreport();
+            bottomMarginBand1 = new BottomMarginBand();
+            DeckblattStyle = new XRControlStyle();
+            BildTitelStyle = new XRControlStyle();
+            SaStyle = new XRControlStyle();
+            SoStyle = new XRControlStyle();
+            ((System.ComponentModel.ISupportInitialize)tabMonat).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this).BeginInit();
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { xrPanel1 });
+            Detail.Dpi = 254F;
+            Detail.HeightF = 4078F;
+            Detail.Name = "Detail";
+            Detail.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            Detail.TextAlignment = TextAlignment.TopLeft;
+            Detail.BeforePrint += Detail_BeforePrint;
+            //
+            // xrPanel1
+            //
+            xrPanel1.Controls.AddRange(new XRControl[] { labFTInfos, labDeckblattTitel, labDeckblattShadow, labJahr, labJahrShadow, labMonatJahr, labBildTitel, shapeBildTitel, labWMT, tabMonat, labArbeitstage, labMonat, ShapeMonat, picPhoto });
+            xrPanel1.Dpi = 254F;
+            xrPanel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            xrPanel1.Name = "xrPanel1";
+            xrPanel1.SizeF = new SizeF(2848F, 4078F);
+            //
+            // labFTInfos
+            //
+            labFTInfos.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            labFTInfos.CanGrow = false;
+            labFTInfos.Dpi = 254F;
+            labFTInfos.Font = new System.Drawing.Font("Arial", 6F);
+            labFTInfos.LocationFloat = new DevExpress.Utils.PointFloat(1479.852F, 3674.046F);
+            labFTInfos.Multiline = true;
+            labFTInfos.Name = "labFTInfos";
+            labFTInfos.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labFTInfos.SizeF = new SizeF(1256.849F, 185.209F);
+            labFTInfos.StyleName = "FTInfoStyle";
+            labFTInfos.StylePriority.UseBorders = false;
+            labFTInfos.StylePriority.UseTextAlignment = false;
+            labFTInfos.TextAlignment = TextAlignment.TopCenter;
+            //
+            // labDeckblattTitel
+            //
+            labDeckblattTitel.CanGrow = false;
+            labDeckblattTitel.Dpi = 254F;
+            labDeckblattTitel.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labDeckblattTitel.KeepTogether = true;
+            labDeckblattTitel.LocationFloat = new DevExpress.Utils.PointFloat(111.1767F, 1919.424F);
+            labDeckblattTitel.Multiline = true;
+            labDeckblattTitel.Name = "labDeckblattTitel";
+            labDeckblattTitel.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labDeckblattTitel.SizeF = new SizeF(2620.63F, 2066.056F);
+            labDeckblattTitel.StyleName = "DeckblattStyle";
+            labDeckblattTitel.StylePriority.UseTextAlignment = false;
+            labDeckblattTitel.TextAlignment = TextAlignment.TopCenter;
+            labDeckblattTitel.Visible = false;
+            //
+            // labDeckblattShadow
+            //
+            labDeckblattShadow.CanGrow = false;
+            labDeckblattShadow.Dpi = 254F;
+            labDeckblattShadow.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labDeckblattShadow.KeepTogether = true;
+            labDeckblattShadow.LocationFloat = new DevExpress.Utils.PointFloat(136.5773F, 1944.824F);
+            labDeckblattShadow.Multiline = true;
+            labDeckblattShadow.Name = "labDeckblattShadow";
+            labDeckblattShadow.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labDeckblattShadow.SizeF = new SizeF(2620.629F, 2066.057F);
+            labDeckblattShadow.StyleName = "DeckblattStyle";
+            labDeckblattShadow.StylePriority.UseTextAlignment = false;
+            labDeckblattShadow.TextAlignment = TextAlignment.TopCenter;
+            labDeckblattShadow.Visible = false;
+            //
+            // labJahr
+            //
+            labJahr.CanGrow = false;
+            labJahr.Dpi = 254F;
+            labJahr.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labJahr.KeepTogether = true;
+            labJahr.LocationFloat = new DevExpress.Utils.PointFloat(111.1773F, 243.5333F);
+            labJahr.Name = "labJahr";
+            labJahr.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labJahr.SizeF = new SizeF(2595.229F, 1347.062F);
+            labJahr.StyleName = "JahrStyle";
+            labJahr.StylePriority.UseTextAlignment = false;
+            labJahr.TextAlignment = TextAlignment.MiddleCenter;
+            labJahr.Visible = false;
+            //
+            // labJahrShadow
+            //
+            labJahrShadow.CanGrow = false;
+            labJahrShadow.Dpi = 254F;
+            labJahrShadow.Font = new System.Drawing.Font("Arial", 72F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labJahrShadow.KeepTogether = true;
+            labJahrShadow.LocationFloat = new DevExpress.Utils.PointFloat(136.5773F, 268.9332F);
+            labJahrShadow.Name = "labJahrShadow";
+            labJahrShadow.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labJahrShadow.SizeF = new SizeF(2595.229F, 1347.062F);
+            labJahrShadow.StyleName = "JahrStyle";
+            labJahrShadow.StylePriority.UseTextAlignment = false;
+            labJahrShadow.TextAlignment = TextAlignment.MiddleCenter;
+            labJahrShadow.Visible = false;
+            //
+            // labMonatJahr
+            //
+            labMonatJahr.CanGrow = false;
+            labMonatJahr.Dpi = 254F;
+            labMonatJahr.Font = new System.Drawing.Font("Arial", 27.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labMonatJahr.LocationFloat = new DevExpress.Utils.PointFloat(2337.192F, 2787.323F);
+            labMonatJahr.Name = "labMonatJahr";
+            labMonatJahr.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labMonatJahr.SizeF = new SizeF(394.614F, 177.9792F);
+            labMonatJahr.StyleName = "MonatStyle";
+            labMonatJahr.StylePriority.UseTextAlignment = false;
+            labMonatJahr.Text = "2018";
+            labMonatJahr.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // labBildTitel
+            //
+            labBildTitel.AutoWidth = true;
+            labBildTitel.CanGrow = false;
+            labBildTitel.CanShrink = true;
+            labBildTitel.Dpi = 254F;
+            labBildTitel.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
+            labBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(110F, 3871.812F);
+            labBildTitel.Name = "labBildTitel";
+            labBildTitel.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labBildTitel.SizeF = new SizeF(1160F, 91F);
+            labBildTitel.StyleName = "BildTitelStyle";
+            labBildTitel.StylePriority.UseTextAlignment = false;
+            labBildTitel.TextAlignment = TextAlignment.MiddleCenter;
+            labBildTitel.WordWrap = false;
+            //
+            // shapeBildTitel
+            //
+            shapeBildTitel.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            shapeBildTitel.Dpi = 254F;
+            shapeBildTitel.FillColor = Color.MediumAquamarine;
+            shapeBildTitel.ForeColor = Color.MediumAquamarine;
+            shapeBildTitel.LineWidth = 0;
+            shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(656.2752F, 3829F);
+            shapeBildTitel.Name = "shapeBildTitel";
+            shapeBildTitel.Shape = new ShapeRectangle() { Fillet = 80 };
+            shapeBildTitel.SizeF = new SizeF(98F, 135F);
+            shapeBildTitel.StylePriority.UseBorders = false;
+            shapeBildTitel.StylePriority.UseForeColor = false;
+            //
+            // labWMT
+            //
+            labWMT.Dpi = 254F;
+            labWMT.Font = new System.Drawing.Font("Arial Narrow", 80.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labWMT.ForeColor = Color.Silver;
+            labWMT.LocationFloat = new DevExpress.Utils.PointFloat(109.9997F, 39.92917F);
+            labWMT.Name = "labWMT";
+            labWMT.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labWMT.SizeF = new SizeF(2621.807F, 203.6041F);
+            labWMT.StylePriority.UseFont = false;
+            labWMT.StylePriority.UseForeColor = false;
+            labWMT.StylePriority.UseTextAlignment = false;
+            labWMT.Text = "www.galverio.de";
+            labWMT.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // tabMonat
+            //
+            tabMonat.BackColor = Color.White;
+            tabMonat.Dpi = 254F;
+            tabMonat.LocationFloat = new DevExpress.Utils.PointFloat(1479.852F, 2991.054F);
+            tabMonat.Name = "tabMonat";
+            tabMonat.Rows.AddRange(new XRTableRow[] { xrTableRow2, xrTableRow3, xrTableRow4, xrTableRow5, xrTableRow6, xrTableRow7, xrTableRow8 });
+            tabMonat.SizeF = new SizeF(1256.848F, 652.2502F);
+            tabMonat.StylePriority.UseBackColor = false;
+            //
+            // xrTableRow2
+            //
+            xrTableRow2.Cells.AddRange(new XRTableCell[] { xrTableCell8, xrTableCell4, xrTableCell7, xrTableCell5, xrTableCell6, xrTableCell9, xrTableCell10, xrTableCell11 });
+            xrTableRow2.Dpi = 254F;
+            xrTableRow2.Name = "xrTableRow2";
+            xrTableRow2.Weight = 0.11805555555555555D;
+            //
+            // xrTableCell8
+            //
+            xrTableCell8.CanGrow = false;
+            xrTableCell8.Dpi = 254F;
+            xrTableCell8.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell8.Multiline = true;
+            xrTableCell8.Name = "xrTableCell8";
+            xrTableCell8.StyleName = "TableHeader";
+            xrTableCell8.StylePriority.UseTextAlignment = false;
+            xrTableCell8.Text = "KW\r\n";
+            xrTableCell8.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell8.Weight = 0.11419382284226434D;
+            //
+            // xrTableCell4
+            //
+            xrTableCell4.CanGrow = false;
+            xrTableCell4.Dpi = 254F;
+            xrTableCell4.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell4.Name = "xrTableCell4";
+            xrTableCell4.StyleName = "TableHeader";
+            xrTableCell4.StylePriority.UseTextAlignment = false;
+            xrTableCell4.Text = "Mon";
+            xrTableCell4.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell4.Weight = 0.13491561506619498D;
+            //
+            // xrTableCell7
+            //
+            xrTableCell7.CanGrow = false;
+            xrTableCell7.Dpi = 254F;
+            xrTableCell7.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell7.Name = "xrTableCell7";
+            xrTableCell7.StyleName = "TableHeader";
+            xrTableCell7.StylePriority.UseTextAlignment = false;
+            xrTableCell7.Text = "Die";
+            xrTableCell7.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell7.Weight = 0.12455471713462474D;
+            //
+            // xrTableCell5
+            //
+            xrTableCell5.CanGrow = false;
+            xrTableCell5.Dpi = 254F;
+            xrTableCell5.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell5.Name = "xrTableCell5";
+            xrTableCell5.StyleName = "TableHeader";
+            xrTableCell5.StylePriority.UseTextAlignment = false;
+            xrTableCell5.Text = "Mit";
+            xrTableCell5.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell5.Weight = 0.12455471713462472D;
+            //
+            // xrTableCell6
+            //
+            xrTableCell6.CanGrow = false;
+            xrTableCell6.Dpi = 254F;
+            xrTableCell6.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell6.Name = "xrTableCell6";
+            xrTableCell6.StyleName = "TableHeader";
+            xrTableCell6.StylePriority.UseTextAlignment = false;
+            xrTableCell6.Text = "Don";
+            xrTableCell6.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell6.Weight = 0.12455471713462474D;
+            //
+            // xrTableCell9
+            //
+            xrTableCell9.CanGrow = false;
+            xrTableCell9.Dpi = 254F;
+            xrTableCell9.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell9.Name = "xrTableCell9";
+            xrTableCell9.StyleName = "TableHeader";
+            xrTableCell9.StylePriority.UseTextAlignment = false;
+            xrTableCell9.Text = "Fre";
+            xrTableCell9.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell9.Weight = 0.12455471713462474D;
+            //
+            // xrTableCell10
+            //
+            xrTableCell10.CanGrow = false;
+            xrTableCell10.Dpi = 254F;
+            xrTableCell10.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell10.Name = "xrTableCell10";
+            xrTableCell10.StyleName = "TableHeader";
+            xrTableCell10.StylePriority.UseTextAlignment = false;
+            xrTableCell10.Text = "Sam";
+            xrTableCell10.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell10.Weight = 0.12455471713462474D;
+            //
+            // xrTableCell11
+            //
+            xrTableCell11.CanGrow = false;
+            xrTableCell11.Dpi = 254F;
+            xrTableCell11.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableCell11.Name = "xrTableCell11";
+            xrTableCell11.StyleName = "TableHeader";
+            xrTableCell11.StylePriority.UseTextAlignment = false;
+            xrTableCell11.Text = "Son";
+            xrTableCell11.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell11.Weight = 0.12455197177524766D;
+            //
+            // xrTableRow3
+            //
+            xrTableRow3.Cells.AddRange(new XRTableCell[] { KW1, W1MON, W1DIE, W1MIT, W1DON, W1FRE, W1SAM, W1SON });
+            xrTableRow3.Dpi = 254F;
+            xrTableRow3.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableRow3.Name = "xrTableRow3";
+            xrTableRow3.StylePriority.UseFont = false;
+            xrTableRow3.Weight = 0.14699074074074073D;
+            //
+            // KW1
+            //
+            KW1.CanGrow = false;
+            KW1.Dpi = 254F;
+            KW1.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            KW1.Name = "KW1";
+            KW1.StyleName = "WochenStyle";
+            KW1.StylePriority.UseTextAlignment = false;
+            KW1.TextAlignment = TextAlignment.MiddleCenter;
+            KW1.Weight = 0.11419382284226434D;
+            //
+            // W1MON
+            //
+            W1MON.CanGrow = false;
+            W1MON.Dpi = 254F;
+            W1MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1MON.Name = "W1MON";
+            W1MON.StyleName = "TageStyle";
+            W1MON.StylePriority.UseTextAlignment = false;
+            W1MON.TextAlignment = TextAlignment.MiddleCenter;
+            W1MON.Weight = 0.13491561506619498D;
+            //
+            // W1DIE
+            //
+            W1DIE.CanGrow = false;
+            W1DIE.Dpi = 254F;
+            W1DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1DIE.Name = "W1DIE";
+            W1DIE.StyleName = "TageStyle";
+            W1DIE.StylePriority.UseTextAlignment = false;
+            W1DIE.TextAlignment = TextAlignment.MiddleCenter;
+            W1DIE.Weight = 0.12455471713462474D;
+            //
+            // W1MIT
+            //
+            W1MIT.CanGrow = false;
+            W1MIT.Dpi = 254F;
+            W1MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1MIT.Name = "W1MIT";
+            W1MIT.StyleName = "TageStyle";
+            W1MIT.StylePriority.UseTextAlignment = false;
+            W1MIT.TextAlignment = TextAlignment.MiddleCenter;
+            W1MIT.Weight = 0.12455471713462472D;
+            //
+            // W1DON
+            //
+            W1DON.CanGrow = false;
+            W1DON.Dpi = 254F;
+            W1DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1DON.Name = "W1DON";
+            W1DON.StyleName = "TageStyle";
+            W1DON.StylePriority.UseTextAlignment = false;
+            W1DON.TextAlignment = TextAlignment.MiddleCenter;
+            W1DON.Weight = 0.12455471713462474D;
+            //
+            // W1FRE
+            //
+            W1FRE.CanGrow = false;
+            W1FRE.Dpi = 254F;
+            W1FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1FRE.Name = "W1FRE";
+            W1FRE.StyleName = "TageStyle";
+            W1FRE.StylePriority.UseTextAlignment = false;
+            W1FRE.TextAlignment = TextAlignment.MiddleCenter;
+            W1FRE.Weight = 0.12455471713462474D;
+            //
+            // W1SAM
+            //
+            W1SAM.CanGrow = false;
+            W1SAM.Dpi = 254F;
+            W1SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1SAM.Name = "W1SAM";
+            W1SAM.StyleName = "SaStyle";
+            W1SAM.StylePriority.UseTextAlignment = false;
+            W1SAM.TextAlignment = TextAlignment.MiddleCenter;
+            W1SAM.Weight = 0.12455471713462474D;
+            //
+            // W1SON
+            //
+            W1SON.CanGrow = false;
+            W1SON.Dpi = 254F;
+            W1SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W1SON.Name = "W1SON";
+            W1SON.StyleName = "SoStyle";
+            W1SON.StylePriority.UseTextAlignment = false;
+            W1SON.TextAlignment = TextAlignment.MiddleCenter;
+            W1SON.Weight = 0.12455197177524766D;
+            //
+            // xrTableRow4
+            //
+            xrTableRow4.Cells.AddRange(new XRTableCell[] { KW2, W2MON, W2DIE, W2MIT, W2DON, W2FRE, W2SAM, W2SON });
+            xrTableRow4.Dpi = 254F;
+            xrTableRow4.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableRow4.Name = "xrTableRow4";
+            xrTableRow4.StylePriority.UseFont = false;
+            xrTableRow4.Weight = 0.14699074074074073D;
+            //
+            // KW2
+            //
+            KW2.CanGrow = false;
+            KW2.Dpi = 254F;
+            KW2.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            KW2.Name = "KW2";
+            KW2.StyleName = "WochenStyle";
+            KW2.StylePriority.UseTextAlignment = false;
+            KW2.TextAlignment = TextAlignment.MiddleCenter;
+            KW2.Weight = 0.11419382284226434D;
+            //
+            // W2MON
+            //
+            W2MON.CanGrow = false;
+            W2MON.Dpi = 254F;
+            W2MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2MON.Name = "W2MON";
+            W2MON.StyleName = "TageStyle";
+            W2MON.StylePriority.UseTextAlignment = false;
+            W2MON.TextAlignment = TextAlignment.MiddleCenter;
+            W2MON.Weight = 0.13491561506619498D;
+            //
+            // W2DIE
+            //
+            W2DIE.CanGrow = false;
+            W2DIE.Dpi = 254F;
+            W2DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2DIE.Name = "W2DIE";
+            W2DIE.StyleName = "TageStyle";
+            W2DIE.StylePriority.UseTextAlignment = false;
+            W2DIE.TextAlignment = TextAlignment.MiddleCenter;
+            W2DIE.Weight = 0.12455471713462474D;
+            //
+            // W2MIT
+            //
+            W2MIT.CanGrow = false;
+            W2MIT.Dpi = 254F;
+            W2MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2MIT.Name = "W2MIT";
+            W2MIT.StyleName = "TageStyle";
+            W2MIT.StylePriority.UseTextAlignment = false;
+            W2MIT.TextAlignment = TextAlignment.MiddleCenter;
+            W2MIT.Weight = 0.12455471713462472D;
+            //
+            // W2DON
+            //
+            W2DON.CanGrow = false;
+            W2DON.Dpi = 254F;
+            W2DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2DON.Name = "W2DON";
+            W2DON.StyleName = "TageStyle";
+            W2DON.StylePriority.UseTextAlignment = false;
+            W2DON.TextAlignment = TextAlignment.MiddleCenter;
+            W2DON.Weight = 0.12455471713462474D;
+            //
+            // W2FRE
+            //
+            W2FRE.CanGrow = false;
+            W2FRE.Dpi = 254F;
+            W2FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2FRE.Name = "W2FRE";
+            W2FRE.StyleName = "TageStyle";
+            W2FRE.StylePriority.UseTextAlignment = false;
+            W2FRE.TextAlignment = TextAlignment.MiddleCenter;
+            W2FRE.Weight = 0.12455471713462474D;
+            //
+            // W2SAM
+            //
+            W2SAM.CanGrow = false;
+            W2SAM.Dpi = 254F;
+            W2SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2SAM.Name = "W2SAM";
+            W2SAM.StyleName = "SaStyle";
+            W2SAM.StylePriority.UseTextAlignment = false;
+            W2SAM.TextAlignment = TextAlignment.MiddleCenter;
+            W2SAM.Weight = 0.12455471713462474D;
+            //
+            // W2SON
+            //
+            W2SON.CanGrow = false;
+            W2SON.Dpi = 254F;
+            W2SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W2SON.Name = "W2SON";
+            W2SON.StyleName = "SoStyle";
+            W2SON.StylePriority.UseTextAlignment = false;
+            W2SON.TextAlignment = TextAlignment.MiddleCenter;
+            W2SON.Weight = 0.12455197177524766D;
+            //
+            // xrTableRow5
+            //
+            xrTableRow5.Cells.AddRange(new XRTableCell[] { KW3, W3MON, W3DIE, W3MIT, W3DON, W3FRE, W3SAM, W3SON });
+            xrTableRow5.Dpi = 254F;
+            xrTableRow5.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableRow5.Name = "xrTableRow5";
+            xrTableRow5.StylePriority.UseFont = false;
+            xrTableRow5.Weight = 0.14699074074074073D;
+            //
+            // KW3
+            //
+            KW3.CanGrow = false;
+            KW3.Dpi = 254F;
+            KW3.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            KW3.Name = "KW3";
+            KW3.StyleName = "WochenStyle";
+            KW3.StylePriority.UseTextAlignment = false;
+            KW3.TextAlignment = TextAlignment.MiddleCenter;
+            KW3.Weight = 0.11419382284226434D;
+            //
+            // W3MON
+            //
+            W3MON.CanGrow = false;
+            W3MON.Dpi = 254F;
+            W3MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3MON.Name = "W3MON";
+            W3MON.StyleName = "TageStyle";
+            W3MON.StylePriority.UseTextAlignment = false;
+            W3MON.TextAlignment = TextAlignment.MiddleCenter;
+            W3MON.Weight = 0.13491561506619498D;
+            //
+            // W3DIE
+            //
+            W3DIE.CanGrow = false;
+            W3DIE.Dpi = 254F;
+            W3DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3DIE.Name = "W3DIE";
+            W3DIE.StyleName = "TageStyle";
+            W3DIE.StylePriority.UseTextAlignment = false;
+            W3DIE.TextAlignment = TextAlignment.MiddleCenter;
+            W3DIE.Weight = 0.12455471713462474D;
+            //
+            // W3MIT
+            //
+            W3MIT.CanGrow = false;
+            W3MIT.Dpi = 254F;
+            W3MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3MIT.Name = "W3MIT";
+            W3MIT.StyleName = "TageStyle";
+            W3MIT.StylePriority.UseTextAlignment = false;
+            W3MIT.TextAlignment = TextAlignment.MiddleCenter;
+            W3MIT.Weight = 0.12455471713462472D;
+            //
+            // W3DON
+            //
+            W3DON.CanGrow = false;
+            W3DON.Dpi = 254F;
+            W3DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3DON.Name = "W3DON";
+            W3DON.StyleName = "TageStyle";
+            W3DON.StylePriority.UseTextAlignment = false;
+            W3DON.TextAlignment = TextAlignment.MiddleCenter;
+            W3DON.Weight = 0.12455471713462474D;
+            //
+            // W3FRE
+            //
+            W3FRE.CanGrow = false;
+            W3FRE.Dpi = 254F;
+            W3FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3FRE.Name = "W3FRE";
+            W3FRE.StyleName = "TageStyle";
+            W3FRE.StylePriority.UseTextAlignment = false;
+            W3FRE.TextAlignment = TextAlignment.MiddleCenter;
+            W3FRE.Weight = 0.12455471713462474D;
+            //
+            // W3SAM
+            //
+            W3SAM.CanGrow = false;
+            W3SAM.Dpi = 254F;
+            W3SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3SAM.Name = "W3SAM";
+            W3SAM.StyleName = "SaStyle";
+            W3SAM.StylePriority.UseTextAlignment = false;
+            W3SAM.TextAlignment = TextAlignment.MiddleCenter;
+            W3SAM.Weight = 0.12455471713462474D;
+            //
+            // W3SON
+            //
+            W3SON.CanGrow = false;
+            W3SON.Dpi = 254F;
+            W3SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W3SON.Name = "W3SON";
+            W3SON.StyleName = "SoStyle";
+            W3SON.StylePriority.UseTextAlignment = false;
+            W3SON.TextAlignment = TextAlignment.MiddleCenter;
+            W3SON.Weight = 0.12455197177524766D;
+            //
+            // xrTableRow6
+            //
+            xrTableRow6.Cells.AddRange(new XRTableCell[] { KW4, W4MON, W4DIE, W4MIT, W4DON, W4FRE, W4SAM, W4SON });
+            xrTableRow6.Dpi = 254F;
+            xrTableRow6.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableRow6.Name = "xrTableRow6";
+            xrTableRow6.StylePriority.UseFont = false;
+            xrTableRow6.Weight = 0.14699074074074073D;
+            //
+            // KW4
+            //
+            KW4.CanGrow = false;
+            KW4.Dpi = 254F;
+            KW4.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            KW4.Name = "KW4";
+            KW4.StyleName = "WochenStyle";
+            KW4.StylePriority.UseTextAlignment = false;
+            KW4.TextAlignment = TextAlignment.MiddleCenter;
+            KW4.Weight = 0.11419382284226434D;
+            //
+            // W4MON
+            //
+            W4MON.CanGrow = false;
+            W4MON.Dpi = 254F;
+            W4MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4MON.Name = "W4MON";
+            W4MON.StyleName = "TageStyle";
+            W4MON.StylePriority.UseTextAlignment = false;
+            W4MON.TextAlignment = TextAlignment.MiddleCenter;
+            W4MON.Weight = 0.13491561506619498D;
+            //
+            // W4DIE
+            //
+            W4DIE.CanGrow = false;
+            W4DIE.Dpi = 254F;
+            W4DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4DIE.Name = "W4DIE";
+            W4DIE.StyleName = "TageStyle";
+            W4DIE.StylePriority.UseTextAlignment = false;
+            W4DIE.TextAlignment = TextAlignment.MiddleCenter;
+            W4DIE.Weight = 0.12455471713462474D;
+            //
+            // W4MIT
+            //
+            W4MIT.CanGrow = false;
+            W4MIT.Dpi = 254F;
+            W4MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4MIT.Name = "W4MIT";
+            W4MIT.StyleName = "TageStyle";
+            W4MIT.StylePriority.UseTextAlignment = false;
+            W4MIT.TextAlignment = TextAlignment.MiddleCenter;
+            W4MIT.Weight = 0.12455471713462472D;
+            //
+            // W4DON
+            //
+            W4DON.CanGrow = false;
+            W4DON.Dpi = 254F;
+            W4DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4DON.Name = "W4DON";
+            W4DON.StyleName = "TageStyle";
+            W4DON.StylePriority.UseTextAlignment = false;
+            W4DON.TextAlignment = TextAlignment.MiddleCenter;
+            W4DON.Weight = 0.12455471713462474D;
+            //
+            // W4FRE
+            //
+            W4FRE.CanGrow = false;
+            W4FRE.Dpi = 254F;
+            W4FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4FRE.Name = "W4FRE";
+            W4FRE.StyleName = "TageStyle";
+            W4FRE.StylePriority.UseTextAlignment = false;
+            W4FRE.TextAlignment = TextAlignment.MiddleCenter;
+            W4FRE.Weight = 0.12455471713462474D;
+            //
+            // W4SAM
+            //
+            W4SAM.CanGrow = false;
+            W4SAM.Dpi = 254F;
+            W4SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4SAM.Name = "W4SAM";
+            W4SAM.StyleName = "SaStyle";
+            W4SAM.StylePriority.UseTextAlignment = false;
+            W4SAM.TextAlignment = TextAlignment.MiddleCenter;
+            W4SAM.Weight = 0.12455471713462474D;
+            //
+            // W4SON
+            //
+            W4SON.CanGrow = false;
+            W4SON.Dpi = 254F;
+            W4SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W4SON.Name = "W4SON";
+            W4SON.StyleName = "SoStyle";
+            W4SON.StylePriority.UseTextAlignment = false;
+            W4SON.TextAlignment = TextAlignment.MiddleCenter;
+            W4SON.Weight = 0.12455197177524766D;
+            //
+            // xrTableRow7
+            //
+            xrTableRow7.Cells.AddRange(new XRTableCell[] { KW5, W5MON, W5DIE, W5MIT, W5DON, W5FRE, W5SAM, W5SON });
+            xrTableRow7.Dpi = 254F;
+            xrTableRow7.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableRow7.Name = "xrTableRow7";
+            xrTableRow7.StylePriority.UseFont = false;
+            xrTableRow7.Weight = 0.14699074074074073D;
+            //
+            // KW5
+            //
+            KW5.CanGrow = false;
+            KW5.Dpi = 254F;
+            KW5.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            KW5.Name = "KW5";
+            KW5.StyleName = "WochenStyle";
+            KW5.StylePriority.UseTextAlignment = false;
+            KW5.TextAlignment = TextAlignment.MiddleCenter;
+            KW5.Weight = 0.11419382284226434D;
+            //
+            // W5MON
+            //
+            W5MON.CanGrow = false;
+            W5MON.Dpi = 254F;
+            W5MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5MON.Name = "W5MON";
+            W5MON.StyleName = "TageStyle";
+            W5MON.StylePriority.UseTextAlignment = false;
+            W5MON.TextAlignment = TextAlignment.MiddleCenter;
+            W5MON.Weight = 0.13491561506619498D;
+            //
+            // W5DIE
+            //
+            W5DIE.CanGrow = false;
+            W5DIE.Dpi = 254F;
+            W5DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5DIE.Name = "W5DIE";
+            W5DIE.StyleName = "TageStyle";
+            W5DIE.StylePriority.UseTextAlignment = false;
+            W5DIE.TextAlignment = TextAlignment.MiddleCenter;
+            W5DIE.Weight = 0.12455471713462474D;
+            //
+            // W5MIT
+            //
+            W5MIT.CanGrow = false;
+            W5MIT.Dpi = 254F;
+            W5MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5MIT.Name = "W5MIT";
+            W5MIT.StyleName = "TageStyle";
+            W5MIT.StylePriority.UseTextAlignment = false;
+            W5MIT.TextAlignment = TextAlignment.MiddleCenter;
+            W5MIT.Weight = 0.12455471713462472D;
+            //
+            // W5DON
+            //
+            W5DON.CanGrow = false;
+            W5DON.Dpi = 254F;
+            W5DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5DON.Name = "W5DON";
+            W5DON.StyleName = "TageStyle";
+            W5DON.StylePriority.UseTextAlignment = false;
+            W5DON.TextAlignment = TextAlignment.MiddleCenter;
+            W5DON.Weight = 0.12455471713462474D;
+            //
+            // W5FRE
+            //
+            W5FRE.CanGrow = false;
+            W5FRE.Dpi = 254F;
+            W5FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5FRE.Name = "W5FRE";
+            W5FRE.StyleName = "TageStyle";
+            W5FRE.StylePriority.UseTextAlignment = false;
+            W5FRE.TextAlignment = TextAlignment.MiddleCenter;
+            W5FRE.Weight = 0.12455471713462474D;
+            //
+            // W5SAM
+            //
+            W5SAM.CanGrow = false;
+            W5SAM.Dpi = 254F;
+            W5SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5SAM.Name = "W5SAM";
+            W5SAM.StyleName = "SaStyle";
+            W5SAM.StylePriority.UseTextAlignment = false;
+            W5SAM.TextAlignment = TextAlignment.MiddleCenter;
+            W5SAM.Weight = 0.12455471713462474D;
+            //
+            // W5SON
+            //
+            W5SON.CanGrow = false;
+            W5SON.Dpi = 254F;
+            W5SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W5SON.Name = "W5SON";
+            W5SON.StyleName = "SoStyle";
+            W5SON.StylePriority.UseTextAlignment = false;
+            W5SON.TextAlignment = TextAlignment.MiddleCenter;
+            W5SON.Weight = 0.12455197177524766D;
+            //
+            // xrTableRow8
+            //
+            xrTableRow8.Cells.AddRange(new XRTableCell[] { KW6, W6MON, W6DIE, W6MIT, W6DON, W6FRE, W6SAM, W6SON });
+            xrTableRow8.Dpi = 254F;
+            xrTableRow8.Font = new System.Drawing.Font("Arial", 21.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            xrTableRow8.Name = "xrTableRow8";
+            xrTableRow8.StylePriority.UseFont = false;
+            xrTableRow8.Weight = 0.14699074074074073D;
+            //
+            // KW6
+            //
+            KW6.CanGrow = false;
+            KW6.Dpi = 254F;
+            KW6.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            KW6.Name = "KW6";
+            KW6.StyleName = "WochenStyle";
+            KW6.StylePriority.UseTextAlignment = false;
+            KW6.TextAlignment = TextAlignment.MiddleCenter;
+            KW6.Weight = 0.11419382284226434D;
+            //
+            // W6MON
+            //
+            W6MON.CanGrow = false;
+            W6MON.Dpi = 254F;
+            W6MON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6MON.Name = "W6MON";
+            W6MON.StyleName = "TageStyle";
+            W6MON.StylePriority.UseTextAlignment = false;
+            W6MON.TextAlignment = TextAlignment.MiddleCenter;
+            W6MON.Weight = 0.13491561506619498D;
+            //
+            // W6DIE
+            //
+            W6DIE.CanGrow = false;
+            W6DIE.Dpi = 254F;
+            W6DIE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6DIE.Name = "W6DIE";
+            W6DIE.StyleName = "TageStyle";
+            W6DIE.StylePriority.UseTextAlignment = false;
+            W6DIE.TextAlignment = TextAlignment.MiddleCenter;
+            W6DIE.Weight = 0.12455471713462474D;
+            //
+            // W6MIT
+            //
+            W6MIT.CanGrow = false;
+            W6MIT.Dpi = 254F;
+            W6MIT.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6MIT.Name = "W6MIT";
+            W6MIT.StyleName = "TageStyle";
+            W6MIT.StylePriority.UseTextAlignment = false;
+            W6MIT.TextAlignment = TextAlignment.MiddleCenter;
+            W6MIT.Weight = 0.12455471713462472D;
+            //
+            // W6DON
+            //
+            W6DON.CanGrow = false;
+            W6DON.Dpi = 254F;
+            W6DON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6DON.Name = "W6DON";
+            W6DON.StyleName = "TageStyle";
+            W6DON.StylePriority.UseTextAlignment = false;
+            W6DON.TextAlignment = TextAlignment.MiddleCenter;
+            W6DON.Weight = 0.12455471713462474D;
+            //
+            // W6FRE
+            //
+            W6FRE.CanGrow = false;
+            W6FRE.Dpi = 254F;
+            W6FRE.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6FRE.Name = "W6FRE";
+            W6FRE.StyleName = "TageStyle";
+            W6FRE.StylePriority.UseTextAlignment = false;
+            W6FRE.TextAlignment = TextAlignment.MiddleCenter;
+            W6FRE.Weight = 0.12455471713462474D;
+            //
+            // W6SAM
+            //
+            W6SAM.CanGrow = false;
+            W6SAM.Dpi = 254F;
+            W6SAM.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6SAM.Name = "W6SAM";
+            W6SAM.StyleName = "SaStyle";
+            W6SAM.StylePriority.UseTextAlignment = false;
+            W6SAM.TextAlignment = TextAlignment.MiddleCenter;
+            W6SAM.Weight = 0.12455471713462474D;
+            //
+            // W6SON
+            //
+            W6SON.CanGrow = false;
+            W6SON.Dpi = 254F;
+            W6SON.Font = new System.Drawing.Font("Arial", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            W6SON.Name = "W6SON";
+            W6SON.StyleName = "SoStyle";
+            W6SON.StylePriority.UseTextAlignment = false;
+            W6SON.TextAlignment = TextAlignment.MiddleCenter;
+            W6SON.Weight = 0.12455197177524766D;
+            //
+            // labArbeitstage
+            //
+            labArbeitstage.CanGrow = false;
+            labArbeitstage.Dpi = 254F;
+            labArbeitstage.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labArbeitstage.LocationFloat = new DevExpress.Utils.PointFloat(1474.958F, 3871.812F);
+            labArbeitstage.Name = "labArbeitstage";
+            labArbeitstage.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labArbeitstage.SizeF = new SizeF(1256.849F, 72.47925F);
+            labArbeitstage.StyleName = "ATInfoStyle";
+            labArbeitstage.StylePriority.UseTextAlignment = false;
+            labArbeitstage.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // labMonat
+            //
+            labMonat.CanGrow = false;
+            labMonat.Dpi = 254F;
+            labMonat.Font = new System.Drawing.Font("Arial", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            labMonat.LocationFloat = new DevExpress.Utils.PointFloat(1479.852F, 2787.323F);
+            labMonat.Name = "labMonat";
+            labMonat.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            labMonat.SizeF = new SizeF(843.4202F, 177.9792F);
+            labMonat.StyleName = "MonatStyle";
+            labMonat.StylePriority.UseTextAlignment = false;
+            labMonat.Text = "labMonat";
+            labMonat.TextAlignment = TextAlignment.MiddleRight;
+            //
+            // ShapeMonat
+            //
+            ShapeMonat.Dpi = 254F;
+            ShapeMonat.FillColor = Color.OldLace;
+            ShapeMonat.LineWidth = 0;
+            ShapeMonat.LocationFloat = new DevExpress.Utils.PointFloat(1434.103F, 2758.22F);
+            ShapeMonat.Name = "ShapeMonat";
+            ShapeMonat.Shape = new ShapeRectangle() { Fillet = 25 };
+            ShapeMonat.SizeF = new SizeF(1343.751F, 1204.592F);
+            //
+            // picPhoto
+            //
+            picPhoto.BorderColor = Color.White;
+            picPhoto.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            picPhoto.Dpi = 254F;
+            picPhoto.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            picPhoto.Name = "picPhoto";
+            picPhoto.SizeF = new SizeF(2848F, 4080F);
+            picPhoto.Sizing = ImageSizeMode.ZoomImage;
+            picPhoto.StylePriority.UseBorderColor = false;
+            picPhoto.StylePriority.UseBorders = false;
+            //
+            // JahrStyle
+            //
+            JahrStyle.Name = "JahrStyle";
+            JahrStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // MonatStyle
+            //
+            MonatStyle.Name = "MonatStyle";
+            MonatStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // TableHeader
+            //
+            TableHeader.Name = "TableHeader";
+            TableHeader.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // TageStyle
+            //
+            TageStyle.Name = "TageStyle";
+            TageStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // WochenStyle
+            //
+            WochenStyle.Name = "WochenStyle";
+            WochenStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // ATInfoStyle
+            //
+            ATInfoStyle.Name = "ATInfoStyle";
+            ATInfoStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // FTInfoStyle
+            //
+            FTInfoStyle.Name = "FTInfoStyle";
+            FTInfoStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // topMarginBand1
+            //
+            topMarginBand1.Controls.AddRange(new XRControl[] { xrSubreport1 });
+            topMarginBand1.Dpi = 254F;
+            topMarginBand1.HeightF = 60F;
+            topMarginBand1.Name = "topMarginBand1";
+            //
+            // xrSubreport1
+            //
+            xrSubreport1.Dpi = 254F;
+            xrSubreport1.LocationFloat = new DevExpress.Utils.PointFloat(830.7917F, 50.27083F);
+            xrSubreport1.Name = "xrSubreport1";
+            xrSubreport1.SizeF = new SizeF(29.10413F, 5.291668F);
+            //
+            // bottomMarginBand1
+            //
+            bottomMarginBand1.Dpi = 254F;
+            bottomMarginBand1.HeightF = 60F;
+            bottomMarginBand1.Name = "bottomMarginBand1";
+            //
+            // DeckblattStyle
+            //
+            DeckblattStyle.Name = "DeckblattStyle";
+            DeckblattStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // BildTitelStyle
+            //
+            BildTitelStyle.Name = "BildTitelStyle";
+            BildTitelStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // SaStyle
+            //
+            SaStyle.Name = "SaStyle";
+            SaStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // SoStyle
+            //
+            SoStyle.Name = "SoStyle";
+            SoStyle.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
+            //
+            // repPhotoMonateVollHochKastenA3
+            //
+            Bands.AddRange(new Band[] { Detail, topMarginBand1, bottomMarginBand1 });
+            BorderWidth = 8F;
+            Dpi = 254F;
+            Margins = new Margins(61, 61, 60, 60);
+            PageHeight = 4200;
+            PageWidth = 2970;
+            PaperKind = System.Drawing.Printing.PaperKind.A3;
+            ReportUnit = ReportUnit.TenthsOfAMillimeter;
+            SnapGridSize = 25F;
+            StyleSheet.AddRange(new XRControlStyle[] { JahrStyle, MonatStyle, TableHeader, TageStyle, WochenStyle, ATInfoStyle, FTInfoStyle, DeckblattStyle, BildTitelStyle, SaStyle, SoStyle });
+            Version = "21.2";
+            BeforePrint += RepPhotoMonate_BeforePrint;
+            ((System.ComponentModel.ISupportInitialize)tabMonat).EndInit();
+            ((System.ComponentModel.ISupportInitialize)this).EndInit();
+
+        }
+
+        #endregion
+
+        private System.ComponentModel.IContainer components;
+        private DetailBand Detail;
+        private XRLabel labMonat;
+        private XRPictureBox picPhoto;
+        private XRTable tabMonat;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrTableCell8;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell7;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell9;
+        private XRTableCell xrTableCell10;
+        private XRTableCell xrTableCell11;
+        private XRTableRow xrTableRow3;
+        private XRTableCell KW1;
+        private XRTableCell W1MON;
+        private XRTableCell W1DIE;
+        private XRTableCell W1MIT;
+        private XRTableCell W1DON;
+        private XRTableCell W1FRE;
+        private XRTableCell W1SAM;
+        private XRTableCell W1SON;
+        private XRTableRow xrTableRow4;
+        private XRTableCell KW2;
+        private XRTableCell W2MON;
+        private XRTableCell W2DIE;
+        private XRTableCell W2MIT;
+        private XRTableCell W2DON;
+        private XRTableCell W2FRE;
+        private XRTableCell W2SAM;
+        private XRTableCell W2SON;
+        private XRTableRow xrTableRow5;
+        private XRTableCell KW3;
+        private XRTableCell W3MON;
+        private XRTableCell W3DIE;
+        private XRTableCell W3MIT;
+        private XRTableCell W3DON;
+        private XRTableCell W3FRE;
+        private XRTableCell W3SAM;
+        private XRTableCell W3SON;
+        private XRTableRow xrTableRow6;
+        private XRTableCell KW4;
+        private XRTableCell W4MON;
+        private XRTableCell W4DIE;
+        private XRTableCell W4MIT;
+        private XRTableCell W4DON;
+        private XRTableCell W4FRE;
+        private XRTableCell W4SAM;
+        private XRTableCell W4SON;
+        private XRTableRow xrTableRow7;
+        private XRTableCell KW5;
+        private XRTableCell W5MON;
+        private XRTableCell W5DIE;
+        private XRTableCell W5MIT;
+        private XRTableCell W5DON;
+        private XRTableCell W5FRE;
+        private XRTableCell W5SAM;
+        private XRTableCell W5SON;
+        private XRTableRow xrTableRow8;
+        private XRTableCell KW6;
+        private XRTableCell W6MON;
+        private XRTableCell W6DIE;
+        private XRTableCell W6MIT;
+        private XRTableCell W6DON;
+        private XRTableCell W6FRE;
+        private XRTableCell W6SAM;
+        private XRTableCell W6SON;
+        private XRLabel labArbeitstage;
+        private XRLabel labFTInfos;
+        private XRLabel labJahr;
+        private XRControlStyle JahrStyle;
+        private XRControlStyle MonatStyle;
+        private XRControlStyle TableHeader;
+        private XRControlStyle TageStyle;
+        private XRControlStyle WochenStyle;
+        private XRControlStyle ATInfoStyle;
+        private XRControlStyle FTInfoStyle;
+        private TopMarginBand topMarginBand1;
+        private BottomMarginBand bottomMarginBand1;
+        private XRPanel xrPanel1;
+        private XRSubreport xrSubreport1;
+        private XRLabel labDeckblattTitel;
+        private XRLabel labWMT;
+        private XRControlStyle DeckblattStyle;
+        private XRControlStyle BildTitelStyle;
+        private XRControlStyle SaStyle;
+        private XRControlStyle SoStyle;
+        private XRShape shapeBildTitel;
+        private XRLabel labBildTitel;
+        private XRLabel labMonatJahr;
+        private XRShape ShapeMonat;
+        private XRLabel labJahrShadow;
+        private XRLabel labDeckblattShadow;
+    }
+}
