@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 
 namespace WelroZa
 {

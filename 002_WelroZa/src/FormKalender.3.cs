@@ -9,36 +9,19 @@ namespace WelroZa
     using System.IO;
     using System.Reflection;
     using System.Windows.Forms;
-    using DevExpress.Data.Filtering;
-    using DevExpress.LookAndFeel;
     using DevExpress.Utils;
-    using DevExpress.Utils.Layout;
-    using DevExpress.Utils.Localization;
-    using DevExpress.Utils.Menu;
-    using DevExpress.Utils.Serializing;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraLayout;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPrinting.Drawing;
     using DevExpress.XtraPrinting.Native;
     using DevExpress.XtraReports;
-    using DevExpress.XtraReports.Design;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraRichEdit;
-    using DevExpress.XtraRichEdit.Commands;
-    using DevExpress.XtraRichEdit.Dialogs;
-    using DevExpress.XtraRichEdit.Export;
-    using DevExpress.XtraRichEdit.Export.Rtf;
-    using DevExpress.XtraRichEdit.Import.OpenXml;
     using DevExpress.XtraSplashScreen;
     using calvitec.backgrounds;
     using calvitec.designs;
-    using calvitec.graphics;
-    using MagixxKalender;
-    using Menu;
     using Properties;
 
     public partial class FormKalender : XtraForm

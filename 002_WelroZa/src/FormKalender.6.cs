@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using calvitec.backgrounds;
-using calvitec.graphics;
 
 namespace WelroZa
 {

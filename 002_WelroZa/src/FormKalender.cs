@@ -4,25 +4,15 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Devart.Data.Universal;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
 using System.IO;
-using calvitec.graphics;
 using System.Resources;
 using DevExpress.XtraPrinting;
 using calvitec.backgrounds;
@@ -32,10 +22,6 @@ using static WelroZa.Procs;
 using static WelroZa.KalenderData;
 using static WelroZa.Defaults;
 using calvitec;
-using DevExpress.Images;
-using calvitec.multikalender;
-using DevExpress.XtraRichEdit.Layout;
-using Skin = DevExpress.Skins.Skin;
 namespace WelroZa
 {
 	public partial class FormKalender : XtraForm

@@ -7,9 +7,7 @@ using Devart.Data.Universal;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraWizard;
 using DevExpress.XtraReports;
-using DevExpress.XtraDialogs;
 
 using WelroZa.kalender.Andere;
 using WelroZa.kalender.A3;
@@ -17,11 +15,8 @@ using WelroZa.kalender.A4;
 using WelroZa.kalender.A5;
 using WelroZa.kalender.A6;
 using WelroZa.kalender.Planer;
-using WelroZa.kalender.Collage;
 
-using ActiveLanguage;
 
-using calvitec.graphics;
 
 namespace WelroZa
 {

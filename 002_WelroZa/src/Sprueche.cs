@@ -1,4 +1,3 @@
-using DevExpress.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using Devart.Data.Universal;

@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Resources;
 using DevExpress.XtraReports.UI;
 using calvitec.backgrounds;
-using calvitec.graphics;
 using System.Drawing.Drawing2D;
 
 namespace WelroZa.kalender.A3

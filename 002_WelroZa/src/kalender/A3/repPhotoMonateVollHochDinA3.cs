@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 using System.Globalization;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 
 namespace WelroZa.kalender.A3
 {

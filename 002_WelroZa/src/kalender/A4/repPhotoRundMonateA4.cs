@@ -14,7 +14,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
 using calvitec.backgrounds;
-using calvitec.graphics;
 
 #endregion
 

@@ -8,7 +8,6 @@ using System.Resources;
 using System.Reflection;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
-using Change_Language;
 namespace WelroZa.kalender.A5
 {
     /// <summary>

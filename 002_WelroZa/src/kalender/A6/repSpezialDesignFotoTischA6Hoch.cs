@@ -11,9 +11,7 @@ using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
 using calvitec;
 using calvitec.backgrounds;
-using calvitec.design;
 using calvitec.designs;
-using calvitec.register;
 
 namespace WelroZa.kalender.A6
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Drawing;
 using WelroZa.kalender;
-using WelroZa.kalender.Liz;
 
 namespace WelroZa.kalender.Andere
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using WelroZa.classes.config;
 
 namespace WelroZa.kalender.Andere {
     public partial class repTischKalender : DevExpress.XtraReports.UI.XtraReport {

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using helper;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using DB;
 
 namespace WelroZa.kalender.Andere
 {

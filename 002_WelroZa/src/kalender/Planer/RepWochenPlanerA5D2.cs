@@ -3,7 +3,6 @@ using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using calvitec.backgrounds;
-using calvitec.graphics;
 
 namespace WelroZa.kalender.Planer;
 public partial class RepWochenPlanerA5D2 : XtraReport {

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using calvitec.backgrounds;
-using calvitec.graphics;
 
 namespace WelroZa.kalender.Planer
 {
