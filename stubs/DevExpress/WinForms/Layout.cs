@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraLayout, written from the project's callers: a plain arrangement. The
-// items' controls keep the places the designer gave them; the layout control draws the item
-// captions and group frames, hides the controls of hidden items, and lets controls at its right
-// and bottom edge follow a resize.
+// places the designer gave the items' controls are the plan, fitted to the layout control's size;
+// the layout control draws the item captions and group frames and hides the controls of hidden
+// items.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -93,29 +93,11 @@ namespace DevExpress.XtraLayout
         public TextAlignModeItem TextAlignMode { get; set; }
         public bool TrimClientAreaToControl { get; set; }
 
-        /// <summary>The control is made at least this size (0 leaves a side free).</summary>
-        public Size ControlMinSize
-        {
-            get => _controlMinSize;
-            set
-            {
-                _controlMinSize = value;
-                if (Control != null) Control.Size = new Size(Math.Max(Control.Width, value.Width), Math.Max(Control.Height, value.Height));
-            }
-        }
+        /// <summary>The control is laid out at least this size (0 leaves a side free).</summary>
+        public Size ControlMinSize { get => _controlMinSize; set { _controlMinSize = value; Owner?.PerformLayout(); } }
 
-        /// <summary>The control is made at most this size (0 leaves a side free).</summary>
-        public Size ControlMaxSize
-        {
-            get => _controlMaxSize;
-            set
-            {
-                _controlMaxSize = value;
-                if (Control != null)
-                    Control.Size = new Size(value.Width > 0 ? Math.Min(Control.Width, value.Width) : Control.Width,
-                        value.Height > 0 ? Math.Min(Control.Height, value.Height) : Control.Height);
-            }
-        }
+        /// <summary>The control is laid out at most this size (0 leaves a side free).</summary>
+        public Size ControlMaxSize { get => _controlMaxSize; set { _controlMaxSize = value; Owner?.PerformLayout(); } }
     }
 
     public class OptionsItemText
@@ -183,6 +165,9 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : ContainerControl, ISupportInitialize
     {
         private const int EdgeDistance = 30, CaptionHeight = 21;
+        private readonly Dictionary<Control, Rectangle> _designBounds = new Dictionary<Control, Rectangle>();
+        private Size _designSize;
+        private bool _layingOut;
         private LayoutControlGroup _root;
 
         public LayoutControl()
@@ -206,22 +191,15 @@ namespace DevExpress.XtraLayout
         }
 
         private IEnumerable<BaseLayoutItem> AllItems => (_root?.Descendants ?? Enumerable.Empty<BaseLayoutItem>()).Concat(HiddenItems);
+        private IEnumerable<LayoutControlItem> ControlItems => AllItems.OfType<LayoutControlItem>().Where(i => i.Control != null);
 
         public void BeginInit() { }
 
-        /// <summary>Anchors the controls at the right and bottom edge, measures the group frames, shows or hides.</summary>
+        /// <summary>Takes the designer's places of the controls as the plan, measures the group frames, shows or hides.</summary>
         public void EndInit()
         {
-            foreach (LayoutControlItem item in AllItems.OfType<LayoutControlItem>().Where(i => i.Control != null))
-            {
-                Control control = item.Control;
-                AnchorStyles anchor = AnchorStyles.Top | AnchorStyles.Left;
-                if (control.Right >= ClientSize.Width - EdgeDistance)
-                    anchor = item.MaxSize.Width == 0 ? anchor | AnchorStyles.Right : AnchorStyles.Top | AnchorStyles.Right;
-                if (control.Bottom >= ClientSize.Height - EdgeDistance)
-                    anchor = item.MaxSize.Height == 0 ? anchor | AnchorStyles.Bottom : (anchor & ~AnchorStyles.Top) | AnchorStyles.Bottom;
-                control.Anchor = anchor;
-            }
+            _designSize = ClientSize;
+            foreach (LayoutControlItem item in ControlItems) _designBounds[item.Control] = item.Control.Bounds;
             foreach (LayoutGroup group in AllItems.OfType<LayoutGroup>())
             {
                 Rectangle inner = ContentBounds(group);
@@ -232,12 +210,43 @@ namespace DevExpress.XtraLayout
                     Math.Max(side, group.Size.Width - inner.Width - side), Math.Max(side, group.Size.Height - inner.Height - side - CaptionHeight));
             }
             ApplyVisibility();
+            PerformLayout();
+        }
+
+        /// <summary>
+        /// Fits the plan to the current size: a control keeps its distance to a near edge, otherwise
+        /// moves in proportion; it grows in proportion unless its item has a maximum size.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (_layingOut || _designSize.Width == 0 || _designSize.Height == 0) return;
+            _layingOut = true;
+            foreach (LayoutControlItem item in ControlItems)
+            {
+                if (!_designBounds.TryGetValue(item.Control, out Rectangle plan)) continue;
+                Place(plan.X, plan.Width, _designSize.Width, ClientSize.Width, item.MaxSize.Width, item.ControlMinSize.Width, item.ControlMaxSize.Width, out int x, out int width);
+                Place(plan.Y, plan.Height, _designSize.Height, ClientSize.Height, item.MaxSize.Height, item.ControlMinSize.Height, item.ControlMaxSize.Height, out int y, out int height);
+                item.Control.SetBounds(x, y, width, height);
+            }
+            _layingOut = false;
+            Invalidate();
+        }
+
+        private static void Place(int pos, int size, int design, int now, int maxSize, int minControl, int maxControl, out int newPos, out int newSize)
+        {
+            float scale = (float)now / design;
+            int far = design - pos - size;
+            bool nearStart = pos <= EdgeDistance, nearEnd = far <= EdgeDistance;
+            newSize = maxSize > 0 ? size : nearStart && nearEnd ? now - pos - far : (int)Math.Round(size * scale);
+            if (minControl > 0) newSize = Math.Max(newSize, minControl);
+            if (maxControl > 0) newSize = Math.Min(newSize, maxControl);
+            newPos = nearStart ? pos : nearEnd ? now - far - newSize : (int)Math.Round((pos + size / 2f) * scale - newSize / 2f);
         }
 
         internal void ApplyVisibility()
         {
-            foreach (LayoutControlItem item in AllItems.OfType<LayoutControlItem>().Where(i => i.Control != null))
-                item.Control.Visible = item.IsShown;
+            foreach (LayoutControlItem item in ControlItems) item.Control.Visible = item.IsShown;
             Invalidate();
         }
 
