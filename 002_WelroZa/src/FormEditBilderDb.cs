@@ -165,7 +165,7 @@ namespace WelroZa
             {
                 // Bilder's fields act as the record buffer for Insert and Update, so they must all
                 // be set before either call.
-                Bilder.picBild = KalenderFile.GetPic(picBild.Image);
+                Bilder.picBild = CustomItems.GetPic(picBild.Image);
                 // Empty fields are saved under placeholder names, so no record is stored without a
                 // category or title.
                 Bilder.szKategorie = inpKategorie.Text.Length > 0 ? inpKategorie.Text : "Unbekannte Kategorie";

@@ -139,26 +139,26 @@ namespace WelroZa
                 // Single-picture calendars use only slot 0 (the cover) and its title.
                 if (KalenderFile.Is1GrafikKalender(KalenderFile.iKalenderTyp))
                 {
-                    _tabBilder[0] = KalenderFile.GetPic(KalenderFile.picDeckblatt);
+                    _tabBilder[0] = CustomItems.GetPic(KalenderFile.picDeckblatt);
                     _tabTitel[0] = KalenderFile.szDeckblatt;
                 }
                 // Slot 0 is the cover and slots 1 to 12 are January to December, so the index
                 // equals the month number. Titles follow the same layout.
                 if (KalenderFile.Is12GrafikKalender(KalenderFile.iKalenderTyp))
                 {
-                    _tabBilder[0] = KalenderFile.GetPic(KalenderFile.picDeckblatt);
-                    _tabBilder[1] = KalenderFile.GetPic(KalenderFile.picJanuar);
-                    _tabBilder[2] = KalenderFile.GetPic(KalenderFile.picFebruar);
-                    _tabBilder[3] = KalenderFile.GetPic(KalenderFile.picMaerz);
-                    _tabBilder[4] = KalenderFile.GetPic(KalenderFile.picApril);
-                    _tabBilder[5] = KalenderFile.GetPic(KalenderFile.picMai);
-                    _tabBilder[6] = KalenderFile.GetPic(KalenderFile.picJuni);
-                    _tabBilder[7] = KalenderFile.GetPic(KalenderFile.picJuli);
-                    _tabBilder[8] = KalenderFile.GetPic(KalenderFile.picAugust);
-                    _tabBilder[9] = KalenderFile.GetPic(KalenderFile.picSeptember);
-                    _tabBilder[10] = KalenderFile.GetPic(KalenderFile.picOktober);
-                    _tabBilder[11] = KalenderFile.GetPic(KalenderFile.picNovember);
-                    _tabBilder[12] = KalenderFile.GetPic(KalenderFile.picDezember);
+                    _tabBilder[0] = CustomItems.GetPic(KalenderFile.picDeckblatt);
+                    _tabBilder[1] = CustomItems.GetPic(KalenderFile.picJanuar);
+                    _tabBilder[2] = CustomItems.GetPic(KalenderFile.picFebruar);
+                    _tabBilder[3] = CustomItems.GetPic(KalenderFile.picMaerz);
+                    _tabBilder[4] = CustomItems.GetPic(KalenderFile.picApril);
+                    _tabBilder[5] = CustomItems.GetPic(KalenderFile.picMai);
+                    _tabBilder[6] = CustomItems.GetPic(KalenderFile.picJuni);
+                    _tabBilder[7] = CustomItems.GetPic(KalenderFile.picJuli);
+                    _tabBilder[8] = CustomItems.GetPic(KalenderFile.picAugust);
+                    _tabBilder[9] = CustomItems.GetPic(KalenderFile.picSeptember);
+                    _tabBilder[10] = CustomItems.GetPic(KalenderFile.picOktober);
+                    _tabBilder[11] = CustomItems.GetPic(KalenderFile.picNovember);
+                    _tabBilder[12] = CustomItems.GetPic(KalenderFile.picDezember);
                     _fontBildTitel = KalenderFile.szBildFont;
                     _colorTitel = KalenderFile.cBildFarbe;
                     _colorTitelHintergrund = KalenderFile.cTitelBgFarbe;
@@ -202,45 +202,45 @@ namespace WelroZa
                 // title is restored.
                 if (KalenderFile.Is39GrafikKalender(KalenderFile.iKalenderTyp))
                 {
-                    _tabBilder[0] = KalenderFile.GetPic(KalenderFile.pic1);
-                    _tabBilder[1] = KalenderFile.GetPic(KalenderFile.pic2);
-                    _tabBilder[2] = KalenderFile.GetPic(KalenderFile.pic3);
-                    _tabBilder[3] = KalenderFile.GetPic(KalenderFile.pic4);
-                    _tabBilder[4] = KalenderFile.GetPic(KalenderFile.pic5);
-                    _tabBilder[5] = KalenderFile.GetPic(KalenderFile.pic6);
-                    _tabBilder[6] = KalenderFile.GetPic(KalenderFile.pic7);
-                    _tabBilder[7] = KalenderFile.GetPic(KalenderFile.pic8);
-                    _tabBilder[8] = KalenderFile.GetPic(KalenderFile.pic9);
-                    _tabBilder[9] = KalenderFile.GetPic(KalenderFile.pic10);
-                    _tabBilder[10] = KalenderFile.GetPic(KalenderFile.pic11);
-                    _tabBilder[11] = KalenderFile.GetPic(KalenderFile.pic12);
-                    _tabBilder[12] = KalenderFile.GetPic(KalenderFile.pic13);
-                    _tabBilder[13] = KalenderFile.GetPic(KalenderFile.pic14);
-                    _tabBilder[14] = KalenderFile.GetPic(KalenderFile.pic15);
-                    _tabBilder[15] = KalenderFile.GetPic(KalenderFile.pic16);
-                    _tabBilder[16] = KalenderFile.GetPic(KalenderFile.pic17);
-                    _tabBilder[17] = KalenderFile.GetPic(KalenderFile.pic18);
-                    _tabBilder[18] = KalenderFile.GetPic(KalenderFile.pic19);
-                    _tabBilder[19] = KalenderFile.GetPic(KalenderFile.pic20);
-                    _tabBilder[20] = KalenderFile.GetPic(KalenderFile.pic21);
-                    _tabBilder[21] = KalenderFile.GetPic(KalenderFile.pic22);
-                    _tabBilder[22] = KalenderFile.GetPic(KalenderFile.pic23);
-                    _tabBilder[23] = KalenderFile.GetPic(KalenderFile.pic24);
-                    _tabBilder[24] = KalenderFile.GetPic(KalenderFile.pic25);
-                    _tabBilder[25] = KalenderFile.GetPic(KalenderFile.pic26);
-                    _tabBilder[26] = KalenderFile.GetPic(KalenderFile.pic27);
-                    _tabBilder[27] = KalenderFile.GetPic(KalenderFile.pic28);
-                    _tabBilder[28] = KalenderFile.GetPic(KalenderFile.pic29);
-                    _tabBilder[29] = KalenderFile.GetPic(KalenderFile.pic30);
-                    _tabBilder[30] = KalenderFile.GetPic(KalenderFile.pic31);
-                    _tabBilder[31] = KalenderFile.GetPic(KalenderFile.pic32);
-                    _tabBilder[32] = KalenderFile.GetPic(KalenderFile.pic33);
-                    _tabBilder[33] = KalenderFile.GetPic(KalenderFile.pic34);
-                    _tabBilder[34] = KalenderFile.GetPic(KalenderFile.pic35);
-                    _tabBilder[35] = KalenderFile.GetPic(KalenderFile.pic36);
-                    _tabBilder[36] = KalenderFile.GetPic(KalenderFile.pic37);
-                    _tabBilder[37] = KalenderFile.GetPic(KalenderFile.pic38);
-                    _tabBilder[38] = KalenderFile.GetPic(KalenderFile.pic39);
+                    _tabBilder[0] = CustomItems.GetPic(KalenderFile.pic1);
+                    _tabBilder[1] = CustomItems.GetPic(KalenderFile.pic2);
+                    _tabBilder[2] = CustomItems.GetPic(KalenderFile.pic3);
+                    _tabBilder[3] = CustomItems.GetPic(KalenderFile.pic4);
+                    _tabBilder[4] = CustomItems.GetPic(KalenderFile.pic5);
+                    _tabBilder[5] = CustomItems.GetPic(KalenderFile.pic6);
+                    _tabBilder[6] = CustomItems.GetPic(KalenderFile.pic7);
+                    _tabBilder[7] = CustomItems.GetPic(KalenderFile.pic8);
+                    _tabBilder[8] = CustomItems.GetPic(KalenderFile.pic9);
+                    _tabBilder[9] = CustomItems.GetPic(KalenderFile.pic10);
+                    _tabBilder[10] = CustomItems.GetPic(KalenderFile.pic11);
+                    _tabBilder[11] = CustomItems.GetPic(KalenderFile.pic12);
+                    _tabBilder[12] = CustomItems.GetPic(KalenderFile.pic13);
+                    _tabBilder[13] = CustomItems.GetPic(KalenderFile.pic14);
+                    _tabBilder[14] = CustomItems.GetPic(KalenderFile.pic15);
+                    _tabBilder[15] = CustomItems.GetPic(KalenderFile.pic16);
+                    _tabBilder[16] = CustomItems.GetPic(KalenderFile.pic17);
+                    _tabBilder[17] = CustomItems.GetPic(KalenderFile.pic18);
+                    _tabBilder[18] = CustomItems.GetPic(KalenderFile.pic19);
+                    _tabBilder[19] = CustomItems.GetPic(KalenderFile.pic20);
+                    _tabBilder[20] = CustomItems.GetPic(KalenderFile.pic21);
+                    _tabBilder[21] = CustomItems.GetPic(KalenderFile.pic22);
+                    _tabBilder[22] = CustomItems.GetPic(KalenderFile.pic23);
+                    _tabBilder[23] = CustomItems.GetPic(KalenderFile.pic24);
+                    _tabBilder[24] = CustomItems.GetPic(KalenderFile.pic25);
+                    _tabBilder[25] = CustomItems.GetPic(KalenderFile.pic26);
+                    _tabBilder[26] = CustomItems.GetPic(KalenderFile.pic27);
+                    _tabBilder[27] = CustomItems.GetPic(KalenderFile.pic28);
+                    _tabBilder[28] = CustomItems.GetPic(KalenderFile.pic29);
+                    _tabBilder[29] = CustomItems.GetPic(KalenderFile.pic30);
+                    _tabBilder[30] = CustomItems.GetPic(KalenderFile.pic31);
+                    _tabBilder[31] = CustomItems.GetPic(KalenderFile.pic32);
+                    _tabBilder[32] = CustomItems.GetPic(KalenderFile.pic33);
+                    _tabBilder[33] = CustomItems.GetPic(KalenderFile.pic34);
+                    _tabBilder[34] = CustomItems.GetPic(KalenderFile.pic35);
+                    _tabBilder[35] = CustomItems.GetPic(KalenderFile.pic36);
+                    _tabBilder[36] = CustomItems.GetPic(KalenderFile.pic37);
+                    _tabBilder[37] = CustomItems.GetPic(KalenderFile.pic38);
+                    _tabBilder[38] = CustomItems.GetPic(KalenderFile.pic39);
                     _tabTitel[0] = KalenderFile.szDeckblatt;
                 }
                 // Daily calendars take the picture paths and sayings as whole tables from the file
@@ -266,8 +266,8 @@ namespace WelroZa
                     else _frm.ColorPartner1Color = Color.FromArgb(KalenderFile.cPartner1);
                     if (Procs.GetKnownColor(KalenderFile.cPartner2, out knColor)) _frm.ColorPartner2KnownColor = knColor;
                     else _frm.ColorPartner2Color = Color.FromArgb(KalenderFile.cPartner2);
-                    _frm.Partner1Image = KalenderFile.GetPic(KalenderFile.picPartner1);
-                    _frm.Partner2Image = KalenderFile.GetPic(KalenderFile.picPartner2);
+                    _frm.Partner1Image = CustomItems.GetPic(KalenderFile.picPartner1);
+                    _frm.Partner2Image = CustomItems.GetPic(KalenderFile.picPartner2);
                 }
                 // The report is built only after every setting above has been assigned, so the
                 // preview is created from the loaded values.

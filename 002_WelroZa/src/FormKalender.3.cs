@@ -100,21 +100,21 @@ namespace WelroZa
             if (KalenderFile.Is12GrafikKalender(KalenderFile.iKalenderTyp))
             {
                 // Bilder
-                KalenderFile.picDeckblatt = KalenderFile.GetPic(_tabBilder[0]);
+                KalenderFile.picDeckblatt = CustomItems.GetPic(_tabBilder[0]);
                 // Index 0 is the cover and indexes 1 to 12 are January to December, so _tabBilder
                 // must hold at least 13 entries here.
-                KalenderFile.picJanuar = KalenderFile.GetPic(_tabBilder[1]);
-                KalenderFile.picFebruar = KalenderFile.GetPic(_tabBilder[2]);
-                KalenderFile.picMaerz = KalenderFile.GetPic(_tabBilder[3]);
-                KalenderFile.picApril = KalenderFile.GetPic(_tabBilder[4]);
-                KalenderFile.picMai = KalenderFile.GetPic(_tabBilder[5]);
-                KalenderFile.picJuni = KalenderFile.GetPic(_tabBilder[6]);
-                KalenderFile.picJuli = KalenderFile.GetPic(_tabBilder[7]);
-                KalenderFile.picAugust = KalenderFile.GetPic(_tabBilder[8]);
-                KalenderFile.picSeptember = KalenderFile.GetPic(_tabBilder[9]);
-                KalenderFile.picOktober = KalenderFile.GetPic(_tabBilder[10]);
-                KalenderFile.picNovember = KalenderFile.GetPic(_tabBilder[11]);
-                KalenderFile.picDezember = KalenderFile.GetPic(_tabBilder[12]);
+                KalenderFile.picJanuar = CustomItems.GetPic(_tabBilder[1]);
+                KalenderFile.picFebruar = CustomItems.GetPic(_tabBilder[2]);
+                KalenderFile.picMaerz = CustomItems.GetPic(_tabBilder[3]);
+                KalenderFile.picApril = CustomItems.GetPic(_tabBilder[4]);
+                KalenderFile.picMai = CustomItems.GetPic(_tabBilder[5]);
+                KalenderFile.picJuni = CustomItems.GetPic(_tabBilder[6]);
+                KalenderFile.picJuli = CustomItems.GetPic(_tabBilder[7]);
+                KalenderFile.picAugust = CustomItems.GetPic(_tabBilder[8]);
+                KalenderFile.picSeptember = CustomItems.GetPic(_tabBilder[9]);
+                KalenderFile.picOktober = CustomItems.GetPic(_tabBilder[10]);
+                KalenderFile.picNovember = CustomItems.GetPic(_tabBilder[11]);
+                KalenderFile.picDezember = CustomItems.GetPic(_tabBilder[12]);
 
                 // Texte und Farben
                 KalenderFile.szBildFont = _fontBildTitel;
@@ -143,45 +143,45 @@ namespace WelroZa
             if (KalenderFile.Is39GrafikKalender(KalenderFile.iKalenderTyp))
             {
                 // Bilder
-                KalenderFile.pic1 = KalenderFile.GetPic(_tabBilder[0]);
-                KalenderFile.pic2 = KalenderFile.GetPic(_tabBilder[1]);
-                KalenderFile.pic3 = KalenderFile.GetPic(_tabBilder[2]);
-                KalenderFile.pic4 = KalenderFile.GetPic(_tabBilder[3]);
-                KalenderFile.pic5 = KalenderFile.GetPic(_tabBilder[4]);
-                KalenderFile.pic6 = KalenderFile.GetPic(_tabBilder[5]);
-                KalenderFile.pic7 = KalenderFile.GetPic(_tabBilder[6]);
-                KalenderFile.pic8 = KalenderFile.GetPic(_tabBilder[7]);
-                KalenderFile.pic9 = KalenderFile.GetPic(_tabBilder[8]);
-                KalenderFile.pic10 = KalenderFile.GetPic(_tabBilder[9]);
-                KalenderFile.pic11 = KalenderFile.GetPic(_tabBilder[10]);
-                KalenderFile.pic12 = KalenderFile.GetPic(_tabBilder[11]);
-                KalenderFile.pic13 = KalenderFile.GetPic(_tabBilder[12]);
-                KalenderFile.pic14 = KalenderFile.GetPic(_tabBilder[13]);
-                KalenderFile.pic15 = KalenderFile.GetPic(_tabBilder[14]);
-                KalenderFile.pic16 = KalenderFile.GetPic(_tabBilder[15]);
-                KalenderFile.pic17 = KalenderFile.GetPic(_tabBilder[16]);
-                KalenderFile.pic18 = KalenderFile.GetPic(_tabBilder[17]);
-                KalenderFile.pic19 = KalenderFile.GetPic(_tabBilder[18]);
-                KalenderFile.pic20 = KalenderFile.GetPic(_tabBilder[19]);
-                KalenderFile.pic21 = KalenderFile.GetPic(_tabBilder[20]);
-                KalenderFile.pic22 = KalenderFile.GetPic(_tabBilder[21]);
-                KalenderFile.pic23 = KalenderFile.GetPic(_tabBilder[22]);
-                KalenderFile.pic24 = KalenderFile.GetPic(_tabBilder[23]);
-                KalenderFile.pic25 = KalenderFile.GetPic(_tabBilder[24]);
-                KalenderFile.pic26 = KalenderFile.GetPic(_tabBilder[25]);
-                KalenderFile.pic27 = KalenderFile.GetPic(_tabBilder[26]);
-                KalenderFile.pic28 = KalenderFile.GetPic(_tabBilder[27]);
-                KalenderFile.pic29 = KalenderFile.GetPic(_tabBilder[28]);
-                KalenderFile.pic30 = KalenderFile.GetPic(_tabBilder[29]);
-                KalenderFile.pic31 = KalenderFile.GetPic(_tabBilder[30]);
-                KalenderFile.pic32 = KalenderFile.GetPic(_tabBilder[31]);
-                KalenderFile.pic33 = KalenderFile.GetPic(_tabBilder[32]);
-                KalenderFile.pic34 = KalenderFile.GetPic(_tabBilder[33]);
-                KalenderFile.pic35 = KalenderFile.GetPic(_tabBilder[34]);
-                KalenderFile.pic36 = KalenderFile.GetPic(_tabBilder[35]);
-                KalenderFile.pic37 = KalenderFile.GetPic(_tabBilder[36]);
-                KalenderFile.pic38 = KalenderFile.GetPic(_tabBilder[37]);
-                KalenderFile.pic39 = KalenderFile.GetPic(_tabBilder[38]);
+                KalenderFile.pic1 = CustomItems.GetPic(_tabBilder[0]);
+                KalenderFile.pic2 = CustomItems.GetPic(_tabBilder[1]);
+                KalenderFile.pic3 = CustomItems.GetPic(_tabBilder[2]);
+                KalenderFile.pic4 = CustomItems.GetPic(_tabBilder[3]);
+                KalenderFile.pic5 = CustomItems.GetPic(_tabBilder[4]);
+                KalenderFile.pic6 = CustomItems.GetPic(_tabBilder[5]);
+                KalenderFile.pic7 = CustomItems.GetPic(_tabBilder[6]);
+                KalenderFile.pic8 = CustomItems.GetPic(_tabBilder[7]);
+                KalenderFile.pic9 = CustomItems.GetPic(_tabBilder[8]);
+                KalenderFile.pic10 = CustomItems.GetPic(_tabBilder[9]);
+                KalenderFile.pic11 = CustomItems.GetPic(_tabBilder[10]);
+                KalenderFile.pic12 = CustomItems.GetPic(_tabBilder[11]);
+                KalenderFile.pic13 = CustomItems.GetPic(_tabBilder[12]);
+                KalenderFile.pic14 = CustomItems.GetPic(_tabBilder[13]);
+                KalenderFile.pic15 = CustomItems.GetPic(_tabBilder[14]);
+                KalenderFile.pic16 = CustomItems.GetPic(_tabBilder[15]);
+                KalenderFile.pic17 = CustomItems.GetPic(_tabBilder[16]);
+                KalenderFile.pic18 = CustomItems.GetPic(_tabBilder[17]);
+                KalenderFile.pic19 = CustomItems.GetPic(_tabBilder[18]);
+                KalenderFile.pic20 = CustomItems.GetPic(_tabBilder[19]);
+                KalenderFile.pic21 = CustomItems.GetPic(_tabBilder[20]);
+                KalenderFile.pic22 = CustomItems.GetPic(_tabBilder[21]);
+                KalenderFile.pic23 = CustomItems.GetPic(_tabBilder[22]);
+                KalenderFile.pic24 = CustomItems.GetPic(_tabBilder[23]);
+                KalenderFile.pic25 = CustomItems.GetPic(_tabBilder[24]);
+                KalenderFile.pic26 = CustomItems.GetPic(_tabBilder[25]);
+                KalenderFile.pic27 = CustomItems.GetPic(_tabBilder[26]);
+                KalenderFile.pic28 = CustomItems.GetPic(_tabBilder[27]);
+                KalenderFile.pic29 = CustomItems.GetPic(_tabBilder[28]);
+                KalenderFile.pic30 = CustomItems.GetPic(_tabBilder[29]);
+                KalenderFile.pic31 = CustomItems.GetPic(_tabBilder[30]);
+                KalenderFile.pic32 = CustomItems.GetPic(_tabBilder[31]);
+                KalenderFile.pic33 = CustomItems.GetPic(_tabBilder[32]);
+                KalenderFile.pic34 = CustomItems.GetPic(_tabBilder[33]);
+                KalenderFile.pic35 = CustomItems.GetPic(_tabBilder[34]);
+                KalenderFile.pic36 = CustomItems.GetPic(_tabBilder[35]);
+                KalenderFile.pic37 = CustomItems.GetPic(_tabBilder[36]);
+                KalenderFile.pic38 = CustomItems.GetPic(_tabBilder[37]);
+                KalenderFile.pic39 = CustomItems.GetPic(_tabBilder[38]);
                 KalenderFile.szDeckblatt = _tabTitel[0];
             }
 
@@ -209,7 +209,7 @@ namespace WelroZa
 
             if (KalenderFile.Is1GrafikKalender(KalenderFile.iKalenderTyp))
             {
-                KalenderFile.picDeckblatt = KalenderFile.GetPic(_tabBilder[0]);
+                KalenderFile.picDeckblatt = CustomItems.GetPic(_tabBilder[0]);
                 KalenderFile.szDeckblatt = _tabTitel[0];
             }
 
@@ -274,8 +274,8 @@ namespace WelroZa
                 KalenderFile.szNamePartner2 = _frm.NamePartner2Text.Trim();
                 KalenderFile.cPartner1 = _frm.ColorPartner1Color.ToArgb();
                 KalenderFile.cPartner2 = _frm.ColorPartner2Color.ToArgb();
-                KalenderFile.picPartner1 = KalenderFile.GetPic(_frm.Partner1Image);
-                KalenderFile.picPartner2 = KalenderFile.GetPic(_frm.Partner2Image);
+                KalenderFile.picPartner1 = CustomItems.GetPic(_frm.Partner1Image);
+                KalenderFile.picPartner2 = CustomItems.GetPic(_frm.Partner2Image);
             }
 
             // Datei speichern
