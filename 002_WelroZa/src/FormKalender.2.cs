@@ -28,6 +28,7 @@ namespace WelroZa
             if (KalenderFile.IsBackgroundKalender(_iAktuellerKalender)) bBackground = true;
             try
             {
+                _bChanged = false;
                 SelectKalender(KalenderFile.iKalenderTyp);
                 // Type numbers start at 1 and the name table at 0: type 1 uses kalenderNamen[0]. A
                 // type of 0, or one past the table, throws and ends in the catch.
