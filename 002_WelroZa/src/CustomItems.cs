@@ -1008,7 +1008,7 @@ namespace WelroZa
 			UniConnection uniconn = OpenCustomItemsFile();
 			if (GetZahlenDesign(uniconn, lKey))
 			{
-				img = GetPic(picSpezialDesignImage);
+				img = GetPic(picZahlenDesignThumb);
 			}
 			CloseCustomItemsFile(uniconn);
 			return img;

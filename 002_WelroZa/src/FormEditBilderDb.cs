@@ -112,7 +112,7 @@ namespace WelroZa
             picBild.Image = null;
             inpTitel.Text = "";
             // While one category is filtered, a new picture starts in that category.
-            inpKategorie.Text = cmbKategorie.SelectedText == "Alle Kategorien" ? "" : cmbKategorie.SelectedText;
+            inpKategorie.Text = cmbKategorie.Text == "Alle Kategorien" ? "" : cmbKategorie.Text;
             _lAktIndex = -1;
         }
 
@@ -175,6 +175,7 @@ namespace WelroZa
                 if (_lAktIndex == -1)
                 {
                     blSaveReco = Bilder.InsertRecord(_hBilder);
+                    if (blSaveReco) _lAktIndex = Bilder.GetLastNr(_hBilder);
                 }
                 else
                 {
@@ -207,20 +208,20 @@ namespace WelroZa
             gallaryBilder.Gallery.Groups.Clear();
             // Nach Kategorie filtern
             long lRecCount = 1;
-            if (cmbKategorie.SelectedText == "Alle Kategorien")
+            if (cmbKategorie.Text == "Alle Kategorien")
             {
                 lRecCount = Bilder.CountKategorien(_hBilder);
             }
             // A single filtered category needs one slot, so lRecCount stays 1. With "Alle
             // Kategorien" it grows to the number of stored categories.
             var szKategorie = new string[lRecCount];
-            if (cmbKategorie.SelectedText == "Alle Kategorien")
+            if (cmbKategorie.Text == "Alle Kategorien")
             {
                 szKategorie = Bilder.GetKaterogien(_hBilder, lRecCount);
             }
             else
             {
-                szKategorie[0] = cmbKategorie.SelectedText;
+                szKategorie[0] = cmbKategorie.Text;
             }
 
             for (int i = 0; i < lRecCount; i++)

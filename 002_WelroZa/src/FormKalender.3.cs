@@ -434,7 +434,7 @@ namespace WelroZa
 
             _bCustomSpezialDesign = _frm.IsGalleryCustomSpezialDesign;
 
-            _iBg = _frm.GalleryHintergruende;
+            _iBg = _bCustomHintergrund ? _frm.GalleryCustomHintergruende : _frm.GalleryHintergruende;
 
             // Neue Defaultwerte
             _szBildFont = _fontBildTitel;
@@ -444,7 +444,7 @@ namespace WelroZa
             // Gallery indexes are zero-based, but these fields are one-based. The first China
             // design, index 0, becomes 1. Speichern stores the unshifted index.
             _iExternDesign = _frm.GalleryChinaDesign + 1;
-            _iSpezialDesign = _frm.GallerySpezialDesign + 1;
+            _iSpezialDesign = (_bCustomSpezialDesign ? _frm.GalleryCustomSpezialDesign : _frm.GallerySpezialDesign) + 1;
 
             // Partner Namen
             _szPartner1 = _frm.NamePartner1Text.Trim();

@@ -448,7 +448,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
         }
 
         // Bericht zuweisen
-        var report = new repPhotoMonateStreifen(_bDeft, _bAtft, _bChft, _szFontKalendertage, _szFontKalendertage, _szBildFont, _cColorMonat, _cBildHintergrund, _cColorSa, _cColorSo, _cColorFt, _cColorDeckblatt, _bCustomHintergrund, _iBg, _bBildSize, _bCustomLink, _szLinkText);
+        var report = new repPhotoMonateStreifen(_bDeft, _bAtft, _bChft, _szFontKalendertage, _szFontKalendertage, _szBildFont, _cColorMonat, _cBildFarbe, _cColorSa, _cColorSo, _cColorFt, _cColorDeckblatt, _bCustomHintergrund, _iBg, _bBildSize, _bCustomLink, _szLinkText);
 
         // Datenbindung herstellen
         _report = report;

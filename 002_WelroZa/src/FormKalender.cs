@@ -295,6 +295,7 @@ namespace WelroZa
 			_frm.LayoutControlGroupWocheVisibility = LayoutVisibility.Always;
 			_frm.LayoutControlGroupTagenamenVisibility = LayoutVisibility.Always;
 			_frm.LayoutControlGroupKalendertageVisibility = LayoutVisibility.Always;
+			_frm.LayoutControlGroupTextDeckblattVisibility = LayoutVisibility.Always;
 			ActivateDesignKalender(false);
 			ActivateDesignElemente(false, false);
 			ActivateLineDesignElemente(false);
@@ -380,6 +381,7 @@ namespace WelroZa
 					break;
 				case 23:
 					_tabBilder = new Image[1];
+					_tabTitel = new string[1];
 					ActivateBackgroundControls(true);
 					GrafikKalender(true, _iAktuellerKalender);
 					_frm.RibbonPageBilderVisible = true;
@@ -545,7 +547,8 @@ namespace WelroZa
 			{
 				case DialogResult.OK:
 					_bChanged = false;
-					Speichern(dlgSaveKalender.FileName);
+					szAktuellerFileName = dlgSaveKalender.FileName;
+					Speichern(szAktuellerFileName);
 					break;
 				case DialogResult.Cancel:
 					break;

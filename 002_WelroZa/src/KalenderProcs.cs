@@ -28,9 +28,9 @@ namespace WelroZa
 
         public static int GetChineseJahr(int iJahr)
         {
-            // 2008 maps to 1 and each later year adds one, so 2010 gives 3; years before 2008 give
-            // zero or negative values.
-            return iJahr - 2008 + 1;
+            // 2008 maps to 1 and each later year adds one, every twelve years the cycle starts
+            // again at 1, so 2010 and 2022 give 3.
+            return ((iJahr - 2008) % 12 + 12) % 12 + 1;
         }
 
         public static int GetJahresWochen(int iJahr)

@@ -791,6 +791,9 @@ namespace WelroZa.kalender.A3
             // photo fill.
             _iReportWidth = PageWidth - Margins.Left - Margins.Right;
 
+            labWMT.Visible = _bCustomLink;
+            labWMT.Text = _szLinkText;
+
             if (_bCbg)
             {
                 _imgBackground = CustomItems.GetCustomBackground(_iBg);

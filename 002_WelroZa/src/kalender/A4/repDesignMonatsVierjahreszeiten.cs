@@ -586,7 +586,7 @@ namespace WelroZa.kalender.A4
 
                     // Runs after the public-holiday formatting, so a custom holiday's color and
                     // font win on a day that is both.
-                    if (_bPfti)
+                    if (_bPft)
                     {
                         if (Events.IsCustomFeiertag(_szEventGruppe, x, _iMonat))
                         {

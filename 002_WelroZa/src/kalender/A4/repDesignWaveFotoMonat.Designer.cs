@@ -391,7 +391,7 @@ namespace WelroZa.kalender.A4
                     }
                     //Die eigenen Feiertage werden durch einen anderen Font hervorgehoben, da die Hervorhebung über die Tabelle
                     //und gefärbte Zellen nicht möglich ist
-                    if (_bPfti && Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
+                    if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
                     {
                         tabMonat.Rows[iTagDerWoche].Cells[col].ForeColor = _cColorEft;
                         tabMonat.Rows[iTagDerWoche].Cells[col].StylePriority.UseFont = false;

@@ -351,8 +351,7 @@ namespace WelroZa.kalender.A4
 
 				if (this._bDeft)
 				{
-					// Each enabled country overwrites bIstFeiertag, so the cell marking after the
-					// lookups follows the last enabled country.
+					// A later country is only queried when no earlier one reported a holiday.
 					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
@@ -381,7 +380,10 @@ namespace WelroZa.kalender.A4
 
 				if (this._bAtft)
 				{
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					if (!bIstFeiertag)
+					{
+						bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					}
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -406,7 +408,10 @@ namespace WelroZa.kalender.A4
 
 				if (this._bChft)
 				{
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					if (!bIstFeiertag)
+					{
+						bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					}
 
 					// For this country only Monday to Friday are counted in the current month.
 					if (iWT < 6)
@@ -539,7 +544,10 @@ namespace WelroZa.kalender.A4
 
 				if (this._bAtft)
 				{
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					if (!bIstFeiertag)
+					{
+						bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					}
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -554,7 +562,10 @@ namespace WelroZa.kalender.A4
 
 				if (this._bChft)
 				{
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					if (!bIstFeiertag)
+					{
+						bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					}
 
 					if (!bIstFeiertag && iWT < 6)
 					{

@@ -507,27 +507,6 @@ namespace WelroZa.kalender.A4
 					labWMT.Visible = false;
 				}
 
-				if (_bCbg)
-				{
-					_imgBackground = CustomItems.GetCustomBackground(this._iBg);
-				}
-				else
-				{
-					// The resource name is built from the number, so _iBg 3 looks up "texture_3".
-					// ResourceManager.GetObject returns null for an unknown name, and the
-					// watermark is then left as is.
-					_imgBackground = (Image)this._mResourceManager.GetObject(String.Format("texture_{0}", this._iBg));
-				}
-				if (this._imgBackground != null)
-				{
-					PageWatermark watermark = (PageWatermark)this.Watermark;
-					watermark.Image = this._imgBackground;
-					watermark.ImageTiling = true;
-					// Transparency 0 draws the tiles opaque. ShowBehind keeps them under the page
-					// content.
-					watermark.ImageTransparency = 0;
-					watermark.ShowBehind = true;
-				}
 				// StretchImage fills the 1500 × 1200 box and ignores the aspect ratio. Squeeze
 				// shrinks a larger image keeping its ratio and leaves a smaller one at its own
 				// size.

@@ -279,6 +279,7 @@ namespace WelroZa.kalender.A4
             labDeckblattTitel.Visible = false;
 
             labFTInfo.Visible = true;
+            labFTInfo.ForeColor = _cColorFtInfo;
 
             // The cover (month 0) uses design colour 1, and month m uses colour m + 1. Month 12
             // and any other value fall through to colour 13. The alpha must be 0 to 255, or
@@ -454,9 +455,11 @@ namespace WelroZa.kalender.A4
 
                     if (_bChft)
                     {
-                        // The CH result replaces the flag set by DE and AT. With CH enabled, the
-                        // cell highlight follows the CH lookup alone.
-                        bIstFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
+                        // CH is looked up only when DE and AT found nothing, like AT above.
+                        if (bIstFeiertag == false)
+                        {
+                            bIstFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
+                        }
                         if (iWochentag < 6)
                         {
                             if (bIstFeiertag == false && iWochentag < 6)

@@ -717,7 +717,7 @@ namespace WelroZa.kalender.A5 {
                 // A holiday in any enabled country gets the holiday colour and font.
                 if (istFeiertag)
                 {
-                    tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = true;
+                    tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = false;
                     tabMonat.Rows[rowCount].Cells[tag].BackColor = Color.Transparent;
                     tabMonat.Rows[rowCount].Cells[tag].ForeColor = _cColorFt;
                     tabMonat.Rows[rowCount].Cells[tag].Font = new Font(_szFontFt, 20f, FontStyle.Bold);
@@ -727,7 +727,7 @@ namespace WelroZa.kalender.A5 {
                 if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, i2, monat))
                 {
                     tabMonat.Rows[rowCount].Cells[tag].ForeColor = _cColorEft;
-                    tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = true;
+                    tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = false;
                     tabMonat.Rows[rowCount].Cells[tag].Font = new Font(_szFontEft, 20f, FontStyle.Bold);
                 }
                 if (tag == 7)

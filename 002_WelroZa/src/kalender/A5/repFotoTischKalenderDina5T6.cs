@@ -488,7 +488,7 @@ namespace WelroZa.kalender.A5
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                     shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(System.Globalization.CultureInfo.InvariantCulture), BildTitelStyle.Font) * 1.4F, shapeBildTitel.Size.Height);
                     shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
-                    labBildTitel.Text = GetCurrentColumnValue("BildTitel") + " AA";
+                    labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                     // The shape takes the label's current width plus 10. Both are centred in the
                     // 975-wide caption panel by integer division: a 400-wide label goes to x = 287
                     // and its 410-wide shape to x = 282.

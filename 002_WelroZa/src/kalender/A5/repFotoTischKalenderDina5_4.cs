@@ -696,7 +696,7 @@ namespace WelroZa.kalender.A5
                     // The holiday font and colour come from whichever country matched first.
                     if (bpt)
                     {
-                        rows[iza].Cells[iTag].StylePriority.UseFont = true;
+                        rows[iza].Cells[iTag].StylePriority.UseFont = false;
                         rows[iza].Cells[iTag].BackColor = Color.Transparent;
                         rows[iza].Cells[iTag].ForeColor = _cColorFt;
                         rows[iza].Cells[iTag].Font = new Font(_szFontFt, 20, FontStyle.Bold);
@@ -711,7 +711,7 @@ namespace WelroZa.kalender.A5
                         {
                             rows[iza].Cells[iTag].ForeColor = _cColorEft;
 
-                            rows[iza].Cells[iTag].StylePriority.UseFont = true;
+                            rows[iza].Cells[iTag].StylePriority.UseFont = false;
                             rows[iza].Cells[iTag].Font = new Font(_szFontEft, 20, FontStyle.Bold);
                         }
                     }

@@ -368,19 +368,20 @@ public class repMixFotoTischKalenderSub : XtraReport
 		labFTInfos.Visible = true;
 		labArbeitstage.Visible = true;
 		panKalender.Visible = true;
-		// Starts at row 1, so the weekday header row keeps its designer text. Every cell in rows 1
-		// to 6 is blanked, week number column included, so a shorter month shows no leftover
+		// The weekday header row 0 only gets its colour and keeps its designer text. Every cell in
+		// rows 1 to 6 is blanked, week number column included, so a shorter month shows no leftover
 		// numbers.
-		for (int i = 1; i < 7; i++)
+		for (int i = 0; i < 7; i++)
 		{
 			for (int j = 0; j < 8; j++)
 			{
-				if (j > 0 && j < 6)
+				if (i == 0 || j < 6)
 				{
 					if (i == 0)
 					{
 						tabMonat.Rows[i].Cells[j].ForeColor = _cColorTagenamen;
 						tabMonat.Rows[i].Cells[j].BackColor = Color.Transparent;
+						continue;
 					}
 					else
 					{

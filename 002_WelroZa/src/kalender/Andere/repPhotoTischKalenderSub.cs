@@ -380,7 +380,7 @@ namespace WelroZa.kalender.Andere
                 {
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                 }
-                labBildTitel.ForeColor = _mcBildFarbe;
+                labBildTitel.ForeColor = _mbBildColor;
                 // The shape is 50 wider than the measured caption text and is centred against
                 // 933.85, the photo's right edge (58.85 + 875). For example, a caption 200 wide
                 // gives a shape 250 wide.

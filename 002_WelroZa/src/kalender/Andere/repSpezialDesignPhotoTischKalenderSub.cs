@@ -163,7 +163,7 @@ namespace WelroZa.kalender.Andere
             MonatStyle.Font = new Font(_szFontMonat, 13, FontStyle.Bold);
             TableHeader.Font = new Font(_szFontTagenamen, 12, FontStyle.Bold);
             TageStyle.Font = new Font(_szFontKalendertage, 15, FontStyle.Bold);
-            WochenStyle.Font = new Font(_szFontWoche, 155, FontStyle.Bold | FontStyle.Italic);
+            WochenStyle.Font = new Font(_szFontWoche, 15, FontStyle.Bold | FontStyle.Italic);
             JahrStyle.Font = new Font(_szFontDeckblatt, 72, FontStyle.Bold);
             ATInfoStyle.Font = new Font(_szFontAtInfo, 6, FontStyle.Regular);
             FTInfoStyle.Font = new Font(_szFontFtInfo, 6, FontStyle.Regular);

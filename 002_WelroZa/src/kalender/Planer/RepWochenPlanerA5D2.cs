@@ -110,6 +110,7 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
         for (var i = 1;
              i < 8;
              i++) {
+            szTxt = szTxt1 = szTxt2 = "";
             var bFt = false;
             bool bR;
             string szAnlass;

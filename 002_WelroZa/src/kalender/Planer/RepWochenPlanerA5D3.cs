@@ -243,6 +243,7 @@ namespace WelroZa.kalender.Planer
          FTInfoStyle.ForeColor = _cColorFtInfo;
          for (var looptag = 1; looptag < 8; looptag++)
          {
+            szFtD = szFtA = szFtCH = "";
             var bFt = false;
             bool bWithLink;
             string strWithLink;

@@ -161,7 +161,6 @@ namespace WelroZa.kalender.Planer
             labMonatName.ForeColor = _cColorMonat;
             labWocheTage.ForeColor = _cColorWoche;
             labTagName.ForeColor = _cColorTagenamen;
-            labMonatName.ForeColor = _cColorKalendertage;
             labJahr.ForeColor = _cColorDeckblatt;
             labFtInfo.ForeColor = _cColorFtInfo;
             labArbeitstage.ForeColor = _cColorAtInfo;

@@ -120,6 +120,7 @@ namespace WelroZa.kalender.Planer {
             FTInfoStyle.ForeColor = _cColorFtInfo;
 
             for (int i = 1; i < 8; i++) {
+                e1 = e2 = e3 = "";
                 bool   bft    = false;
                 bool   bm;
                 string be;
