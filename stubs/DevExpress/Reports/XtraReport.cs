@@ -86,16 +86,18 @@ namespace DevExpress.XtraReports.UI
             using (var document = new PrintDocument { DocumentName = Name ?? GetType().Name })
             using (var dialog = new System.Windows.Forms.PrintDialog { Document = document, UseEXDialog = true })
             {
-                XtraPageSettingsBase settings = PrintingSystem.PageSettings;
-                document.DefaultPageSettings.Landscape = settings.Landscape;
-                PaperSize paper = document.PrinterSettings.PaperSizes.Cast<PaperSize>().FirstOrDefault(p => p.Kind == settings.PaperKind);
-                if (paper != null)
-                {
-                    document.DefaultPageSettings.PaperSize = paper;
-                }
                 DialogResult result = dialog.ShowDialog();
-                if (result == DialogResult.OK)
+                // Mono's dialog also answers OK when it offered no printer; then there is nothing to print on.
+                if (result == DialogResult.OK && document.PrinterSettings.IsValid)
                 {
+                    // The paper of the chosen printer that matches the report's settings.
+                    XtraPageSettingsBase settings = PrintingSystem.PageSettings;
+                    document.DefaultPageSettings.Landscape = settings.Landscape;
+                    PaperSize paper = document.PrinterSettings.PaperSizes.Cast<PaperSize>().FirstOrDefault(p => p.Kind == settings.PaperKind);
+                    if (paper != null)
+                    {
+                        document.DefaultPageSettings.PaperSize = paper;
+                    }
                     int iPage = 0;
                     document.QueryPageSettings += (s, e) => e.PageSettings.Landscape = Pages[iPage].Size.Width > Pages[iPage].Size.Height;
                     document.PrintPage += (s, e) =>
