@@ -99,7 +99,7 @@ namespace WelroZa
 			// Every setting is written even after a failure, and a single message reports the
 			// result.
 			int fehler = 0;
-			Procs.WaitCursor(wait: true);
+			Procs.WaitCursor(bCursor: true);
 			// The combo index itself is stored, so reordering the items changes what saved values
 			// mean on the next load.
 			if (!WindowsRegistry.SetRegistry("System", "StandardLand", cmbStandardLand.SelectedIndex.ToString(System.Globalization.CultureInfo.InvariantCulture)))
@@ -132,7 +132,7 @@ namespace WelroZa
 				_bChanged = false;
 				Procs.ShowFehlerMessage("Die Optionen wurden erfolgreich gespeichert.");
 			}
-			Procs.WaitCursor(wait: false);
+			Procs.WaitCursor(bCursor: false);
 		}
 
 		private void btnClose_Click(object sender, EventArgs e)
@@ -160,7 +160,7 @@ namespace WelroZa
 			// Setting the combos and check boxes above fires their change handlers, so the flag is
 			// reset last to make a freshly loaded dialog count as unchanged.
 			_bChanged = false;
-			Procs.WaitCursor(wait: false);
+			Procs.WaitCursor(bCursor: false);
 		}
 
 		private void cmbStandardLand_SelectedIndexChanged(object sender, EventArgs e)

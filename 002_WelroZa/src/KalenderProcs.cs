@@ -145,7 +145,7 @@ namespace WelroZa
         /// bShort. bNationWide marks holidays in all states; otherwise szBl lists the state codes.
         /// All outputs are reset first, so a normal day returns false with empty strings.
         /// </summary>
-        public static bool IstDeFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort)
+        public static bool IstDeFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort = false)
         {
             szFeiertag = "";
             szBl = "";
@@ -301,7 +301,7 @@ namespace WelroZa
         /// Himmelfahrt and Fronleichnam count nationwide here. The saints' days Josef, Florian,
         /// Rupert, Martin and Leopold use the same text whatever bShort is.
         /// </summary>
-        public static bool IstAtFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort)
+        public static bool IstAtFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort = false)
         {
             szFeiertag = "";
             szBl = "";
@@ -453,7 +453,7 @@ namespace WelroZa
         /// <summary>
         /// Schweizerische Feiertage: https://www.schweiz-heute.ch/feiertage-schweiz
         /// </summary>
-        public static bool IstChFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort)
+        public static bool IstChFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort = false)
         {
             szFeiertag = "";
             szBl = "";

@@ -57,7 +57,7 @@ namespace WelroZa.kalender.A3
         /// backgrounds changes the resource lookup.
         /// </summary>
         private readonly ResourceManager _mResourceManager =
-            new ResourceManager($"{nameof(calvitec)}.{nameof(backgrounds)}.images", typeof(CalvitecBackgrounds).Assembly);
+            new ResourceManager($"{nameof(calvitec)}.{nameof(calvitec.backgrounds)}.images", typeof(CalvitecBackgrounds).Assembly);
 
         public repPhotoMonateA3_2(bool deft, bool atft, bool chft, bool bPft, bool pfti, string eventGruppe,
                                 string fontDeckblatt,

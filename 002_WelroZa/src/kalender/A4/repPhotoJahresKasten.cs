@@ -454,7 +454,7 @@ namespace WelroZa.kalender.A4
                 // and font but keep whatever background the day already has.
                 if (_bPft)
                 {
-                    if (global::Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat))
+                    if (Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat))
                     {
                         tabMonat.Rows[iWoche].Cells[iWochenTag].ForeColor = _cColorEft;
                         tabMonat.Rows[iWoche].Cells[iWochenTag].StylePriority.UseFont = false;

@@ -448,7 +448,7 @@ namespace WelroZa.kalender.A4
 
                 // Month names are indexed from zero, per country setting, so month 1 reads index
                 // 0.
-                labMonatJahr.Text = string.Format("{0}  {1}",calvitec.designs.LaenderInfos.monate[
+                labMonatJahr.Text = string.Format("{0}  {1}",LaenderInfos.monate[
                     WindowsRegistry.GetRegistry("System", "StandardLand", 0), (iMonat - 1)], iJahr);
                 picPhoto.Image = mPicture;
 
