@@ -28,9 +28,9 @@ namespace WelroZa
 
         public static int GetChineseJahr(int iJahr)
         {
-            // 2008 maps to 1 and each later year adds one, so 2010 gives 3; years before 2008 give
-            // zero or negative values.
-            return iJahr - 2008 + 1;
+            // 2008 maps to 1 and each later year adds one, every twelve years the cycle starts
+            // again at 1, so 2010 and 2022 give 3.
+            return ((iJahr - 2008) % 12 + 12) % 12 + 1;
         }
 
         public static int GetJahresWochen(int iJahr)
@@ -145,7 +145,7 @@ namespace WelroZa
         /// bShort. bNationWide marks holidays in all states; otherwise szBl lists the state codes.
         /// All outputs are reset first, so a normal day returns false with empty strings.
         /// </summary>
-        public static bool IstDeFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort)
+        public static bool IstDeFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort = false)
         {
             szFeiertag = "";
             szBl = "";
@@ -301,7 +301,7 @@ namespace WelroZa
         /// Himmelfahrt and Fronleichnam count nationwide here. The saints' days Josef, Florian,
         /// Rupert, Martin and Leopold use the same text whatever bShort is.
         /// </summary>
-        public static bool IstAtFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort)
+        public static bool IstAtFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort = false)
         {
             szFeiertag = "";
             szBl = "";
@@ -453,7 +453,7 @@ namespace WelroZa
         /// <summary>
         /// Schweizerische Feiertage: https://www.schweiz-heute.ch/feiertage-schweiz
         /// </summary>
-        public static bool IstChFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort)
+        public static bool IstChFeiertag(DateTime datum, out string szFeiertag, out bool bNationWide, out string szBl, bool bShort = false)
         {
             szFeiertag = "";
             szBl = "";
