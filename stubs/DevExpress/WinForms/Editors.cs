@@ -72,13 +72,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemComboBox Properties { get; }
         public object StyleController { get; set; }
-
-        /// <summary>Choosing an item puts its text into the edit field, selected.</summary>
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            if (DropDownStyle != ComboBoxStyle.DropDownList && SelectedIndex >= 0) SelectAll();
-            base.OnSelectedIndexChanged(e);
-        }
     }
 
     /// <summary>A drop-down list whose items show an image from SmallImages before their text.</summary>
