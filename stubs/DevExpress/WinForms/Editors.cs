@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress.XtraEditors controls, written from the project's callers: each editor
 // derives from the matching Windows Forms control (TextBox, ComboBox, CheckBox, Button, LinkLabel,
-// PictureBox, Label, Panel) and applies its .Properties to it.
+// PictureBox, Label, Panel, NumericUpDown) and applies its .Properties to it.
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -126,6 +126,17 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemCheckEdit Properties { get; }
         public object StyleController { get; set; }
+    }
+
+    /// <summary>A number field with up/down buttons; Properties sets its range.</summary>
+    public class SpinEdit : NumericUpDown
+    {
+        public SpinEdit()
+        {
+            Properties = new RepositoryItemSpinEdit(() => { Minimum = Properties.MinValue; Maximum = Properties.MaxValue; });
+        }
+
+        public RepositoryItemSpinEdit Properties { get; }
     }
 
     /// <summary>A button that shows its colour and lets the user pick another one.</summary>

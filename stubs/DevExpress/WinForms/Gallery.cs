@@ -43,7 +43,16 @@ namespace DevExpress.XtraBars.Ribbon
         public string Caption { get; }
         public object Tag { get; }
         public bool Visible { get; }
-        public bool Checked { get; internal set; }
+
+        /// <summary>Checking an item in code selects it in the list as well.</summary>
+        public bool Checked
+        {
+            get => _checked;
+            set { _checked = value; if (ListItem != null) ListItem.Selected = value; }
+        }
+
+        private bool _checked;
+        internal ListViewItem ListItem;
     }
 
     public class GalleryItemCollection : IEnumerable<GalleryItem>
@@ -187,6 +196,7 @@ namespace DevExpress.XtraBars.Ribbon
             LargeImageList.Images.Add(Thumbnail(item.Image));
             var listItem = new ListViewItem(Gallery.ShowItemText ? item.Caption : "", LargeImageList.Images.Count - 1, _groups[group]) { Tag = item };
             Items.Add(listItem);
+            item.ListItem = listItem;
             listItem.Selected = item.Checked;
         }
 

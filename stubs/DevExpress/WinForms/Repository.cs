@@ -157,6 +157,16 @@ namespace DevExpress.XtraEditors.Repository
         public Color LinkColor { get => _linkColor; set { _linkColor = value; Changed(); } }
     }
 
+    public class RepositoryItemSpinEdit : RepositoryItem
+    {
+        private decimal _minValue, _maxValue = 100;
+
+        internal RepositoryItemSpinEdit(Action apply) : base(apply) { }
+
+        public decimal MinValue { get => _minValue; set { _minValue = value; Changed(); } }
+        public decimal MaxValue { get => _maxValue; set { _maxValue = value; Changed(); } }
+    }
+
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         private string _caption;
