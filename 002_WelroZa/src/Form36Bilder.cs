@@ -25,9 +25,10 @@ namespace WelroZa
 		public string[] tabTitel;
 		/// <summary>
 		/// A 1-based control number, matching "pic{n}" and slot n-1. It is set only by the
-		/// picN_Enter handlers, and every popup action works on the control it names.
+		/// picN_Enter handlers (here and in the derived picture dialogs), and every popup action
+		/// works on the control it names.
 		/// </summary>
-		private int _iImageSelected;
+		protected int _iImageSelected;
 		#region Vom Designer generierter Code
 
 		/// <summary>
@@ -116,17 +117,17 @@ namespace WelroZa
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem40;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem41;
-		private DevExpress.XtraBars.BarManager barManager;
+		protected DevExpress.XtraBars.BarManager barManager;
 		private DevExpress.XtraBars.BarDockControl barDockControlTop;
 		private DevExpress.XtraBars.BarDockControl barDockControlBottom;
 		private DevExpress.XtraBars.BarDockControl barDockControlLeft;
 		private DevExpress.XtraBars.BarDockControl barDockControlRight;
 		private DevExpress.XtraBars.BarButtonItem popupEinfuegen;
-		private DevExpress.XtraBars.PopupMenu popupMenuBilder;
+		protected DevExpress.XtraBars.PopupMenu popupMenuBilder;
 		private DevExpress.XtraBars.BarButtonItem popupLaden;
 		private DevExpress.XtraBars.BarButtonItem popupLoeschen;
 		private DevExpress.XtraBars.BarButtonItem popupBildDB;
-		private System.Windows.Forms.OpenFileDialog dlgBilder;
+		protected System.Windows.Forms.OpenFileDialog dlgBilder;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
@@ -167,6 +168,33 @@ namespace WelroZa
 			this.tabTitel = tabTitel;
 			InitializeComponent();
 		}
+
+		/// <summary>
+		/// For the other picture dialogs (Form13Bilder, Form1Bild, FormJahresBilder). They lay out
+		/// their own picture controls, named "pic{n}" like these, and share this popup menu with
+		/// its actions, the file dialog and GetImage/SetImage.
+		/// </summary>
+		protected Form36Bilder()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.barManager = new DevExpress.XtraBars.BarManager(this.components) { Form = this };
+			this.popupMenuBilder = new DevExpress.XtraBars.PopupMenu(this.components) { Manager = this.barManager };
+			this.dlgBilder = new System.Windows.Forms.OpenFileDialog { FilterIndex = 6, RestoreDirectory = true,
+				Filter = new ComponentResourceManager(typeof(Form36Bilder)).GetString("dlgBilder.Filter") };
+			// Same entries, order and groups as in InitializeComponent.
+			string[] tabTexte = { "Kopieren", "&Einfügen", "Laden", "Bild bearbeiten", "Löschen", "Bilddatenbank" };
+			Image[] tabIcons = { Properties.Resources.copy_16, Properties.Resources.paste_16, Properties.Resources.files_16,
+				Properties.Resources.editimag_16, Properties.Resources.delete_16, Properties.Resources.cartoon_16 };
+			DevExpress.XtraBars.ItemClickEventHandler[] tabAktionen = { popupKopieren_ItemClick, popupEinfuegen_ItemClick,
+				popupLaden_ItemClick, popupBearbeiten_ItemClick, popupLoeschen_ItemClick, popupBildDB_ItemClick };
+			for (int i = 0; i < tabTexte.Length; i++)
+			{
+				var item = new DevExpress.XtraBars.BarButtonItem { Caption = tabTexte[i], Id = i, ImageOptions = { Image = tabIcons[i] } };
+				item.ItemClick += tabAktionen[i];
+				this.popupMenuBilder.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(item, i == 3 || i == 5));
+			}
+		}
+
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
 			try
@@ -194,7 +222,7 @@ namespace WelroZa
 			this.Close();
 		}
 
-		private void btnCancel_Click(object sender, System.EventArgs e)
+		protected void btnCancel_Click(object sender, System.EventArgs e)
 		{
 			// Closes without touching tabBilder or tabTitel, so the caller keeps its values.
 			this.Close();
@@ -204,7 +232,7 @@ namespace WelroZa
 		/// </summary>
 		/// <param name="szName"></param>
 		/// <returns></returns>
-		private Image GetImage(string szName)
+		protected Image GetImage(string szName)
 		{
 			Image imgFit = null;
 			try
@@ -225,7 +253,7 @@ namespace WelroZa
 		/// </summary>
 		/// <param name="szName"></param>
 		/// <param name="pic"></param>
-		private void SetImage(string szName, Image pic)
+		protected void SetImage(string szName, Image pic)
 		{
 			try
 			{
@@ -321,7 +349,7 @@ namespace WelroZa
 			}
 		}
 
-		private void popupLaden_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		protected virtual void popupLaden_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			PictureEdit ctlPic;
 			// Cancelling the file dialog leaves the current picture untouched.
