@@ -59,10 +59,10 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
     /// CalvitecBackgrounds.
     /// </summary>
     private readonly ResourceManager _mResourceManager = new ResourceManager("calvitec.backgrounds.images", System.Reflection.Assembly.GetAssembly(typeof(CalvitecBackgrounds)));
-    private DetailBand Detail;
-    private XRLabel labMonat;
-    private XRPictureBox picPhoto;
-    private XRTable tabMonat;
+    protected DetailBand Detail;
+    protected XRLabel labMonat;
+    protected XRPictureBox picPhoto;
+    protected XRTable tabMonat;
     private XRTableRow xrTableRow2;
     private XRTableCell xrTableCell8;
     private XRTableCell xrTableCell4;
@@ -126,9 +126,9 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
     private XRTableCell W6FRE;
     private XRTableCell W6SAM;
     private XRTableCell W6SON;
-    private XRLabel labArbeitstage;
-    private XRLabel labFTInfos;
-    private XRLabel labJahr;
+    protected XRLabel labArbeitstage;
+    protected XRLabel labFTInfos;
+    protected XRLabel labJahr;
     private XRControlStyle JahrStyle;
     private XRControlStyle MonatStyle;
     private XRControlStyle TableHeader;
@@ -138,16 +138,16 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
     private XRControlStyle FTInfoStyle;
     private TopMarginBand topMarginBand1;
     private BottomMarginBand bottomMarginBand1;
-    private XRPanel xrPanel1;
+    protected XRPanel xrPanel1;
     private XRSubreport xrSubreport1;
-    private XRLabel labDeckblattTitel;
-    private XRLabel labWMT;
+    protected XRLabel labDeckblattTitel;
+    protected XRLabel labWMT;
     private XRControlStyle DeckblattStyle;
     private XRControlStyle BildTitelStyle;
     private XRControlStyle SaStyle;
     private XRControlStyle SoStyle;
-    private XRShape shapeBildTitel;
-    private XRLabel labBildTitel;
+    protected XRShape shapeBildTitel;
+    protected XRLabel labBildTitel;
     private System.ComponentModel.IContainer components;
 
     public repPhotoMonateA3(bool deft, bool atft, bool chft, bool bPft, bool pfti, string eventGruppe,

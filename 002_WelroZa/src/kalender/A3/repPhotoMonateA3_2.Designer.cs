@@ -1145,10 +1145,10 @@ namespace WelroZa.kalender.A3
 
         #endregion Component Designer generated code
 
-        private DevExpress.XtraReports.UI.DetailBand Detail;
-        private DevExpress.XtraReports.UI.XRLabel labMonat;
-        private DevExpress.XtraReports.UI.XRPictureBox picPhoto;
-        private DevExpress.XtraReports.UI.XRTable tabMonat;
+        protected DevExpress.XtraReports.UI.DetailBand Detail;
+        protected DevExpress.XtraReports.UI.XRLabel labMonat;
+        protected DevExpress.XtraReports.UI.XRPictureBox picPhoto;
+        protected DevExpress.XtraReports.UI.XRTable tabMonat;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
@@ -1212,9 +1212,9 @@ namespace WelroZa.kalender.A3
         private DevExpress.XtraReports.UI.XRTableCell W6FRE;
         private DevExpress.XtraReports.UI.XRTableCell W6SAM;
         private DevExpress.XtraReports.UI.XRTableCell W6SON;
-        private DevExpress.XtraReports.UI.XRLabel labArbeitstage;
-        private DevExpress.XtraReports.UI.XRLabel labFTInfos;
-        private DevExpress.XtraReports.UI.XRLabel labJahr;
+        protected DevExpress.XtraReports.UI.XRLabel labArbeitstage;
+        protected DevExpress.XtraReports.UI.XRLabel labFTInfos;
+        protected DevExpress.XtraReports.UI.XRLabel labJahr;
         private DevExpress.XtraReports.UI.XRControlStyle JahrStyle;
         private DevExpress.XtraReports.UI.XRControlStyle MonatStyle;
         private DevExpress.XtraReports.UI.XRControlStyle TableHeader;
@@ -1224,16 +1224,16 @@ namespace WelroZa.kalender.A3
         private DevExpress.XtraReports.UI.XRControlStyle FTInfoStyle;
         private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
         private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
-        private DevExpress.XtraReports.UI.XRPanel xrPanel1;
+        protected DevExpress.XtraReports.UI.XRPanel xrPanel1;
         private DevExpress.XtraReports.UI.XRSubreport xrSubreport1;
-        private DevExpress.XtraReports.UI.XRLabel labDeckblattTitel;
-        private DevExpress.XtraReports.UI.XRLabel labWMT;
+        protected DevExpress.XtraReports.UI.XRLabel labDeckblattTitel;
+        protected DevExpress.XtraReports.UI.XRLabel labWMT;
         private DevExpress.XtraReports.UI.XRControlStyle DeckblattStyle;
         private DevExpress.XtraReports.UI.XRControlStyle BildTitelStyle;
         private DevExpress.XtraReports.UI.XRControlStyle SaStyle;
         private DevExpress.XtraReports.UI.XRControlStyle SoStyle;
-        private DevExpress.XtraReports.UI.XRShape shapeBildTitel;
-        private DevExpress.XtraReports.UI.XRLabel labBildTitel;
-        private DevExpress.XtraReports.UI.XRLabel labMonatJahr;
+        protected DevExpress.XtraReports.UI.XRShape shapeBildTitel;
+        protected DevExpress.XtraReports.UI.XRLabel labBildTitel;
+        protected DevExpress.XtraReports.UI.XRLabel labMonatJahr;
     }
 }

@@ -673,10 +673,10 @@ namespace WelroZa.kalender.A4
         #region Designer generated code
 
         private IContainer components;
-        private DetailBand Detail;
-        private XRLabel labMonat;
-        private XRPictureBox picPhoto;
-        private XRTable tabMonat;
+        protected DetailBand Detail;
+        protected XRLabel labMonat;
+        protected XRPictureBox picPhoto;
+        protected XRTable tabMonat;
         private XRTableRow xrTableRow2;
         private XRTableCell xrTableCell8;
         private XRTableCell xrTableCell4;
@@ -740,9 +740,9 @@ namespace WelroZa.kalender.A4
         private XRTableCell W6FRE;
         private XRTableCell W6SAM;
         private XRTableCell W6SON;
-        private XRLabel labArbeitstage;
-        private XRLabel labFTInfos;
-        private XRLabel labJahr;
+        protected XRLabel labArbeitstage;
+        protected XRLabel labFTInfos;
+        protected XRLabel labJahr;
         private XRControlStyle JahrStyle;
         private XRControlStyle MonatStyle;
         private XRControlStyle TableHeader;
@@ -752,17 +752,17 @@ namespace WelroZa.kalender.A4
         private XRControlStyle FTInfoStyle;
         private TopMarginBand topMarginBand1;
         private BottomMarginBand bottomMarginBand1;
-        private XRPanel xrPanel1;
+        protected XRPanel xrPanel1;
         private XRSubreport xrSubreport1;
-        private XRLabel labDeckblattTitel;
-        private XRLabel labWMT;
+        protected XRLabel labDeckblattTitel;
+        protected XRLabel labWMT;
         private XRControlStyle DeckblattStyle;
         private XRControlStyle BildTitelStyle;
         private XRControlStyle SaStyle;
         private XRControlStyle SoStyle;
-        private XRLabel labBildTitel;
-        private XRShape shapeBildTitel;
-        private XRShape ShapeMonat;
+        protected XRLabel labBildTitel;
+        protected XRShape shapeBildTitel;
+        protected XRShape ShapeMonat;
 
         private void InitializeComponent()
         {

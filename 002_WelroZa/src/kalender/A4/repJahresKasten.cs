@@ -59,10 +59,10 @@ namespace WelroZa.kalender.A4
         private Image _imgBackground;
 
         private System.ComponentModel.IContainer components;
-        private DevExpress.XtraReports.UI.DetailBand Detail;
+        internal DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
         private DevExpress.XtraReports.UI.XRLabel labJahr;
-        private DevExpress.XtraReports.UI.XRPanel VorherigerMonat;
+        internal DevExpress.XtraReports.UI.XRPanel VorherigerMonat;
         private DevExpress.XtraReports.UI.XRLabel labArbeitstage;
         private DevExpress.XtraReports.UI.XRLabel labMonat;
         /// <summary>

@@ -649,10 +649,10 @@ namespace WelroZa.kalender.A4
         #region Vom Designer generiert
 
         private IContainer components;
-        private DevExpress.XtraReports.UI.DetailBand Detail;
-        private DevExpress.XtraReports.UI.XRLabel labMonat;
-        private DevExpress.XtraReports.UI.XRPictureBox picPhoto;
-        private DevExpress.XtraReports.UI.XRTable tabMonat;
+        protected DevExpress.XtraReports.UI.DetailBand Detail;
+        protected DevExpress.XtraReports.UI.XRLabel labMonat;
+        protected DevExpress.XtraReports.UI.XRPictureBox picPhoto;
+        protected DevExpress.XtraReports.UI.XRTable tabMonat;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell8;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell4;
@@ -717,9 +717,9 @@ namespace WelroZa.kalender.A4
         private DevExpress.XtraReports.UI.XRTableCell W6SAM;
         private DevExpress.XtraReports.UI.XRTableCell W6SON;
 
-        private XRLabel labArbeitstage;
-        private XRLabel labFTInfos;
-        private XRLabel labJahr;
+        protected XRLabel labArbeitstage;
+        protected XRLabel labFTInfos;
+        protected XRLabel labJahr;
         private XRControlStyle JahrStyle;
         private XRControlStyle MonatStyle;
         private XRControlStyle TableHeader;
@@ -729,17 +729,17 @@ namespace WelroZa.kalender.A4
         private XRControlStyle FTInfoStyle;
         private TopMarginBand topMarginBand1;
         private BottomMarginBand bottomMarginBand1;
-        private XRPanel xrPanel1;
+        protected XRPanel xrPanel1;
         private XRSubreport xrSubreport1;
-        private XRLabel labDeckblattTitel;
-        private XRLabel labWMT;
+        protected XRLabel labDeckblattTitel;
+        protected XRLabel labWMT;
         private XRControlStyle DeckblattStyle;
         private XRControlStyle BildTitelStyle;
         private XRControlStyle SaStyle;
         private XRControlStyle SoStyle;
-        private XRShape shapeBildTitel;
-        private XRLabel labBildTitel;
-        private XRLabel labMonatJahr;
+        protected XRShape shapeBildTitel;
+        protected XRLabel labBildTitel;
+        protected XRLabel labMonatJahr;
 
         #endregion    
         #region Designer generated code

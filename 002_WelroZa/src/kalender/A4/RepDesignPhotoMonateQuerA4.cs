@@ -1,0 +1,34 @@
+using System.Drawing;
+
+namespace WelroZa.kalender.A4
+{
+    /// <summary>
+    /// Design element photo month calendar on A4 landscape: the pages of RepDesignPhotoMonate,
+    /// with the photo on the left and the tinted month on the right. This type has no week font
+    /// or colour and no cover element colour of its own; the week numbers take the font and colour
+    /// of the calendar days.
+    /// </summary>
+    public class RepDesignPhotoMonateQuerA4 : RepDesignPhotoMonate
+    {
+        public RepDesignPhotoMonateQuerA4(bool deft, bool atft, bool chft, bool bPft, bool pfti, string eventGruppe, string fontDeckblatt, string fontMonat, string fontKalendertage, string fontAtInfo, string fontTagenamen, string fontFtInfo, string fontSa, string fontSo, string fontFt, string fontEft, string bildfont, Color bildColor, Color cbildbgcolor, Color colorDeckblatt, Color colorMonat, Color colorKalendertage, Color colorAtInfo, Color colorTagenamen, Color colorFtInfo, Color colorSa, Color colorSo, Color colorFt, Color colorEft, bool cbg, int bg, bool bBildSize,
+                                          Color colorDesignElement2, Color colorDesignElement3, Color colorDesignElement4, Color colorDesignElement5, Color colorDesignElement6, Color colorDesignElement7, Color colorDesignElement8, Color colorDesignElement9, Color colorDesignElement10, Color colorDesignElement11, Color colorDesignElement12, Color colorDesignElement13, int designTransparenz, bool showLink, string linkText)
+            : base(deft, atft, chft, bPft, pfti, eventGruppe, fontDeckblatt, fontMonat, fontKalendertage, fontKalendertage, fontAtInfo, fontTagenamen, fontFtInfo, fontSa, fontSo, fontFt, fontEft, bildfont, bildColor, cbildbgcolor, colorDeckblatt, colorMonat, colorKalendertage, colorKalendertage, colorAtInfo, colorTagenamen, colorFtInfo, colorSa, colorSo, colorFt, colorEft, cbg, bg, bBildSize,
+                   colorDesignElement2, colorDesignElement2, colorDesignElement3, colorDesignElement4, colorDesignElement5, colorDesignElement6, colorDesignElement7, colorDesignElement8, colorDesignElement9, colorDesignElement10, colorDesignElement11, colorDesignElement12, colorDesignElement13, designTransparenz, showLink, linkText)
+        {
+            // Printable area 2848 x 1975: photo and caption on the left, month on the right.
+            Querformat.Drehen(this, Detail, xrPanel1, 2970, 2100);
+            picPhoto.Setze(20, 150, 1760, 1408);
+            labWMT.Setze(20, 1260, 1760, 291);
+            labBildTitel.Setze(20, 1600, 1760, 58);
+            shapeBildTitel.Setze(875, 1571, 70, 100);
+            ShapeMonat.Setze(1810, 130, 1038, 1600);
+            labMonat.Setze(1820, 150, 1028, 147);
+            tabMonat.Setze(1834, 340, 1000, 864);
+            labArbeitstage.Setze(1820, 1230, 1028, 64);
+            labFTInfos.Setze(1834, 1310, 1000, 380);
+            labJahr.Setze(1820, 250, 1028, 339);
+            labDeckblattTitel.Setze(1820, 650, 1028, 900);
+            Detail.BeforePrint += (s, e) => Querformat.Zentriere(shapeBildTitel, picPhoto);
+        }
+    }
+}
