@@ -25,10 +25,10 @@ namespace WelroZa.kalender.A3
             PageHeight = 4200;
             PageWidth = 2970;
             Detail.HeightF = 4075F;
-            picFoto.Setze(0, 0, 2850, 1300);
+            picFoto.Setze(0, 0, 2850, 1250);
             picFoto.Sizing = bBildSize ? ImageSizeMode.StretchImage : ImageSizeMode.Squeeze;
-            labWMT.Setze(0, 1100, 2850, 190);
-            labJahr.Setze(0, 1310, 2850, 210);
+            labWMT.Setze(0, 1050, 2850, 190);
+            labJahr.Setze(0, 1260, 2850, 270);
             labJahr.Font = new Font(fontDeckblatt, 60, FontStyle.Bold);
             SubReport.Setze(502, 1540, 1846, 2508);
 

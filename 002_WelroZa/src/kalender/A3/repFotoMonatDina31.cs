@@ -166,10 +166,10 @@ namespace WelroZa.kalender.A3 {
             // Detail
             // 
             this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.picFoto,
-            this.labWMT,
+            this.labBildTitel,
             this.shapeBildTitel,
-            this.labBildTitel});
+            this.labWMT,
+            this.picFoto});
             this.Detail.Dpi = 254F;
             this.Detail.HeightF = 1975F;
             this.Detail.Name = "Detail";

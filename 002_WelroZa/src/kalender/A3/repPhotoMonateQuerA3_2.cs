@@ -4,9 +4,9 @@ namespace WelroZa.kalender.A3
 {
     /// <summary>
     /// Design 2 (photo with frame) on A3 landscape: the pages of repPhotoMonateA3_2, with the
-    /// month on the left and the framed photo on the right, its caption at the photo's top right
-    /// corner. This type has no week font or colour of its own; the week numbers take those of
-    /// the calendar days.
+    /// month grid on the left and the framed photo on the right, its caption at the photo's top
+    /// right corner and the holiday notes below it. This type has no week font or colour of its
+    /// own; the week numbers take those of the calendar days.
     /// </summary>
     public class repPhotoMonateQuerA3_2 : repPhotoMonateA3_2
     {
@@ -16,17 +16,17 @@ namespace WelroZa.kalender.A3
             // Printable area 4078 x 2843. The base right-aligns the caption at 124 from the right
             // edge, which is the photo's right edge here.
             Querformat.Drehen(this, Detail, xrPanel1, 4200, 2970);
-            picPhoto.Setze(1474, 216, 2480, 1984);
+            picPhoto.Setze(1900, 216, 2054, 1643);
             labBildTitel.Setze(3862, 90, 62, 119);
             shapeBildTitel.Setze(3884, 67, 70, 142);
-            labWMT.Setze(1474, 1990, 2480, 190);
-            labMonat.Setze(124, 216, 1296, 189);
-            labMonatJahr.Setze(124, 420, 1296, 217);
-            tabMonat.Setze(124, 700, 1296, 1340);
-            labArbeitstage.Setze(124, 2080, 1296, 64);
-            labFTInfos.Setze(124, 2170, 1296, 450);
-            labDeckblattTitel.Setze(124, 216, 1296, 1984);
-            labJahr.Setze(124, 2220, 3830, 600);
+            labWMT.Setze(1900, 1600, 2054, 190);
+            labMonat.Setze(124, 216, 1700, 189);
+            labMonatJahr.Setze(124, 420, 1700, 217);
+            tabMonat.Setze(124, 700, 1700, 1340);
+            labArbeitstage.Setze(1900, 1940, 2054, 64);
+            labFTInfos.Setze(1900, 2030, 2054, 450);
+            labJahr.Setze(124, 500, 1700, 760);
+            labDeckblattTitel.Setze(124, 1900, 3830, 920);
         }
     }
 }

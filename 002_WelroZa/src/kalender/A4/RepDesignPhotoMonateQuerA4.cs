@@ -15,19 +15,20 @@ namespace WelroZa.kalender.A4
             : base(deft, atft, chft, bPft, pfti, eventGruppe, fontDeckblatt, fontMonat, fontKalendertage, fontKalendertage, fontAtInfo, fontTagenamen, fontFtInfo, fontSa, fontSo, fontFt, fontEft, bildfont, bildColor, cbildbgcolor, colorDeckblatt, colorMonat, colorKalendertage, colorKalendertage, colorAtInfo, colorTagenamen, colorFtInfo, colorSa, colorSo, colorFt, colorEft, cbg, bg, bBildSize,
                    colorDesignElement2, colorDesignElement2, colorDesignElement3, colorDesignElement4, colorDesignElement5, colorDesignElement6, colorDesignElement7, colorDesignElement8, colorDesignElement9, colorDesignElement10, colorDesignElement11, colorDesignElement12, colorDesignElement13, designTransparenz, showLink, linkText)
         {
-            // Printable area 2848 x 1975: photo and caption on the left, month on the right.
+            // Printable area 2848 x 1975: photo and caption on the left, month on the right; on the
+            // cover the year stands beside the photo and the title below it.
             Querformat.Drehen(this, Detail, xrPanel1, 2970, 2100);
             picPhoto.Setze(20, 150, 1760, 1408);
             labWMT.Setze(20, 1260, 1760, 291);
-            labBildTitel.Setze(20, 1600, 1760, 58);
-            shapeBildTitel.Setze(875, 1571, 70, 100);
+            labBildTitel.Setze(20, 1600, 1760, 81);
+            shapeBildTitel.Setze(875, 1581, 70, 100);
             ShapeMonat.Setze(1810, 130, 1038, 1600);
             labMonat.Setze(1820, 150, 1028, 147);
             tabMonat.Setze(1834, 340, 1000, 864);
             labArbeitstage.Setze(1820, 1230, 1028, 64);
             labFTInfos.Setze(1834, 1310, 1000, 380);
-            labJahr.Setze(1820, 250, 1028, 339);
-            labDeckblattTitel.Setze(1820, 650, 1028, 900);
+            labJahr.Setze(1820, 600, 1028, 339);
+            labDeckblattTitel.Setze(0, 1600, 2848, 370);
             Detail.BeforePrint += (s, e) => Querformat.Zentriere(shapeBildTitel, picPhoto);
         }
     }

@@ -95,7 +95,7 @@ namespace WelroZa.kalender.A4
             BottomMargin = new BottomMarginBand();
             ((ISupportInitialize)this).BeginInit();
 
-            Detail.Controls.AddRange(new XRControl[] { picFoto, labWMT, labJahr, SubReport });
+            Detail.Controls.AddRange(new XRControl[] { labWMT, labJahr, picFoto, SubReport });
             Detail.Dpi = 254F;
             Detail.HeightF = 1975F;
             Detail.Name = "Detail";

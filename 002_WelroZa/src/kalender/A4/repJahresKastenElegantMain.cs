@@ -30,8 +30,6 @@ namespace WelroZa.kalender.A4
         /// </summary>
         public void SetSubReport(repJahresKastenElegantSub repSubReport)
         {
-            // The sub report counts its columns from its own page width: four columns of 792.
-            repSubReport.PageWidth = 3168;
             SubReport.ReportSource = repSubReport;
         }
     }

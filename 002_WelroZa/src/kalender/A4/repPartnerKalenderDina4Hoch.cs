@@ -196,8 +196,10 @@ namespace WelroZa.kalender.A4
             ((ISupportInitialize)tabMonat).BeginInit();
             ((ISupportInitialize)this).BeginInit();
 
-            Detail.Controls.AddRange(new XRControl[] { shapeMonat, labMonat, shapePartner1, shapePartner2, picPartner1, picPartner2, labPartner1, labPartner2, tabMonat,
-                labKalendername, shapeKalenderTitel, labTitelPartner, picTitelPartner1, picTitelPartner2, shapeJahr, picJahr, labWMT });
+            // The first control lies on top: labels and pictures over their shapes, the table over
+            // the partner columns.
+            Detail.Controls.AddRange(new XRControl[] { labWMT, labMonat, shapeMonat, labPartner1, labPartner2, picPartner1, picPartner2, tabMonat, labKalendername,
+                labTitelPartner, shapeKalenderTitel, picTitelPartner1, picTitelPartner2, picJahr, shapeJahr, shapePartner1, shapePartner2 });
             Detail.Dpi = 254F;
             Detail.HeightF = 2845F;
             Detail.Name = "Detail";
