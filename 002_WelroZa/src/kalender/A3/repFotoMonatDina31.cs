@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace WelroZa.kalender.A3 {
-    using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Globalization;
