@@ -82,7 +82,7 @@ namespace WelroZa.kalender.A5 {
       private XRLabel labDeckblattTitel;
       private XRLabel labBildTitel;
       private XRLabel labWMT;
-      private XRPictureBox picPhoto;
+      protected XRPictureBox picPhoto;
       private XRPanel panKalender;
       private XRTable tabMonat;
       private XRTableRow xrTableRow2;

@@ -32,7 +32,7 @@ namespace WelroZa.kalender.A5
         /// Einstellen des eigentlichen Reports.
         /// </summary>
         /// <param name="repSubReport">Der Report</param>
-        public void SetSubReport(repMixFotoTischKalenderSub repSubReport)
+        public void SetSubReport(DevExpress.XtraReports.UI.XtraReport repSubReport)
         {
             SubReport.ReportSource = repSubReport;
         }

@@ -86,10 +86,10 @@ namespace WelroZa.kalender.A5
         /// Printable area is 2970 - 2*60 = 2850 by 2100 - 2*60 = 1980 tenths of a millimetre, so
         /// the 2849 by 1980 subreport fills the landscape page.
         /// </summary>
-        private DetailBand Detail;
+        protected DetailBand Detail;
         private TopMarginBand TopMargin;
         private BottomMarginBand BottomMargin;
-        private XRSubreport SubReport;
+        protected XRSubreport SubReport;
 
         #endregion
     }

@@ -102,7 +102,7 @@ public class repPhotoMonateA5_2 : XtraReport
 
 	private XRLabel labMonat;
 
-	private XRPictureBox picPhoto;
+	protected XRPictureBox picPhoto;
 
 	private XRTable tabMonat;
 

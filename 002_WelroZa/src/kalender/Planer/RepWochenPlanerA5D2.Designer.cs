@@ -642,7 +642,7 @@ partial class RepWochenPlanerA5D2 {
 
     #endregion
 
-    private DevExpress.XtraReports.UI.DetailBand Detail;
+    protected DevExpress.XtraReports.UI.DetailBand Detail;
     private DevExpress.XtraReports.UI.XRLabel labWoche;
     private DevExpress.XtraReports.UI.XRControlStyle TableHeader;
     private DevExpress.XtraReports.UI.XRControlStyle WochenStyle;
