@@ -239,9 +239,7 @@ namespace WelroZa.kalender.Andere
             int anzFth2 = 0, anzTage2 = 0;
             int anzFth3 = 0, anzTage3 = 0;
             bool out_is_half_day = false;
-            string info_de;
-            string info_at;
-            string info_ch;
+            string info_de = "";
             string out_Info = "";
             string fttitel = "";
             string fttitel2 = "";
@@ -444,12 +442,12 @@ namespace WelroZa.kalender.Andere
 
                     // A day already found to be a holiday by an earlier country is not looked up
                     // again for Austria or Switzerland. The counters and the text below then reuse
-                    // the half-day flag and info left by the earlier lookup.
+                    // the name, half-day flag and info left by the earlier lookup.
                     if (this._bAtft)
                     {
                         if (isFtTag == false)
                         {
-                            isFtTag = KalenderProcs.IstAtFeiertag(mydate, out info_at, out out_is_half_day, out out_Info, false);
+                            isFtTag = KalenderProcs.IstAtFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
                         }
 
                         if (isFtTag == false && wTag < 6)
@@ -464,7 +462,7 @@ namespace WelroZa.kalender.Andere
 
                         if (isFtTag == true)
                         {
-                            fttitel2 = fttitel2 + day + "." + info_at + " ";
+                            fttitel2 = fttitel2 + day + "." + info_de + " ";
                             if (out_is_half_day == false)
                             {
                                 fttitel2 = fttitel2 + " (" + out_Info + ") ";
@@ -476,7 +474,7 @@ namespace WelroZa.kalender.Andere
                     {
                         if (isFtTag == false)
                         {
-                            isFtTag = KalenderProcs.IstChFeiertag(mydate, out info_ch, out out_is_half_day, out out_Info, false);
+                            isFtTag = KalenderProcs.IstChFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
                         }
 
                         // This country is counted only from Monday to Friday, so a full-day
@@ -496,7 +494,7 @@ namespace WelroZa.kalender.Andere
 
                         if (isFtTag == true)
                         {
-                            fttitel3 = fttitel3 + day + "." + info_ch + " ";
+                            fttitel3 = fttitel3 + day + "." + info_de + " ";
                             if (out_is_half_day == false)
                             {
                                 fttitel3 = fttitel3 + " (" + out_Info + ") ";

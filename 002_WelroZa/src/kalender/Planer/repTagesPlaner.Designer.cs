@@ -122,7 +122,7 @@ namespace WelroZa.kalender.Planer
                         Dpi = 254F,
                         StyleName = "TagWocheStyle",
                         Text = $"{iStunde}:00",
-                        TextAlignment = TextAlignment.BottomLeft,
+                        TextAlignment = TextAlignment.MiddleLeft,
                         Weight = 110D / (breite - 110D)
                     };
                     row.Cells.AddRange(new[] { stunde, linie });
@@ -149,8 +149,8 @@ namespace WelroZa.kalender.Planer
             labWocheTage = NeuesLabel("labWocheTage", 580F, 180F, 420F, 60F, "TagWocheStyle", TextAlignment.MiddleLeft);
             labFtInfo = NeuesLabel("labFtInfo", 200F, 300F, 800F, 70F, "FTInfoStyle", TextAlignment.MiddleLeft);
             labArbeitstage = NeuesLabel("labArbeitstage", 1020F, 260F, 380F, 60F, "ATInfoStyle", TextAlignment.MiddleCenter);
-            labTermine = NeuesLabel("labTermine", 200F, 385F, 760F, 60F, "HeaderAufgaben", TextAlignment.BottomLeft);
-            labAufgaben = NeuesLabel("labAufgaben", 990F, 385F, 410F, 60F, "HeaderAufgaben", TextAlignment.BottomLeft);
+            labTermine = NeuesLabel("labTermine", 200F, 385F, 760F, 60F, "HeaderAufgaben", TextAlignment.MiddleLeft);
+            labAufgaben = NeuesLabel("labAufgaben", 990F, 385F, 410F, 60F, "HeaderAufgaben", TextAlignment.MiddleLeft);
             xrLine1 = new XRLine();
             tabMonat = repMiniJahresKalender.NeueMonatsTabelle(1020F, 30F, new SizeF(380F, 220F));
             tabTermine = NeueLinienTabelle("tabTermine", 200F, 760F, true);
