@@ -295,17 +295,17 @@ namespace WelroZa.kalender.Andere
                     Dpi = 254F,
                     LocationFloat = new DevExpress.Utils.PointFloat(x, y),
                     Padding = new PaddingInfo(0, 0, 0, 0, 254F),
-                    SizeF = new SizeF(235F, 26F),
+                    SizeF = new SizeF(230F, 26F),
                     StyleName = "MonatStyle",
                     TextAlignment = TextAlignment.MiddleCenter
                 };
-                _tabMonat[i] = NeueMonatsTabelle(x, y + 26F, new SizeF(235F, 124F));
+                _tabMonat[i] = NeueMonatsTabelle(x, y + 26F, new SizeF(230F, 124F));
                 ((ISupportInitialize)_tabMonat[i]).BeginInit();
-                panKarte.Controls.AddRange(new XRControl[] { _labMonat[i], _tabMonat[i] });
+                Detail.Controls.AddRange(new XRControl[] { _labMonat[i], _tabMonat[i] });
             }
 
-            // panKarte: der Kartenrand ist zugleich die Schnittlinie.
-            panKarte.Controls.AddRange(new XRControl[] { labJahr, labWMT });
+            // panKarte: der Kartenrand ist zugleich die Schnittlinie. Er steht neben den anderen
+            // Feldern, nicht um sie, damit sie seinen Rahmen nicht erben.
             panKarte.BorderColor = Color.DarkGray;
             panKarte.Borders = BorderSide.All;
             panKarte.BorderWidth = 1F;
@@ -334,7 +334,7 @@ namespace WelroZa.kalender.Andere
             labWMT.TextAlignment = TextAlignment.MiddleRight;
 
             // Detail: zwei Karten nebeneinander, fünf untereinander.
-            Detail.Controls.AddRange(new XRControl[] { panKarte });
+            Detail.Controls.AddRange(new XRControl[] { panKarte, labJahr, labWMT });
             Detail.Dpi = 254F;
             Detail.HeightF = 560F;
             Detail.MultiColumn.ColumnCount = 2;

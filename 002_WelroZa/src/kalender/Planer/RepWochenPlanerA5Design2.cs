@@ -12,16 +12,16 @@ public class RepWochenPlanerA5Design2 : RepWochenPlanerA5Design1 {
         : base(deft, atft, chft, bPft, pfti, eventGruppe, fontDeckblatt, fontMonat, fontWoche, fontKalendertage, fontTagenamen, fontFtInfo, fontSa, fontSo, fontFt, fontEft, colorDeckblatt, colorMonat, colorWoche, colorKalendertage, colorTagenamen, colorFtInfo, colorSa, colorSo, colorFt, colorEft, cbg, bg, colorDesignElement1, colorDesignElement2, colorDesignElement3, colorDesignElement4, colorDesignElement5, colorDesignElement6, colorDesignElement7, colorDesignElement8, designTransparenz, showLink, linkText) {
         // Links der Bereich von 212 bis 1402, rechts von 1627 bis 2826 (siehe RepWochenPlanerA5D3).
         Color rahmenFarbe = Color.FromArgb(designTransparenz, colorDesignElement1);
-        Detail.Controls.AddRange(new XRControl[] { Rahmen(195F, rahmenFarbe), Rahmen(1612F, rahmenFarbe) });
+        Detail.Controls.AddRange(new XRControl[] { Rahmen(180F, rahmenFarbe), Rahmen(1597F, rahmenFarbe) });
     }
 
     private static XRPanel Rahmen(float x, Color farbe) {
         return new XRPanel {
             Dpi = 254F,
-            LocationFloat = new DevExpress.Utils.PointFloat(x, 20F),
-            SizeF = new SizeF(1228F, 1950F),
+            LocationFloat = new DevExpress.Utils.PointFloat(x, 10F),
+            SizeF = new SizeF(1250F, 1968F),
             Borders = BorderSide.All,
-            BorderWidth = 8F,
+            BorderWidth = 6F,
             BorderColor = farbe
         };
     }
