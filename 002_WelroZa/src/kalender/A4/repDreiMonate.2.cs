@@ -35,8 +35,8 @@ namespace WelroZa.kalender.A4
 			int iFolgeJahr;
 			DateTime dAktDatum;
 			bool bRegionalerFeiertag = false;
-			string szName;
-			string szLand;
+			string szName = "";
+			string szLand = "";
 			string ATInfo = "";
 			string FTInfo = "";
 			string CHInfo = "";
