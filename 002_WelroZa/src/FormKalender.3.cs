@@ -335,15 +335,15 @@ namespace WelroZa
             _frm.ColorMonatColor = Color.Black;
 
             // Bilder Hintergrund
-            _cBildFarbe = Color.Black;
+            _colorTitel = Color.Black.ToArgb();
             // Transparent gives the picture title no background fill until one is chosen.
-            _cBildHintergrund = Color.Transparent;
+            _colorTitelHintergrund = Color.Transparent.ToArgb();
 
             // Design/Background Defaults
             _frm.GalleryHintergruende = 0;
 
             // Grafik Kalender Daten
-            _szBildFont = "Arial";
+            _fontBildTitel = "Arial";
 
             // Neue Defaultwerte
             _frm.BildEinpassenChecked = true;
