@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
 using WelroZa;
 using Xunit;
 
@@ -38,8 +41,44 @@ public class BilderDialogeTests
 		return bild;
 	}
 
+	/// <summary>Zeigt die Seite ein Bild in Grün (Color.Lime)?</summary>
+	static bool HatGruen(Page seite)
+	{
+		using (Bitmap bild = seite.ToBitmap(20))
+			for (int x = 0; x < bild.Width; x++)
+				for (int y = 0; y < bild.Height; y++)
+					if (bild.GetPixel(x, y).ToArgb() == Color.Lime.ToArgb()) return true;
+		return false;
+	}
+
 	[Fact]
-	public void Form13BilderGibtBeiOkBilderTitelSchriftUndFarbenZurueckUndLaesstSieBeiAbbrechen()
+	public void BildUndTitelFuerMaerzAusForm13BilderStehenAufDerMaerzSeite()
+	{
+		// Vom Hauptfenster aus wie der Anwender: Typ 3 wählen, "Bilder auswählen", März setzen, erstellen.
+		using (var frmMain = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) })
+		{
+			frmMain.Show();
+			Application.DoEvents();
+			Feld<ComboBoxEdit>(frmMain, "cmbKalender").SelectedIndex = 2;
+			ImDialog<Form13Bilder>(frm =>
+			{
+				Feld<PictureEdit>(frm, "pic4").Image = Bild(Color.Lime);
+				Feld<TextEdit>(frm, "titel4").Text = "Wiese";
+				Klick(frm, "Übernehmen");
+			});
+			Feld<SimpleButton>(frmMain, "btnSelectImages").PerformClick();
+			Feld<SimpleButton>(frmMain, "btnErstellen").PerformClick();
+
+			var report = (XtraReport)typeof(FormKalender).GetField("_report", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmMain.MdiChildren.Single());
+			Assert.Equal(13, report.Pages.Count);
+			// Seite 0 ist das Deckblatt, Seite 3 der März.
+			Assert.Equal(new[] { false, false, false, true, false }, report.Pages.Take(5).Select(HatGruen));
+			Assert.Contains(report.Pages[3].Bricks, b => b.Text == "Wiese");
+		}
+	}
+
+	[Fact]
+	public void Form13BilderGibtBeiOkTitelSchriftUndFarbenZurueckUndLaesstBeiAbbrechenAllesWieUebergeben()
 	{
 		var tabBilder = new Image[13];
 		var tabTitel = new string[13];
@@ -65,7 +104,6 @@ public class BilderDialogeTests
 		ImDialog<Form13Bilder>(frm =>
 		{
 			bTextfarbeAktiv = Alle(frm).OfType<ColorEdit>().First().Enabled;
-			Feld<PictureEdit>(frm, "pic4").Image = maerz;
 			Feld<TextEdit>(frm, "titel4").Text = " März ";
 			Alle(frm).OfType<ColorEdit>().Last().EditValue = Color.Blue;
 			Klick(frm, "Übernehmen");
@@ -74,7 +112,6 @@ public class BilderDialogeTests
 		{
 			frm.ShowDialog();
 			Assert.False(bTextfarbeAktiv);
-			Assert.Same(maerz, frm.tabBilder[3]);
 			Assert.Equal("März", frm.tabTitel[3]);
 			Assert.Equal("Deckblatt", frm.tabTitel[0]);
 			Assert.Equal((rot, Color.Blue.ToArgb()), (frm.iColorTitel, frm.intTitelHintergrund));
