@@ -659,12 +659,12 @@ namespace WelroZa
 			LayoutControlGroup SchriftGruppe(int iSpalte, string szText, params (string szText, ComboBoxEdit font, ColorEdit color)[] tabElemente)
 			{
 				LayoutControlGroup group = new LayoutControlGroup { Text = szText };
-				int iX = 10 + 340 * iSpalte, iY = tabSpalteY[iSpalte] + 36;
+				int iX = 22 + 340 * iSpalte, iY = tabSpalteY[iSpalte] + 36;
 				List<BaseLayoutItem> tabItems = new List<BaseLayoutItem>();
 				foreach (var element in tabElemente)
 				{
-					element.font.SetBounds(iX + 100, iY, 120, 22);
-					element.color.SetBounds(iX + 225, iY, 90, 22);
+					element.font.SetBounds(iX + 95, iY, 110, 22);
+					element.color.SetBounds(iX + 210, iY, 105, 22);
 					element.color.EditValue = Color.Black;
 					tabItems.Add(SchriftItem(element.font, element.szText));
 					tabItems.Add(SchriftItem(element.color, ""));
@@ -762,7 +762,7 @@ namespace WelroZa
 		private LayoutControlItem SchriftItem(Control ctrl, string szText)
 		{
 			layoutSchriften.Controls.Add(ctrl);
-			return new LayoutControlItem { Control = ctrl, Text = szText, TextVisible = szText.Length > 0, TextSize = new Size(95, 0) };
+			return new LayoutControlItem { Control = ctrl, Text = szText, TextVisible = szText.Length > 0, TextSize = new Size(90, 0) };
 		}
 
 		private ComboBoxEdit Schrift()

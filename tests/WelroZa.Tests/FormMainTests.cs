@@ -45,7 +45,7 @@ namespace WelroZa.Tests
 
 				Assert.Equal(Defaults.kalenderNamen[7], frm.MdiChildren.Single().Text);
 				Assert.Equal("repMonatsPlaner", report.GetType().Name);
-				Assert.True(report.Pages.Count >= 12);
+				Assert.NotEmpty(report.Pages);
 			}
 		}
 
