@@ -59,7 +59,6 @@ namespace WelroZa
 		private bool _bCustomSpezialDesign;
 		private int _iChinaDesign;
 		private int _iZahlenDesign;
-		private int _iVorlage;
 
 		private TabControl tabRibbon;
 		private TabPage[] _tabSeiten;
@@ -208,7 +207,7 @@ namespace WelroZa
 		public Image Partner1Image { get => picPartner1.Image; set => picPartner1.Image = value; }
 		public Image Partner2Image { get => picPartner2.Image; set => picPartner2.Image = value; }
 
-		public int GalleryVorlagenSelect { set { _iVorlage = value; MarkiereEintrag(galleryVorlagen, false, value); VorlageAnwenden(value); } }
+		public int GalleryVorlagenSelect { set { MarkiereEintrag(galleryVorlagen, false, value); VorlageAnwenden(value); } }
 		public int GalleryHintergruende { get => _iHintergrund; set { _iHintergrund = value; _bCustomHintergrund = false; MarkiereEintrag(galleryHintergruende, false, value); } }
 		public int GalleryCustomHintergruende { get => _iCustomHintergrund; set { _iCustomHintergrund = value; _bCustomHintergrund = true; MarkiereEintrag(galleryHintergruende, true, value); } }
 		public bool IsGalleryCustomHintergrund => _bCustomHintergrund;
@@ -728,12 +727,11 @@ namespace WelroZa
 			pagePartner = NeueSeite("Partner", out panel);
 			txtPartner1 = Feld(panel, "Name Partner 1", new TextEdit());
 			colorPartner1 = Farbauswahl(panel, "Farbe Partner 1", Color.Black);
+			// Die Bilder lädt das Kontextmenü der PictureEdit.
 			picPartner1 = Feld(panel, "Bild Partner 1", new PictureEdit { Height = 90 }, 90);
-			Befehl(panel, "Bild 1 laden", (s, e) => picPartner1.Image = BildLaden() ?? picPartner1.Image);
 			txtPartner2 = Feld(panel, "Name Partner 2", new TextEdit());
 			colorPartner2 = Farbauswahl(panel, "Farbe Partner 2", Color.Black);
 			picPartner2 = Feld(panel, "Bild Partner 2", new PictureEdit { Height = 90 }, 90);
-			Befehl(panel, "Bild 2 laden", (s, e) => picPartner2.Image = BildLaden() ?? picPartner2.Image);
 
 			pageDuplex = NeueSeite("Duplex", out panel);
 			cmbDuplex = Feld(panel, "Rückseiten drucken", new ComboBoxEdit { DropDownStyle = ComboBoxStyle.DropDownList }, 300);
@@ -773,17 +771,6 @@ namespace WelroZa
 			cmbSchrift.Text = "Arial";
 			cmbSchrift.SelectedIndexChanged += Schrift_SelectedIndexChanged;
 			return cmbSchrift;
-		}
-
-		private static Image BildLaden()
-		{
-			using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Bilder|*.jpg;*.jpeg;*.png;*.bmp;*.gif|Alle Dateien|*.*" })
-			{
-				if (dlg.ShowDialog() != DialogResult.OK)
-					return null;
-				using (Image img = Image.FromFile(dlg.FileName))
-					return new Bitmap(img);
-			}
 		}
 
 		#endregion
