@@ -72,9 +72,17 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreviewDialog()
         {
             EnsureDocument();
-            using (var form = new Form { Text = "Vorschau", Size = new Size(1100, 850), StartPosition = FormStartPosition.CenterScreen })
+            using (var form = new Form { Text = "Vorschau", Size = new Size(1100, 850), StartPosition = FormStartPosition.CenterScreen, KeyPreview = true })
             {
                 form.Controls.Add(new PrintControl { Dock = DockStyle.Fill, PrintingSystem = PrintingSystem });
+                // Escape closes the preview.
+                form.KeyDown += (s, e) =>
+                {
+                    if (e.KeyCode == Keys.Escape)
+                    {
+                        form.Close();
+                    }
+                };
                 form.ShowDialog();
             }
         }
