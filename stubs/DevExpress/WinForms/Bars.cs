@@ -65,9 +65,14 @@ namespace DevExpress.XtraBars
     {
     }
 
-    /// <summary>The edge strip where bars would dock; the stand-in has no bars, so it stays empty.</summary>
+    /// <summary>The edge strip where bars would dock; the stand-in has no bars, so it stays empty and hidden.</summary>
     public class BarDockControl : Control
     {
+        public BarDockControl()
+        {
+            Visible = false;
+        }
+
         public BarManager Manager { get; set; }
     }
 

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraLayout, written from the project's callers: a plain arrangement. The
-// places the designer gave the items' controls are the plan, fitted to the layout control's size;
+// places the designer gave the items' controls are the plan, widened to the layout control's size;
 // the layout control draws the item captions and group frames and hides the controls of hidden
 // items.
 using System;
@@ -214,7 +214,7 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>
-        /// Fits the plan to the current size: a control keeps its distance to a near edge, otherwise
+        /// Fits the plan to a larger size: a control keeps its distance to a near edge, otherwise
         /// moves in proportion; it grows in proportion unless its item has a maximum size.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
@@ -235,6 +235,8 @@ namespace DevExpress.XtraLayout
 
         private static void Place(int pos, int size, int design, int now, int maxSize, int minControl, int maxControl, out int newPos, out int newSize)
         {
+            // Below the planned size the plan stays as it is and is cut off at the edge.
+            now = Math.Max(now, design);
             float scale = (float)now / design;
             int far = design - pos - size;
             bool nearStart = pos <= EdgeDistance, nearEnd = far <= EdgeDistance;
@@ -295,8 +297,10 @@ namespace DevExpress.XtraLayout
                     {
                         Rectangle inner = ContentBounds(group);
                         if (inner.IsEmpty) continue;
+                        // The caption band stays; the space below and right of the content follows the layout's size.
                         var frame = Rectangle.FromLTRB(inner.Left - group.Margins.Left, inner.Top - group.Margins.Top,
-                            inner.Right + group.Margins.Right, inner.Bottom + group.Margins.Bottom);
+                            inner.Right + group.Margins.Right * Math.Max(ClientSize.Width, _designSize.Width) / Math.Max(1, _designSize.Width),
+                            inner.Bottom + group.Margins.Bottom * Math.Max(ClientSize.Height, _designSize.Height) / Math.Max(1, _designSize.Height));
                         e.Graphics.DrawRectangle(SystemPens.ControlDark, frame);
                         e.Graphics.DrawLine(SystemPens.ControlDark, frame.Left, frame.Top + CaptionHeight, frame.Right, frame.Top + CaptionHeight);
                         using (var bold = new Font(Font, FontStyle.Bold))
