@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraLayout, written from the project's callers: a plain arrangement. The
-// places the designer gave the items' controls are the plan, widened to the layout control's size;
+// places the designer gave the items' controls are the plan, fitted to the layout control's size;
 // the layout control draws the item captions and group frames and hides the controls of hidden
 // items.
 using System;
@@ -214,8 +214,9 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>
-        /// Fits the plan to a larger size: a control keeps its distance to a near edge, otherwise
-        /// moves in proportion; it grows in proportion unless its item has a maximum size.
+        /// Fits the plan to the current size. Larger: a control keeps its distance to a near edge,
+        /// otherwise moves in proportion, and grows in proportion unless its item has a maximum size.
+        /// Smaller: the whole plan shrinks in proportion.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
@@ -235,15 +236,22 @@ namespace DevExpress.XtraLayout
 
         private static void Place(int pos, int size, int design, int now, int maxSize, int minControl, int maxControl, out int newPos, out int newSize)
         {
-            // Below the planned size the plan stays as it is and is cut off at the edge.
-            now = Math.Max(now, design);
             float scale = (float)now / design;
             int far = design - pos - size;
             bool nearStart = pos <= EdgeDistance, nearEnd = far <= EdgeDistance;
-            newSize = maxSize > 0 ? size : nearStart && nearEnd ? now - pos - far : (int)Math.Round(size * scale);
+            if (scale < 1)
+            {
+                // Smaller than planned: everything shrinks alike.
+                newPos = (int)Math.Round(pos * scale);
+                newSize = (int)Math.Round(size * scale);
+            }
+            else
+            {
+                newSize = maxSize > 0 ? size : nearStart && nearEnd ? now - pos - far : (int)Math.Round(size * scale);
+                newPos = nearStart ? pos : nearEnd ? now - far - newSize : (int)Math.Round((pos + size / 2f) * scale - newSize / 2f);
+            }
             if (minControl > 0) newSize = Math.Max(newSize, minControl);
             if (maxControl > 0) newSize = Math.Min(newSize, maxControl);
-            newPos = nearStart ? pos : nearEnd ? now - far - newSize : (int)Math.Round((pos + size / 2f) * scale - newSize / 2f);
         }
 
         internal void ApplyVisibility()
@@ -297,14 +305,15 @@ namespace DevExpress.XtraLayout
                     {
                         Rectangle inner = ContentBounds(group);
                         if (inner.IsEmpty) continue;
-                        // The caption band stays; the space below and right of the content follows the layout's size.
-                        var frame = Rectangle.FromLTRB(inner.Left - group.Margins.Left, inner.Top - group.Margins.Top,
-                            inner.Right + group.Margins.Right * Math.Max(ClientSize.Width, _designSize.Width) / Math.Max(1, _designSize.Width),
-                            inner.Bottom + group.Margins.Bottom * Math.Max(ClientSize.Height, _designSize.Height) / Math.Max(1, _designSize.Height));
+                        // The space around the content follows the layout's size; the caption band only shrinks.
+                        float scaleX = (float)ClientSize.Width / Math.Max(1, _designSize.Width), scaleY = (float)ClientSize.Height / Math.Max(1, _designSize.Height);
+                        var frame = Rectangle.FromLTRB(inner.Left - (int)(group.Margins.Left * Math.Min(1, scaleX)), inner.Top - (int)(group.Margins.Top * Math.Min(1, scaleY)),
+                            inner.Right + (int)(group.Margins.Right * scaleX), inner.Bottom + (int)(group.Margins.Bottom * scaleY));
+                        int band = (int)(CaptionHeight * Math.Min(1, scaleY));
                         e.Graphics.DrawRectangle(SystemPens.ControlDark, frame);
-                        e.Graphics.DrawLine(SystemPens.ControlDark, frame.Left, frame.Top + CaptionHeight, frame.Right, frame.Top + CaptionHeight);
+                        e.Graphics.DrawLine(SystemPens.ControlDark, frame.Left, frame.Top + band, frame.Right, frame.Top + band);
                         using (var bold = new Font(Font, FontStyle.Bold))
-                            e.Graphics.DrawString(group.Text ?? "", bold, textBrush, frame.Left + 6, frame.Top + (CaptionHeight - bold.Height) / 2);
+                            e.Graphics.DrawString(group.Text ?? "", bold, textBrush, frame.Left + 6, frame.Top + (band - bold.Height) / 2);
                     }
                 }
             }
