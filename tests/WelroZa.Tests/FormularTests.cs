@@ -1,0 +1,51 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WelroZa;
+using Xunit;
+
+public class FormularTests
+{
+	static T Feld<T>(object o, string szName) =>
+		(T)o.GetType().GetField(szName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+	static void NeuesBild(Devart.Data.Universal.UniConnection hBilder, string szKategorie, string szTitel)
+	{
+		var ms = new MemoryStream();
+		new Bitmap(40, 30).Save(ms, ImageFormat.Png);
+		Bilder.szKategorie = szKategorie;
+		Bilder.szTitel = szTitel;
+		Bilder.picBild = ms.ToArray();
+		Assert.True(Bilder.InsertRecord(hBilder));
+	}
+
+	[Fact]
+	public void BilderDbZeigtDieGewaehlteKategorieUndLaedtDasAngeklickteBild()
+	{
+		// Der Datenordner, den das Programm beim Start anlegt.
+		Directory.CreateDirectory(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "WelroZa"));
+		var hBilder = Bilder.OpenBilderFile();
+		NeuesBild(hBilder, "Urlaub", "Strand");
+		NeuesBild(hBilder, "Urlaub", "Berge");
+		NeuesBild(hBilder, "Familie", "Oma");
+		Bilder.CloseBilderFile(hBilder);
+
+		using (var frm = new FormEditBilderDb(2))
+		{
+			frm.Show();
+			var cmbKategorie = Feld<ComboBox>(frm, "cmbKategorie");
+			var galerie = Feld<ListView>(frm, "galleryControlClient1");
+			cmbKategorie.SelectedIndex = cmbKategorie.Items.IndexOf("Urlaub");
+			Assert.Equal(new[] { "Berge", "Strand" }, galerie.Items.Cast<ListViewItem>().Select(i => i.Text));
+
+			// Ein Klick auf ein Bild wählt es aus; die Vorschau zeigt seinen Datensatz.
+			galerie.Items[1].Selected = true;
+			Assert.Equal("Strand", Feld<TextBox>(frm, "inpTitel").Text);
+			Assert.Equal("Urlaub", Feld<TextBox>(frm, "inpKategorie").Text);
+			Assert.NotNull(Feld<PictureBox>(frm, "picBild").Image);
+		}
+	}
+}
