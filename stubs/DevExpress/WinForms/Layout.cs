@@ -214,8 +214,9 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>
-        /// Fits the plan to the current size: a control keeps its distance to a near edge, otherwise
-        /// moves in proportion; it grows in proportion unless its item has a maximum size.
+        /// Fits the plan to the current size. Larger: a control keeps its distance to a near edge,
+        /// otherwise moves in proportion, and grows in proportion unless its item has a maximum size.
+        /// Smaller: the whole plan shrinks in proportion.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
@@ -238,10 +239,19 @@ namespace DevExpress.XtraLayout
             float scale = (float)now / design;
             int far = design - pos - size;
             bool nearStart = pos <= EdgeDistance, nearEnd = far <= EdgeDistance;
-            newSize = maxSize > 0 ? size : nearStart && nearEnd ? now - pos - far : (int)Math.Round(size * scale);
+            if (scale < 1)
+            {
+                // Smaller than planned: everything shrinks alike.
+                newPos = (int)Math.Round(pos * scale);
+                newSize = (int)Math.Round(size * scale);
+            }
+            else
+            {
+                newSize = maxSize > 0 ? size : nearStart && nearEnd ? now - pos - far : (int)Math.Round(size * scale);
+                newPos = nearStart ? pos : nearEnd ? now - far - newSize : (int)Math.Round((pos + size / 2f) * scale - newSize / 2f);
+            }
             if (minControl > 0) newSize = Math.Max(newSize, minControl);
             if (maxControl > 0) newSize = Math.Min(newSize, maxControl);
-            newPos = nearStart ? pos : nearEnd ? now - far - newSize : (int)Math.Round((pos + size / 2f) * scale - newSize / 2f);
         }
 
         internal void ApplyVisibility()
@@ -295,12 +305,15 @@ namespace DevExpress.XtraLayout
                     {
                         Rectangle inner = ContentBounds(group);
                         if (inner.IsEmpty) continue;
-                        var frame = Rectangle.FromLTRB(inner.Left - group.Margins.Left, inner.Top - group.Margins.Top,
-                            inner.Right + group.Margins.Right, inner.Bottom + group.Margins.Bottom);
+                        // The space around the content follows the layout's size; the caption band only shrinks.
+                        float scaleX = (float)ClientSize.Width / Math.Max(1, _designSize.Width), scaleY = (float)ClientSize.Height / Math.Max(1, _designSize.Height);
+                        var frame = Rectangle.FromLTRB(inner.Left - (int)(group.Margins.Left * Math.Min(1, scaleX)), inner.Top - (int)(group.Margins.Top * Math.Min(1, scaleY)),
+                            inner.Right + (int)(group.Margins.Right * scaleX), inner.Bottom + (int)(group.Margins.Bottom * scaleY));
+                        int band = (int)(CaptionHeight * Math.Min(1, scaleY));
                         e.Graphics.DrawRectangle(SystemPens.ControlDark, frame);
-                        e.Graphics.DrawLine(SystemPens.ControlDark, frame.Left, frame.Top + CaptionHeight, frame.Right, frame.Top + CaptionHeight);
+                        e.Graphics.DrawLine(SystemPens.ControlDark, frame.Left, frame.Top + band, frame.Right, frame.Top + band);
                         using (var bold = new Font(Font, FontStyle.Bold))
-                            e.Graphics.DrawString(group.Text ?? "", bold, textBrush, frame.Left + 6, frame.Top + (CaptionHeight - bold.Height) / 2);
+                            e.Graphics.DrawString(group.Text ?? "", bold, textBrush, frame.Left + 6, frame.Top + (band - bold.Height) / 2);
                     }
                 }
             }
