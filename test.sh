@@ -9,8 +9,8 @@ pkgs="${NUGET_PACKAGES:-$(dotnet nuget locals global-packages -l | sed 's/^globa
 runner="${pkgs%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 tmp="$(mktemp -d)"
 # German culture as on the users' machines, backslash paths, and a fresh data folder and registry.
-export LANG=de_DE.UTF-8 MONO_IOMAP=all XDG_DATA_HOME="$tmp/data" MONO_REGISTRY_PATH="$tmp/registry"
-mkdir -p "$XDG_DATA_HOME"
+export LANG=de_DE.UTF-8 MONO_IOMAP=all XDG_DATA_HOME="$tmp/data" HOME="$tmp/home"
+mkdir -p "$XDG_DATA_HOME" "$HOME"
 xvfb=""; [ -z "${DISPLAY:-}" ] && xvfb="xvfb-run -a"
 $xvfb mono "$runner" tests/WelroZa.Tests/bin/Release/net48/WelroZa.Tests.dll -noshadow -parallel none -xml "$tmp/result.xml"
 rc=$?
