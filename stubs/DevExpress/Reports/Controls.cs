@@ -45,6 +45,12 @@ namespace DevExpress.XtraReports.UI
 
         internal override Brick CreateBrick(RectangleF rect, float fDpi)
         {
+            if (AutoWidth)
+            {
+                // The box fits its text and keeps the side (or middle) the text is aligned to.
+                float fWidth = Painter.TextWidth(Text ?? "", Font, fDpi) + rect.Width - Painter.Deflate(rect, Padding, fDpi).Width;
+                rect = new RectangleF(rect.X + (rect.Width - fWidth) * ((int)TextAlignment % 3) / 2, rect.Y, fWidth, rect.Height);
+            }
             Brick brick = base.CreateBrick(rect, fDpi);
             brick.Text = Text ?? "";
             brick.Font = Font;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraPrinting.Control
 {
-    public class PrintControl : ScrollableControl
+    public class PrintControl : ScrollableControl, IMessageFilter
     {
         private const int Gap = 12;
         private PrintingSystemBase _printingSystem;
@@ -122,6 +122,34 @@ namespace DevExpress.XtraPrinting.Control
         {
             base.OnMouseDown(e);
             Focus();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Application.AddMessageFilter(this);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            Application.RemoveMessageFilter(this);
+            base.OnHandleDestroyed(e);
+        }
+
+        /// <summary>
+        /// The wheel scrolls the pages under the mouse pointer, as on Windows, also while another
+        /// control has the focus (Mono sends the wheel to the focused control), unless a dialog is open.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            const int WM_MOUSEWHEEL = 0x020A;
+            if (m.Msg != WM_MOUSEWHEEL || m.HWnd == Handle || !Visible || !ClientRectangle.Contains(PointToClient(Cursor.Position))
+                || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f != TopLevelControl))
+            {
+                return false;
+            }
+            OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 0, 0, (short)((long)m.WParam >> 16)));
+            return true;
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)
