@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using WelroZa.kalender.A4;
@@ -116,6 +119,54 @@ namespace WelroZa.Tests
             Brick[] mittwoch = report.Pages[0].Bricks.Where(b => b.Name == "cellMittwoch" && b.Text != null).ToArray();
             Assert.Equal(new[] { "Mittwoch 1.1.2025", "Mittwoch 8.1.2025" }, mittwoch.Select(b => b.Text));
             Assert.Equal(Ft, mittwoch[0].ForeColor);
+        }
+
+        /// <summary>Builds type iKalender from the main window, each month titled szTitel, each day without picture.</summary>
+        private static XtraReport Erstelle(int iKalender, string szTitel)
+        {
+            using (var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) })
+            {
+                frm.Show();
+                Application.DoEvents();
+                ((ComboBoxEdit)frm.Controls.Find("cmbKalender", true).Single()).SelectedIndex = iKalender - 1;
+                FormKalender frmKalender = (FormKalender)frm.MdiChildren.Single();
+                object Feld(string szName) => typeof(FormKalender).GetField(szName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmKalender);
+                string[] tabTitel = (string[])Feld("_tabTitel") ?? new string[0];
+                for (int i = 0; i < tabTitel.Length; i++)
+                {
+                    tabTitel[i] = szTitel;
+                }
+                ((List<string>)Feld("_tabBilderPfade")).Add("");
+                ((List<string>)Feld("_tabBilderSprueche")).Add("");
+                ((SimpleButton)frm.Controls.Find("btnErstellen", true).Single()).PerformClick();
+                return (XtraReport)Feld("_report");
+            }
+        }
+
+        /// <summary>The dark pixels the page shows inside a brick, drawn at 50 dpi.</summary>
+        private static int Tinte(XtraReport report, int iPage, Brick brick)
+        {
+            float f = 50 / report.Pages[iPage].Dpi;
+            using (Bitmap bitmap = report.Pages[iPage].ToBitmap(50))
+            {
+                Rectangle r = Rectangle.Round(new RectangleF(brick.Rect.X * f, brick.Rect.Y * f, brick.Rect.Width * f, brick.Rect.Height * f));
+                return Enumerable.Range(r.Left, r.Width).Sum(x => Enumerable.Range(r.Top, r.Height).Count(y => bitmap.GetPixel(x, y).GetBrightness() < 0.5));
+            }
+        }
+
+        [Fact]
+        public void TextTallerOrWiderThanItsBoxIsDrawn()
+        {
+            // The day number of the A5 day calendar, 70 pt in a box less high than its line, shows.
+            XtraReport tage = Erstelle(58, "");
+            Brick tag = tage.Pages[1].Bricks.First(b => b.Name == "labTag" && b.Text == "2");
+            Assert.True(Tinte(tage, 1, tag) > 100);
+            // The picture title above the A3 month takes the width of its text (AutoWidth): more
+            // than 4 em for 9 letters, where its designed box is narrower than one.
+            XtraReport monate = Erstelle(42, "Mein Bild");
+            Brick titel = On(monate, 1, "labBildTitel");
+            Assert.Equal("Mein Bild", titel.Text);
+            Assert.True(titel.Rect.Width > 4 * titel.Font.SizeInPoints * monate.Pages[1].Dpi / 72);
         }
 
         [Fact]
