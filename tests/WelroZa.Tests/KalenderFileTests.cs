@@ -5,6 +5,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
 using WelroZa;
 using Xunit;
 
@@ -91,6 +93,58 @@ public class KalenderFileTests
 			// Jeder Typ mit Bildplätzen wählt seine Bilder in einem Dialog, außer 4: CreateKalender_4
 			// liest keine Bilder. Die Foto Tageskalender wählen Pfade statt Bilder.
 			Assert.True(dialog.Contains(true) == (iBilder > 0 && typ != 4 || KalenderFile.IsTagesKalender(typ)), $"Typ {typ}");
+		}
+	}
+
+	/// <summary>Startet das Hauptfenster außerhalb des Bildschirms und bestätigt Meldungen selbst.</summary>
+	static FormMain Starte(out FormKalender frmKalender)
+	{
+		var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) };
+		var timer = new Timer { Interval = 200 };
+		timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.Close(); };
+		frm.FormClosed += (s, e) => timer.Dispose();
+		timer.Start();
+		frm.Show();
+		Application.DoEvents();
+		frmKalender = (FormKalender)frm.MdiChildren.Single();
+		return frm;
+	}
+
+	[Fact]
+	public void GespeicherterKalenderWirdNachNeustartGleichErstellt()
+	{
+		const BindingFlags privat = BindingFlags.Instance | BindingFlags.NonPublic;
+		string szDatei = NeueDatei();
+		var bild = new Bitmap(40, 30);
+		using (Graphics g = Graphics.FromImage(bild)) g.Clear(Color.Lime);
+		try
+		{
+			using (FormMain frm = Starte(out FormKalender frmKalender))
+			{
+				frmKalender.SelectKalender(21);
+				frm.JahrValue = 2027;
+				frm.FeiertageSchweizChecked = true;
+				((Image[])typeof(FormKalender).GetField("_tabBilder", privat).GetValue(frmKalender))[3] = bild;
+				frmKalender.szAktuellerFileName = szDatei;
+				frmKalender.SaveKalenderFile();
+			}
+			using (FormMain frm = Starte(out FormKalender frmKalender))
+			{
+				frmKalender.LoadKalenderFile(szDatei);
+				frmKalender.BuildKalender();
+				var report = (XtraReport)typeof(FormKalender).GetField("_report", privat).GetValue(frmKalender);
+
+				Assert.Equal("repZahlenDesignPhotoMonate", report.GetType().Name);
+				Assert.Equal(2027, frm.JahrValue);
+				Assert.True(frm.FeiertageSchweizChecked);
+				var zeilen = ((IEnumerable)report.DataSource).Cast<recordPhotoMonatsKalender>().ToArray();
+				Assert.Equal(Color.Lime.ToArgb(), ((Bitmap)zeilen[3].Photo).GetPixel(5, 5).ToArgb());
+				Assert.Null(zeilen[4].Photo);
+			}
+		}
+		finally
+		{
+			File.Delete(szDatei);
 		}
 	}
 }
