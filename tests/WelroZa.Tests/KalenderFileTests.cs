@@ -102,7 +102,7 @@ public class KalenderFileTests
 		var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) };
 		var timer = new Timer { Interval = 200 };
 		timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.Close(); };
-		frm.FormClosed += (s, e) => timer.Dispose();
+		frm.Disposed += (s, e) => timer.Dispose();
 		timer.Start();
 		frm.Show();
 		Application.DoEvents();
