@@ -652,7 +652,6 @@ namespace WelroZa.kalender.A4
 
 				this.xrPanel1.Controls.AddRange(new XRControl[] {
             this.labWMT,
-            this.ShapeWhite,
             this.labMonatJahr,
             this.labMonatJahrBlack,
             this.labMonat,
@@ -664,6 +663,7 @@ namespace WelroZa.kalender.A4
 			this.picPhoto,
 			this.labJahr,
 			this.labDeckblattTitel,
+            this.ShapeWhite,
             this.ShapeAussen});
 				this.xrPanel1.Dpi = 254f;
 				this.xrPanel1.LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f);
