@@ -29,14 +29,15 @@ namespace WelroZa
         private const int ZIFFERN_HOEHE = 200;
 
         /// <summary>
-        /// Breite des Textes in Pixel (96 dpi), wie GDI+ ihn zeichnet, mit dem üblichen Rand.
+        /// Breite des Textes, wie GDI+ ihn zeichnet, mit dem üblichen Rand, in den Einheiten der
+        /// Berichte, die sie nutzen: Zehntelmillimeter (254 dpi).
         /// </summary>
         public static float TextPixelLength(string text, Font font)
         {
             using (Bitmap bmp = new Bitmap(1, 1))
             using (Graphics g = Graphics.FromImage(bmp))
             {
-                return g.MeasureString(text, font).Width;
+                return g.MeasureString(text, font).Width * 254F / g.DpiX;
             }
         }
 
