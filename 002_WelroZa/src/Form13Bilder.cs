@@ -131,6 +131,25 @@ namespace WelroZa
 			frm.CancelButton = btnCancel;
 		}
 
+		/// <summary>Schließt das Layout ab und richtet das Fenster als festen Dialog in dessen Größe ein.</summary>
+		internal static void AlsDialog(XtraForm frm, LayoutControl layout, string szText, EventHandler load)
+		{
+			layout.EndInit();
+			frm.AutoScaleDimensions = new SizeF(96F, 96F);
+			frm.AutoScaleMode = AutoScaleMode.Dpi;
+			frm.ClientSize = layout.Size;
+			frm.Controls.Add(layout);
+			frm.FormBorderStyle = FormBorderStyle.FixedDialog;
+			frm.IconOptions.ShowIcon = false;
+			frm.MaximizeBox = false;
+			frm.MinimizeBox = false;
+			frm.Name = frm.GetType().Name;
+			frm.ShowInTaskbar = false;
+			frm.StartPosition = FormStartPosition.CenterParent;
+			frm.Text = szText;
+			frm.Load += load;
+		}
+
 		private void InitializeComponent()
 		{
 			this.layoutControl1 = new LayoutControl { Dock = DockStyle.Fill, Root = new LayoutControlGroup { GroupBordersVisible = false }, Size = new Size(940, 400) };
@@ -153,23 +172,7 @@ namespace WelroZa
 			this.colorHintergrund = new ColorEdit { Bounds = new Rectangle(690, 323, 140, 24), Enabled = _bTextBg };
 			NeuesFeld(this.layoutControl1, this.colorHintergrund, "Hintergrundfarbe:");
 			NeueKnoepfe(this, this.layoutControl1, 356, btnOK_Click, btnCancel_Click);
-			this.layoutControl1.EndInit();
-			// 
-			// Form13Bilder
-			// 
-			this.AutoScaleDimensions = new SizeF(96F, 96F);
-			this.AutoScaleMode = AutoScaleMode.Dpi;
-			this.ClientSize = this.layoutControl1.Size;
-			this.Controls.Add(this.layoutControl1);
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.IconOptions.ShowIcon = false;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.Name = "Form13Bilder";
-			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Bilder festlegen";
-			this.Load += new EventHandler(this.Form13Bilder_Load);
+			AlsDialog(this, this.layoutControl1, "Bilder festlegen", this.Form13Bilder_Load);
 		}
 	}
 }

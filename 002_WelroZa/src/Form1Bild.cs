@@ -49,23 +49,7 @@ namespace WelroZa
 			this.DeckblattTitel = new TextEdit { Bounds = new Rectangle(100, 344, 312, 20) };
 			Form13Bilder.NeuesFeld(this.layoutControl1, this.DeckblattTitel, "Deckblatttitel:");
 			Form13Bilder.NeueKnoepfe(this, this.layoutControl1, 376, btnOK_Click, btnCancel_Click);
-			this.layoutControl1.EndInit();
-			// 
-			// Form1Bild
-			// 
-			this.AutoScaleDimensions = new SizeF(96F, 96F);
-			this.AutoScaleMode = AutoScaleMode.Dpi;
-			this.ClientSize = this.layoutControl1.Size;
-			this.Controls.Add(this.layoutControl1);
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.IconOptions.ShowIcon = false;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.Name = "Form1Bild";
-			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Bild festlegen";
-			this.Load += new EventHandler(this.Form1Bild_Load);
+			Form13Bilder.AlsDialog(this, this.layoutControl1, "Bild festlegen", this.Form1Bild_Load);
 		}
 	}
 }

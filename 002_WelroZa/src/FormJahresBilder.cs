@@ -165,23 +165,7 @@ namespace WelroZa
 			this.colorHintergrund = new ColorEdit { Bounds = new Rectangle(538, 436, 130, 24) };
 			Form13Bilder.NeuesFeld(this.layoutControl1, this.colorHintergrund, "Hintergrund:");
 			Form13Bilder.NeueKnoepfe(this, this.layoutControl1, 474, btnOK_Click, btnCancel_Click);
-			this.layoutControl1.EndInit();
-			// 
-			// FormJahresBilder
-			// 
-			this.AutoScaleDimensions = new SizeF(96F, 96F);
-			this.AutoScaleMode = AutoScaleMode.Dpi;
-			this.ClientSize = this.layoutControl1.Size;
-			this.Controls.Add(this.layoutControl1);
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.IconOptions.ShowIcon = false;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.Name = "FormJahresBilder";
-			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Bilder und Texte für jeden Tag festlegen";
-			this.Load += new EventHandler(this.FormJahresBilder_Load);
+			Form13Bilder.AlsDialog(this, this.layoutControl1, "Bilder und Texte für jeden Tag festlegen", this.FormJahresBilder_Load);
 		}
 	}
 }
