@@ -55,10 +55,8 @@ public class BilderDialogeTests
 	public void BildUndTitelFuerMaerzAusForm13BilderStehenAufDerMaerzSeite()
 	{
 		// Vom Hauptfenster aus wie der Anwender: Typ 3 wählen, "Bilder auswählen", März setzen, erstellen.
-		using (var frmMain = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) })
+		using (FormMain frmMain = Hauptfenster.Starte())
 		{
-			frmMain.Show();
-			Application.DoEvents();
 			Feld<ComboBoxEdit>(frmMain, "cmbKalender").SelectedIndex = 2;
 			ImDialog<Form13Bilder>(frm =>
 			{
@@ -69,7 +67,7 @@ public class BilderDialogeTests
 			Feld<SimpleButton>(frmMain, "btnSelectImages").PerformClick();
 			Feld<SimpleButton>(frmMain, "btnErstellen").PerformClick();
 
-			var report = (XtraReport)typeof(FormKalender).GetField("_report", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmMain.MdiChildren.Single());
+			var report = Hauptfenster.Feld<XtraReport>(Hauptfenster.Kalender(frmMain), "_report");
 			Assert.Equal(13, report.Pages.Count);
 			// Seite 0 ist das Deckblatt, Seite 3 der März.
 			Assert.Equal(new[] { false, false, false, true, false }, report.Pages.Take(5).Select(HatGruen));

@@ -9,9 +9,6 @@ using Xunit;
 
 public class FormularTests
 {
-	static T Feld<T>(object o, string szName) =>
-		(T)o.GetType().GetField(szName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
 	static void NeuesBild(Devart.Data.Universal.UniConnection hBilder, string szKategorie, string szTitel)
 	{
 		var ms = new MemoryStream();
@@ -36,16 +33,16 @@ public class FormularTests
 		using (var frm = new FormEditBilderDb(2))
 		{
 			frm.Show();
-			var cmbKategorie = Feld<ComboBox>(frm, "cmbKategorie");
-			var galerie = Feld<ListView>(frm, "galleryControlClient1");
+			var cmbKategorie = Hauptfenster.Feld<ComboBox>(frm, "cmbKategorie");
+			var galerie = Hauptfenster.Feld<ListView>(frm, "galleryControlClient1");
 			cmbKategorie.SelectedIndex = cmbKategorie.Items.IndexOf("Urlaub");
 			Assert.Equal(new[] { "Berge", "Strand" }, galerie.Items.Cast<ListViewItem>().Select(i => i.Text));
 
 			// Ein Klick auf ein Bild wählt es aus; die Vorschau zeigt seinen Datensatz.
 			galerie.Items[1].Selected = true;
-			Assert.Equal("Strand", Feld<TextBox>(frm, "inpTitel").Text);
-			Assert.Equal("Urlaub", Feld<TextBox>(frm, "inpKategorie").Text);
-			Assert.NotNull(Feld<PictureBox>(frm, "picBild").Image);
+			Assert.Equal("Strand", Hauptfenster.Feld<TextBox>(frm, "inpTitel").Text);
+			Assert.Equal("Urlaub", Hauptfenster.Feld<TextBox>(frm, "inpKategorie").Text);
+			Assert.NotNull(Hauptfenster.Feld<PictureBox>(frm, "picBild").Image);
 		}
 	}
 }

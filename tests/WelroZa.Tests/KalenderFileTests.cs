@@ -99,21 +99,18 @@ public class KalenderFileTests
 	/// <summary>Startet das Hauptfenster außerhalb des Bildschirms und bestätigt Meldungen selbst.</summary>
 	static FormMain Starte(out FormKalender frmKalender)
 	{
-		var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) };
 		var timer = new Timer { Interval = 200 };
 		timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.Close(); };
-		frm.Disposed += (s, e) => timer.Dispose();
 		timer.Start();
-		frm.Show();
-		Application.DoEvents();
-		frmKalender = (FormKalender)frm.MdiChildren.Single();
+		FormMain frm = Hauptfenster.Starte();
+		frm.Disposed += (s, e) => timer.Dispose();
+		frmKalender = Hauptfenster.Kalender(frm);
 		return frm;
 	}
 
 	[Fact]
 	public void GespeicherterKalenderWirdNachNeustartGleichErstellt()
 	{
-		const BindingFlags privat = BindingFlags.Instance | BindingFlags.NonPublic;
 		string szDatei = NeueDatei();
 		var bild = new Bitmap(40, 30);
 		using (Graphics g = Graphics.FromImage(bild)) g.Clear(Color.Lime);
@@ -124,7 +121,7 @@ public class KalenderFileTests
 				frmKalender.SelectKalender(21);
 				frm.JahrValue = 2027;
 				frm.FeiertageSchweizChecked = true;
-				((Image[])typeof(FormKalender).GetField("_tabBilder", privat).GetValue(frmKalender))[3] = bild;
+				Hauptfenster.Feld<Image[]>(frmKalender, "_tabBilder")[3] = bild;
 				frmKalender.szAktuellerFileName = szDatei;
 				frmKalender.SaveKalenderFile();
 			}
@@ -132,7 +129,7 @@ public class KalenderFileTests
 			{
 				frmKalender.LoadKalenderFile(szDatei);
 				frmKalender.BuildKalender();
-				var report = (XtraReport)typeof(FormKalender).GetField("_report", privat).GetValue(frmKalender);
+				var report = Hauptfenster.Feld<XtraReport>(frmKalender, "_report");
 
 				Assert.Equal("repZahlenDesignPhotoMonate", report.GetType().Name);
 				Assert.Equal(2027, frm.JahrValue);

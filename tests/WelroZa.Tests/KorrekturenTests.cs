@@ -15,8 +15,6 @@ namespace WelroZa.Tests
 	/// </summary>
 	public class KorrekturenTests
 	{
-		private const BindingFlags Privat = BindingFlags.Instance | BindingFlags.NonPublic;
-
 		[Fact]
 		public void Wochenplaner_zeigen_am_Tag_nach_einem_oesterreichischen_Feiertag_nur_dessen_eigenen_Namen()
 		{
@@ -61,22 +59,20 @@ namespace WelroZa.Tests
 		[Fact]
 		public void Kalenderformular_nimmt_eigene_Galerien_und_passende_Titel()
 		{
-			using (var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) })
+			using (FormMain frm = Hauptfenster.Starte())
 			{
-				frm.Show();
-				Application.DoEvents();
-				FormKalender frmKalender = (FormKalender)frm.MdiChildren.Single();
+				FormKalender frmKalender = Hauptfenster.Kalender(frm);
 
 				// Ein eigener Hintergrund kommt mit seinem Schlüssel beim Bericht an, nicht mit dem der eingebauten Galerie.
 				frmKalender.SelectKalender(3);
 				frm.GalleryHintergruende = 2;
 				frm.GalleryCustomHintergruende = 7;
 				frmKalender.BuildKalender();
-				Assert.Equal(7, (int)typeof(FormKalender).GetField("_iBg", Privat).GetValue(frmKalender));
+				Assert.Equal(7, Hauptfenster.Feld<int>(frmKalender, "_iBg"));
 
 				// Der Postkartenkalender (ein Bild) bekommt auch genau einen Titel.
 				frmKalender.SelectKalender(23);
-				Assert.Single((string[])typeof(FormKalender).GetField("_tabTitel", Privat).GetValue(frmKalender));
+				Assert.Single(Hauptfenster.Feld<string[]>(frmKalender, "_tabTitel"));
 			}
 		}
 	}

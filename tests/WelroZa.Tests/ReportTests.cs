@@ -124,13 +124,11 @@ namespace WelroZa.Tests
         /// <summary>Builds type iKalender from the main window, each month titled szTitel, each day without picture.</summary>
         private static XtraReport Erstelle(int iKalender, string szTitel)
         {
-            using (var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) })
+            using (FormMain frm = Hauptfenster.Starte())
             {
-                frm.Show();
-                Application.DoEvents();
-                ((ComboBoxEdit)frm.Controls.Find("cmbKalender", true).Single()).SelectedIndex = iKalender - 1;
-                FormKalender frmKalender = (FormKalender)frm.MdiChildren.Single();
-                object Feld(string szName) => typeof(FormKalender).GetField(szName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmKalender);
+                Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = iKalender - 1;
+                FormKalender frmKalender = Hauptfenster.Kalender(frm);
+                object Feld(string szName) => Hauptfenster.Feld<object>(frmKalender, szName);
                 string[] tabTitel = (string[])Feld("_tabTitel") ?? new string[0];
                 for (int i = 0; i < tabTitel.Length; i++)
                 {
@@ -138,7 +136,7 @@ namespace WelroZa.Tests
                 }
                 ((List<string>)Feld("_tabBilderPfade")).Add("");
                 ((List<string>)Feld("_tabBilderSprueche")).Add("");
-                ((SimpleButton)frm.Controls.Find("btnErstellen", true).Single()).PerformClick();
+                Hauptfenster.Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
                 return (XtraReport)Feld("_report");
             }
         }

@@ -20,38 +20,21 @@ public class ReportsA3A4Tests
 	const int Jahr = 2026;
 	static readonly Image Foto = new Bitmap(400, 300);
 
-	static T Feld<T>(object o, string szName)
-	{
-		for (Type t = o.GetType(); t != null; t = t.BaseType)
-		{
-			FieldInfo f = t.GetField(szName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-			if (f != null)
-				return (T)f.GetValue(o);
-		}
-		throw new MissingFieldException(szName);
-	}
-
-	static T Steuerelement<T>(Form frm, string szName) where T : Control => (T)frm.Controls.Find(szName, true).Single();
-
 	/// <summary>Chooses the type, the year, German holidays and a picture for every slot, builds, and returns the report.</summary>
 	static XtraReport Erstelle(FormMain frm, int iKalender)
 	{
-		frm.Show();
-		Application.DoEvents();
-		Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = iKalender - 1;
-		Steuerelement<SpinEdit>(frm, "spinJahr").Value = Jahr;
+		Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = iKalender - 1;
+		Hauptfenster.Steuerelement<SpinEdit>(frm, "spinJahr").Value = Jahr;
 		frm.FeiertageDeutschlandChecked = true;
 		frm.FeiertageOesterreichChecked = false;
 		frm.FeiertageSchweizChecked = false;
-		FormKalender frmKalender = (FormKalender)frm.MdiChildren.Single();
-		Image[] tabBilder = Feld<Image[]>(frmKalender, "_tabBilder");
+		FormKalender frmKalender = Hauptfenster.Kalender(frm);
+		Image[] tabBilder = Hauptfenster.Feld<Image[]>(frmKalender, "_tabBilder");
 		for (int i = 0; tabBilder != null && i < tabBilder.Length; i++)
 			tabBilder[i] = Foto;
-		Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
-		return Feld<XtraReport>(frmKalender, "_report");
+		Hauptfenster.Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
+		return Hauptfenster.Feld<XtraReport>(frmKalender, "_report");
 	}
-
-	static FormMain Hauptfenster() => new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) };
 
 	/// <summary>Monday-first weekday 1..7 and the grid row of each day: a new row after each Sunday.</summary>
 	static IEnumerable<(int iTag, int iZeile, int iWt)> Monatsgitter(int iMonat)
@@ -70,8 +53,8 @@ public class ReportsA3A4Tests
 	static List<T> Drucken<T>(XtraReport rep, XtraReport repMitGitter, Func<XRTable, T> fTag)
 	{
 		var seiten = new List<T>();
-		XRTable tab = Feld<XRTable>(repMitGitter, "tabMonat");
-		Feld<DetailBand>(repMitGitter, "Detail").BeforePrint += (s, e) => seiten.Add(fTag(tab));
+		XRTable tab = Hauptfenster.Feld<XRTable>(repMitGitter, "tabMonat");
+		Hauptfenster.Feld<DetailBand>(repMitGitter, "Detail").BeforePrint += (s, e) => seiten.Add(fTag(tab));
 		rep.CreateDocument();
 		return seiten;
 	}
@@ -79,7 +62,7 @@ public class ReportsA3A4Tests
 	[Fact]
 	public void QuerFotoKalenderZeigtJedenMonatMitTagenUndFeiertagen()
 	{
-		using (FormMain frm = Hauptfenster())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			// Foto Kalender DIN A4 Quer
 			var rep = Assert.IsType<repPhotoMonateQuer>(Erstelle(frm, 12));
@@ -98,14 +81,14 @@ public class ReportsA3A4Tests
 			Assert.Equal(Color.Silver, seiten[5][0][5].BackColor);
 			Assert.Equal(Color.Silver, seiten[10][0][6].BackColor);
 			Assert.NotEqual(Color.Silver, seiten[5][0][4].BackColor);
-			Assert.Same(Foto, Feld<XRPictureBox>(rep, "picPhoto").Image);
+			Assert.Same(Foto, Hauptfenster.Feld<XRPictureBox>(rep, "picPhoto").Image);
 		}
 	}
 
 	[Fact]
 	public void DesignzahlenStehenAlsBilderAufDenTagenDesMonats()
 	{
-		using (FormMain frm = Hauptfenster())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			// Designzahlen Foto Kalender DIN A4 Quer
 			var rep = Assert.IsType<repDesignZahlenPhotoMonateQuer>(Erstelle(frm, 22));
@@ -125,24 +108,24 @@ public class ReportsA3A4Tests
 	[Fact]
 	public void FotojahreskalenderQuerDrucktZwoelfMonateUnterDemFotoAufEinerSeite()
 	{
-		using (FormMain frm = Hauptfenster())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			// Fotojahreskalender (Quer): the main report takes year and photo, the sub report the months.
 			var repMain = Assert.IsType<repFotoJahrQuerMain>(Erstelle(frm, 18));
-			var repSub = (XtraReport)Feld<XRSubreport>(repMain, "SubReport").ReportSource;
+			var repSub = (XtraReport)Hauptfenster.Feld<XRSubreport>(repMain, "SubReport").ReportSource;
 			var monate = Drucken(repMain, repSub, tab => tab.Rows.Cast<XRTableRow>().Skip(1).Sum(r => r.Cells.Cast<XRTableCell>().Skip(1).Count(c => c.Text != "")));
 
 			Assert.Single(repMain.Pages);
 			Assert.Equal(Enumerable.Range(1, 12).Select(m => DateTime.DaysInMonth(Jahr, m)), monate);
-			Assert.Same(Foto, Feld<XRPictureBox>(repMain, "picFoto").Image);
-			Assert.Equal(Jahr.ToString(), Feld<XRLabel>(repMain, "labJahr").Text);
+			Assert.Same(Foto, Hauptfenster.Feld<XRPictureBox>(repMain, "picFoto").Image);
+			Assert.Equal(Jahr.ToString(), Hauptfenster.Feld<XRLabel>(repMain, "labJahr").Text);
 		}
 	}
 
 	[Fact]
 	public void PartnerKalenderHatProTagEineZeileMitTagesbildWochentagUndWoche()
 	{
-		using (FormMain frm = Hauptfenster())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			// Design Partner Kalender: cover plus twelve months, one row per day.
 			var rep = Assert.IsType<repPartnerKalenderDina4Hoch>(Erstelle(frm, 29));

@@ -22,23 +22,12 @@ public class ReportsA5Tests
 	/// <summary>Erstellt den Typ im Hauptfenster und gibt das Kalender-Formular mit seinem Bericht zurück.</summary>
 	static XtraReport Erstelle(FormMain frm, int iKalender, out FormKalender frmKalender)
 	{
-		((ComboBoxEdit)frm.Controls.Find("cmbKalender", true).Single()).SelectedIndex = iKalender - 1;
+		Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = iKalender - 1;
 		frm.JahrValue = Jahr;
-		((SimpleButton)frm.Controls.Find("btnErstellen", true).Single()).PerformClick();
-		frmKalender = (FormKalender)frm.MdiChildren.Single();
-		return Wert<XtraReport>(frmKalender, "_report");
+		Hauptfenster.Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
+		frmKalender = Hauptfenster.Kalender(frm);
+		return Hauptfenster.Feld<XtraReport>(frmKalender, "_report");
 	}
-
-	static FormMain Starte()
-	{
-		var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) };
-		frm.Show();
-		Application.DoEvents();
-		return frm;
-	}
-
-	static T Wert<T>(FormKalender frmKalender, string szFeld) =>
-		(T)typeof(FormKalender).GetField(szFeld, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmKalender);
 
 	/// <summary>Der Tag unter dem Kopf des Wochentags in der ersten Monatstabelle der Seite.</summary>
 	static Brick TagUnter(Page seite, string tag, string wochentag)
@@ -53,14 +42,14 @@ public class ReportsA5Tests
 	[Fact]
 	public void TischkalenderDrucktDreiMonateJeA4SeiteUndDieStandfuesse()
 	{
-		using (FormMain frm = Starte())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			XtraReport rep = Erstelle(frm, 5, out FormKalender frmKalender);
 
 			// 13 Monatsblätter zu dritt auf 5 A4-Seiten hoch, dahinter die 2 Seiten der Standfüße.
 			Assert.Equal(7, rep.Pages.Count);
 			Assert.True(rep.Pages[0].Size.Height > rep.Pages[0].Size.Width);
-			Assert.Equal(Wert<Color>(frmKalender, "_cColorFt"), TagUnter(rep.Pages[0], "1", "Don").ForeColor);
+			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), TagUnter(rep.Pages[0], "1", "Don").ForeColor);
 			// Seite 5 trägt nur den Dezember; der 1.12.2026 ist ein Dienstag.
 			TagUnter(rep.Pages[4], "1", "Die");
 			Assert.True(rep.Pages[5].Size.Width > rep.Pages[5].Size.Height);
@@ -70,7 +59,7 @@ public class ReportsA5Tests
 	[Fact]
 	public void PostkartenJahresKastenZeigtJahrUndZwoelfMonateAufEinerA6Seite()
 	{
-		using (FormMain frm = Starte())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			XtraReport rep = Erstelle(frm, 23, out _);
 
@@ -84,13 +73,13 @@ public class ReportsA5Tests
 	[Fact]
 	public void A5FotokalenderHochUndQuerZeigenDieMonateUndNurDesign2RahmtDasBild()
 	{
-		using (FormMain frm = Starte())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			XtraReport hoch = Erstelle(frm, 46, out FormKalender frmKalender);
 			Assert.Equal(13, hoch.Pages.Count);
 			Assert.Equal(new SizeF(1480, 2100), hoch.Pages[0].Size);
 			// Neujahr ist ein Donnerstag, der 1. Oktober auch.
-			Assert.Equal(Wert<Color>(frmKalender, "_cColorFt"), TagUnter(hoch.Pages[1], "1", "Don").ForeColor);
+			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), TagUnter(hoch.Pages[1], "1", "Don").ForeColor);
 			TagUnter(hoch.Pages[10], "1", "Don");
 			Assert.Equal(BorderSide.None, Feld(hoch.Pages[10], "picPhoto").Borders);
 
@@ -103,7 +92,7 @@ public class ReportsA5Tests
 	[Fact]
 	public void WochenplanerDruckenJeWocheEinA4BlattMitDenTagenUndFeiertagenDerWoche()
 	{
-		using (FormMain frm = Starte())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			XtraReport d1 = Erstelle(frm, 50, out FormKalender frmKalender);
 			Assert.Equal(KalenderProcs.GetJahresWochen(Jahr), d1.Pages.Count);
@@ -112,12 +101,12 @@ public class ReportsA5Tests
 			Page woche14 = d1.Pages[13];
 			Assert.Equal("30", Feld(woche14, "labMontagTag").Text);
 			Assert.Equal("3", Feld(woche14, "labFreitagTag").Text);
-			Assert.Equal(Wert<Color>(frmKalender, "_cColorFt"), Feld(woche14, "labFreitagTag").ForeColor);
+			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), Feld(woche14, "labFreitagTag").ForeColor);
 			Assert.Contains("Karfreitag", Feld(woche14, "labFreitagFeiertag").Text);
 
 			// Design: Kopf in Farbe 1, Montag bis Sonntag in den Farben 2 bis 8, mit der Transparenz; Design 2 mit Rahmen.
 			Page designWoche = Erstelle(frm, 54, out frmKalender).Pages[13];
-			Color Farbe(int n) => Color.FromArgb(Wert<int>(frmKalender, "_iDesignTransparenz"), Wert<Color>(frmKalender, $"_cColorDesignElement{n}"));
+			Color Farbe(int n) => Color.FromArgb(Hauptfenster.Feld<int>(frmKalender, "_iDesignTransparenz"), Hauptfenster.Feld<Color>(frmKalender, $"_cColorDesignElement{n}"));
 			Assert.Equal(Farbe(1), Feld(designWoche, "labWoche").BackColor);
 			Assert.Equal(Farbe(2), Feld(designWoche, "labMontagTag").BackColor);
 			Assert.Equal(Farbe(8), Feld(designWoche, "labSonntagTag").BackColor);
@@ -128,20 +117,20 @@ public class ReportsA5Tests
 	[Fact]
 	public void MiniJahreskalenderDrucktZehnKartenDesJahresAufEinA4Blatt()
 	{
-		using (FormMain frm = Starte())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			XtraReport rep = Erstelle(frm, 10, out FormKalender frmKalender);
 
 			Page seite = Assert.Single(rep.Pages);
 			Assert.Equal(10, seite.Bricks.Count(b => b.Name == "labJahr" && b.Text == "2026"));
-			Assert.Equal(Wert<Color>(frmKalender, "_cColorFt"), TagUnter(seite, "1", "Do").ForeColor);
+			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), TagUnter(seite, "1", "Do").ForeColor);
 		}
 	}
 
 	[Fact]
 	public void TagesplanerDrucktZweiTageJeA4BlattMitKleinemMonat()
 	{
-		using (FormMain frm = Starte())
+		using (FormMain frm = Hauptfenster.Starte())
 		{
 			XtraReport rep = Erstelle(frm, 6, out FormKalender frmKalender);
 
@@ -150,7 +139,7 @@ public class ReportsA5Tests
 			Page seite = rep.Pages[1];
 			Assert.Equal(new[] { "3", "4" }, seite.Bricks.Where(b => b.Name == "labTag").Select(b => b.Text).OrderBy(t => t));
 			Assert.Contains(seite.Bricks, b => b.Name == "labTagName" && b.Text == "Samstag");
-			Assert.Equal(Wert<Color>(frmKalender, "_cColorFt"), TagUnter(seite, "1", "Do").ForeColor);
+			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), TagUnter(seite, "1", "Do").ForeColor);
 		}
 	}
 }
