@@ -368,7 +368,6 @@ namespace WelroZa
 					break;
 				case 21:
 				case 22:
-				case 31:
 				case 39:
 				case 40:
 					_tabBilder = new Image[13];
@@ -418,6 +417,7 @@ namespace WelroZa
 					_frm.RibbonPageChinaDesignVisible = true;
 					_frm.LayoutControlGroupKalendertageVisibility = LayoutVisibility.Never;
 					break;
+				case 31:
 				case 32:
 				case 33:
 				case 35:

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using WelroZa.kalender.Planer;
 using Xunit;
@@ -73,6 +74,39 @@ namespace WelroZa.Tests
 				// Der Postkartenkalender (ein Bild) bekommt auch genau einen Titel.
 				frmKalender.SelectKalender(23);
 				Assert.Single(Hauptfenster.Feld<string[]>(frmKalender, "_tabTitel"));
+			}
+		}
+
+		[Fact]
+		public void Spezialdesign_Kalender_bietet_die_Spezial_Design_Seite_an()
+		{
+			using (FormMain frm = Hauptfenster.Starte())
+			{
+				Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = 31 - 1;
+
+				string[] seiten = Hauptfenster.Feld<TabControl>(frm, "tabRibbon").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+				Assert.Contains("Spezial-Design", seiten);
+				Assert.DoesNotContain("Zahlen-Designs", seiten);
+			}
+		}
+
+		[Fact]
+		public void Wochen_Tischkalender_zeigt_in_Woche_1_den_Dezember_des_Vorjahres()
+		{
+			using (FormMain frm = Hauptfenster.Starte())
+			{
+				Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = 11 - 1;
+				frm.JahrValue = 2026;
+				Hauptfenster.Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
+				FormKalender frmKalender = Hauptfenster.Kalender(frm);
+				XtraReport report = Hauptfenster.Feld<XtraReport>(frmKalender, "_report");
+				XRTable tab = Hauptfenster.Feld<XRTable>(report, "tabMonat");
+				Func<int, int, DevExpress.XtraPrinting.Brick> zelle = (iZeile, iTag) => report.Pages[0].Bricks.First(b => b.Name == tab.Rows[iZeile].Cells[iTag].Name);
+
+				// Woche 1 (oben auf Seite 1) beginnt am Mo 29.12.2025: der 1.12.2025 ist ein Montag, der 1. Weihnachtstag ein Donnerstag.
+				Assert.Equal("1", zelle(1, 1).Text);
+				Assert.Equal("25", zelle(4, 4).Text);
+				Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), zelle(4, 4).ForeColor);
 			}
 		}
 	}

@@ -40,11 +40,12 @@ namespace WelroZa.kalender.Andere
             System.Int32 iJahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             System.Int32 iKw = System.Convert.ToInt32(GetCurrentColumnValue("Woche"));
             labWoche.Text = string.Format("KW : {0}", System.Convert.ToInt32(GetCurrentColumnValue("Woche")));
-            // The page's month is taken from the first day of the week. A week that starts on the
-            // 28th and ends in the next month therefore shows the earlier month in the header and
-            // the table.
+            // The page's month and the year of its table are taken from the first day of the week. A
+            // week that starts on the 28th and ends in the next month therefore shows the earlier
+            // month in the header and the table; week 1 may show December of the year before.
             System.DateTime datum = KalenderProcs.GetErsterTaginWoche(iKw, iJahr);
             System.Int32 iMon = datum.Month;
+            System.Int32 iMonJahr = datum.Year;
             // i runs 1..7 and datum advances one day per pass, so i matches the label slot in the
             // switch below.
             for (System.Int32 i = 1; i < 8; i++)
@@ -225,7 +226,7 @@ namespace WelroZa.kalender.Andere
             // suffice in the worst case: a 31-day month that starts on a Sunday uses row 1 for day
             // 1, rows 2..5 for days 2..29, and row 6 for days 30 and 31.
             System.Int32 iRow = 1;
-            System.Int32 iAnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMon, iJahr);
+            System.Int32 iAnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMon, iMonJahr);
             System.Int32 iAnzWtAtFtDe = 0;
             System.Int32 iAnzWtAtFtAt = 0;
             System.Int32 iAnzWtAtFtCh = 0;
@@ -235,14 +236,14 @@ namespace WelroZa.kalender.Andere
             for (System.Int32 i = 1; i <= iAnzTage; i++)
             {
                 bFeiertag = false;
-                datum = new System.DateTime(iJahr, iMon, i);
+                datum = new System.DateTime(iMonJahr, iMon, i);
                 System.Int32 iTag = KalenderProcs.GetWochenTag(datum);
                 // GetWochenTag's value is used directly as the column index, so it must stay
                 // within 1..7, with 6 for Saturday and 7 for Sunday.
                 tabMonat.Rows[iRow].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
                 // The week number is rewritten for every day in the row, so the last day written
                 // in that row decides the value.
-                tabMonat.Rows[iRow].Cells[0].Text = (KalenderProcs.GetKalenderWoche(new System.DateTime(iJahr, iMon, i))).ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[iRow].Cells[0].Text = (KalenderProcs.GetKalenderWoche(new System.DateTime(iMonJahr, iMon, i))).ToString(CultureInfo.InvariantCulture);
                 if (iTag == 6)
                 {
                     // Samstag
