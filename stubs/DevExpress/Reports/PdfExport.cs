@@ -12,7 +12,7 @@ namespace DevExpress.XtraPrinting
     internal static class PdfExport
     {
         /// <summary>Resolution of the page pictures.</summary>
-        private const float PixelsPerInch = 200F;
+        internal const float PixelsPerInch = 200F;
 
         /// <summary>JPEG quality of the page pictures (PdfJpegImageQuality.Low is the only quality the program asks for).</summary>
         private const long JpegQuality = 80L;

@@ -87,7 +87,7 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>The printer dialog; on OK every page is printed as drawn in the preview.</summary>
+        /// <summary>The printer dialog; on OK every page is printed as the preview shows it.</summary>
         public DialogResult PrintDialog()
         {
             EnsureDocument();
@@ -112,7 +112,11 @@ namespace DevExpress.XtraReports.UI
                     {
                         // Page coordinates start at the paper's corner, not at the printable area's.
                         e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
-                        Pages[iPage].Draw(e.Graphics, e.PageBounds);
+                        // The page picture that the preview and the PDF export draw, at a printer resolution.
+                        using (Bitmap bitmap = Pages[iPage].ToBitmap(PdfExport.PixelsPerInch))
+                        {
+                            e.Graphics.DrawImage(bitmap, e.PageBounds);
+                        }
                         e.HasMorePages = ++iPage < Pages.Count;
                     };
                     document.Print();
