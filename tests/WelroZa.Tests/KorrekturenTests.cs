@@ -104,6 +104,7 @@ namespace WelroZa.Tests
 				Func<int, int, DevExpress.XtraPrinting.Brick> zelle = (iZeile, iTag) => report.Pages[0].Bricks.First(b => b.Name == tab.Rows[iZeile].Cells[iTag].Name);
 
 				// Woche 1 (oben auf Seite 1) beginnt am Mo 29.12.2025: der 1.12.2025 ist ein Montag, der 1. Weihnachtstag ein Donnerstag.
+				Assert.Equal("2025", report.Pages[0].Bricks.First(b => b.Name == "labJahr").Text);
 				Assert.Equal("1", zelle(1, 1).Text);
 				Assert.Equal("25", zelle(4, 4).Text);
 				Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), zelle(4, 4).ForeColor);

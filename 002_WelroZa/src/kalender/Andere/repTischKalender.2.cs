@@ -40,7 +40,7 @@ namespace WelroZa.kalender.Andere
             System.Int32 iJahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             System.Int32 iKw = System.Convert.ToInt32(GetCurrentColumnValue("Woche"));
             labWoche.Text = string.Format("KW : {0}", System.Convert.ToInt32(GetCurrentColumnValue("Woche")));
-            // The page's month and the year of its table are taken from the first day of the week. A
+            // The page's month and the year of its month box are taken from the first day of the week. A
             // week that starts on the 28th and ends in the next month therefore shows the earlier
             // month in the header and the table; week 1 may show December of the year before.
             System.DateTime datum = KalenderProcs.GetErsterTaginWoche(iKw, iJahr);
@@ -178,7 +178,7 @@ namespace WelroZa.kalender.Andere
                 datum = datum.AddDays(1);
             }
 
-            labJahr.Text = iJahr.ToString(CultureInfo.InvariantCulture);
+            labJahr.Text = iMonJahr.ToString(CultureInfo.InvariantCulture);
             // The month name table is indexed by the country stored in the registry and by a
             // zero-based month, hence iMon - 1.
             labMonat.Text = (LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMon - 1]);
