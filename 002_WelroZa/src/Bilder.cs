@@ -195,7 +195,7 @@ namespace WelroZa
 
             int i = 0;
 
-            using (UniDataReader sqReader = new UniCommand("SELECT DISTINCT F_KATEGORIE FROM T_BILDER ORDER BY F_KATEGORIE;", hBilder).ExecuteReader())
+            using (UniDataReader sqReader = new UniCommand("SELECT DISTINCT F_KATEGORIE FROM T_BILDER WHERE F_KATEGORIE IS NOT NULL ORDER BY F_KATEGORIE;", hBilder).ExecuteReader())
             {
                 while (sqReader.Read())
                 {
