@@ -76,9 +76,23 @@ namespace WelroZa
 
             cmd.Parameters.Add("F_GRUPPE", szEventGruppe ?? string.Empty);
 
-            long anzEvent = (long)cmd.ExecuteScalar();
+            try
 
-            return anzEvent > 0;
+            {
+
+                long anzEvent = (long)cmd.ExecuteScalar();
+
+                return anzEvent > 0;
+
+            }
+
+            finally
+
+            {
+
+                CloseEventFile(hEvent);
+
+            }
 
         }
 
