@@ -323,7 +323,10 @@ namespace WelroZa
 		private void popupKopieren_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			PictureEdit ctlPic = this.GetControl(string.Format("pic{0}", _iImageSelected));
-			Clipboard.SetDataObject(ctlPic.Image);
+			if (ctlPic.Image != null)
+			{
+				Clipboard.SetDataObject(ctlPic.Image);
+			}
 		}
 
 		private void popupEinfuegen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
