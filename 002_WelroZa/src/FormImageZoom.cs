@@ -153,7 +153,6 @@ namespace WelroZa
             // 
             // ButtonClose
             // 
-            ButtonClose.DialogResult = DialogResult.Cancel;
             ButtonClose.ImageOptions.Image = Properties.Resources.close_24;
             ButtonClose.Location = new Point(1260, 773);
             ButtonClose.Name = "ButtonClose";
@@ -269,6 +268,9 @@ namespace WelroZa
             AutoScaleDimensions = new SizeF(96F, 96F);
             AutoScaleMode = AutoScaleMode.Dpi;
             CancelButton = ButtonClose;
+            // Setting CancelButton gives the button DialogResult.Cancel, so a click or Escape would
+            // close the form even after a No in ButtonClose_Click. Only the handler closes it.
+            ButtonClose.DialogResult = DialogResult.None;
             ClientSize = new Size(1394, 817);
             Controls.Add(layoutControl1);
             FormBorderEffect = FormBorderEffect.Shadow;
