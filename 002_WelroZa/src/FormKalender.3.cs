@@ -552,6 +552,8 @@ namespace WelroZa
             }
             catch (Exception ex)
             {
+                WaitInfo.StopWaitInfo();
+                Procs.WaitCursor(false);
                 XtraMessageBox.Show(ex.Message);
             }
         }
