@@ -623,7 +623,6 @@ namespace WelroZa
 			}
 			else
 			{
-				_bChanged = false;
 				CreateKalenderFile();
 			}
 			WaitCursor(false);
