@@ -360,6 +360,7 @@ namespace WelroZa
 			chkShowErsteSchritte.Size = new System.Drawing.Size(557, 20);
 			chkShowErsteSchritte.StyleController = layoutControl1;
 			chkShowErsteSchritte.TabIndex = 10;
+			chkShowErsteSchritte.CheckStateChanged += chkRandlos_CheckStateChanged;
 			// btnClose
 			btnClose.ImageOptions.Image = Properties.Resources.cancel_22;
 			btnClose.Location = new System.Drawing.Point(437, 185);
@@ -397,6 +398,7 @@ namespace WelroZa
 			cmbStandardStil.Size = new System.Drawing.Size(352, 20);
 			cmbStandardStil.StyleController = layoutControl1;
 			cmbStandardStil.TabIndex = 8;
+			cmbStandardStil.SelectedIndexChanged += cmbStandardLand_SelectedIndexChanged;
 			// cmbStandardLand
 			cmbStandardLand.Location = new System.Drawing.Point(117, 12);
 			cmbStandardLand.Name = "cmbStandardLand";
