@@ -35,12 +35,13 @@ namespace WelroZa
 
         public static int GetJahresWochen(int iJahr)
         {
-            System.DateTime dt = Convert.ToDateTime(string.Format("31/12/{0}", iJahr));
+            System.DateTime dt = new DateTime(iJahr, 12, System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.CalendarWeekRule == System.Globalization.CalendarWeekRule.FirstFourDayWeek ? 28 : 31);
 
             System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
 
-            // Counts the year's weeks as the week number of 31 December, under the current
-            // culture's week rule and first weekday.
+            // Counts the year's weeks as the week number of 31 December (28 December under the
+            // first-four-day rule, as the last days may open week 1 of the next year), under the
+            // current culture's week rule and first weekday.
             return ci.Calendar.GetWeekOfYear(dt, ci.DateTimeFormat.CalendarWeekRule, ci.DateTimeFormat.FirstDayOfWeek);
         }
 
@@ -83,12 +84,12 @@ namespace WelroZa
         public static int GetErsterTaginMonat(int iMonat, int iJahr)
         {
             // Weekday of the first of the month, 1 = Monday to 7 = Sunday.
-            return GetWochenTag(System.DateTime.Parse(string.Format("1/{0}/{1}", iMonat, iJahr)));
+            return GetWochenTag(new DateTime(iJahr, iMonat, 1));
         }
 
         public static int GetErsterTaginJahr(int iJahr)
         {
-            return GetWochenTag(System.DateTime.Parse(string.Format("1/1/{0}", iJahr)));
+            return GetWochenTag(new DateTime(iJahr, 1, 1));
         }
 
         public static int GetAnzahlTagePerMonat(int iMonat, int iJahr)
@@ -99,14 +100,14 @@ namespace WelroZa
 
         public static int GetAnzahlTageimJahr(int iJahr)
         {
-            DateTimeOffset dtx = DateTime.Parse(string.Format("31/12/{0}", iJahr));
+            DateTimeOffset dtx = new DateTime(iJahr, 12, 31);
             // Day number of 31 December, so 365 or 366.
             return dtx.DayOfYear;
         }
 
         public static int GetAktuellerTage(int iTag, int iMonat, int iJahr)
         {
-            DateTimeOffset dtx = DateTime.Parse(string.Format("{0}/{1}/{2}", iTag, iMonat, iJahr));
+            DateTimeOffset dtx = new DateTime(iJahr, iMonat, iTag);
             // Day number within the year with 1 January as 1; 1 February gives 32.
             return dtx.DayOfYear;
         }
@@ -218,7 +219,7 @@ namespace WelroZa
             {
                 bFeiertag = true;
                 szFeiertag = bShort ? "Allerhl." : "Allerheiligen";
-                szBl = "BW, BY, NW, RP, SN"; // in diese Ländern ist Allerheiligen ein gesetzlicher Feiertag.
+                szBl = "BW, BY, NW, RP, SL"; // in diese Ländern ist Allerheiligen ein gesetzlicher Feiertag.
             }
             else if (iMonat == 12 && iTag == 25)
             {
@@ -517,7 +518,7 @@ namespace WelroZa
             else if (iMonat == 12 && iTag == 8)
             {
                 bFeiertag = true;
-                szFeiertag = bShort ? "Allerhl." : "Allerheiligen";
+                szFeiertag = bShort ? "Empfängnis" : "Maria Empfängnis";
                 szBl = "NW, OW, UR, VS, ZG";
             }
             else if (iMonat == 12 && iTag == 25)
@@ -712,9 +713,9 @@ namespace WelroZa
 
             if (bDeft & bAtft & bChft)
             {
-                if ((iTde1 + iTat1 + iTch1) / 3 == iTde1)
+                if (iTde1 == iTat1 && iTde1 == iTch1)
                 {
-                    szTag = (iTde2 + iTat2 + iTch2) / 3 == iTde2 ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " AT " + szTat + " CH " + szTch;
+                    szTag = (iTde2 == iTat2 && iTde2 == iTch2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " AT " + szTat + " CH " + szTch;
                 }
                 else
                 {
