@@ -541,7 +541,10 @@ namespace WelroZa
       {
         using(var fileStream = new FileStream(szBild, FileMode.Open, FileAccess.Read)) 
         {
-         return(System.Drawing.Image.FromStream(fileStream));
+         var memoryStream = new MemoryStream();
+         fileStream.CopyTo(memoryStream);
+         memoryStream.Position = 0;
+         return(System.Drawing.Image.FromStream(memoryStream));
         }
       }
       catch
