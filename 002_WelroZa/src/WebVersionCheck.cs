@@ -608,6 +608,8 @@ namespace WelroZa
 		private static void WebStreamCallBack(IAsyncResult asyncResult)
 		{
 			RequestState rs = (RequestState)asyncResult.AsyncState;
+			try
+			{
 			Stream responseStream = rs.ResponseStream;
 			int count = responseStream.EndRead(asyncResult);
 
@@ -630,6 +632,11 @@ namespace WelroZa
 					rs.Owner.ParseVersionText(rs.RequestData.ToString(), rs.InstalledVersion);
 				}
 				responseStream.Close();
+			}
+			}
+			catch (Exception e)
+			{
+				rs.Owner.ThrowException(e);
 			}
 		}
 		#endregion
