@@ -480,7 +480,7 @@ namespace WelroZa.kalender.A3
 
                     // Counting rule: a weekday without a holiday raises both iArbeitsTageDe and
                     // iFeiertageDe. A holiday with bAllFTs false raises only iArbeitsTageDe,
-                    // whatever the weekday. A holiday with bAllFTs true, or a plain weekend day,
+                    // and only on a weekday. A holiday with bAllFTs true, or a plain weekend day,
                     // raises neither. The At block follows the same rule.
                     if (_bDeft)
                     {
@@ -492,7 +492,7 @@ namespace WelroZa.kalender.A3
                             iArbeitsTageDe++;
                             iFeiertageDe++;
                         }
-                        else if (bFt && !bAllFTs)
+                        else if (bFt && !bAllFTs && iWochentag < 6)
                         {
                             iArbeitsTageDe++;
                         }
@@ -510,14 +510,11 @@ namespace WelroZa.kalender.A3
 
                     if (_bAtft)
                     {
-                        // bFt, szFtDe, bAllFTs and szFtFeDe carry over from the De block. When De
-                        // has already found a holiday, the At lookup is skipped. The De name, flag
-                        // and region text are then counted and listed again under At. The Ch block
-                        // below works the same way.
-                        if (!bFt)
-                        {
-                            bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
-                        }
+                        // The At lookup runs on its own, so At counts and lists only its own
+                        // holidays. A holiday found by De is kept aside and merged back in after
+                        // this block for the cell marking. The Ch block below works the same way.
+                        bool bFtVor = bFt;
+                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -525,7 +522,7 @@ namespace WelroZa.kalender.A3
                             iArbeitsTageAt++;
                             iFeiertageAt++;
                         }
-                        else if (bFt && !bAllFTs)
+                        else if (bFt && !bAllFTs && iWochentag < 6)
                         {
                             iArbeitsTageAt++;
                         }
@@ -537,18 +534,18 @@ namespace WelroZa.kalender.A3
                             if (!bAllFTs)
                                 szFtAt = szFtAt + " (" + szFtFeDe + ") ";
                         }
+
+                        bFt = bFt || bFtVor;
                     }
 
                     if (_bChft)
                     {
-                        if (!bFt)
-                        {
-                            bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
-                        }
+                        bool bFtVor = bFt;
+                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
 
                         // Unlike the De and At blocks, the whole count sits inside this weekday
-                        // test. A holiday with bAllFTs false that falls on a Saturday or Sunday
-                        // therefore adds nothing to the Ch totals.
+                        // test. As there, a holiday with bAllFTs false that falls on a Saturday or
+                        // Sunday adds nothing to the Ch totals.
                         if (iWochentag < 6)
                         {
                             // kein Fest
@@ -571,6 +568,8 @@ namespace WelroZa.kalender.A3
                             if (!bAllFTs)
                                 szFtCh = szFtCh + " (" + szFtFeDe + ") ";
                         }
+
+                        bFt = bFt || bFtVor;
                     }
 
                     // UseFont false makes the cell's own Font override the style font; the next
