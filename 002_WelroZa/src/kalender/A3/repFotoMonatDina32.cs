@@ -486,7 +486,7 @@ namespace WelroZa.kalender.A3 {
                         sIAtTage++;
                         sIAtTageCh++;
                     }
-                    else if (bFeiertag && !boolFeiertagAnzeigen) {
+                    else if (bFeiertag && !boolFeiertagAnzeigen && iWochenTag < 6) {
                         sIAtTage++;
                     }
                     if (bFeiertag) {
@@ -498,17 +498,16 @@ namespace WelroZa.kalender.A3 {
                 }
                 // AT-Feiertage
                 if (this._bAtft) {
-                    // If an earlier country already marked this day, no new check runs. szFtType,
-                    // boolFeiertagAnzeigen and szFtDatum keep the earlier values, so the same
-                    // entry is also added to this country's info text.
-                    if (!bFeiertag) {
-                        bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
-                    }
+                    // Each country is checked on its own. A holiday found by an earlier country
+                    // is kept aside and merged back in after this branch, so it still marks the
+                    // cell but does not enter this country's info text or counters.
+                    var bFeiertagVorher = bFeiertag;
+                    bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
                     if (!bFeiertag && iWochenTag < 6) {
                         sIAtTageChAt++;
                         sIAt++;
                     }
-                    else if (bFeiertag && !boolFeiertagAnzeigen) {
+                    else if (bFeiertag && !boolFeiertagAnzeigen && iWochenTag < 6) {
                         sIAtTageChAt++;
                     }
                     if (bFeiertag) {
@@ -517,14 +516,14 @@ namespace WelroZa.kalender.A3 {
                             szFtInfoAtft += (" (" + szFtDatum + ") ");
                         }
                     }
+                    bFeiertag = bFeiertag || bFeiertagVorher;
                 }
                 // CH-Feiertage
                 if (this._bChft) {
-                    // Same as the AT branch: a holiday found for DE or AT is reused here and also
-                    // added to szFtInfoChft.
-                    if (!bFeiertag) {
-                        bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
-                    }
+                    // Same as the AT branch: checked on its own, and a holiday found for DE or AT
+                    // is merged back in after this branch.
+                    var bFeiertagVorher = bFeiertag;
+                    bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
                     // The CH counters only ever move on Monday to Friday. The DE and AT branches
                     // have no such outer guard.
                     if (iWochenTag < 6) {
@@ -542,6 +541,7 @@ namespace WelroZa.kalender.A3 {
                             szFtInfoChft += (" (" + szFtDatum + ") ");
                         }
                     }
+                    bFeiertag = bFeiertag || bFeiertagVorher;
                 }
                 // Feiertag hinterlegen
                 if (bFeiertag) {
