@@ -373,7 +373,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           }
 
           // iFtC counts weekdays that are not holidays. iFt counts the same days plus every
-          // holiday whose bFtr is false, even on a weekend.
+          // weekday holiday whose bFtr is false.
           if (_bDeft)
           {
             bFt = KalenderProcs.IstDeFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
@@ -382,7 +382,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
               iFt += 1;
               iFtC += 1;
             }
-            else if (bFt == true && bFtr == false)
+            else if (bFt == true && bFtr == false && iTag < 6)
             {
               iFt += 1;
             }
@@ -396,21 +396,18 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
               }
             }
           }
-          // This lookup runs only when no earlier enabled set already flagged the day. Otherwise
-          // szFD, bFtr and szFtrD still hold that set's values, so the earlier holiday is counted
-          // and listed here again under its name.
+          // Each enabled set looks the day up itself. Afterwards the day stays marked as a holiday
+          // if any set flagged it.
           if (_bAtft)
           {
-            if (!bFt)
-            {
-              bFt = KalenderProcs.IstAtFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
-            }
+            bool bFtVor = bFt;
+            bFt = KalenderProcs.IstAtFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
             if (bFt == false && iTag < 6)
             {
               iAt += 1;
               iAtC += 1;
             }
-            else if (bFt == true && bFtr == false)
+            else if (bFt == true && bFtr == false && iTag < 6)
             {
               iAt += 1;
             }
@@ -422,15 +419,13 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
                 szFtrA += " (" + szFtrD + ") ";
               }
             }
-
+            bFt = bFt || bFtVor;
           }
           if (_bChft)
           {
-            if (!bFt)
-            {
-              bFt = KalenderProcs.IstChFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
-            }
-            // Unlike the two blocks above, this block only counts Monday to Friday, so a weekend
+            bool bFtVor = bFt;
+            bFt = KalenderProcs.IstChFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
+            // Like the two blocks above, this block only counts Monday to Friday, so a weekend
             // holiday never changes iFtR.
             if (iTag < 6)
             {
@@ -452,7 +447,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
                 szFC += " (" + szFtrD + ") ";
               }
             }
-
+            bFt = bFt || bFtVor;
           }
           // UseFont false lets the cell's own font win over the Sa/So/Tage style. Silver also
           // replaces the Saturday Gainsboro.
