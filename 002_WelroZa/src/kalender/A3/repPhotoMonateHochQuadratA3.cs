@@ -393,10 +393,10 @@ namespace WelroZa.kalender.A3
 
                 for (int i = 1; i <= iAnzahlTage; i++)
                 {
-                    // The string is parsed with the current culture, so this relies on a culture
-                    // that reads "day.month.year". For example, "3.10.2024" must become 3 October.
+                    // The date is built from year, month and day directly, independent of the
+                    // current culture. For example, day 3 of month 10 in 2024 becomes 3 October.
                     var date =
-                        Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr));
+                        new DateTime(iJahr, iMonat, i);
 
                     // The result is used directly as the cell index. It therefore has to run from
                     // 1 for Monday to 7 for Sunday, matching the header cells.
@@ -408,9 +408,7 @@ namespace WelroZa.kalender.A3
                     // one from the last day placed in that row.
                     tabMonat.Rows[iZaehler + 1].Cells[0].Text =
                         KalenderProcs
-                            .GetKalenderWoche(
-                                Convert.ToDateTime(
-                                    string.Format("{0}.{1}.{2}", i, iMonat, iJahr)))
+                            .GetKalenderWoche(date)
                             .ToString(System
                                 .Globalization
                                 .CultureInfo
@@ -429,10 +427,9 @@ namespace WelroZa.kalender.A3
                         tabMonat.Rows[iZaehler + 1].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    // The countries are checked in turn. AT is only queried if DE found nothing,
-                    // and CH only if neither did. Otherwise the name, bIstFt and szFtKuerzel from
-                    // the earlier call are reused, so the same holiday also goes into the later
-                    // country's list and counts.
+                    // The countries are checked in turn, each with its own lookup, so a country's
+                    // list and counts hold only its own holidays. A holiday found by an earlier
+                    // country is merged back in after each block for the cell marking.
                     bool bFeiertag = false;
                     if (_bDeft)
                     {
@@ -443,8 +440,8 @@ namespace WelroZa.kalender.A3
                                 out szFtKuerzel,
                                 false);
 
-                        // The first counter counts weekdays that are not holidays, plus holidays
-                        // with bIstFt false on any day. The second counts only the non-holiday
+                        // The first counter counts weekdays that are not holidays, plus weekday
+                        // holidays with bIstFt false. The second counts only the non-holiday
                         // weekdays. For example, 22 plain weekdays and one such holiday give 23
                         // and 22.
                         if (bFeiertag == false && iWochenTag < 6)
@@ -454,7 +451,7 @@ namespace WelroZa.kalender.A3
                         }
                         else
                         {
-                            if (bFeiertag && bIstFt == false)
+                            if (bFeiertag && bIstFt == false && iWochenTag < 6)
                             {
                                 iFeiertage = iFeiertage + 1;
                             }
@@ -472,15 +469,13 @@ namespace WelroZa.kalender.A3
 
                     if (_bAtft)
                     {
-                        if (bFeiertag == false)
-                        {
-                            bFeiertag =
-                                KalenderProcs.IstAtFeiertag(date,
-                                    out szEigeneFeiertage,
-                                    out bIstFt,
-                                    out szFtKuerzel,
-                                    false);
-                        }
+                        bool bFeiertagVor = bFeiertag;
+                        bFeiertag =
+                            KalenderProcs.IstAtFeiertag(date,
+                                out szEigeneFeiertage,
+                                out bIstFt,
+                                out szFtKuerzel,
+                                false);
 
                         if (bFeiertag == false && iWochenTag < 6)
                         {
@@ -489,7 +484,7 @@ namespace WelroZa.kalender.A3
                         }
                         else
                         {
-                            if (bFeiertag && bIstFt == false)
+                            if (bFeiertag && bIstFt == false && iWochenTag < 6)
                             {
                                 iJahresFeiertage = iJahresFeiertage + 1;
                             }
@@ -503,21 +498,21 @@ namespace WelroZa.kalender.A3
                                 szFeiertageListeAT = $"{szFeiertageListeAT} ({szFtKuerzel}) ";
                             }
                         }
+
+                        bFeiertag = bFeiertag || bFeiertagVor;
                     }
 
                     if (_bChft)
                     {
-                        if (bFeiertag == false)
-                        {
-                            bFeiertag =
-                                KalenderProcs.IstChFeiertag(date,
-                                    out szEigeneFeiertage,
-                                    out bIstFt,
-                                    out szFtKuerzel,
-                                    false);
-                        }
+                        bool bFeiertagVor = bFeiertag;
+                        bFeiertag =
+                            KalenderProcs.IstChFeiertag(date,
+                                out szEigeneFeiertage,
+                                out bIstFt,
+                                out szFtKuerzel,
+                                false);
 
-                        // Unlike DE and AT, the CH counters only look at Monday to Friday. A
+                        // Like DE and AT, the CH counters only look at Monday to Friday. A
                         // holiday with bIstFt false that falls on a weekend is not counted here.
                         if (iWochenTag < 6)
                         {
@@ -544,6 +539,8 @@ namespace WelroZa.kalender.A3
                                 szFeiertageListeCH = $"{szFeiertageListeCH} ({szFtKuerzel}) ";
                             }
                         }
+
+                        bFeiertag = bFeiertag || bFeiertagVor;
                     }
 
                     // Setting UseFont to false lets this explicit holiday font win over TageStyle,
