@@ -589,13 +589,9 @@ namespace WelroZa.kalender.A3
 
                 for (var x = 1; x <= z; x++)
                 {
-                    // The date is built as day.month.year text and parsed with the current
-                    // culture, so that culture must read this order. x 3 with iMt 10 gives "3.10."
-                    // followed by the year.
-                    var iDt = Convert.ToDateTime(string.Format("{0}.{1}.{2}",
-                        x,
-                        iMt,
-                        iJahr));
+                    // The date is built from year, month and day, so it does not depend on the
+                    // current culture.
+                    var iDt = new DateTime(iJahr, iMt, x);
                     var iWt = KalenderProcs.GetWochenTag(iDt);
 
                     tabMonat.Rows[xr].Cells[iWt].Text = x.ToString(CultureInfo.InvariantCulture);
@@ -603,10 +599,7 @@ namespace WelroZa.kalender.A3
                     // This is rewritten for every day placed in the row, so the week number of the
                     // row's last day is the one printed.
                     tabMonat.Rows[xr].Cells[0].Text = KalenderProcs.GetKalenderWoche(
-                        Convert.ToDateTime(string.Format("{0}.{1}.{2}",
-                            x,
-                            iMt,
-                            iJahr))).ToString(CultureInfo.InvariantCulture);
+                        iDt).ToString(CultureInfo.InvariantCulture);
 
                     // Weekend cells get UseFont and the transparent background back only when a
                     // day of this month lands on them. The reset loop above restores UseFont for
@@ -627,18 +620,17 @@ namespace WelroZa.kalender.A3
 
                     if (_bDeft)
                     {
-                        // Once lAktuell is true here, the Austrian and Swiss checks below are
-                        // skipped. Those branches then reuse this call's sMonat, lAtFeiertag and
-                        // sTemp1, so a day found here is also listed in sAtMonat and sFtMonat
-                        // under this name and counted with this flag.
+                        // The Austrian and Swiss checks below make their own lookups, so a day
+                        // found here is neither listed in sAtMonat and sFtMonat nor counted there.
+                        // lAktuell is merged back in after each of them for the cell marking.
                         lAktuell = KalenderProcs.IstDeFeiertag(iDt,
                             out sMonat,
                             out lAtFeiertag,
                             out sTemp1,
                             false);
 
-                        // s counts weekdays without a holiday, plus any holiday whose lAtFeiertag
-                        // is false on any day of the week; sw counts only the holiday-free
+                        // s counts weekdays without a holiday, plus any weekday holiday whose
+                        // lAtFeiertag is false; sw counts only the holiday-free
                         // weekdays. Example: 22 weekdays, one of them a holiday with lAtFeiertag
                         // false, give s 22 and sw 21.
                         if (!lAktuell && iWt < 6)
@@ -646,7 +638,7 @@ namespace WelroZa.kalender.A3
                             s = s + 1;
                             sw = sw + 1;
                         }
-                        else if (lAktuell && !lAtFeiertag)
+                        else if (lAktuell && !lAtFeiertag && iWt < 6)
                         {
                             s = s + 1;
                         }
@@ -665,21 +657,19 @@ namespace WelroZa.kalender.A3
 
                     if (_bAtft)
                     {
-                        if (!lAktuell)
-                        {
-                            lAktuell = KalenderProcs.IstAtFeiertag(iDt,
-                                out sMonat,
-                                out lAtFeiertag,
-                                out sTemp1,
-                                false);
-                        }
+                        var lVorher = lAktuell;
+                        lAktuell = KalenderProcs.IstAtFeiertag(iDt,
+                            out sMonat,
+                            out lAtFeiertag,
+                            out sTemp1,
+                            false);
 
                         if (!lAktuell && iWt < 6)
                         {
                             m = m + 1;
                             mw = mw + 1;
                         }
-                        else if (lAktuell && !lAtFeiertag)
+                        else if (lAktuell && !lAtFeiertag && iWt < 6)
                         {
                             m = m + 1;
                         }
@@ -691,22 +681,22 @@ namespace WelroZa.kalender.A3
                             if (!lAtFeiertag)
                                 sAtMonat = sAtMonat + " (" + sTemp1 + ") ";
                         }
+
+                        lAktuell = lAktuell || lVorher;
                     }
 
                     if (_bChft)
                     {
-                        if (!lAktuell)
-                        {
-                            lAktuell = KalenderProcs.IstChFeiertag(iDt,
-                                out sMonat,
-                                out lAtFeiertag,
-                                out sTemp1,
-                                false);
-                        }
+                        var lVorher = lAktuell;
+                        lAktuell = KalenderProcs.IstChFeiertag(iDt,
+                            out sMonat,
+                            out lAtFeiertag,
+                            out sTemp1,
+                            false);
 
                         // Swiss counting sits wholly inside the weekday test, so a holiday on
-                        // Saturday or Sunday never raises f. s and m, by contrast, do count such a
-                        // holiday when lAtFeiertag is false.
+                        // Saturday or Sunday never raises f. s and m, likewise, do not count such
+                        // a holiday.
                         if (iWt < 6)
                         {
                             if (!lAktuell && iWt < 6)
@@ -727,6 +717,8 @@ namespace WelroZa.kalender.A3
                             if (!lAtFeiertag)
                                 sFtMonat = sFtMonat + " (" + sTemp1 + ") ";
                         }
+
+                        lAktuell = lAktuell || lVorher;
                     }
 
                     if (lAktuell)
