@@ -523,9 +523,9 @@ namespace WelroZa.kalender.A3 {
                 // rows always suffice: a 31-day month starting on a Sunday ends with day 31 on
                 // Tuesday of row 6.
                 for(int iTag = 1; iTag <= iDaysInMonth; iTag++) {
-                    // Convert.ToDateTime parses with the current culture, so this gives the
-                    // intended date only where that culture reads day.month.year.
-                    DateTime datDate = Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, iMonat, iYear));
+                    // The date is built from its parts, so it does not depend on the current
+                    // culture.
+                    DateTime datDate = new DateTime(iYear, iMonat, iTag);
                     // The result is used directly as the table column, so it must be 1 to 7, with
                     // 6 for Saturday and 7 for Sunday. Column 0 holds the week number.
                     int iWochenTag = KalenderProcs.GetWochenTag(datDate);
@@ -535,8 +535,7 @@ namespace WelroZa.kalender.A3 {
 					// This is rewritten for every day of the row, so the week cell ends up with
 					// the week of the last day placed in that row.
 					tabMonat.Rows[iRow].Cells[0].Text =
-						KalenderProcs.GetKalenderWoche(Convert.ToDateTime(
-							string.Format("{0}.{1}.{2}", iTag, iMonat, iYear))).ToString(CultureInfo.InvariantCulture);
+						KalenderProcs.GetKalenderWoche(datDate).ToString(CultureInfo.InvariantCulture);
 
                     bool blFeiertagFarbig = false;
 
@@ -552,17 +551,17 @@ namespace WelroZa.kalender.A3 {
                         tabMonat.Rows[iRow].Cells[7].BackColor = Color.Transparent;
                     }
 
-					// The three holiday blocks must stay in this order. A block only looks a day
-					// up while no earlier block has marked it. Once a day is marked, later blocks
-					// count it and list it with the name, bFT and szFTRecht of the first match.
+					// Each holiday block looks the day up on its own and counts and lists only
+					// its own match. A mark from an earlier block is merged back in after each
+					// block, so the cell is coloured when any block marked the day.
 					if(_bDeft) {
                         blFeiertagFarbig = KalenderProcs.IstDeFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
-                        // Gesamt counts unmarked Monday to Friday days plus every marked day whose
-                        // bFT is false. The plain counter takes only unmarked Monday to Friday
-                        // days.
+                        // Gesamt counts unmarked Monday to Friday days plus every marked Monday
+                        // to Friday day whose bFT is false. The plain counter takes only unmarked
+                        // Monday to Friday days.
                         if (!blFeiertagFarbig && iWochenTag < 6) {
                             iFTschleswigHolsteinGesamt++; iFTschleswigHolstein++;
-                        }else if (blFeiertagFarbig && !bFT) {
+                        }else if (blFeiertagFarbig && !bFT && iWochenTag < 6) {
                             iFTschleswigHolsteinGesamt++;
                         }
                         if (blFeiertagFarbig) {
@@ -576,12 +575,11 @@ namespace WelroZa.kalender.A3 {
                     }
 
 							if (_bAtft) {
-							  if (!blFeiertagFarbig) {
-									blFeiertagFarbig = KalenderProcs.IstAtFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
-							  }
+							  bool blFeiertagVorher = blFeiertagFarbig;
+							  blFeiertagFarbig = KalenderProcs.IstAtFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
 							  if (!blFeiertagFarbig && iWochenTag < 6) {
 									iFTsachsenGesamt++; iTagesFTsachsen++;
-							  } else if (blFeiertagFarbig && !bFT) {
+							  } else if (blFeiertagFarbig && !bFT && iWochenTag < 6) {
 									iFTsachsenGesamt++;
 							  }
 							  if (blFeiertagFarbig) {
@@ -590,13 +588,13 @@ namespace WelroZa.kalender.A3 {
 										szFTsachsen = szFTsachsen + " (" + szFTRecht + ") ";
 									}
 							  }
+							  blFeiertagFarbig = blFeiertagFarbig || blFeiertagVorher;
 							}
 
 							if (_bChft) {
-							  if (!blFeiertagFarbig) {
-									blFeiertagFarbig = KalenderProcs.IstChFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
-							  }
-							  // Unlike the two blocks above, both counters here only grow on
+							  bool blFeiertagVorher = blFeiertagFarbig;
+							  blFeiertagFarbig = KalenderProcs.IstChFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
+							  // As in the two blocks above, both counters here only grow on
 							  // Monday to Friday, even for a marked day whose bFT is false.
 							  if (iWochenTag < 6) {
 									if (!blFeiertagFarbig && iWochenTag < 6) {
@@ -611,6 +609,7 @@ namespace WelroZa.kalender.A3 {
 										szFTamtlich = szFTamtlich + " (" + szFTRecht + ") ";
 									}
 							  }
+							  blFeiertagFarbig = blFeiertagFarbig || blFeiertagVorher;
 							}
 
 
