@@ -477,7 +477,7 @@ namespace WelroZa.kalender.A3
                 for (int i = 1; i <= iAnzahldaysInMonth; i++)
                 {
                     // Datum/Zeit erstellen
-                    DateTime date = Convert.ToDateTime($"{i}.{iMonatNr}.{iKalendarJahr}");
+                    DateTime date = new DateTime(iKalendarJahr, iMonatNr, i);
 
                     // The returned value is used directly as the column index, so it must be 1 for
                     // Monday through 7 for Sunday. Column 0 holds the week number.
@@ -486,7 +486,7 @@ namespace WelroZa.kalender.A3
                     tabMonat.Rows[iRow].Cells[daysInWeek].Text = i.ToString(CultureInfo.InvariantCulture);
 
                     // Kalenderwoche
-                    tabMonat.Rows[iRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{i}.{iMonatNr}.{iKalendarJahr}")).ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(date).ToString(CultureInfo.InvariantCulture);
 
                     if (daysInWeek == 6)
                     {
@@ -501,19 +501,18 @@ namespace WelroZa.kalender.A3
                     }
 
 
-                    // This is reset for each day. The Austrian and Swiss lookups only run when no
-                    // earlier country matched. In that case they reuse szFeiertag, bGesetzlich and
-                    // szFeiertagZusatz from the earlier match, so one date is listed under every
-                    // enabled country with the first country's name.
+                    // This is reset for each day. Every enabled country is looked up on its own;
+                    // bIstFeiertagMarke keeps whether an earlier country already matched.
                     bIstFeiertagAT = false;
+                    bool bIstFeiertagMarke = false;
 
                     if (_bDeft)
                     {
                         // deutsche Feiertage
                         bIstFeiertagAT = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
                         // The "AT" counter counts Monday-to-Friday days that are not holidays,
-                        // plus days whose holiday is not statutory. The "AF" counter counts only
-                        // the Monday-to-Friday days that are not holidays.
+                        // plus Monday-to-Friday days whose holiday is not statutory. The "AF"
+                        // counter counts only the Monday-to-Friday days that are not holidays.
                         if (bIstFeiertagAT == false)
                         {
                             if (daysInWeek < 6)
@@ -524,7 +523,7 @@ namespace WelroZa.kalender.A3
                         }
                         else
                         {
-                            if (bGesetzlich == false)
+                            if ((bGesetzlich == false) && (daysInWeek < 6))
                             {
                                 iAnzahlDeFtAT++;
                             }
@@ -545,10 +544,8 @@ namespace WelroZa.kalender.A3
                     if (_bAtft)
                     {
                         // sterreichische Feiertage
-                        if (bIstFeiertagAT == false)
-                        {
-                            bIstFeiertagAT = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
-                        }
+                        bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertagAT;
+                        bIstFeiertagAT = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
 
                         if (bIstFeiertagAT == false)
                         {
@@ -560,7 +557,7 @@ namespace WelroZa.kalender.A3
                         }
                         else
                         {
-                            if (bGesetzlich == false)
+                            if ((bGesetzlich == false) && (daysInWeek < 6))
                             {
                                 iAnzahlAtFtAT++;
                             }
@@ -580,10 +577,8 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         // Schweizer Feiertage
-                        if (bIstFeiertagAT == false)
-                        {
-                            bIstFeiertagAT = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
-                        }
+                        bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertagAT;
+                        bIstFeiertagAT = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
 
                         // Here both counters only ever count Monday to Friday, including for
                         // holidays that are not statutory.
@@ -613,7 +608,7 @@ namespace WelroZa.kalender.A3
                         }
                     }
 
-                    if (bIstFeiertagAT)
+                    if (bIstFeiertagAT || bIstFeiertagMarke)
                     {
                         // StylePriority.UseFont is set to false so that this cell's own Font wins
                         // over the style font. Otherwise the named style would still apply and the
