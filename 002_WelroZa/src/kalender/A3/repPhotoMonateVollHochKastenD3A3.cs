@@ -378,9 +378,8 @@ namespace WelroZa.kalender.A3 {
             }
 
             for (int iDay = 1; iDay <= iAnzahlTage; iDay++) {
-                // The string is in day.month.year order and Convert.ToDateTime parses it with the
-                // current culture, so that culture must read this order.
-                DateTime dTag = Convert.ToDateTime($"{iDay}.{iMonat}.{iJahr}");
+                // Built from the numeric parts, so the current culture does not affect the date.
+                DateTime dTag = new DateTime(iJahr, iMonat, iDay);
                 // Used directly as the column index: 1 to 5 are Monday to Friday, 6 is Saturday, 7
                 // is Sunday, and column 0 holds the week number.
                 int iWochenTag = KalenderProcs.GetWochenTag(dTag);
@@ -390,7 +389,7 @@ namespace WelroZa.kalender.A3 {
                 // Every day of a row rewrites the week number cell, so the last day written in
                 // that row sets it.
                 tabMonat.Rows[iRow].Cells[0].Text =
-                    KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{iDay}.{iMonat}.{iJahr}"))
+                    KalenderProcs.GetKalenderWoche(dTag)
                                  .ToString(CultureInfo.InvariantCulture);
 
                 if (iWochenTag == 6) {
@@ -407,7 +406,8 @@ namespace WelroZa.kalender.A3 {
                 bool bHoliday = false;
 
                 // Germany: a non-holiday Monday to Friday increments both iWochenenden and
-                // iSonntage. A holiday increments only iWochenenden, and only when bTest is false.
+                // iSonntage. A holiday increments only iWochenenden, and only when bTest is false
+                // and it falls on Monday to Friday.
                 // Go by these increments, not the counter names. ShowArbeitsTage receives the
                 // counters by position.
                 if (_bDeft) {
@@ -418,7 +418,7 @@ namespace WelroZa.kalender.A3 {
                             iWochenenden++;
                             iSonntage++;
                         }
-                    } else if (bTest == false) {
+                    } else if (bTest == false && iWochenTag < 6) {
                         iWochenenden++;
                     }
                     if (bHoliday) {
@@ -429,20 +429,18 @@ namespace WelroZa.kalender.A3 {
                     }
                 }
 
-                // Austria is only checked when no German holiday matched. If one did, bHoliday,
-                // both names and bTest carry over from that check, so the same entry is also
-                // counted here and added to sAtSummary.
+                // Austria is checked on its own. The earlier result is kept aside and combined
+                // with the Austrian one after this block for the cell format.
                 if (_bAtft) {
-                    if (bHoliday == false) {
-                        bHoliday = KalenderProcs.IstAtFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
-                    }
+                    bool bFrueher = bHoliday;
+                    bHoliday = KalenderProcs.IstAtFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
                     if (bHoliday == false) {
                         if (iWochenTag < 6)
                         {
                             iHalbeFeiertage++;
                             iHalbeWochenenden++;
                         }
-                    } else if (bTest == false) {
+                    } else if (bTest == false && iWochenTag < 6) {
                         iHalbeFeiertage++;
                     }
                     if (bHoliday) {
@@ -451,13 +449,13 @@ namespace WelroZa.kalender.A3 {
                         if (bTest == false)
                             sAtSummary = $"{sAtSummary} ({sFeiertagsname}) ";
                     }
+                    bHoliday = bHoliday || bFrueher;
                 }
 
-                // Same carry-over as Austria. The Swiss counters only change on Monday to Friday.
+                // Checked on its own like Austria. The Swiss counters only change on Monday to Friday.
                 if (_bChft) {
-                    if (bHoliday == false) {
-                        bHoliday = KalenderProcs.IstChFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
-                    }
+                    bool bFrueher = bHoliday;
+                    bHoliday = KalenderProcs.IstChFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
 
                     if (iWochenTag < 6) {
                         if (bHoliday == false) {
@@ -476,6 +474,7 @@ namespace WelroZa.kalender.A3 {
                         if (bTest == false)
                             sChFtSummary = $"{sChFtSummary} ({sFeiertagsname}) ";
                     }
+                    bHoliday = bHoliday || bFrueher;
                 }
                 if (bHoliday) {
                     // Setting UseFont to false makes the cell's own font win over SaStyle, SoStyle
