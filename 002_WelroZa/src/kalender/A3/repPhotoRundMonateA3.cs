@@ -352,7 +352,7 @@ namespace WelroZa.kalender.A3 {
 
 				for (int x = 1; x <= AnzTage; x++) {
 					// Wochentag berechnen
-					DateTime Anzeigedat = System.Convert.ToDateTime(string.Format("{0}.{1}.{2}", x, iMonat, iJahr));
+					DateTime Anzeigedat = new DateTime(iJahr, iMonat, x);
 					// iWoTag is used directly as the cell index, so it must be 1 = Monday through
 					// 7 = Sunday to line up with the header cells. Cell 0 holds the week number.
 					int iWoTag = KalenderProcs.GetWochenTag(Anzeigedat);
@@ -360,10 +360,10 @@ namespace WelroZa.kalender.A3 {
 					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).Text = x.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 					// Calculate calender week
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[0]).Text = KalenderProcs.GetKalenderWoche(System.Convert.ToDateTime(string.Format("{0}.{1}.{2}", x, iMonat, iJahr))).ToString(System.Globalization.CultureInfo.InvariantCulture);
-					// The day starts as no holiday. Each later country is checked only while bFT
-					// is still false, in the order DE, AT, CH. Once a day is found, later enabled
-					// countries reuse its name and flags, so the day is also added to their lists.
+					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[0]).Text = KalenderProcs.GetKalenderWoche(Anzeigedat).ToString(System.Globalization.CultureInfo.InvariantCulture);
+					// The day starts as no holiday. Each enabled country is checked on its own,
+					// in the order DE, AT, CH, and counts and lists only its own holidays. A day
+					// found by an earlier country is merged back into bFT for the cell styling.
 					bool bFT = false;
 
 					if (iWoTag == 6) {
@@ -382,13 +382,13 @@ namespace WelroZa.kalender.A3 {
 						bFT = KalenderProcs.IstDeFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
 
 						// A weekday (iWoTag below 6) with no holiday counts as a working day. A
-						// holiday whose bDeFT flag is false is also counted, on any weekday, and
+						// holiday whose bDeFT flag is false is also counted on such a weekday, and
 						// its szFT text is shown in parentheses.
 						if (bFT == false && iWoTag < 6) {
 							iGesTageDeFT++;
 							iGesTageChFTErsatz++;  // für Arbeitstagegesamtanzeige
 						} else {
-							if (bFT == true && bDeFT == false) {
+							if (bFT == true && bDeFT == false && iWoTag < 6) {
 								iGesTageDeFT++;
 							}
 						}
@@ -407,15 +407,14 @@ namespace WelroZa.kalender.A3 {
 
 					if (_bAtft) {
 						// Berechne AT Feiertage
-						if (bFT == false) {
-							bFT = KalenderProcs.IstAtFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
-						}
+						bool bFTVorher = bFT;
+						bFT = KalenderProcs.IstAtFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
 
 						if (bFT == false && iWoTag < 6) {
 							iGesTageAtFT++;
 							iGesTageAtFTErsatz++;  // für Arbeitstagegesamtanzeige
 						} else {
-							if (bFT == true && bDeFT == false) {
+							if (bFT == true && bDeFT == false && iWoTag < 6) {
 								iGesTageAtFT++;
 							}
 						}
@@ -428,17 +427,17 @@ namespace WelroZa.kalender.A3 {
 								szAtFT = szAtFT + " (" + szFT + ") ";
 							}
 						}
+						bFT = bFT || bFTVorher;
 					}
 
 					if (_bChft) {
 						// Berechne CH Feiertage
-						if (bFT == false) {
-							bFT = KalenderProcs.IstChFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
-						}
+						bool bFTVorher = bFT;
+						bFT = KalenderProcs.IstChFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
 
 
 						// For CH, counting only happens Monday to Friday. A flagged holiday that
-						// falls on a weekend is therefore never counted, unlike in the DE and AT
+						// falls on a weekend is therefore never counted, as in the DE and AT
 						// blocks.
 						if (iWoTag < 6) {
 							if (bFT == false && iWoTag < 6) {
@@ -459,6 +458,7 @@ namespace WelroZa.kalender.A3 {
 								szChFT = szChFT + " (" + szFT + ") ";
 							}
 						}
+						bFT = bFT || bFTVorher;
 					}
 
 					// Holiday styling comes after the weekend fill, so a Saturday holiday turns
