@@ -462,6 +462,7 @@ namespace WelroZa.kalender.A4
 
                     // Da es im Monat 30 oder 31 Tage gibt, muss auch nur so viele Zeilen gedruckt werden
                     bool bAndererFeiertag = false;
+                    bool bIrgendeinFeiertag = false;
 
                     // Weekend backgrounds are set only for cells that actually receive a day. A
                     // holiday on the same cell later replaces Gainsboro with Silver.
@@ -485,14 +486,14 @@ namespace WelroZa.kalender.A4
                                                                        out szHfHd, false);
 
                         // A plain weekday raises both xCount and iCountHd. A holiday raises only
-                        // xCount, and only when bOhneHf is false, even on a weekend.
+                        // xCount, and only when bOhneHf is false and it falls on a weekday.
                         if (!bAndererFeiertag && iWtag < 6)
                             //Iwtag<6 bedeutet keine Wochenendtage
                         {
                             xCount++;
                             iCountHd++;
                         }
-                        else if (bAndererFeiertag && bOhneHf == false)
+                        else if (bAndererFeiertag && bOhneHf == false && iWtag < 6)
                         {
                             xCount++;
                         }
@@ -513,21 +514,18 @@ namespace WelroZa.kalender.A4
                     // Pruefe Österreichische Feiertage
                     if (_bAtft)
                     {
-                        // Austria is queried only when no earlier country matched this day. After
-                        // a German hit, szHalterPfi, bOhneHf and szHfHd still hold the German
-                        // result, and that result is counted and listed here as well.
-                        if (!bAndererFeiertag)
-                        {
-                            bAndererFeiertag = KalenderProcs.IstAtFeiertag(dV, out szHalterPfi, out bOhneHf,
-                                                                           out szHfHd, false);
-                        }
+                        // Austria is queried on its own. An earlier country's hit is kept in
+                        // bIrgendeinFeiertag for the cell colouring.
+                        bIrgendeinFeiertag = bIrgendeinFeiertag || bAndererFeiertag;
+                        bAndererFeiertag = KalenderProcs.IstAtFeiertag(dV, out szHalterPfi, out bOhneHf,
+                                                                       out szHfHd, false);
                         if (!bAndererFeiertag && iWtag < 6)
                             //Iwtag<6 bedeutet keine Wochenendtage
                         {
                             aCount++;
                             iCountAt++;
                         }
-                        else if (bAndererFeiertag && bOhneHf == false)
+                        else if (bAndererFeiertag && bOhneHf == false && iWtag < 6)
                         {
                             aCount++;
                         }
@@ -545,17 +543,14 @@ namespace WelroZa.kalender.A4
                     // Pruefe Schweizer Feiertage
                     if (_bChft)
                     {
-                        // Switzerland is queried only when neither Germany nor Austria matched.
-                        // Otherwise the earlier country's name and flags are reused for the Swiss
-                        // counters and list.
-                        if (!bAndererFeiertag)
-                        {
-                            bAndererFeiertag = KalenderProcs.IstChFeiertag(dV, out szHalterPfi, out bOhneHf,
-                                                                           out szHfHd, false);
-                        }
+                        // Switzerland is queried on its own. An earlier country's hit is kept in
+                        // bIrgendeinFeiertag for the cell colouring.
+                        bIrgendeinFeiertag = bIrgendeinFeiertag || bAndererFeiertag;
+                        bAndererFeiertag = KalenderProcs.IstChFeiertag(dV, out szHalterPfi, out bOhneHf,
+                                                                       out szHfHd, false);
 
-                        // Swiss counters only look at Monday to Friday. The German and Austrian
-                        // else-branches also count holidays that fall on a weekend.
+                        // Swiss counters only look at Monday to Friday, like the German and
+                        // Austrian ones.
                         if (iWtag < 6)
                         {
                             if (!bAndererFeiertag && iWtag < 6)
@@ -581,7 +576,7 @@ namespace WelroZa.kalender.A4
                     }
 
                     // Wenn ein Feiertag vorhanden, dann färbe den Tag entsprechend
-                    if (bAndererFeiertag)
+                    if (bAndererFeiertag || bIrgendeinFeiertag)
                     {
                         // UseFont false lets the explicit holiday font win over the cell's style.
                         // The reset loop and the weekend branches set it back to true, because
