@@ -352,7 +352,7 @@ namespace WelroZa.kalender.A4
                             ++AnzahlDeftFT;
                             ++AnzahlDeftOhneATFT;
                         }
-                        else if (bZelleGefunden && !FEIERTAG)
+                        else if (bZelleGefunden && !FEIERTAG && TagDerWoche < 6)
                         {
                             ++AnzahlDeftFT;
                         }
@@ -369,16 +369,14 @@ namespace WelroZa.kalender.A4
                     //Kalenderstage Feiertage Österreich
                     if (this._bAtft)
                     {
-                        if (!bZelleGefunden)
-                        {
-                            bZelleGefunden = KalenderProcs.IstAtFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
-                        }
+                        bool bVorFeiertag = bZelleGefunden;
+                        bZelleGefunden = KalenderProcs.IstAtFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
                         if (bZelleGefunden == false && TagDerWoche < 6)
                         {
                             ++AnzahlAtFT;
                             ++AnzahlAtOhneATFT;
                         }
-                        else if (bZelleGefunden && !FEIERTAG)
+                        else if (bZelleGefunden && !FEIERTAG && TagDerWoche < 6)
                         {
                             ++AnzahlAtFT;
                         }
@@ -390,14 +388,13 @@ namespace WelroZa.kalender.A4
                                 FTInfoAtft = FTInfoAtft + " (" + FTName_L + ") ";
                             }
                         }
+                        bZelleGefunden = bZelleGefunden || bVorFeiertag;
                     }
                     //Kalenderstage Feiertage Schweiz
                     if (this._bChft)
                     {
-                        if (!bZelleGefunden)
-                        {
-                            bZelleGefunden = KalenderProcs.IstChFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
-                        }
+                        bool bVorFeiertag = bZelleGefunden;
+                        bZelleGefunden = KalenderProcs.IstChFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
                         if (TagDerWoche < 6)
                         {
                             if (bZelleGefunden == false && TagDerWoche < 6)
@@ -418,6 +415,7 @@ namespace WelroZa.kalender.A4
                                 FTInfoChft = FTInfoChft + " (" + FTName_L + ") ";
                             }
                         }
+                        bZelleGefunden = bZelleGefunden || bVorFeiertag;
                     }
 
                     if (bZelleGefunden)
