@@ -460,15 +460,15 @@ namespace WelroZa.kalender.A4
                 // 31 in row 6. That uses all six week rows.
                 for (var x = 1; x <= iAnzTageImMonat; x++)
                 {
-                    // The date is built from a "day.month.year" string, e.g. "3.3.2024" for 3
+                    // The date is built from year, month and day, e.g. (2024, 3, 3) for 3
                     // March 2024.
-                    var dDatum = Convert.ToDateTime(string.Format("{0}.{1}.{2}", x, _iMonat, i32Jahr));
+                    var dDatum = new DateTime(i32Jahr, _iMonat, x);
                     int iWochTag = KalenderProcs.GetWochenTag(dDatum);
 
                     tabMonat.Rows[row].Cells[iWochTag].Text = x.ToString(CultureInfo.InvariantCulture);
                     // Written for every day, so a row ends up with the week number of its last
                     // placed day.
-                    tabMonat.Rows[row].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", x, _iMonat, i32Jahr))).ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[row].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(CultureInfo.InvariantCulture);
 
                     bool bft = false;
 
@@ -482,15 +482,13 @@ namespace WelroZa.kalender.A4
                         tabMonat.Rows[row].Cells[7].StylePriority.UseFont = true;
                     }
 
-                    // The country checks run in order DE, AT, CH. Once one sets bft, the later
-                    // ones skip their own lookup. They then reuse that day's szFtName, bChLt and
-                    // szFtDesc for their counts and lists.
+                    // The country checks run in order DE, AT, CH, each with its own lookup for
+                    // its own counts and list. bft stays set when any of them found a holiday.
                     if (_bDeft)
                     {
                         bft = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
                         // A weekday that is not a holiday counts as a working day. A holiday with
-                        // bChLt false is also counted. Here and in the AT block that second count
-                        // has no weekday check.
+                        // bChLt false is also counted when it falls on a weekday.
                         if (!bft && iWochTag < 6)
                         {
                             stArbeitstageDE++;
@@ -499,7 +497,7 @@ namespace WelroZa.kalender.A4
                             // and passed after stArbeitstageAT.
                             iI32FtCheckAt++;
                         }
-                        else if (bft && bChLt == false)
+                        else if (bft && bChLt == false && iWochTag < 6)
                         {
                             stArbeitstageDE++;
                         }
@@ -518,17 +516,15 @@ namespace WelroZa.kalender.A4
 
                     if (_bAtft)
                     {
-                        if (!bft)
-                        {
-                            bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
-                        }
+                        bool bVorFeiertag = bft;
+                        bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
 
                         if (!bft && iWochTag < 6)
                         {
                             stArbeitstageAT++;
                             iI32FtCheckDe++;
                         }
-                        else if (bft && bChLt == false)
+                        else if (bft && bChLt == false && iWochTag < 6)
                         {
                             stArbeitstageAT++;
                         }
@@ -541,16 +537,15 @@ namespace WelroZa.kalender.A4
                                 szFTInfoAt = szFTInfoAt + " (" + szFtDesc + ") ";
                             }
                         }
+                        bft = bft || bVorFeiertag;
                     }
 
                     if (_bChft)
                     {
-                        if (!bft)
-                        {
-                            bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
-                        }
+                        bool bVorFeiertag = bft;
+                        bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
 
-                        // Unlike DE and AT, the CH counts cover only Monday to Friday in both
+                        // As in DE and AT, the CH counts cover only Monday to Friday in both
                         // cases.
                         if (iWochTag < 6)
                         {
@@ -573,6 +568,7 @@ namespace WelroZa.kalender.A4
                                 szFTInfoCh = szFTInfoCh + " (" + szFtDesc + ") ";
                             }
                         }
+                        bft = bft || bVorFeiertag;
                     }
 
                     // Turning off StylePriority.UseFont lets this cell's own font beat TageStyle,
