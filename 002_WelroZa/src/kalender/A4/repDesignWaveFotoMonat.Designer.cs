@@ -293,10 +293,10 @@ namespace WelroZa.kalender.A4
                 //Der weitaus grbe Teil dieser Routine ist dafür zuständig, die Feiertage grafisch hervorzuheben.
                 for (int i = 1; i <= iTage; i++)
                 {
-                    DateTime dtDatum = Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr));
+                    DateTime dtDatum = new DateTime(iJahr, iMonat, i);
                     int iTagDerWoche = KalenderProcs.GetWochenTag(dtDatum);
                     tabMonat.Rows[iTagDerWoche].Cells[col].Text = i.ToString(CultureInfo.InvariantCulture);
-                    tabMonat.Rows[0].Cells[col].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr))).ToString(CultureInfo.InvariantCulture); ;
+                    tabMonat.Rows[0].Cells[col].Text = KalenderProcs.GetKalenderWoche(dtDatum).ToString(CultureInfo.InvariantCulture); ;
                     if (iTagDerWoche == 6)
                     {
                         tabMonat.Rows[6].Cells[col].StylePriority.UseFont = true;
@@ -316,7 +316,7 @@ namespace WelroZa.kalender.A4
                             iArbeitsTageGrundgesamt++;
                             iArbeitsTageGrundbis++;
                         }
-                        else if (bFt && bZustaendig == false)
+                        else if (bFt && bZustaendig == false && iTagDerWoche < 6)
                         {
                             iArbeitsTageGrundgesamt++;
                         }
@@ -333,16 +333,14 @@ namespace WelroZa.kalender.A4
 
                     if (_bAtft)
                     {
-                        if (bFt == false)
-                        {
-                            bFt = KalenderProcs.IstAtFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
-                        }
+                        bool bVorFeiertag = bFt;
+                        bFt = KalenderProcs.IstAtFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
                         if (bFt == false && iTagDerWoche < 6)
                         {
                             iArbeitsTageATgesamt++;
                             iArbeitsTageATbis++;
                         }
-                        else if (bFt && bZustaendig == false)
+                        else if (bFt && bZustaendig == false && iTagDerWoche < 6)
                         {
                             iArbeitsTageATgesamt++;
                         }
@@ -354,14 +352,13 @@ namespace WelroZa.kalender.A4
                                 szFtAt = szFtAt + " (" + szGrund + ") ";
                             }
                         }
+                        bFt = bFt || bVorFeiertag;
                     }
 
                     if (_bChft)
                     {
-                        if (bFt == false)
-                        {
-                            bFt = KalenderProcs.IstChFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
-                        }
+                        bool bVorFeiertag = bFt;
+                        bFt = KalenderProcs.IstChFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
                         if (iTagDerWoche < 6)
                         {
                             if (bFt == false && iTagDerWoche < 6)
@@ -382,12 +379,14 @@ namespace WelroZa.kalender.A4
                                 szFtCh = szFtCh + " (" + szGrund + ") ";
                             }
                         }
+                        bFt = bFt || bVorFeiertag;
                     }
 
                     if (bFt)
                     {
                         tabMonat.Rows[iTagDerWoche].Cells[col].StylePriority.UseFont = false;
                         tabMonat.Rows[iTagDerWoche].Cells[col].ForeColor = _cColorFt;
+                        tabMonat.Rows[iTagDerWoche].Cells[col].Font = new System.Drawing.Font(_szFontFt, 18, FontStyle.Bold);
                     }
                     //Die eigenen Feiertage werden durch einen anderen Font hervorgehoben, da die Hervorhebung über die Tabelle
                     //und gefärbte Zellen nicht möglich ist
