@@ -110,6 +110,7 @@ namespace WelroZa.kalender.A4
             // Style fonts are rebuilt from the chosen font names for each month. Cells with
             // UseFont set to true take these fonts.
             MonatStyle.Font = new Font(_szFontMonat, 12, FontStyle.Bold);
+            labMonat.StylePriority.UseFont = true;
             TableHeader.Font = new Font(_szFontTagenamen, 7, FontStyle.Bold);
             TageStyle.Font = new Font(_szFontKalendertage, 10, FontStyle.Bold);
             SaStyle.Font = new Font(_szFontSa, 10, FontStyle.Bold);
@@ -132,6 +133,7 @@ namespace WelroZa.kalender.A4
                     {
                         if (x == 0)
                         {
+                            tabMonat.Rows[y].Cells[x].StylePriority.UseFont = true;
                             tabMonat.Rows[y].Cells[x].ForeColor = _cColorWoche;
                             tabMonat.Rows[y].Cells[x].BackColor = Color.White;
                         }
