@@ -243,6 +243,7 @@ namespace WelroZa.kalender.A4
             // Fonteinstellungen
             JahrStyle.Font = new Font(_szFontDeckblatt, 48, FontStyle.Bold);
             MonatStyle.Font = new Font(_szFontMonat, 16, FontStyle.Bold);
+            labMonat.StylePriority.UseFont = true;
             TableHeader.Font = new Font(_szFontTagenamen, 10, FontStyle.Bold);
             TageStyle.Font = new Font(_szFontKalendertage, 13, FontStyle.Bold);
             SaStyle.Font = new Font(_szFontSa, 13, FontStyle.Bold);
@@ -332,9 +333,9 @@ namespace WelroZa.kalender.A4
 
                 if (_bDeft)
                 {
-                    // The German check runs first, and its result in bFeiertag feeds the Austrian
-                    // and Swiss blocks below. When it finds a holiday, its name, bDDH and info are
-                    // what those blocks count and list.
+                    // The German check runs first. Its result in bFeiertag is kept for the cell
+                    // styling below, while the Austrian and Swiss blocks run their own checks and
+                    // count and list only their own holidays.
                     bFeiertag = KalenderProcs.IstDeFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
 
                     // Kein Feiertag / kein Wochenende
@@ -344,10 +345,10 @@ namespace WelroZa.kalender.A4
                         iSAArbeitstage++;
                     }
 
-                    else if (bFeiertag == true && bDDH == false)
+                    else if (bFeiertag == true && bDDH == false && wDay < 6)
                     {
                         // A holiday with bDDH false still counts toward iArbeitstage but not
-                        // iSAArbeitstage. This also happens on a Saturday or Sunday.
+                        // iSAArbeitstage. This does not happen on a Saturday or Sunday.
                         iArbeitstage++;
                     }
 
@@ -366,10 +367,10 @@ namespace WelroZa.kalender.A4
 
                 if (_bAtft)
                 {
-                    // Skipped when an earlier check already found a holiday, so a German holiday
-                    // is also counted and listed for Austria under the German name and bDDH.
-                    if (!bFeiertag)
-                        bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
+                    // Austria is always checked on its own. An earlier holiday is kept in
+                    // bVorFeiertag and merged back after this block for the cell styling.
+                    bool bVorFeiertag = bFeiertag;
+                    bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
@@ -378,7 +379,7 @@ namespace WelroZa.kalender.A4
                         iAtSAArbeitstage++;
                     }
 
-                    else if (bFeiertag == true && bDDH == false)
+                    else if (bFeiertag == true && bDDH == false && wDay < 6)
                     {
                         iAtArbeitstage++;
                     }
@@ -392,16 +393,17 @@ namespace WelroZa.kalender.A4
                             szAtFtString += " (" + szFtInfo + ") ";
                         }
                     }
+                    bFeiertag = bFeiertag || bVorFeiertag;
                 }
 
                 if (_bChft)
                 {
-                    // Same chaining as above: a German or Austrian holiday is taken over for
-                    // Switzerland without calling IstChFeiertag.
-                    if (!bFeiertag)
-                        bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
+                    // Same as above: Switzerland is always checked on its own, and an earlier
+                    // holiday is merged back after this block for the cell styling.
+                    bool bVorFeiertag = bFeiertag;
+                    bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
 
-                    // Unlike the German and Austrian blocks, the Swiss counts only ever move on
+                    // As in the German and Austrian blocks, the Swiss counts only ever move on
                     // Monday to Friday. A weekend holiday with bDDH false adds nothing here.
                     if (wDay < 6)
                     {
@@ -426,6 +428,7 @@ namespace WelroZa.kalender.A4
                             szChFtString += " (" + szFtInfo + ") ";
                         }
                     }
+                    bFeiertag = bFeiertag || bVorFeiertag;
                 }
 
                 if (bFeiertag)
