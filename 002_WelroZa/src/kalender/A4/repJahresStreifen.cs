@@ -372,9 +372,8 @@ namespace WelroZa.kalender.A4
                     tabMonate.Rows[i].Cells[2].Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
 
 
-                    // Country lookups are chained. Once an earlier country reports a holiday,
-                    // later lookups are skipped, their name stays "", and their counters reuse the
-                    // earlier bFrei.
+                    // Each enabled country does its own lookup and keeps its own name and
+                    // counters. bFt is true when any of them reports a holiday.
                     bFt = false;
                     var szftde = "";
                     var szftat = "";
@@ -382,8 +381,8 @@ namespace WelroZa.kalender.A4
 
                     // Each country keeps two counters (DE t1/t2, AT t3/t4, CH t5/t6). The second
                     // counts only non-holiday days with iWT < 6. The first also counts a holiday
-                    // whose bFrei is false, whatever its weekday. Example: 21 such weekdays plus
-                    // one holiday with bFrei false gives t1 = 22 and t2 = 21.
+                    // whose bFrei is false, also only with iWT < 6. Example: 21 such weekdays plus
+                    // one weekday holiday with bFrei false gives t1 = 22 and t2 = 21.
                     if (_bDeft)
                     {
                         bFt = KalenderProcs.IstDeFeiertag(dDatum, out szftde, out bFrei, out _, true);
@@ -392,29 +391,31 @@ namespace WelroZa.kalender.A4
                             if (iWT < 6) { t1++; t2++; }
 
                         if (bFt)
-                            if (!bFrei) t1++;
+                            if (!bFrei && iWT < 6) t1++;
                     }
                     if (_bAtft)
                     {
-                        if (!bFt)
-                            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szftat, out bFrei, out _, true);
+                        var bAtFt = KalenderProcs.IstAtFeiertag(dDatum, out szftat, out bFrei, out _, true);
 
-                        if (!bFt)
+                        if (!bAtFt)
                             if (iWT < 6) { t3++; t4++; }
 
-                        if (bFt)
-                            if (!bFrei) t3++;
+                        if (bAtFt)
+                            if (!bFrei && iWT < 6) t3++;
+
+                        bFt = bFt || bAtFt;
                     }
                     if (_bChft)
                     {
-                        if (!bFt)
-                            bFt = KalenderProcs.IstChFeiertag(dDatum, out szftch, out bFrei, out _, true);
+                        var bChFt = KalenderProcs.IstChFeiertag(dDatum, out szftch, out bFrei, out _, true);
 
-                        if (!bFt)
+                        if (!bChFt)
                             if (iWT < 6) { t5++; t6++; }
 
-                        if (bFt)
-                            if (!bFrei) t5++;
+                        if (bChFt)
+                            if (!bFrei && iWT < 6) t5++;
+
+                        bFt = bFt || bChFt;
                     }
 
                     // Holiday colours are set after the weekday switch, so they win over the
