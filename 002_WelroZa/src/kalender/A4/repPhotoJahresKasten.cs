@@ -348,7 +348,7 @@ namespace WelroZa.kalender.A4
 
                 bool bFeiertag = false;
 
-                // A weekday that is not a holiday raises both counters. A holiday whose
+                // A weekday that is not a holiday raises both counters. A weekday holiday whose
                 // bHinweistext is false raises only the working-day count.
                 if (_bDeft)
                 {
@@ -359,7 +359,7 @@ namespace WelroZa.kalender.A4
                         iArbeitstage++;
                         iWochentage++;
                     }
-                    else if (bFeiertag && !bHinweistext)
+                    else if (bFeiertag && !bHinweistext && iWochenTag < 6)
                     {
                         iArbeitstage++;
                     }
@@ -375,22 +375,19 @@ namespace WelroZa.kalender.A4
                     }
                 }
 
-                // bFeiertag carries over from the German check. The Austrian table is asked only
-                // when the day is not already a German holiday, and the Austrian counts then use
-                // the German result.
+                // The Austrian table is always asked and the Austrian counts use its result.
+                // Afterwards bFeiertag also keeps a German holiday for the cell marking.
                 if (_bAtft)
                 {
-                    if (!bFeiertag)
-                    {
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
-                    }
+                    bool bFeiertagVorher = bFeiertag;
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
                         iWochentageAt++;
                     }
-                    else if (bFeiertag && !bHinweistext)
+                    else if (bFeiertag && !bHinweistext && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
                     }
@@ -404,17 +401,17 @@ namespace WelroZa.kalender.A4
                             szFtAtCo = szFtAtCo + @" (" + szKommentar + @") ";
                         }
                     }
+
+                    bFeiertag = bFeiertag || bFeiertagVorher;
                 }
 
-                // The same carry-over applies here from the German and Austrian checks.
+                // The same applies here for the Swiss table.
                 if (_bChft)
                 {
-                    if (!bFeiertag)
-                    {
-                        bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
-                    }
+                    bool bFeiertagVorher = bFeiertag;
+                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
 
-                    // Only Monday to Friday are counted here, unlike the German and Austrian
+                    // Only Monday to Friday are counted here, as in the German and Austrian
                     // branches.
                     if (iWochenTag < 6)
                     {
@@ -438,6 +435,8 @@ namespace WelroZa.kalender.A4
                             szFtChCo = szFtChCo + @" (" + szKommentar + @") ";
                         }
                     }
+
+                    bFeiertag = bFeiertag || bFeiertagVorher;
                 }
 
                 // UseFont = false lets the cell's own holiday font win over its style. The silver
