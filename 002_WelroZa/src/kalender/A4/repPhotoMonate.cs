@@ -264,6 +264,7 @@ namespace WelroZa.kalender.A4
                     // the row decides it.
                     tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(iYear, iMonat, i)).ToString(CultureInfo.InvariantCulture);
                     bool bDay = false;
+                    var bAnyDay = false;
                     if (iWt == 6)
                     {
                         tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
@@ -277,15 +278,14 @@ namespace WelroZa.kalender.A4
                     if (_bDeft)
                     {
                         bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
-                        // The first counter takes non-holiday weekdays plus holidays whose bMonEft
-                        // is false (on any weekday); the Ft counter takes only non-holiday
-                        // weekdays.
+                        // The first counter takes non-holiday weekdays plus weekday holidays whose
+                        // bMonEft is false; the Ft counter takes only non-holiday weekdays.
                         if (!bDay && iWt < 6)
                         {
                             iTageMon++;
                             iTageMonFt++;
                         }
-                        else if (bDay && !bMonEft)
+                        else if (bDay && !bMonEft && iWt < 6)
                         {
                             iTageMon++;
                         }
@@ -301,21 +301,19 @@ namespace WelroZa.kalender.A4
                             }
                         }
                     }
-                    // If the German check already flagged the day, bDay, bMonEft and szFtTx1 stay
-                    // as it set them and no Austrian lookup runs, so this block counts and lists
-                    // the day with the German holiday's values.
+                    // The Austrian lookup always runs on its own; bAnyDay keeps whether an earlier
+                    // check flagged the day, so this block counts and lists only the Austrian
+                    // holiday's values.
                     if (_bAtft)
                     {
-                        if (!bDay)
-                        {
-                            bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
-                        }
+                        bAnyDay |= bDay;
+                        bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
                         if (!bDay && iWt < 6)
                         {
                             iTageDie++;
                             iTageDieft++;
                         }
-                        else if (bDay && !bMonEft)
+                        else if (bDay && !bMonEft && iWt < 6)
                         {
                             iTageDie++;
                         }
@@ -328,15 +326,13 @@ namespace WelroZa.kalender.A4
                             }
                         }
                     }
-                    // Same chaining as above: the Swiss lookup runs only when neither earlier
-                    // check flagged the day.
+                    // Same as above: the Swiss lookup runs on its own and earlier results are
+                    // kept in bAnyDay.
                     if (_bChft)
                     {
-                        if (!bDay)
-                        {
-                            bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
-                        }
-                        // Unlike the two blocks above, Swiss counting is limited to Monday to
+                        bAnyDay |= bDay;
+                        bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
+                        // As in the two blocks above, Swiss counting is limited to Monday to
                         // Friday, so a weekend holiday with bMonEft false adds nothing to
                         // iTageMit.
                         if (iWt < 6)
@@ -360,6 +356,7 @@ namespace WelroZa.kalender.A4
                             }
                         }
                     }
+                    bDay |= bAnyDay;
                     if (bDay)
                     {
                         // UseFont false lets the cell's own Font override TageStyle, SaStyle or
