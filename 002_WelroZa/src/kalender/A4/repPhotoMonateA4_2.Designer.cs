@@ -418,6 +418,7 @@ namespace WelroZa.kalender.A4
 
                     //
                     bool bIstFt = false;
+                    bool bIstFtGesamt = false;
 
                     // Samstag und Sonntag mit dem Stil der Zelle darstellen
                     if (iWt == 6)
@@ -447,7 +448,7 @@ namespace WelroZa.kalender.A4
                             iFeiertageDE++;
                             iFeiertageDENichtimMonat++;
                         }
-                        else if (bIstFt && !bIstGesetzlicherFeiertag)
+                        else if (bIstFt && !bIstGesetzlicherFeiertag && (iWt < 6))
                         {
                             // Kein gesetzlicher Feiertag
                             // Arbeitstage erhöhen
@@ -469,10 +470,8 @@ namespace WelroZa.kalender.A4
                     if (_bAtft)
                     {
                         // Prüfen ob Tag ein AT Feiertag ist
-                        if (!bIstFt)
-                        {
-                            bIstFt = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bIstGesetzlicherFeiertag, out feiertaginfotext, false);
-                        }
+                        bIstFtGesamt |= bIstFt;
+                        bIstFt = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bIstGesetzlicherFeiertag, out feiertaginfotext, false);
 
                         if (!bIstFt && (iWt < 6))
                         {
@@ -481,7 +480,7 @@ namespace WelroZa.kalender.A4
                             iFeiertageAT++;
                             iFeiertageATNichtimMonat++;
                         }
-                        else if (bIstFt && !bIstGesetzlicherFeiertag)
+                        else if (bIstFt && !bIstGesetzlicherFeiertag && (iWt < 6))
                         {
                             // Kein gesetzlicher Feiertag
                             // Arbeitstage erhöhen
@@ -503,10 +502,8 @@ namespace WelroZa.kalender.A4
                     if (_bChft)
                     {
                         // Prüfen ob Tag ein CH Feiertag ist
-                        if (!bIstFt)
-                        {
-                            bIstFt = KalenderProcs.IstChFeiertag(date, out feiertagName, out bIstGesetzlicherFeiertag, out feiertaginfotext, false);
-                        }
+                        bIstFtGesamt |= bIstFt;
+                        bIstFt = KalenderProcs.IstChFeiertag(date, out feiertagName, out bIstGesetzlicherFeiertag, out feiertaginfotext, false);
 
                         // Nur wenn kein Wochenendtag
                         if (iWt < 6)
@@ -537,7 +534,7 @@ namespace WelroZa.kalender.A4
                     }
 
                     // Feiertage extra formatieren
-                    if (bIstFt)
+                    if (bIstFt || bIstFtGesamt)
                     {
                         // Schriftstyle
                         tabMonat.Rows[row].Cells[iWt].StylePriority.UseFont = false;
