@@ -368,22 +368,21 @@ namespace WelroZa.kalender.A4
 						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[7].StylePriority.UseFont = true;
 						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[7].BackColor = Color.Transparent;
 					}
-					// Regions are checked in the order DE, AT, CH. A later region is queried only
-					// while the day is not yet a holiday. Once an earlier region matched, its
-					// name, bIsFt and info are reused, and the day is listed under every later
-					// enabled region too.
+					// Regions are checked in the order DE, AT, CH. Each enabled region is queried
+					// on its own and lists only its own holidays. isHoliday is set when any of
+					// them matched.
 					if (this._bDeft)
 					{
 						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
 						// nArbeitsTage counts Monday to Friday days that are no DE holiday.
-						// nArbeitsTageDEOhneFT also counts every day whose holiday has bIsFt
-						// false, including a Saturday or Sunday.
+						// nArbeitsTageDEOhneFT also counts Monday to Friday days whose holiday
+						// has bIsFt false.
 						if (!isHoliday && wochenTag < 6)
 						{
 							nArbeitsTageDEOhneFT++;
 							nArbeitsTage++;
 						}
-						else if (isHoliday && !bIsFt)
+						else if (isHoliday && !bIsFt && wochenTag < 6)
 						{
 							nArbeitsTageDEOhneFT++;
 						}
@@ -401,23 +400,19 @@ namespace WelroZa.kalender.A4
 					}
 					if (this._bAtft)
 					{
-						if (!isHoliday)
-						{
-							isHoliday = KalenderProcs.IstAtFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
-						}
-						// The AT counters reuse isHoliday from the DE check. So
-						// nArbeitsTageATOhneFTUndDE counts weekdays that are a holiday in neither
-						// region.
-						if (!isHoliday && wochenTag < 6)
+						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
+						// nArbeitsTageATOhneFTUndDE counts Monday to Friday days that are no AT
+						// holiday.
+						if (!isAtHoliday && wochenTag < 6)
 						{
 							nArbeitsTageATOhneFT++;
 							nArbeitsTageATOhneFTUndDE++;
 						}
-						else if (isHoliday && !bIsFt)
+						else if (isAtHoliday && !bIsFt && wochenTag < 6)
 						{
 							nArbeitsTageATOhneFT++;
 						}
-						if (isHoliday)
+						if (isAtHoliday)
 						{
 							szFeiertageAT = string.Format("{0}{1}.{2} ", szFeiertageAT, i, szEigenerFeiertag);
 							if (!bIsFt)
@@ -425,28 +420,26 @@ namespace WelroZa.kalender.A4
 								szFeiertageAT = szFeiertageAT + " (" + szFeiertagsInfos + ") ";
 							}
 						}
+						isHoliday = isHoliday || isAtHoliday;
 					}
 					if (this._bChft)
 					{
-						if (!isHoliday)
-						{
-							isHoliday = KalenderProcs.IstChFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
-						}
-						// Unlike the DE and AT blocks, CH counting is limited to Monday to Friday.
+						bool isChHoliday = KalenderProcs.IstChFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
+						// As in the DE and AT blocks, CH counting is limited to Monday to Friday.
 						// A Saturday or Sunday holiday with bIsFt false adds nothing here.
 						if (wochenTag < 6)
 						{
-							if (!isHoliday && wochenTag < 6)
+							if (!isChHoliday && wochenTag < 6)
 							{
 								nArbeitsTageCHOhneFT++;
 								nArbeitsTageCHOhneFTUndDE++;
 							}
-							else if (isHoliday && !bIsFt)
+							else if (isChHoliday && !bIsFt)
 							{
 								nArbeitsTageCHOhneFT++;
 							}
 						}
-						if (isHoliday)
+						if (isChHoliday)
 						{
 							szFeiertageCH = string.Format("{0}{1}.{2} ", szFeiertageCH, i, szEigenerFeiertag);
 							if (!bIsFt)
@@ -454,6 +447,7 @@ namespace WelroZa.kalender.A4
 								szFeiertageCH = szFeiertageCH + " (" + szFeiertagsInfos + ") ";
 							}
 						}
+						isHoliday = isHoliday || isChHoliday;
 					}
 					// UseFont false makes the cell's own Font win over its style, which is how the
 					// holiday font shows.
