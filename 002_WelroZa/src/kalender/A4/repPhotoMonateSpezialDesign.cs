@@ -280,6 +280,8 @@ namespace WelroZa.kalender.A4
 
                 if (GetCurrentColumnValue("BildTitel") != null)
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
+                else
+                    labBildTitel.Text = "";
 
                 // The shape behind the caption is the measured text width plus 50 report units (5
                 // mm), and it is recentered each page. It relies on _iReportWidth having been set
@@ -323,24 +325,23 @@ namespace WelroZa.kalender.A4
                         tabMonat.Rows[iLowOffset].Cells[7].BackColor = Color.Silver;
                     }
 
-                    // Countries are checked in a fixed order: DE, then AT, then CH. A later
-                    // country is only queried while no earlier one has flagged the day. Otherwise
-                    // its counters and list reuse the earlier result in szFTList, bFtFound and
-                    // szFTList2.
+                    // Countries are checked in a fixed order: DE, then AT, then CH. Each country
+                    // is queried on its own for its counters and list; bIsFeiertag keeps a holiday
+                    // of any of them for the cell styling below.
                     if (_bDeft)
                     {
                         bIsFeiertag = KalenderProcs.IstDeFeiertag(dtCurDate, out szFTList, out bFtFound,
                             out szFTList2, false);
 
                         // FT1 counts only Monday to Friday days that are not holidays. Gesamt also
-                        // counts holidays whose bFtFound is false, and for those days szFTList2 is
-                        // appended in parentheses.
+                        // counts Monday to Friday holidays whose bFtFound is false. Any holiday
+                        // whose bFtFound is false gets szFTList2 appended in parentheses.
                         if (!bIsFeiertag && iWotag < 6)
                         {
                             ++iWtGesamt;
                             ++iWtFT1;
                         }
-                        else if (bIsFeiertag && !bFtFound)
+                        else if (bIsFeiertag && !bFtFound && iWotag < 6)
                         {
                             ++iWtGesamt;
                         }
@@ -355,16 +356,16 @@ namespace WelroZa.kalender.A4
 
                     if (_bAtft)
                     {
-                        if (!bIsFeiertag)
-                            bIsFeiertag = KalenderProcs.IstAtFeiertag(dtCurDate, out szFTList, out bFtFound,
-                                out szFTList2, false);
+                        var bIsFeiertagVorher = bIsFeiertag;
+                        bIsFeiertag = KalenderProcs.IstAtFeiertag(dtCurDate, out szFTList, out bFtFound,
+                            out szFTList2, false);
 
                         if (!bIsFeiertag && iWotag < 6)
                         {
                             ++iAtGesamt;
                             ++iAtFT1;
                         }
-                        else if (bIsFeiertag && !bFtFound)
+                        else if (bIsFeiertag && !bFtFound && iWotag < 6)
                         {
                             ++iAtGesamt;
                         }
@@ -375,16 +376,18 @@ namespace WelroZa.kalender.A4
                             if (!bFtFound)
                                 szATList = szATList + " (" + szFTList2 + ") ";
                         }
+
+                        bIsFeiertag = bIsFeiertag || bIsFeiertagVorher;
                     }
 
                     if (_bChft)
                     {
-                        if (!bIsFeiertag)
-                            bIsFeiertag =
-                                KalenderProcs.IstChFeiertag(dtCurDate, out szFTList, out bFtFound, out szFTList2,
-                                    false);
+                        var bIsFeiertagVorher = bIsFeiertag;
+                        bIsFeiertag =
+                            KalenderProcs.IstChFeiertag(dtCurDate, out szFTList, out bFtFound, out szFTList2,
+                                false);
 
-                        // Unlike the DE and AT blocks, CH counts only Monday to Friday in both
+                        // As in the DE and AT blocks, CH counts only Monday to Friday in both
                         // totals, so a weekend holiday never adds to iChGesamt.
                         if (iWotag < 6)
                         {
@@ -405,6 +408,8 @@ namespace WelroZa.kalender.A4
                             if (!bFtFound)
                                 szSoftList = szSoftList + " (" + szFTList2 + ") ";
                         }
+
+                        bIsFeiertag = bIsFeiertag || bIsFeiertagVorher;
                     }
 
                     // UseFont is turned off so that the explicit holiday font wins over the cell's
