@@ -314,6 +314,10 @@ namespace WelroZa.kalender.A4
                     }
                     else
                     {
+                        // This restores the style font, which an earlier holiday or event
+                        // highlight may have replaced with the cell's own font.
+                        tabMonat.Rows[iZeile].Cells[iZelle].StylePriority.UseFont = true;
+
                         // The weekend colour is chosen by the header cell's text, so the header
                         // texts SA and SO must stay as they are.
                         if (tabMonat.Rows[0].Cells[iZelle].Text == "SA")
@@ -326,9 +330,6 @@ namespace WelroZa.kalender.A4
                         }
                         else
                         {
-                            // This restores the style font, which an earlier holiday or event
-                            // highlight may have replaced with the cell's own font.
-                            tabMonat.Rows[iZeile].Cells[iZelle].StylePriority.UseFont = true;
                             tabMonat.Rows[iZeile].Cells[iZelle].ForeColor = _cColorKalendertage;
                         }
 
@@ -371,12 +372,16 @@ namespace WelroZa.kalender.A4
                 {
                     labBildTitel.Text = (GetCurrentColumnValue("BildTitel")).ToString();
                 }
+                else
+                {
+                    labBildTitel.Text = "";
+                }
 
                 for (int iTag = 1; iTag <= iAnzahlTage; iTag++)
                 {
-                    // The date string is parsed with the current culture, so that culture must
-                    // read day.month.year in this order.
-                    DateTime dtDatum = Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}");
+                    // The date is built from its parts, so it does not depend on the current
+                    // culture.
+                    DateTime dtDatum = new DateTime(iJahr, iMonat, iTag);
                     int iWochentag = KalenderProcs.GetWochenTag(dtDatum);
 
                     // Weeks 1 to 3 share table row 1 and weeks 4 to 6 share row 2. Each row holds
@@ -426,12 +431,10 @@ namespace WelroZa.kalender.A4
 
                     if (_bAtft)
                     {
-                        // AT is looked up only when DE found nothing. Otherwise the DE flag and
-                        // its out values stay in effect and are what the AT list records.
-                        if (bIstFeiertag == false)
-                        {
-                            bIstFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
-                        }
+                        // AT is looked up on its own, so the AT list records only AT holidays. A DE
+                        // holiday is kept for the cell styling below.
+                        bool bVorherFeiertag = bIstFeiertag;
+                        bIstFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
 
                         if (bIstFeiertag == false && iWochentag < 6)
                         {
@@ -451,15 +454,15 @@ namespace WelroZa.kalender.A4
                                 szAtFeiertage = $"{szAtFeiertage} ({szFigName2}) ";
                             }
                         }
+
+                        bIstFeiertag = bIstFeiertag || bVorherFeiertag;
                     }
 
                     if (_bChft)
                     {
-                        // CH is looked up only when DE and AT found nothing, like AT above.
-                        if (bIstFeiertag == false)
-                        {
-                            bIstFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
-                        }
+                        // CH is looked up on its own, like AT above.
+                        bool bVorherFeiertag = bIstFeiertag;
+                        bIstFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
                         if (iWochentag < 6)
                         {
                             if (bIstFeiertag == false && iWochentag < 6)
@@ -480,6 +483,8 @@ namespace WelroZa.kalender.A4
                                 szChFeiertage = $"{szChFeiertage} ({szFigName2}) ";
                             }
                         }
+
+                        bIstFeiertag = bIstFeiertag || bVorherFeiertag;
                     }
 
                     // Setting UseFont to false lets the cell's own font override its style font.
@@ -1087,7 +1092,7 @@ namespace WelroZa.kalender.A4
             this.W1SON.CanGrow = false;
             this.W1SON.Dpi = 254F;
             this.W1SON.Name = "W1SON";
-            this.W1SON.StyleName = "TageStyle";
+            this.W1SON.StyleName = "SoStyle";
             this.W1SON.StylePriority.UseTextAlignment = false;
             this.W1SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.W1SON.Weight = 0.1190476148231481D;
@@ -1147,7 +1152,7 @@ namespace WelroZa.kalender.A4
             this.W2SAM.CanGrow = false;
             this.W2SAM.Dpi = 254F;
             this.W2SAM.Name = "W2SAM";
-            this.W2SAM.StyleName = "TageStyle";
+            this.W2SAM.StyleName = "SaStyle";
             this.W2SAM.StylePriority.UseTextAlignment = false;
             this.W2SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.W2SAM.Weight = 0.11904761482314809D;
@@ -1157,7 +1162,7 @@ namespace WelroZa.kalender.A4
             this.W2SON.CanGrow = false;
             this.W2SON.Dpi = 254F;
             this.W2SON.Name = "W2SON";
-            this.W2SON.StyleName = "TageStyle";
+            this.W2SON.StyleName = "SoStyle";
             this.W2SON.StylePriority.UseTextAlignment = false;
             this.W2SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.W2SON.Weight = 0.11904761482314812D;
@@ -1325,7 +1330,7 @@ namespace WelroZa.kalender.A4
             this.W4SON.CanGrow = false;
             this.W4SON.Dpi = 254F;
             this.W4SON.Name = "W4SON";
-            this.W4SON.StyleName = "TageStyle";
+            this.W4SON.StyleName = "SoStyle";
             this.W4SON.StylePriority.UseTextAlignment = false;
             this.W4SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.W4SON.Weight = 0.1190476148231481D;
@@ -1385,7 +1390,7 @@ namespace WelroZa.kalender.A4
             this.W5SAM.CanGrow = false;
             this.W5SAM.Dpi = 254F;
             this.W5SAM.Name = "W5SAM";
-            this.W5SAM.StyleName = "TageStyle";
+            this.W5SAM.StyleName = "SaStyle";
             this.W5SAM.StylePriority.UseTextAlignment = false;
             this.W5SAM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.W5SAM.Weight = 0.11904761482314809D;
@@ -1395,7 +1400,7 @@ namespace WelroZa.kalender.A4
             this.W5SON.CanGrow = false;
             this.W5SON.Dpi = 254F;
             this.W5SON.Name = "W5SON";
-            this.W5SON.StyleName = "TageStyle";
+            this.W5SON.StyleName = "SoStyle";
             this.W5SON.StylePriority.UseTextAlignment = false;
             this.W5SON.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.W5SON.Weight = 0.11904761482314812D;
