@@ -456,15 +456,14 @@ namespace WelroZa.kalender.A4 {
             var tagZeile = 1;
 
             for (var tag = 1; tag <= tage; tag++) {
-                // The string is built as day.month.year and parsed with the current culture, so
-                // this needs a culture that reads the first number as the day. Example: day 3,
-                // month 10, year 2025 gives "3.10.2025".
-                DateTime tmp2 = Convert.ToDateTime(string.Format("{0}.{1}.{2}", tag, iMonat, iJahr));
+                // The date is built directly from year, month and day, so it does not depend on
+                // the current culture. Example: day 3, month 10, year 2025 gives 3 October 2025.
+                DateTime tmp2 = new DateTime(iJahr, iMonat, tag);
                 int iTagImWoche = KalenderProcs.GetWochenTag(tmp2);
                 tabMonat.Rows[tagZeile].Cells[iTagImWoche].Text = tag.ToString(CultureInfo.InvariantCulture);
                 // This is rewritten for every day placed in the row. The value from the row's last
                 // day is the one that stays.
-                tabMonat.Rows[tagZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", tag, iMonat, iJahr))).ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[tagZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(tmp2).ToString(CultureInfo.InvariantCulture);
 
                 // The reset loop above restores the style font only for cells 1 to 5. Weekend
                 // cells get it back here, before the holiday check below may switch it off again.
@@ -482,15 +481,15 @@ namespace WelroZa.kalender.A4 {
                 // Each enabled set feeds its own pair of counters, handed to ShowArbeitsTage in
                 // this order. This set feeds iWoTage and iWeTage, the next iFtTage and iWoAt, and
                 // the last iWeAt and iFtAt. An unmarked Monday-to-Friday day counts in both
-                // counters of its pair. A marked day whose bAll is false counts in the first
-                // counter only.
+                // counters of its pair. A marked Monday-to-Friday day whose bAll is false counts
+                // in the first counter only.
                 if (_bDeft) {
                     bFtTag = KalenderProcs.IstDeFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
                     if (!bFtTag && iTagImWoche < 6) {
                         iWoTage += 1;
                         iWeTage += 1;
                     }
-                    else if (bFtTag && bAll == false) {
+                    else if (bFtTag && bAll == false && iTagImWoche < 6) {
                         iWoTage += 1;
                     }
                     if (bFtTag) {
@@ -503,18 +502,17 @@ namespace WelroZa.kalender.A4 {
                         }
                     }
                 }
-                // The IstAtFeiertag check runs only when the IstDeFeiertag call did not already
-                // mark the day. With both sets on, such a day is also listed here, and it carries
-                // szFt, bAll and szFEx from that earlier call.
+                // The IstAtFeiertag and IstChFeiertag checks run for every day, so each set counts
+                // and lists only its own holidays. A day marked by an earlier call stays marked for
+                // the cell styling below.
                 if (_bAtft) {
-                    if (bFtTag == false) {
-                        bFtTag = KalenderProcs.IstAtFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
-                    }
+                    bool bFtVorher = bFtTag;
+                    bFtTag = KalenderProcs.IstAtFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
                     if (!bFtTag && iTagImWoche < 6) {
                         iFtTage += 1;
                         iWoAt += 1;
                     }
-                    else if (bFtTag && bAll == false) {
+                    else if (bFtTag && bAll == false && iTagImWoche < 6) {
                         iFtTage += 1;
                     }
                     if (bFtTag) {
@@ -523,11 +521,11 @@ namespace WelroZa.kalender.A4 {
                             szFtAt += $" ({szFEx}) ";
                         }
                     }
+                    bFtTag = bFtTag || bFtVorher;
                 }
                 if (_bChft) {
-                    if (bFtTag == false) {
-                        bFtTag = KalenderProcs.IstChFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
-                    }
+                    bool bFtVorher = bFtTag;
+                    bFtTag = KalenderProcs.IstChFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
                     // This set changes its counters only for Monday to Friday (cells 1 to 5).
                     // Weekend days never touch them.
                     if (iTagImWoche < 6) {
@@ -547,6 +545,7 @@ namespace WelroZa.kalender.A4 {
                             szFtCH += $" ({szFEx}) ";
                         }
                     }
+                    bFtTag = bFtTag || bFtVorher;
                 }
 
                 // Setting UseFont to false lets the cell's own font override TageStyle, SaStyle or
