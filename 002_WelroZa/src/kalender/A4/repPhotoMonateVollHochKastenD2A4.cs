@@ -501,10 +501,10 @@ namespace WelroZa.kalender.A4
 
                     var bFT_aktiv = false;
 
-                    // Min counts Monday-to-Friday days that are not holidays. Max also counts days
-                    // with a holiday that is not nationwide, which gives the range shown. Example:
-                    // 22 weekdays with one nationwide and one regional holiday give min 20 and max
-                    // 21.
+                    // Min counts Monday-to-Friday days that are not holidays. Max also counts such
+                    // days with a holiday that is not nationwide, which gives the range shown.
+                    // Example: 22 weekdays with one nationwide and one regional holiday give min 20
+                    // and max 21.
                     if (_bDeft)
                     {
                         bFT_aktiv = KalenderProcs.IstDeFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
@@ -513,7 +513,7 @@ namespace WelroZa.kalender.A4
                             deArbeitstageMax = deArbeitstageMax + 1;
                             deArbeitstageMin = deArbeitstageMin + 1;
                         }
-                        else if (bFT_aktiv && bBundesweit == false)
+                        else if (bFT_aktiv && bBundesweit == false && iWochenTag < 6)
                         {
                             deArbeitstageMax = deArbeitstageMax + 1;
                         }
@@ -530,22 +530,20 @@ namespace WelroZa.kalender.A4
                         }
                     }
 
-                    // The Austrian lookup runs only when no earlier check found a holiday. If the
-                    // German check already matched, its name, nationwide flag and regions are
-                    // reused here, so the day is counted and listed for Austria as well.
+                    // The Austrian lookup runs for every day. A holiday found by the German check
+                    // is kept for the cell styling below but does not feed the Austrian counts or
+                    // notes.
                     if (_bAtft)
                     {
-                        if (bFT_aktiv == false)
-                        {
-                            bFT_aktiv = KalenderProcs.IstAtFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
-                        }
+                        var bFtVorher = bFT_aktiv;
+                        bFT_aktiv = KalenderProcs.IstAtFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
 
                         if (bFT_aktiv == false && iWochenTag < 6)
                         {
                             atArbeitstageMax = atArbeitstageMax + 1;
                             atArbeitstageMin = atArbeitstageMin + 1;
                         }
-                        else if (bFT_aktiv && bBundesweit == false)
+                        else if (bFT_aktiv && bBundesweit == false && iWochenTag < 6)
                         {
                             atArbeitstageMax = atArbeitstageMax + 1;
                         }
@@ -558,18 +556,18 @@ namespace WelroZa.kalender.A4
                                 szAtInfo = szAtInfo + " (" + szRegionen + ") ";
                             }
                         }
+
+                        bFT_aktiv = bFT_aktiv || bFtVorher;
                     }
 
-                    // The same carry-over applies here: the Swiss lookup is skipped once Germany
-                    // or Austria matched, and their result feeds the Swiss counts and notes.
-                    // Unlike the other two, Swiss working days are counted only from Monday to
+                    // The Swiss lookup likewise runs for every day; a match from Germany or
+                    // Austria only feeds the cell styling below.
+                    // As for the other two, Swiss working days are counted only from Monday to
                     // Friday.
                     if (_bChft)
                     {
-                        if (bFT_aktiv == false)
-                        {
-                            bFT_aktiv = KalenderProcs.IstChFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
-                        }
+                        var bFtVorher = bFT_aktiv;
+                        bFT_aktiv = KalenderProcs.IstChFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
 
                         if (iWochenTag < 6)
                         {
@@ -592,6 +590,8 @@ namespace WelroZa.kalender.A4
                                 szChInfo = szChInfo + " (" + szRegionen + ") ";
                             }
                         }
+
+                        bFT_aktiv = bFT_aktiv || bFtVorher;
                     }
 
                     if (bFT_aktiv)
