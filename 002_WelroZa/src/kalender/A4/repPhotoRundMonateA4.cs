@@ -424,8 +424,8 @@ namespace WelroZa.kalender.A4
                     // number of its last placed day.
                     tabMonat.Rows[iWeek].Cells[0].Text = KalenderProcs.GetKalenderWoche(vdatum).ToString(CultureInfo.InvariantCulture);
 
-                    // This is reset every day. The holiday name, special flag and info are read
-                    // only while it is true.
+                    // This is reset every day. It ends up true when any enabled country has a
+                    // holiday on the day.
                     bool bFt = false;
 
                     if (iWochentag == 6)
@@ -442,8 +442,8 @@ namespace WelroZa.kalender.A4
 
                     if (_bDeft)
                     {
-                        // x counts weekdays that are not holidays plus every holiday that is not
-                        // special, and y counts only weekdays that are not holidays.
+                        // x counts weekdays that are not holidays plus every weekday holiday that is
+                        // not special, and y counts only weekdays that are not holidays.
                         bFt = KalenderProcs.IstDeFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
 
                         if (!bFt && iWochentag < 6)
@@ -451,7 +451,7 @@ namespace WelroZa.kalender.A4
                             x = x + 1;
                             y = y + 1;
                         }
-                        else if (bFt && !special)
+                        else if (bFt && !special && iWochentag < 6)
                         {
                             x = x + 1;
                         }
@@ -465,59 +465,58 @@ namespace WelroZa.kalender.A4
 
                     if (_bAtft)
                     {
-                        // If an earlier country already flagged the day, this lookup is skipped.
-                        // The counters and text here then reuse that country's name, special flag
-                        // and info.
-                        if (!bFt)
-                        {
-                            bFt = KalenderProcs.IstAtFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
-                        }
+                        // The Austrian lookup always runs, so the counters and text here use
+                        // only Austrian holidays.
+                        bool bAtFt = KalenderProcs.IstAtFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
 
-                        if (!bFt && iWochentag < 6)
+                        if (!bAtFt && iWochentag < 6)
                         {
                             aq = aq + 1;
                             ar = ar + 1;
                         }
-                        else if (bFt && !special)
+                        else if (bAtFt && !special && iWochentag < 6)
                         {
                             aq = aq + 1;
                         }
 
-                        if (bFt)
+                        if (bAtFt)
                         {
                             szAT = $"{szAT}{i}.{szFeiertag} ";
                             if (!special) szAT = szAT + " (" + szInfo + ") ";
                         }
+
+                        bFt = bFt || bAtFt;
                     }
 
                     if (_bChft)
                     {
-                        if (!bFt)
-                        {
-                            bFt = KalenderProcs.IstChFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
-                        }
+                        // The Swiss lookup always runs as well, so the counters and text here use
+                        // only Swiss holidays.
+                        bool bChFt = KalenderProcs.IstChFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
 
-                        // Unlike the DE and AT branches, Swiss counting looks only at Monday to
+                        // As in the DE and AT branches, Swiss counting looks only at Monday to
                         // Friday, so weekend holidays never reach @as.
                         if (iWochentag < 6)
                         {
-                            if (!bFt && iWochentag < 6)
+                            if (!bChFt && iWochentag < 6)
                             {
                                 @as = @as + 1;
                                 at = at + 1;
                             }
-                            else if (bFt && !special)
+                            else if (bChFt && !special)
                             {
                                 @as = @as + 1;
                             }
                         }
 
 
-                        if (bFt)
+                        if (bChFt)
                         {
                             szCH = $"{szCH}{i}.{szFeiertag} ";
                             if (!special) szCH = szCH + " (" + szInfo + ") ";
                         }
+
+                        bFt = bFt || bChFt;
                     }
 
                     // This runs after the weekend shading, so the holiday color and font win over
