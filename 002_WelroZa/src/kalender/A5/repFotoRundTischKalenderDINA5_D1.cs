@@ -610,9 +610,8 @@ namespace WelroZa.kalender.A5 {
             // and days 30–31 in row 6.
             for (int i2 = 1; i2 <= iAnzahlTage; i2++)
             {
-                // The string is parsed with the current culture, which must read it as
-                // day.month.year.
-                DateTime datum = Convert.ToDateTime($"{i2}.{monat}.{jahr}");
+                // The date is built from year, month and day, independent of the current culture.
+                DateTime datum = new DateTime(jahr, monat, i2);
                 // tag is used as the column index: 1..5 are weekdays, 6 Saturday, 7 Sunday, and 7
                 // ends the grid row.
                 int tag = KalenderProcs.GetWochenTag(datum);
@@ -621,7 +620,7 @@ namespace WelroZa.kalender.A5 {
                 // Written for every day, so the week-number cell ends up with the week of the
                 // row's last day.
                 tabMonat.Rows[rowCount].Cells[0].Text =
-                    KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{i2}.{monat}.{jahr}")).ToString(CultureInfo.InvariantCulture);
+                    KalenderProcs.GetKalenderWoche(datum).ToString(CultureInfo.InvariantCulture);
                 if (tag == 6)
                 {
                     tabMonat.Rows[rowCount].Cells[6].StylePriority.UseFont = true;
@@ -635,7 +634,7 @@ namespace WelroZa.kalender.A5 {
                 bool istFeiertag = false;
 
                 // Working days are counted per country. A non-holiday weekday raises both
-                // counters; a holiday with multi false raises only the first counter.
+                // counters; a weekday holiday with multi false raises only the first counter.
                 if (_bDeft)
                 {
                     istFeiertag = KalenderProcs.IstDeFeiertag(datum, out fd, out multi, out format, false);
@@ -644,7 +643,7 @@ namespace WelroZa.kalender.A5 {
                         arbeitsTagewoche++;
                         arbeitsTage++;
                     }
-                    else if (istFeiertag && !multi)
+                    else if (istFeiertag && !multi && tag < 6)
                     {
                         arbeitsTagewoche++;
                     }
@@ -658,25 +657,21 @@ namespace WelroZa.kalender.A5 {
                         }
                     }
                 }
-                // A date already found as a holiday by an earlier country is not looked up again.
-                // It counts as a holiday here too, and fd, multi and format from the earlier call
-                // go into this text.
+                // Each country is looked up on its own, so its counters and text use only its own
+                // result. istFeiertag stays true when any enabled country found a holiday.
                 if (_bAtft)
                 {
-                    if (!istFeiertag)
-                    {
-                        istFeiertag = KalenderProcs.IstAtFeiertag(datum, out fd, out multi, out format, false);
-                    }
-                    if (!istFeiertag && tag < 6)
+                    bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out fd, out multi, out format, false);
+                    if (!istAtFeiertag && tag < 6)
                     {
                         arbeitsTageSoWoche++;
                         arbeitsTageSo++;
                     }
-                    else if (istFeiertag && !multi)
+                    else if (istAtFeiertag && !multi && tag < 6)
                     {
                         arbeitsTageSoWoche++;
                     }
-                    if (istFeiertag)
+                    if (istAtFeiertag)
                     {
                         sa = string.Format("{0}{1}.{2} ", sa, i2, fd);
                         if (!multi)
@@ -684,28 +679,26 @@ namespace WelroZa.kalender.A5 {
                             sa = sa + " (" + format + ") ";
                         }
                     }
+                    istFeiertag = istFeiertag || istAtFeiertag;
                 }
-                // Unlike the two branches above, this one counts working days only on
+                // Like the two branches above, this one counts working days only on
                 // Monday..Friday (tag < 6).
                 if (_bChft)
                 {
-                    if (!istFeiertag)
-                    {
-                        istFeiertag = KalenderProcs.IstChFeiertag(datum, out fd, out multi, out format, false);
-                    }
+                    bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out fd, out multi, out format, false);
                     if (tag < 6)
                     {
-                        if (!istFeiertag && tag < 6)
+                        if (!istChFeiertag && tag < 6)
                         {
                             arbeitsTageSoWochenende++;
                             arbeitsTagewochenende++;
                         }
-                        else if (istFeiertag && !multi)
+                        else if (istChFeiertag && !multi)
                         {
                             arbeitsTageSoWochenende++;
                         }
                     }
-                    if (istFeiertag)
+                    if (istChFeiertag)
                     {
                         so = string.Format("{0}{1}.{2} ", so, i2, fd);
                         if (!multi)
@@ -713,6 +706,7 @@ namespace WelroZa.kalender.A5 {
                             so = so + " (" + format + ") ";
                         }
                     }
+                    istFeiertag = istFeiertag || istChFeiertag;
                 }
                 // A holiday in any enabled country gets the holiday colour and font.
                 if (istFeiertag)
