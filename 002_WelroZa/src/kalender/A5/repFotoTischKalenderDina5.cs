@@ -398,11 +398,11 @@ namespace WelroZa.kalender.A5 {
                   iFeiertag = KalenderProcs.IstDeFeiertag(dtTemp, out monatStandardLand, out iWochenende, out feiertagZusatz, false);
 
                   // Both counters rise for each non-holiday Monday to Friday. Only feiertage also
-                  // rises for a holiday whose weekend flag is false, whatever weekday it falls on.
+                  // rises for a holiday on Monday to Friday whose weekend flag is false.
                   if (iFeiertag == false && iWochenTag < 6) {
                      feiertage++;
                      wochenendtage++;
-                  } else if (iFeiertag == true && iWochenende == false) {
+                  } else if (iFeiertag == true && iWochenende == false && iWochenTag < 6) {
                      feiertage++;
                   }
 
@@ -417,56 +417,58 @@ namespace WelroZa.kalender.A5 {
                   }
                }
 
-               // Once one country reports a holiday, later countries are not queried again. Their
-               // counters and lists then reuse that result, including the name, the weekend flag
-               // and the extra text.
+               // Each country is queried on its own, so its counters and list use only its own
+               // result. iFeiertag stays true when any enabled country reports a holiday.
                if (_bAtft) {
                   // standard feiertag? 
-                  if (!iFeiertag) {
-                     iFeiertag = KalenderProcs.IstAtFeiertag(dtTemp, out monatStandardLand, out iWochenende, out feiertagZusatz, false);
-                  }
+                  string atName;
+                  bool atWochenende;
+                  string atZusatz;
+                  bool atFeiertag = KalenderProcs.IstAtFeiertag(dtTemp, out atName, out atWochenende, out atZusatz, false);
 
-                  if (iFeiertag == false && iWochenTag < 6) {
+                  if (atFeiertag == false && iWochenTag < 6) {
                      atFeiertage++;
                      atWochenendtage++;
-                  } else if (iFeiertag == true && iWochenende == false) {
+                  } else if (atFeiertag == true && atWochenende == false && iWochenTag < 6) {
                      atFeiertage++;
                   }
 
-                  if (iFeiertag) {
-                     monatAtft = monatAtft + k + @"." + monatStandardLand + @" ";
+                  if (atFeiertag) {
+                     monatAtft = monatAtft + k + @"." + atName + @" ";
 
-                     if (iWochenende == false) {
-                        monatAtft = monatAtft + " (" + feiertagZusatz + ") ";
+                     if (atWochenende == false) {
+                        monatAtft = monatAtft + " (" + atZusatz + ") ";
                      }
                   }
+
+                  iFeiertag = iFeiertag || atFeiertag;
                }
 
                if (_bChft) {
                   // standard feiertag? 
-                  if (!iFeiertag) {
-                     iFeiertag = KalenderProcs.IstChFeiertag(dtTemp, out monatStandardLand, out iWochenende, out feiertagZusatz, false);
-                  }
+                  bool chFeiertag = KalenderProcs.IstChFeiertag(dtTemp, out monatStandardLand, out iWochenende, out feiertagZusatz, false);
 
-                  // Unlike the German and Austrian branches, the Swiss counters only change on
+                  // As in the German and Austrian branches, the Swiss counters only change on
                   // Monday to Friday. A Swiss holiday on Saturday or Sunday never raises
                   // chFeiertage.
                   if (iWochenTag < 6) {
-                     if (iFeiertag == false && iWochenTag < 6) {
+                     if (chFeiertag == false && iWochenTag < 6) {
                         chFeiertage++;
                         chWochenendtage++;
-                     } else if (iFeiertag == true && iWochenende == false) {
+                     } else if (chFeiertag == true && iWochenende == false) {
                         chFeiertage++;
                      }
                   }
 
-                  if (iFeiertag) {
+                  if (chFeiertag) {
                      monatChft = monatChft + k + @"." + monatStandardLand + @" ";
 
                      if (iWochenende == false) {
                         monatChft = monatChft + " (" + feiertagZusatz + ") ";
                      }
                   }
+
+                  iFeiertag = iFeiertag || chFeiertag;
                }
 
                if (iFeiertag) {
