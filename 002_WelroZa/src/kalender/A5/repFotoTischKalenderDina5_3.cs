@@ -346,6 +346,7 @@ namespace WelroZa.kalender.A5
 
             tabMonat.Visible = true;
             labMonat.Visible = true;
+            labMonat1.Visible = true;
             labJahr.Visible = false;
             labFTInfos.Visible = true;
             labArbeitstage.Visible = true;
@@ -401,6 +402,7 @@ namespace WelroZa.kalender.A5
                 picPhoto.Image = img;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
+                labMonat1.Visible = false;
                 labJahr.Visible = true;
                 labFTInfos.Visible = false;
                 labArbeitstage.Visible = false;
@@ -460,16 +462,14 @@ namespace WelroZa.kalender.A5
                 // alone in row 1, days 2 to 29 fill rows 2 to 5, and days 30 and 31 land in row 6.
                 for (int i = 1; i <= iTageMonat; i++)
                 {
-                    // The date is built as day.month.year text and parsed with the current thread
-                    // culture, so it is read correctly only under a culture whose short dates put
-                    // the day first. For example, day 5 of month 3 becomes "5.3." followed by the
-                    // year.
-                    DateTime dt = Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr));
+                    // The date is built directly from year, month and day, so it does not depend
+                    // on the current thread culture.
+                    DateTime dt = new DateTime(iJahr, iMonat, i);
                     int iTag = KalenderProcs.GetWochenTag(dt);
                     tabMonat.Rows[iLetzteSpalte].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
                     // The week number is rewritten for every day of the row. All days of a row
                     // share one week, so the last write gives the same value.
-                    tabMonat.Rows[iLetzteSpalte].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr))).ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iLetzteSpalte].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString(CultureInfo.InvariantCulture);
 
                     if (iTag == 6)
                     {
@@ -491,15 +491,14 @@ namespace WelroZa.kalender.A5
                     {
                         bFtag = KalenderProcs.IstDeFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
                         // With the German list on, a plain weekday (columns 1 to 5) raises both
-                        // counters. A flagged day that is not a full holiday raises only the
-                        // working-day counter, whatever its weekday. A full holiday or a plain
-                        // weekend day raises neither.
+                        // counters. A flagged weekday that is not a full holiday raises only the
+                        // working-day counter. A full holiday or any weekend day raises neither.
                         if (!bFtag && (iTag < 6))
                         {
                             iDeftAnzahlArbeitstage++;
                             iDeftAnzahlFeiertage++;
                         }
-                        else if (bFtag && !bIstFeiertag)
+                        else if (bFtag && !bIstFeiertag && (iTag < 6))
                         {
                             iDeftAnzahlArbeitstage++;
                         }
@@ -519,25 +518,21 @@ namespace WelroZa.kalender.A5
 
                     if (_bAtft)
                     {
-                        // Austria is only asked when Germany found nothing for this day. Otherwise
-                        // the German name, hint and full-holiday flag are reused for the Austrian
-                        // count and list.
-                        if (!bFtag)
-                        {
-                            bFtag = KalenderProcs.IstAtFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
-                        }
+                        // Austria is always asked on its own, so the Austrian count and list use
+                        // only the Austrian result. The day is marked if any country flags it.
+                        bool bAtTag = KalenderProcs.IstAtFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
 
-                        if (!bFtag && (iTag < 6))
+                        if (!bAtTag && (iTag < 6))
                         {
                             iAtftAnzahlArbeitstage++;
                             iAtftAnzahlFeiertage++;
                         }
-                        else if (bFtag && !bIstFeiertag)
+                        else if (bAtTag && !bIstFeiertag && (iTag < 6))
                         {
                             iAtftAnzahlArbeitstage++;
                         }
 
-                        if (bFtag)
+                        if (bAtTag)
                         {
                             szAtUrlaub = string.Format("{0}{1}.{2} ", szAtUrlaub, i, szName);
                             if (!bIstFeiertag)
@@ -545,33 +540,32 @@ namespace WelroZa.kalender.A5
                                 szAtUrlaub = szAtUrlaub + " (" + szHinweis + ") ";
                             }
                         }
+
+                        bFtag = bFtag || bAtTag;
                     }
 
                     if (_bChft)
                     {
-                        // As with Austria, Switzerland is only asked when no earlier country
-                        // flagged the day, so earlier out values carry over.
-                        if (!bFtag)
-                        {
-                            bFtag = KalenderProcs.IstChFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
-                        }
+                        // As with Austria, Switzerland is asked on its own, so its count and list
+                        // use only the Swiss result.
+                        bool bChTag = KalenderProcs.IstChFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
 
-                        // Unlike the two blocks above, the Swiss counters move only from Monday to
+                        // As in the two blocks above, the Swiss counters move only from Monday to
                         // Friday, so a flagged day on a weekend never counts here.
                         if (iTag < 6)
                         {
-                            if (!bFtag && (iTag < 6))
+                            if (!bChTag && (iTag < 6))
                             {
                                 iChftAnzahlArbeitstage++;
                                 iChftAnzahlFeiertage++;
                             }
-                            else if (bFtag && !bIstFeiertag)
+                            else if (bChTag && !bIstFeiertag)
                             {
                                 iChftAnzahlArbeitstage++;
                             }
                         }
 
-                        if (bFtag)
+                        if (bChTag)
                         {
                             szChUrlaub = string.Format("{0}{1}.{2} ", szChUrlaub, i, szName);
                             if (!bIstFeiertag)
@@ -579,6 +573,8 @@ namespace WelroZa.kalender.A5
                                 szChUrlaub = szChUrlaub + " (" + szHinweis + ") ";
                             }
                         }
+
+                        bFtag = bFtag || bChTag;
                     }
 
                     if (bFtag)
