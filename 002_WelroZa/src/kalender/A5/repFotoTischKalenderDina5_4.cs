@@ -574,14 +574,14 @@ namespace WelroZa.kalender.A5
                 {
                     // ReSharper disable once PossibleInvalidCastExceptionInferredFromAssignment
                     // ReSharper disable once PossibleNullReferenceException
-                    var dt = Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr));
+                    var dt = new DateTime(iJahr, iMonat, i);
 
                     var iTag = KalenderProcs.GetWochenTag(dt);
                     rows[iza].Cells[iTag].StylePriority.UseFont = true;
                     rows[iza].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
                     // Every day writes the week number of its own row, so the last day placed in a
                     // row sets the number shown.
-                    rows[iza].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", i,iMonat, iJahr))).ToString(CultureInfo.InvariantCulture);
+                    rows[iza].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString(CultureInfo.InvariantCulture);
 
                     if (iTag == 6)
                     {
@@ -608,10 +608,10 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            // A holiday whose bDe flag is false still counts as a working day in
-                            // the first total but not in iOuw. Its szPat text is added in brackets
-                            // to the holiday list.
-                            if (bpt && !bDe)
+                            // A holiday on Monday to Friday whose bDe flag is false still counts
+                            // as a working day in the first total but not in iOuw. Its szPat text
+                            // is added in brackets to the holiday list.
+                            if (bpt && !bDe && iTag < 6)
                                 iOrtsWerktage++;
                         }
                         if (bpt)
@@ -626,15 +626,10 @@ namespace WelroZa.kalender.A5
                     }
                     if (_bAtft)
                     {
-                        // Austria is only asked when no earlier country found a holiday for this
-                        // day. Otherwise bpt, bDe, szFeiertag and szPat still hold the German
-                        // result, and the Austrian count and text use it.
-                        if (!bpt)
-                        {
-                            bpt = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
-
-                        }
-                        if (!bpt && iTag < 6)
+                        // Austria is asked for every day. bAt holds the Austrian result, and
+                        // bpt records whether any country found a holiday.
+                        var bAt = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
+                        if (!bAt && iTag < 6)
                         {
                             iAuswaertsWerktage++;
                             iAux++;
@@ -642,13 +637,13 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (bpt && !bDe)
+                            if (bAt && !bDe && iTag < 6)
                             {
                                 iAuswaertsWerktage++;
                             }
                         }
 
-                        if (bpt)
+                        if (bAt)
                         {
                             szAt = string.Format("{0}{1}.{2} ", szAt, i, szFeiertag);
                             if (!bDe)
@@ -656,34 +651,32 @@ namespace WelroZa.kalender.A5
                                 szAt = szAt + " (" + szPat + ") ";
                             }
                         }
+                        bpt = bpt || bAt;
                     }
                     if (_bChft)
                     {
-                        // As for Austria, Switzerland is only asked when no earlier country
-                        // matched.
-                        if (!bpt)
-                        {
-                            bpt = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
-                        }
-                        // Unlike the German and Austrian branches, the Swiss counts only consider
+                        // As for Austria, Switzerland is asked for every day and keeps its own
+                        // result in bCh.
+                        var bCh = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
+                        // As in the German and Austrian branches, the Swiss counts only consider
                         // Monday to Friday, so a holiday at the weekend never adds to them.
                         if (iTag < 6)
                         {
-                            if (!bpt && iTag < 6)
+                            if (!bCh && iTag < 6)
                             {
                                 iChWerktage++;
                                 iChx++;
                             }
                             else
                             {
-                                if (bpt && !bDe)
+                                if (bCh && !bDe)
                                 {
                                     iChWerktage++;
                                 }
                             }
                         }
 
-                        if (bpt)
+                        if (bCh)
                         {
                             szCh = string.Format("{0}{1}.{2} ", szCh, i, szFeiertag);
                             if (!bDe)
@@ -691,9 +684,10 @@ namespace WelroZa.kalender.A5
                                 szCh = szCh + " (" + szPat + ") ";
                             }
                         }
+                        bpt = bpt || bCh;
                     }
 
-                    // The holiday font and colour come from whichever country matched first.
+                    // The holiday font and colour are used when any country matched.
                     if (bpt)
                     {
                         rows[iza].Cells[iTag].StylePriority.UseFont = false;
