@@ -385,6 +385,7 @@ namespace WelroZa.kalender.A5
                         tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
                     var bFt = false;
+                    var bFtAny = false;
 
                     if (_bDeft)
                     {
@@ -392,7 +393,7 @@ namespace WelroZa.kalender.A5
                         if (!bFt)
                         {
                             // The second counter counts only non-holiday weekdays. The first also
-                            // counts holidays whose bFerien is false, on any day of the week.
+                            // counts weekday holidays whose bFerien is false.
                             if (iTag < 6)
                             {
                                 iAnzahl2++;
@@ -401,7 +402,7 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (!bFerien)
+                            if (!bFerien && iTag < 6)
                                 iAnzahl++;
                         }
                         if (bFt)
@@ -415,11 +416,10 @@ namespace WelroZa.kalender.A5
 
                     if (_bAtft)
                     {
-                        // A day already found as a holiday by an earlier country is not looked up
-                        // again. Its name and bFerien from that lookup are reused here and are
-                        // also listed for this country.
-                        if (!bFt)
-                            bFt = KalenderProcs.IstAtFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
+                        // Each enabled country looks the day up itself. bFtAny keeps whether an
+                        // earlier country found a holiday on this day.
+                        bFtAny |= bFt;
+                        bFt = KalenderProcs.IstAtFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
 
                         if (!bFt)
                         {
@@ -431,7 +431,7 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (!bFerien)
+                            if (!bFerien && iTag < 6)
                                 iAnzahlFt++;
                         }
                         if (bFt)
@@ -443,10 +443,10 @@ namespace WelroZa.kalender.A5
                     }
                     if (_bChft)
                     {
-                        if (!bFt)
-                            bFt = KalenderProcs.IstChFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
+                        bFtAny |= bFt;
+                        bFt = KalenderProcs.IstChFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
 
-                        // Unlike the DE and AT blocks, both CH counters here count Monday to
+                        // As in the DE and AT blocks, both CH counters here count Monday to
                         // Friday only.
                         if (iTag < 6)
                         {
@@ -468,7 +468,7 @@ namespace WelroZa.kalender.A5
                                 szNameChft += " (" + szFerien + ") ";
                         }
                     }
-                    if (bFt)
+                    if (bFt || bFtAny)
                     {
 
                         // UseFont is switched off so the cell's own font overrides TageStyle. The
