@@ -49,7 +49,7 @@ namespace WelroZa.kalender.A5
 
             Detail.Controls.AddRange(new XRControl[] { SubReport });
             Detail.Dpi = 254F;
-            Detail.HeightF = 1981F;
+            Detail.HeightF = 1980F;
             Detail.Name = "Detail";
             Detail.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
             Detail.TextAlignment = TextAlignment.TopLeft;
