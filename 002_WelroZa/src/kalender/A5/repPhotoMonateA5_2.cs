@@ -498,7 +498,7 @@ public class repPhotoMonateA5_2 : XtraReport
 					deArbeitstageMax++;
 					deArbeitstageMin++;
 				}
-				else if (istFeiertag && !bundesweit)
+				else if (istFeiertag && !bundesweit && wochenTag < 6)
 				{
 					deArbeitstageMax++;
 				}
@@ -514,22 +514,19 @@ public class repPhotoMonateA5_2 : XtraReport
 			}
 			if (_bAtft)
 			{
-				// Looked up only when no earlier country matched. Otherwise the earlier country's
-				// name, bundesweit and regionen are used here for the counts and text.
-				if (!istFeiertag)
-				{
-					istFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
-				}
-				if (!istFeiertag && wochenTag < 6)
+				// Looked up on its own, so the counts and text use only the Austrian result.
+				// istFeiertag stays true when any enabled country matched.
+				bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+				if (!istAtFeiertag && wochenTag < 6)
 				{
 					atArbeitstageMax++;
 					atArbeitstageMin++;
 				}
-				else if (istFeiertag && !bundesweit)
+				else if (istAtFeiertag && !bundesweit && wochenTag < 6)
 				{
 					atArbeitstageMax++;
 				}
-				if (istFeiertag)
+				if (istAtFeiertag)
 				{
 					atFeiertage = atFeiertage + tag + "." + feiertagName + " ";
 					if (!bundesweit)
@@ -537,27 +534,25 @@ public class repPhotoMonateA5_2 : XtraReport
 						atFeiertage = atFeiertage + " (" + regionen + ") ";
 					}
 				}
+				istFeiertag = istFeiertag || istAtFeiertag;
 			}
 			if (_bChft)
 			{
-				if (!istFeiertag)
-				{
-					istFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
-				}
+				bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
 				// Only Mon–Fri days touch the Swiss counts.
 				if (wochenTag < 6)
 				{
-					if (!istFeiertag && wochenTag < 6)
+					if (!istChFeiertag && wochenTag < 6)
 					{
 						chArbeitstageMax++;
 						chArbeitstageMin++;
 					}
-					else if (istFeiertag && !bundesweit)
+					else if (istChFeiertag && !bundesweit)
 					{
 						chArbeitstageMax++;
 					}
 				}
-				if (istFeiertag)
+				if (istChFeiertag)
 				{
 					chFeiertage = chFeiertage + tag + "." + feiertagName + " ";
 					if (!bundesweit)
@@ -565,6 +560,7 @@ public class repPhotoMonateA5_2 : XtraReport
 						chFeiertage = chFeiertage + " (" + regionen + ") ";
 					}
 				}
+				istFeiertag = istFeiertag || istChFeiertag;
 			}
 			if (istFeiertag)
 			{
