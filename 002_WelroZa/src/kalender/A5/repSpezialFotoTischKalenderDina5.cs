@@ -229,9 +229,12 @@ namespace WelroZa.kalender.A5
                 }
                 if (iRowNr > 0)
                 {
-                    // This clears the weekend shading left over from the previous month's page.
+                    // This clears the weekend shading and the holiday or event font left over from
+                    // the previous month's page.
                     tabMonat.Rows[iRowNr].Cells[6].BackColor = Color.Transparent;//atSa
                     tabMonat.Rows[iRowNr].Cells[7].BackColor = Color.Transparent;//atSo
+                    tabMonat.Rows[iRowNr].Cells[6].StylePriority.UseFont = true;
+                    tabMonat.Rows[iRowNr].Cells[7].StylePriority.UseFont = true;
                     tabMonat.Rows[iRowNr].Cells[6].ForeColor = _cColorSa;
                     tabMonat.Rows[iRowNr].Cells[7].ForeColor = _cColorSo;
                 }
@@ -299,10 +302,9 @@ namespace WelroZa.kalender.A5
 
                 for (int iTag = 1; iTag <= iAnzahltage; iTag++)
                 {
-                    // Precondition: the current culture must read this text as day.month.year, so
-                    // that 3.4.2024 means 3 April. The same text is parsed again below for the
-                    // week number.
-                    var datTag = Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}");
+                    // The date is built from year, month and day, so it does not depend on the
+                    // current culture. It is used again below for the week number.
+                    var datTag = new DateTime(iJahr, iMonat, iTag);
                     // The result is used as the column index, so it must be 1 for Monday up to 7
                     // for Sunday.
                     int iWochentag = KalenderProcs.GetWochenTag(datTag);
@@ -311,7 +313,7 @@ namespace WelroZa.kalender.A5
                     // This is rewritten for each day of the row, so the week number of the last
                     // day placed in that row is the one that stays.
                     tabMonat.Rows[iRowIndex].Cells[0].Text =
-                        KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}")).ToString(CultureInfo.InvariantCulture);
+                        KalenderProcs.GetKalenderWoche(datTag).ToString(CultureInfo.InvariantCulture);
                     // Weekend shading is set before the holiday check, so a holiday on a weekend
                     // ends up Silver.
                     if (iWochentag == 6) tabMonat.Rows[iRowIndex].Cells[6].BackColor = Color.Gainsboro;
@@ -322,14 +324,14 @@ namespace WelroZa.kalender.A5
                     {
                         bIstFeiertag = KalenderProcs.IstDeFeiertag(datTag, out szMerker, out bStandFeiertag, out szMerkerS);
                         // DE counters: a Monday to Friday that is not a holiday counts in iTage
-                        // and iSaTage. A holiday whose bStandFeiertag is false still adds to
-                        // iTage.
+                        // and iSaTage. A Monday to Friday holiday whose bStandFeiertag is false
+                        // still adds to iTage.
                         if (bIstFeiertag == false && iWochentag < 6)
                         {
                             iTage++;
                             iSaTage++;
                         }
-                        else if (bIstFeiertag == true && bStandFeiertag == false) iTage++;
+                        else if (bIstFeiertag == true && bStandFeiertag == false && iWochentag < 6) iTage++;
                         if (bIstFeiertag)
                         {
                             szFtInfos = $"{szFtInfos}{iTag}.{szMerker} ";
@@ -338,45 +340,45 @@ namespace WelroZa.kalender.A5
                     }
                     if (_bAtft)
                     {
-                        // If the first country lookup already marked the day, this lookup is
-                        // skipped, and that holiday's name and kind are reused for these counters
-                        // and for szAtInfos.
-                        if (bIstFeiertag == false)
-                            bIstFeiertag = KalenderProcs.IstAtFeiertag(datTag, out szMerker, out bStandFeiertag,
+                        // This lookup runs on its own, so these counters and szAtInfos use only
+                        // the Austrian result. bIstFeiertag stays true when any country marked
+                        // the day.
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(datTag, out szMerker, out bStandFeiertag,
                                                               out szMerkerS);
-                        if (bIstFeiertag == false && iWochentag < 6)
+                        if (bAtFeiertag == false && iWochentag < 6)
                         {
                             iSoTage++;
                             iAtTage++;
                         }
-                        else if (bIstFeiertag == true && bStandFeiertag == false) iSoTage++;
-                        if (bIstFeiertag)
+                        else if (bAtFeiertag == true && bStandFeiertag == false && iWochentag < 6) iSoTage++;
+                        if (bAtFeiertag)
                         {
                             szAtInfos = $"{szAtInfos}{iTag}.{szMerker} ";
                             if (bStandFeiertag == false) szAtInfos = $"{szAtInfos} ({szMerkerS}) ";
                         }
+                        bIstFeiertag = bIstFeiertag || bAtFeiertag;
                     }
                     if (_bChft)
                     {
-                        // The same precedence applies here. For the CH counters, only Monday to
-                        // Friday (iWochentag below 6) is ever counted.
-                        if (bIstFeiertag == false)
-                            bIstFeiertag = KalenderProcs.IstChFeiertag(datTag, out szMerker, out bStandFeiertag,
+                        // The Swiss lookup runs on its own as well. For the CH counters, only Monday
+                        // to Friday (iWochentag below 6) is ever counted.
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(datTag, out szMerker, out bStandFeiertag,
                                                               out szMerkerS);
                         if (iWochentag < 6)
                         {
-                            if (bIstFeiertag == false && iWochentag < 6)
+                            if (bChFeiertag == false && iWochentag < 6)
                             {
                                 iAtSaTage++;
                                 iAtSoTage++;
                             }
-                            else if (bIstFeiertag == true && bStandFeiertag == false) iAtSaTage++;
+                            else if (bChFeiertag == true && bStandFeiertag == false) iAtSaTage++;
                         }
-                        if (bIstFeiertag)
+                        if (bChFeiertag)
                         {
                             szChInfos = $"{szChInfos}{iTag}.{szMerker} ";
                             if (bStandFeiertag == false) szChInfos = $"{szChInfos} ({szMerkerS}) ";
                         }
+                        bIstFeiertag = bIstFeiertag || bChFeiertag;
                     }
                     if (bIstFeiertag)
                     {
