@@ -444,23 +444,22 @@ namespace WelroZa.kalender.A6
                     tabMonat.Rows[k].Cells[7].BackColor = Color.Silver;
                 }
                 
-                // bFT carries over from one country to the next. Once a country reports a holiday,
-                // later countries skip their own lookup and reuse that result, including
-                // feiertagName, bFeiertag and feiertagHinweis.
+                // Each country does its own lookup. After all countries, bFT is true when any
+                // selected country reports a holiday, which drives the cell styling below.
                 var bFT = false;
                 
                 if (bDeft)
                 {
                     // A weekday that is not a hit counts as both an Arbeitstag and a Werktag. A
-                    // hit whose bFeiertag is false counts as an Arbeitstag only. A full holiday
-                    // counts toward neither.
+                    // weekday hit whose bFeiertag is false counts as an Arbeitstag only. A full
+                    // holiday or a weekend day counts toward neither.
                     bFT = KalenderProcs.IstDeFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
                     if (!bFT && tag < 6)
                     {
                         iDeArbeitstage++;
                         iDeWerktage++;
                     }
-                    else if (bFT && !bFeiertag)
+                    else if (bFT && !bFeiertag && tag < 6)
                     {
                         iDeArbeitstage++;
                     }
@@ -480,16 +479,14 @@ namespace WelroZa.kalender.A6
 
                 if (bAtft)
                 {
-                    if (!bFT)
-                    {
-                        bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
-                    }
+                    var bFTBisher = bFT;
+                    bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
                     if (!bFT && tag < 6)
                     {
                         iAtArbeitstage++;
                         iAtWerktage++;
                     }
-                    else if (bFT && !bFeiertag)
+                    else if (bFT && !bFeiertag && tag < 6)
                     {
                         iAtArbeitstage++;
                     }
@@ -503,14 +500,13 @@ namespace WelroZa.kalender.A6
                             szFTInfosAt += " (" + feiertagHinweis + ") ";
                         }
                     }
+                    bFT = bFT || bFTBisher;
                 }
 
                 if (bChft)
                 {
-                    if (!bFT)
-                    {
-                        bFT = KalenderProcs.IstChFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
-                    }
+                    var bFTBisher = bFT;
+                    bFT = KalenderProcs.IstChFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
 
                     // For this country only Monday to Friday are counted, so a note-only hit on a
                     // weekend adds nothing.
@@ -535,6 +531,7 @@ namespace WelroZa.kalender.A6
                             szFTInfosCh += " (" + feiertagHinweis + ") ";
                         }
                     }
+                    bFT = bFT || bFTBisher;
                 }
 
                 if (bFT)
