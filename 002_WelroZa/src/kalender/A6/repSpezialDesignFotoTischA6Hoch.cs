@@ -460,15 +460,14 @@ namespace WelroZa.kalender.A6
                 {
                     bFeiertag = KalenderProcs.IstDeFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
 
-                    // arbeitssumme counts non-holiday weekdays plus every holiday whose
-                    // feiertagWechselJahr is false, whatever its weekday. fDeSumme counts
-                    // non-holiday weekdays only.
+                    // arbeitssumme counts non-holiday weekdays plus every weekday holiday whose
+                    // feiertagWechselJahr is false. fDeSumme counts non-holiday weekdays only.
                     if (!bFeiertag && tt < 6)
                     {
                         arbeitssumme += 1;
                         fDeSumme += 1;
                     }
-                    else if (bFeiertag && !feiertagWechselJahr)
+                    else if (bFeiertag && !feiertagWechselJahr && tt < 6)
                     {
                         arbeitssumme += 1;
                     }
@@ -490,59 +489,56 @@ namespace WelroZa.kalender.A6
                 //AT-Feiertage
                 if (_bAtft)
                 {
-                    // Once an earlier country has marked the day, bFeiertag stays true and this
-                    // country is not queried. Its sums and description then reuse the out values
-                    // left by the earlier call.
-                    if (!bFeiertag)
-                    {
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
-                    }
+                    // Each country is queried on its own; the day is coloured if any country marks
+                    // it.
+                    bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
 
-                    if (!bFeiertag && tt < 6)
+                    if (!bAtFeiertag && tt < 6)
                     {
                         fAtSumme += 1;
                         fAt += 1;
                     }
-                    else if (bFeiertag && !feiertagWechselJahr)
+                    else if (bAtFeiertag && !feiertagWechselJahr && tt < 6)
                     {
                         fAtSumme += 1;
                     }
 
-                    if (bFeiertag)
+                    if (bAtFeiertag)
                     {
                         beschreibungAt = $"{beschreibungAt}{ix}.{feiertagbeschreibung} ";
                         if (!feiertagWechselJahr) beschreibungAt = $"{beschreibungAt} ({anzahlStd}) ";
                     }
+
+                    bFeiertag |= bAtFeiertag;
                 }
 
                 //CH-Feiertage
                 if (_bChft)
                 {
-                    if (!bFeiertag)
-                    {
-                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
-                    }
+                    bool bChFeiertag = KalenderProcs.IstChFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
 
-                    // Unlike the DE and AT branches, the Swiss sums only change on Monday to
+                    // As in the DE and AT branches, the Swiss sums only change on Monday to
                     // Friday.
                     if (tt < 6)
                     {
-                        if (!bFeiertag && tt < 6)
+                        if (!bChFeiertag && tt < 6)
                         {
                             fChSumme += 1;
                             fCh += 1;
                         }
-                        else if (bFeiertag && !feiertagWechselJahr)
+                        else if (bChFeiertag && !feiertagWechselJahr)
                         {
                             fChSumme += 1;
                         }
                     }
 
-                    if (bFeiertag)
+                    if (bChFeiertag)
                     {
                         beschreibungCh = $"{beschreibungCh}{ix}.{feiertagbeschreibung} ";
                         if (!feiertagWechselJahr) beschreibungCh = $"{beschreibungCh} ({anzahlStd}) ";
                     }
+
+                    bFeiertag |= bChFeiertag;
                 }
 
 
