@@ -360,9 +360,9 @@ namespace WelroZa.kalender.Andere
                         tabMonate.Rows[i - 1].Cells[2].Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
 
                         bool bFeiertag = false;
-                        // The out messages are reset every day because a country whose check is
-                        // skipped or disabled never assigns its message, and the text at 390 must
-                        // not carry over from a previous day.
+                        // The out messages are reset every day because a country that is switched
+                        // off never assigns its message, and the holiday text below must not carry
+                        // over from a previous day.
                         szFtMessage = "";
                         szAtMessage = "";
                         szChMessage = "";
@@ -388,37 +388,33 @@ namespace WelroZa.kalender.Andere
                         }
                         if (_bAtft)
                         {
-                            // A holiday found by an earlier country is not checked again here, so
-                            // bFeiertag and bFt keep the earlier country's result. That day is
-                            // then counted as a holiday for this country too.
-                            if (bFeiertag == false)
-                            {
-                                bFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szAtMessage, out bFt, out szAtInfo, true);
-                            }
+                            // Each country is checked on its own, so its counters and message
+                            // depend only on its own holidays. bFeiertag is set if any country
+                            // has a holiday on this day.
+                            bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szAtMessage, out bFt, out szAtInfo, true);
+                            bFeiertag = bFeiertag || bAtFeiertag;
 
-                            if ((bFeiertag == false) && (iWochenTag < 6))
+                            if ((bAtFeiertag == false) && (iWochenTag < 6))
                             {
                                 iArbeitstageAt++;
                                 iFeiertageAt++;
                             }
-                            else if ((bFeiertag) && (bFt == false))
+                            else if ((bAtFeiertag) && (bFt == false))
                             {
                                 iArbeitstageAt++;
                             }
                         }
                         if (_bChft)
                         {
-                            if (bFeiertag == false)
-                            {
-                                bFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szChMessage, out bFt, out szChInfo, true);
-                            }
+                            bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szChMessage, out bFt, out szChInfo, true);
+                            bFeiertag = bFeiertag || bChFeiertag;
 
-                            if ((bFeiertag == false) && (iWochenTag < 6))
+                            if ((bChFeiertag == false) && (iWochenTag < 6))
                             {
                                 iArbeitstageCh++;
                                 iFeiertageCh++;
                             }
-                            else if ((bFeiertag) && (bFt == false))
+                            else if ((bChFeiertag) && (bFt == false))
                             {
                                 iArbeitstageCh++;
                             }
