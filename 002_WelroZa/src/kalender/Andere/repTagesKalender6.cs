@@ -165,7 +165,7 @@ namespace WelroZa.kalender.Andere
 			else
 			{
 				
-				labFTInfos.Visible = true;
+				labFTInfos.Visible = _bPfti;
 				labTag.Visible = true;
 				labWoche.Visible = true;
 				labWochentag.Visible = true;
