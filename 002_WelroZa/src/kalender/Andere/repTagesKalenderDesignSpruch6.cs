@@ -262,9 +262,13 @@ namespace WelroZa.kalender.Andere
                 //-Feiertagsinfos
                 if (_bPfti)
                 {
-                    // When _bPfti is false the label text is not set here at all.
+                    // When _bPfti is false the info line stays empty.
                     labFTInfos.Text = bAktTagIstFt ? KalenderProcs.GetFeiertagsInfo(bShowAllInfos, szFTNameDE, szFTNameAT, szFTNameCH) : "";
                     labFTInfos.Text += szEFTName;
+                }
+                else
+                {
+                    labFTInfos.Text = "";
                 }
 
                 labJahr.Text = iAktJahr.ToString(CultureInfo.InvariantCulture);
