@@ -257,9 +257,9 @@ namespace WelroZa.kalender.Andere
                     tabMonat.Rows[iRow].Cells[7].BackColor = Color.Silver;
                 }
                 // There are two working-day counts per country. The plain counter counts Monday to
-                // Friday non-holidays plus holidays without the bUrlaub flag. The Eng counter
-                // counts only Monday to Friday non-holidays. As in the week loop, a day already
-                // found as a DE holiday is not evaluated for AT or CH.
+                // Friday non-holidays plus Monday to Friday holidays without the bUrlaub flag. The
+                // Eng counter counts only Monday to Friday non-holidays. Unlike the week loop, every
+                // enabled country is evaluated for each day.
                 if (_bDeft)
                 {
                     bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
@@ -268,39 +268,41 @@ namespace WelroZa.kalender.Andere
                         iAnzWtAtFtDe++;
                         iAnzWtAtFtDeEng++;
                     }
-                    else if (bFeiertag && !bUrlaub)
+                    else if (bFeiertag && !bUrlaub && iTag < 6)
                     {
                         iAnzWtAtFtDe++;
                     }
                 }
-                if (_bAtft && !bFeiertag)
+                if (_bAtft)
                 {
-                    bFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
-                    if (!bFeiertag && iTag < 6)
+                    System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    if (!bFeiertagAt && iTag < 6)
                     {
                         iAnzWtAtFtAt++;
                         iAnzWtAtFtAtEng++;
                     }
-                    else if (bFeiertag && !bUrlaub)
+                    else if (bFeiertagAt && !bUrlaub && iTag < 6)
                     {
                         iAnzWtAtFtAt++;
                     }
+                    bFeiertag = bFeiertag || bFeiertagAt;
                 }
-                if (_bChft && !bFeiertag)
+                if (_bChft)
                 {
-                    bFeiertag = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    System.Boolean bFeiertagCh = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
                     if (iTag < 6)
                     {
-                        if (!bFeiertag && iTag < 6)
+                        if (!bFeiertagCh && iTag < 6)
                         {
                             iAnzWtAtFtCh++;
                             iAnzWtAtFtChEng++;
                         }
-                        else if (bFeiertag && !bUrlaub)
+                        else if (bFeiertagCh && !bUrlaub)
                         {
                             iAnzWtAtFtCh++;
                         }
                     }
+                    bFeiertag = bFeiertag || bFeiertagCh;
                 }
                 // Holiday marking comes after the weekend shading, so it replaces the Gainsboro or
                 // Silver background and the weekend colour.
