@@ -115,7 +115,7 @@ namespace WelroZa.kalender.Planer
             int iMonth = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             int iDay = Convert.ToInt32(GetCurrentColumnValue("Tag"));
 
-            _dtAktTag = Convert.ToDateTime($"{iDay}.{iMonth}.{iYear}");
+            _dtAktTag = new DateTime(iYear, iMonth, iDay);
             int kw = KalenderProcs.GetKalenderWoche(_dtAktTag);
             int tage = KalenderProcs.GetAktuellerTage(iDay, iMonth, iYear);
 
@@ -285,7 +285,7 @@ namespace WelroZa.kalender.Planer
                 {
                     // Reuses the field, so after the loop it holds the last day of the month
                     // rather than the printed day.
-                    _dtAktTag = Convert.ToDateTime($"{iTag}.{iMonth}.{iYear}");
+                    _dtAktTag = new DateTime(iYear, iMonth, iTag);
                     iWocheTag = KalenderProcs.GetWochenTag(_dtAktTag);
 
                     // The weekday number (1 = Monday through 7 = Sunday) is used directly as the
@@ -314,50 +314,51 @@ namespace WelroZa.kalender.Planer
                     {
                         isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
                         // A Monday to Friday day that is not a holiday raises both counters. A
-                        // holiday raises only the first counter, and only when it is not flagged
-                        // important.
+                        // Monday to Friday holiday raises only the first counter, and only when it
+                        // is not flagged important.
                         if (!isFt && iWocheTag < 6)
                         {
                             anzahlDe++;
                             anzahlWeDe++;
                         }
-                        else if (isFt && !bWichtig)
+                        else if (isFt && !bWichtig && iWocheTag < 6)
                         {
                             anzahlDe++;
                         }
                     }
 
-                    // Austria and Switzerland are only checked while no earlier country has
-                    // reported a holiday, so their counters skip any day already matched by
-                    // Germany.
-                    if (_bAtft && !isFt)
+                    // Austria and Switzerland are checked on their own, so their counters do
+                    // not depend on a holiday already matched by Germany.
+                    if (_bAtft)
                     {
-                        isFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
-                        if (!isFt && iWocheTag < 6)
+                        bool isAtFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
+                        if (!isAtFt && iWocheTag < 6)
                         {
                             anzahlAt++;
                             anzahlWeAt++;
                         }
-                        else if (isFt && !bWichtig)
+                        else if (isAtFt && !bWichtig && iWocheTag < 6)
                         {
                             anzahlAt++;
                         }
+                        isFt = isFt || isAtFt;
                     }
-                    if (_bChft && !isFt)
+                    if (_bChft)
                     {
-                        isFt = KalenderProcs.IstChFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
+                        bool isChFt = KalenderProcs.IstChFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
                         if (iWocheTag < 6)
                         {
-                            if (!isFt && iWocheTag < 6)
+                            if (!isChFt && iWocheTag < 6)
                             {
                                 anzahlCh++;
                                 anzahlWeCh++;
                             }
-                            else if (isFt && !bWichtig)
+                            else if (isChFt && !bWichtig)
                             {
                                 anzahlCh++;
                             }
                         }
+                        isFt = isFt || isChFt;
                     }
 
                     if (isFt)
