@@ -429,12 +429,10 @@ namespace WelroZa
                 picPhoto.Image = imgPhoto;
 
                 // Set the picture subtitle
-                if ((string)GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null)
+                if (Convert.ToString(GetCurrentColumnValue("BildTitel")) != "" && GetCurrentColumnValue("BildTitel") != null)
                 {
-                    // Reached only with a non-empty, non-null title. A null title passes the first
-                    // comparison but fails the null check, so null and empty both take the else
-                    // branch. A non-string column value makes the string cast throw
-                    // InvalidCastException.
+                    // Reached only with a non-empty, non-null title. Null and DBNull convert to an
+                    // empty string, so null, DBNull and empty all take the else branch.
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                     // The backdrop is the measured text width plus 50, leaving 25 on each side.
                     // Example: a title measuring 400 gives a shape width of 450. The height is
@@ -456,10 +454,9 @@ namespace WelroZa
                 // Process each day of the month
                 for (int iTag = 1; iTag <= iTage; iTag++)
                 {
-                    // Builds the date from a "day.month.year" string, so it needs a current
-                    // culture that reads that order. Under other cultures the parse can swap day
-                    // and month or throw FormatException.
-                    DateTime dtDatum = Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}");
+                    // Builds the date from year, month and day directly, independent of the
+                    // current culture.
+                    DateTime dtDatum = new DateTime(iJahr, iMonat, iTag);
                     // The result is used directly as a column index, so it must be 1 to 7 with
                     // Monday as 1. Columns 6 and 7 are treated as Saturday and Sunday, and values
                     // below 6 count as working weekdays.
@@ -469,11 +466,9 @@ namespace WelroZa
                     tabMonat.Rows[iZeile].Cells[iWochenTag].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     // The week number is rewritten for every day placed in this row, so the row
                     // shows the week of its last filled day.
-                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}")).ToString(System.Globalization.CultureInfo.InvariantCulture);
-                    // bFeiertag is shared by all three countries. Once an earlier country reports
-                    // a holiday, the later lookups are skipped. Their text, federal flag and
-                    // regions are then reused, so the same entry is appended to szATFT or szCHFT
-                    // too.
+                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dtDatum).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    // bFeiertag marks the cell when any enabled country reports a holiday. Each
+                    // country is looked up on its own for its counters and its holiday list.
                     bool bFeiertag = false;
                     
                     // Reset saturday/sunday colors
@@ -499,12 +494,12 @@ namespace WelroZa
                         if (!bFeiertag && iWochenTag < 6)
                         {
                             // For Germany, iFT counts Monday–Friday days that are not holidays.
-                            // iFTPlusWe counts those same days plus every regional holiday,
-                            // including one on a weekend.
+                            // iFTPlusWe counts those same days plus every regional holiday
+                            // from Monday to Friday.
                             iFTPlusWe++;
                             iFT++;
                         }
-                        else if (bFeiertag && !bBundesFeiertag)
+                        else if (bFeiertag && !bBundesFeiertag && iWochenTag < 6)
                         {
                             iFTPlusWe++;
                         }
@@ -521,60 +516,58 @@ namespace WelroZa
                         }
                     }
 
-                    // Check for Austrian holidays if not already a holiday
+                    // Check for Austrian holidays
                     if (_bAtft)
                     {
-                        if (!bFeiertag)
-                        {
-                            bFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szText, out bBundesFeiertag, out szRegionen, false);
-                        }
+                        string szTextAt;
+                        bool bBundesFeiertagAt;
+                        string szRegionenAt;
+                        bool bFeiertagAt = KalenderProcs.IstAtFeiertag(dtDatum, out szTextAt, out bBundesFeiertagAt, out szRegionenAt, false);
 
-                        if (!bFeiertag && iWochenTag < 6)
+                        if (!bFeiertagAt && iWochenTag < 6)
                         {
                             // For Austria, the counters follow the same rule as for Germany.
-                            // bFeiertag may come from the German lookup when both are enabled.
                             iFTPlusWeAt++;
                             iFTAt++;
                         }
-                        else if (bFeiertag && !bBundesFeiertag)
+                        else if (bFeiertagAt && !bBundesFeiertagAt && iWochenTag < 6)
                         {
                             iFTPlusWeAt++;
                         }
 
-                        if (bFeiertag)
+                        if (bFeiertagAt)
                         {
-                            szATFT = $"{szATFT}{iTag}.{szText} ";
-                            if (!bBundesFeiertag)
+                            szATFT = $"{szATFT}{iTag}.{szTextAt} ";
+                            if (!bBundesFeiertagAt)
                             {
-                                szATFT = szATFT + " (" + szRegionen + ") ";
+                                szATFT = szATFT + " (" + szRegionenAt + ") ";
                             }
                         }
+
+                        bFeiertag = bFeiertag || bFeiertagAt;
                     }
 
-                    // Check for Swiss holidays if not already a holiday
+                    // Check for Swiss holidays
                     if (_bChft)
                     {
-                        if (!bFeiertag)
-                        {
-                            bFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szText, out bBundesFeiertag, out szRegionen, false);
-                        }
+                        bool bFeiertagCh = KalenderProcs.IstChFeiertag(dtDatum, out szText, out bBundesFeiertag, out szRegionen, false);
 
                         // For Switzerland, both counters only count Monday to Friday, so a
                         // regional holiday on a weekend adds nothing here.
                         if (iWochenTag < 6)
                         {
-                            if (!bFeiertag && iWochenTag < 6)
+                            if (!bFeiertagCh && iWochenTag < 6)
                             {
                                 iFTPlusWeCh++;
                                 iFTCh++;
                             }
-                            else if (bFeiertag && !bBundesFeiertag)
+                            else if (bFeiertagCh && !bBundesFeiertag)
                             {
                                 iFTPlusWeCh++;
                             }
                         }
 
-                        if (bFeiertag)
+                        if (bFeiertagCh)
                         {
                             szCHFT = $"{szCHFT}{iTag}.{szText} ";
                             if (!bBundesFeiertag)
@@ -582,6 +575,8 @@ namespace WelroZa
                                 szCHFT = szCHFT + " (" + szRegionen + ") ";
                             }
                         }
+
+                        bFeiertag = bFeiertag || bFeiertagCh;
                     }
 
                     // Style holiday cells
