@@ -474,7 +474,11 @@ namespace WelroZa
         {
             // SetDataObject without the copy flag keeps the data on the clipboard only while this
             // application is running.
-            Clipboard.SetDataObject(GetBildControl(_imageSelected).Image);
+            var bild = GetBildControl(_imageSelected).Image;
+            if (bild != null)
+            {
+                Clipboard.SetDataObject(bild);
+            }
         }
 
         private void popupEinfuegen_ItemClick(object sender, ItemClickEventArgs e)
