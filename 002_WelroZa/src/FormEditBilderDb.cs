@@ -243,7 +243,6 @@ namespace WelroZa
                         Bilder.GetData(hFound);
                         var ms = new System.IO.MemoryStream(Bilder.picBild);
                         var img = Image.FromStream(ms);
-                        ms.Close();
                         // The record index is stored as the item's Tag so that ItemCheckedChanged
                         // can load the matching record.
                         group.Items.Add(new GalleryItem(img, null, Bilder.szTitel, "", 0, 0,
@@ -276,7 +275,6 @@ namespace WelroZa
             _lAktIndex = Bilder.lIndex;
             var ms = new System.IO.MemoryStream(Bilder.picBild);
             picBild.Image = Image.FromStream(ms);
-            ms.Close();
             inpKategorie.Text = Bilder.szKategorie;
             inpTitel.Text = Bilder.szTitel;
         }
@@ -286,6 +284,7 @@ namespace WelroZa
             // The caller reads this field after the dialog closes. It is null if no picture was
             // shown.
             picSelectedBild = picBild.Image;
+            Bilder.CloseBilderFile(_hBilder);
             Close();
         }
 
