@@ -195,7 +195,7 @@ namespace WelroZa.kalender.Andere
             } // if
 
             // Shows the day labels again after a cover page row has hidden them.
-            labFTInfos.Visible = true;
+            labFTInfos.Visible = _bPfti;
             labTag.Visible = true;
             labWoche.Visible = true;
             labWochentag.Visible = true;
