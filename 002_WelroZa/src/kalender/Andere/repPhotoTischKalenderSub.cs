@@ -394,12 +394,12 @@ namespace WelroZa.kalender.Andere
                 // goes in row 1, days 2–8 in row 2, and days 30–31 in row 6.
                 for (int day = 1; day <= tageImMonat; day++)
                 {
-                    DateTime mydate = Convert.ToDateTime(string.Format("{0}.{1}.{2}", day, Convert.ToInt32(GetCurrentColumnValue("Monat")), year));
+                    DateTime mydate = new DateTime(year, mon, day);
                     int wTag = KalenderProcs.GetWochenTag(mydate);
                     tabMonat.Rows[rr].Cells[wTag].Text = day.ToString();
                     // Every day of a row writes the same week cell, so the last day written in
                     // that row is what shows.
-                    tabMonat.Rows[rr].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", day, mon, year))).ToString();
+                    tabMonat.Rows[rr].Cells[0].Text = KalenderProcs.GetKalenderWoche(mydate).ToString();
 
                     if (wTag == 6)
                     {
@@ -416,14 +416,14 @@ namespace WelroZa.kalender.Andere
                     {
                         isFtTag = KalenderProcs.IstDeFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
                         // Monday to Friday without a holiday counts in both anzFth and anzTage. A
-                        // full-day holiday counts only in anzFth, whatever its weekday. A half-day
+                        // full-day holiday from Monday to Friday counts only in anzFth. A half-day
                         // holiday counts in neither.
                         if (isFtTag == false && wTag < 6)
                         {
                             anzFth = anzFth + 1;
                             anzTage = anzTage + 1;
                         }
-                        else if (isFtTag == true && out_is_half_day == false)
+                        else if (isFtTag == true && out_is_half_day == false && wTag < 6)
                         {
                             anzFth = anzFth + 1;
                         }
@@ -440,27 +440,24 @@ namespace WelroZa.kalender.Andere
                         }
                     }
 
-                    // A day already found to be a holiday by an earlier country is not looked up
-                    // again for Austria or Switzerland. The counters and the text below then reuse
-                    // the name, half-day flag and info left by the earlier lookup.
+                    // Austria and Switzerland are looked up on their own, so their counters and
+                    // text below use only their own holidays. isFtTag stays set when any enabled
+                    // country reports a holiday.
                     if (this._bAtft)
                     {
-                        if (isFtTag == false)
-                        {
-                            isFtTag = KalenderProcs.IstAtFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
-                        }
+                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
 
-                        if (isFtTag == false && wTag < 6)
+                        if (isAtFtTag == false && wTag < 6)
                         {
                             anzFth2 = anzFth2 + 1;
                             anzTage2 = anzTage2 + 1;
                         }
-                        else if (isFtTag == true && out_is_half_day == false)
+                        else if (isAtFtTag == true && out_is_half_day == false && wTag < 6)
                         {
                             anzFth2 = anzFth2 + 1;
                         }
 
-                        if (isFtTag == true)
+                        if (isAtFtTag == true)
                         {
                             fttitel2 = fttitel2 + day + "." + info_de + " ";
                             if (out_is_half_day == false)
@@ -468,31 +465,29 @@ namespace WelroZa.kalender.Andere
                                 fttitel2 = fttitel2 + " (" + out_Info + ") ";
                             }
                         }
+                        isFtTag = isFtTag || isAtFtTag;
                     }
 
                     if (this._bChft)
                     {
-                        if (isFtTag == false)
-                        {
-                            isFtTag = KalenderProcs.IstChFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
-                        }
+                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
 
                         // This country is counted only from Monday to Friday, so a full-day
                         // holiday that falls on a weekend adds nothing to anzFth3.
                         if (wTag < 6)
                         {
-                            if (isFtTag == false && wTag < 6)
+                            if (isChFtTag == false && wTag < 6)
                             {
                                 anzFth3 = anzFth3 + 1;
                                 anzTage3 = anzTage3 + 1;
                             }
-                            else if (isFtTag == true && out_is_half_day == false)
+                            else if (isChFtTag == true && out_is_half_day == false)
                             {
                                 anzFth3 = anzFth3 + 1;
                             }
                         }
 
-                        if (isFtTag == true)
+                        if (isChFtTag == true)
                         {
                             fttitel3 = fttitel3 + day + "." + info_de + " ";
                             if (out_is_half_day == false)
@@ -500,6 +495,7 @@ namespace WelroZa.kalender.Andere
                                 fttitel3 = fttitel3 + " (" + out_Info + ") ";
                             }
                         }
+                        isFtTag = isFtTag || isChFtTag;
                     }
 
                     if (isFtTag == true)

@@ -291,9 +291,9 @@ namespace WelroZa.kalender.Andere
             labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), Monat - 1]} {jahr}";
             picPhoto.Image = photo;
 
-            // A null value cast to string is unequal to "", so null still reaches the null test
-            // and falls into the else branch.
-            if ((string)GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null)
+            // Null and DBNull convert to an empty string, so null, DBNull and empty all fall into
+            // the else branch.
+            if (Convert.ToString(GetCurrentColumnValue("BildTitel")) != "" && GetCurrentColumnValue("BildTitel") != null)
             {
                 labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                 // The rounded shape is 50 wider than the measured caption text and is then
@@ -316,12 +316,12 @@ namespace WelroZa.kalender.Andere
             //Wochentag ermitteln und Tag in entsprechendem Feld eintragen
             for (int i = 1; i <= tage; i++)
             {
-                DateTime datum = Convert.ToDateTime($"{i}.{Convert.ToInt32(GetCurrentColumnValue("Monat"))}.{jahr}");
+                DateTime datum = new DateTime(jahr, Monat, i);
                 int wochentagszahl = KalenderProcs.GetWochenTag(datum);
                 // The weekday number is the column index: column 0 holds the week number, 1 to 5
                 // Monday to Friday, 6 Saturday and 7 Sunday, matching the header cells.
                 tabMonat.Rows[iZeile].Cells[wochentagszahl].Text = i.ToString(CultureInfo.InvariantCulture);
-                tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{i}.{Monat}.{jahr}")).ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(datum).ToString(CultureInfo.InvariantCulture);
                 if (wochentagszahl == 6)
                 {
                     tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
@@ -339,14 +339,14 @@ namespace WelroZa.kalender.Andere
                     bIstFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
 
                     // The first counter takes every Monday to Friday day that is not a holiday,
-                    // plus every holiday whose bFt is false, on any weekday. The second counter
+                    // plus every Monday to Friday holiday whose bFt is false. The second counter
                     // takes only the non-holiday Monday to Friday days.
                     if (bIstFeiertag == false && wochentagszahl < 6)
                     {
                         iSamstage++;
                         iSamstageFt++;
                     }
-                    else if (bIstFeiertag && !bFt)
+                    else if (bIstFeiertag && !bFt && wochentagszahl < 6)
                     {
                         iSamstage++;
                     }
@@ -364,27 +364,23 @@ namespace WelroZa.kalender.Andere
                     }
                 }
 
-                // When the DE check already marked the day, the AT lookup is skipped and
-                // szFtNamen, bFt and szFtNamenPH still hold the DE result, so the AT counters and
-                // notes reuse that holiday.
+                // AT and CH are looked up on their own, so their counters and notes use only their
+                // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
                 if (_bAtft)
                 {
-                    if (!bIstFeiertag)
-                    {
-                        bIstFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
-                    }
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
 
-                    if (bIstFeiertag == false && wochentagszahl < 6)
+                    if (bIstAtFeiertag == false && wochentagszahl < 6)
                     {
                         iSonnatge++;
                         iSonntageFt++;
                     }
-                    else if (bIstFeiertag && !bFt)
+                    else if (bIstAtFeiertag && !bFt && wochentagszahl < 6)
                     {
                         iSonnatge++;
                     }
 
-                    if (bIstFeiertag)
+                    if (bIstAtFeiertag)
                     {
                         szFtNamenAtHinweis = $"{szFtNamenAtHinweis}{i}.{szFtNamen} ";
 
@@ -393,32 +389,28 @@ namespace WelroZa.kalender.Andere
                             szFtNamenAtHinweis = szFtNamenAtHinweis + " (" + szFtNamenPH + ") ";
                         }
                     }
+                    bIstFeiertag = bIstFeiertag || bIstAtFeiertag;
                 }
 
                 if (_bChft)
                 {
-                    // As with AT, the CH lookup only runs when no earlier check marked the day, so
-                    // an earlier result carries over into the CH counters and notes.
-                    if (!bIstFeiertag)
-                    {
-                        bIstFeiertag = KalenderProcs.IstChFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
-                    }
-                    // Unlike the DE and AT blocks, both CH counters are limited to Monday to
-                    // Friday, so a weekend holiday never counts here.
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
+                    // Both CH counters are limited to Monday to Friday, so a weekend holiday never
+                    // counts here.
                     if (wochentagszahl < 6)
                     {
-                        if (bIstFeiertag == false && wochentagszahl < 6)
+                        if (bIstChFeiertag == false && wochentagszahl < 6)
                         {
                             iSamstageChFt++;
                             iSamstageFtChFt++;
                         }
-                        else if (bIstFeiertag && !bFt)
+                        else if (bIstChFeiertag && !bFt)
                         {
                             iSamstageChFt++;
                         }
                     }
 
-                    if (bIstFeiertag)
+                    if (bIstChFeiertag)
                     {
                         szFtNamenChHinweis = $"{szFtNamenChHinweis}{i}.{szFtNamen} ";
 
@@ -427,6 +419,7 @@ namespace WelroZa.kalender.Andere
                             szFtNamenChHinweis = szFtNamenChHinweis + " (" + szFtNamenPH + ") ";
                         }
                     }
+                    bIstFeiertag = bIstFeiertag || bIstChFeiertag;
                 }
 
                 if (bIstFeiertag)

@@ -297,14 +297,13 @@ namespace WelroZa.kalender.Planer
                     bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
                     // Example: 22 Monday–Friday days, one of them a holiday. If bCanIgnore is
                     // true, both counters end at 21. If it is false, the first ends at 22 and the
-                    // second at 21. A non-ignorable holiday on a weekend still adds to the first
-                    // counter.
+                    // second at 21. A holiday on a weekend adds to neither counter.
                     if (bIstFeiertag == false && iWochentag < 6)
                     {
                         iCountAtftDeTage++;
                         iCountAtftDeFeiertage++;
                     }
-                    else if (bIstFeiertag && bCanIgnore == false)
+                    else if (bIstFeiertag && bCanIgnore == false && iWochentag < 6)
                     {
                         iCountAtftDeTage++;
                     }
@@ -320,23 +319,22 @@ namespace WelroZa.kalender.Planer
                     }
                 }
 
-                // AT is checked only when DE found no holiday for the day, and CH only when
-                // neither did. A day flagged by DE therefore adds nothing to the AT or CH counters
-                // and is listed only under DE.
-                if (_bAtft && bIstFeiertag == false)
+                // AT and CH are checked on their own, so their counters and lists use only their
+                // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
+                if (_bAtft)
                 {
-                    bIstFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
-                    if (bIstFeiertag == false && iWochentag < 6)
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
+                    if (bIstAtFeiertag == false && iWochentag < 6)
                     {
                         iCountAtftAtTage++;
                         iCountAtftAtFeiertage++;
                     }
-                    else if (bIstFeiertag && bCanIgnore == false)
+                    else if (bIstAtFeiertag && bCanIgnore == false && iWochentag < 6)
                     {
                         iCountAtftAtTage++;
                     }
 
-                    if (bIstFeiertag)
+                    if (bIstAtFeiertag)
                     {
                         szFeiertaegeAT = $"{szFeiertaegeAT}{iTag}.{szFeiertag} ";
 
@@ -345,28 +343,29 @@ namespace WelroZa.kalender.Planer
                             szFeiertaegeAT = $"{szFeiertaegeAT} ({szFeiertagsInfo}) ";
                         }
                     }
+                    bIstFeiertag = bIstFeiertag || bIstAtFeiertag;
                 }
 
                 // CH Feiertag
-                if (_bChft && bIstFeiertag == false)
+                if (_bChft)
                 {
-                    bIstFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
-                    // Unlike DE and AT, this outer weekday check means a CH holiday on Saturday or
-                    // Sunday never changes either counter, even when bCanIgnore is false.
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
+                    // This outer weekday check means a CH holiday on Saturday or Sunday never
+                    // changes either counter, even when bCanIgnore is false.
                     if (iWochentag < 6)
                     {
-                        if (bIstFeiertag == false && iWochentag < 6)
+                        if (bIstChFeiertag == false && iWochentag < 6)
                         {
                             iCountAtftChTage++;
                             iCountAtftChFeiertage++;
                         }
-                        else if (bIstFeiertag && bCanIgnore == false)
+                        else if (bIstChFeiertag && bCanIgnore == false)
                         {
                             iCountAtftChTage++;
                         }
                     }
 
-                    if (bIstFeiertag)
+                    if (bIstChFeiertag)
                     {
                         szFeiertaegeCH = $"{szFeiertaegeCH}{iTag}.{szFeiertag} ";
 
@@ -375,6 +374,7 @@ namespace WelroZa.kalender.Planer
                             szFeiertaegeCH = $"{szFeiertaegeCH} ({szFeiertagsInfo}) ";
                         }
                     }
+                    bIstFeiertag = bIstFeiertag || bIstChFeiertag;
                 }
 
                 #region Feiertage -> Bezeichnungen und Farben
