@@ -303,10 +303,9 @@ namespace WelroZa.kalender.A3
 
                 // Alle Tage des Monates durchlaufen
                 for (int iTag = 1; iTag <= iTagAnzahl; iTag++) {
-                    // The date is built as "day.month.year" text and parsed with the current
-                    // culture, so this assumes a culture that reads dot-separated dates in that
-                    // order.
-                    DateTime oDatCheck = Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}");
+                    // The date is built from its numeric parts, so the current culture does not
+                    // affect it.
+                    DateTime oDatCheck = new DateTime(iJahr, iMonat, iTag);
                     // The column layout requires 1 = Monday through 7 = Sunday, because cell 0
                     // holds the week number and cells 6 and 7 carry the SaStyle and SoStyle cells.
                     int iWochenTag     = KalenderProcs.GetWochenTag(oDatCheck);
@@ -315,7 +314,7 @@ namespace WelroZa.kalender.A3
                     tabMonat.Rows[iZeile].Cells[iWochenTag].Text = iTag.ToString(CultureInfo.InvariantCulture);
                     // This is rewritten for every day in the row, so the week number shown is the
                     // one computed for the row's last filled day.
-                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}")).ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(oDatCheck).ToString(CultureInfo.InvariantCulture);
 
                     // Feiertag Prüfung
                     bool bIsFt = false;
@@ -341,13 +340,12 @@ namespace WelroZa.kalender.A3
                         bIsFt = KalenderProcs.IstDeFeiertag(oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
 
                         // WT counts Monday to Friday days that are not holidays. WE counts those
-                        // too, plus every holiday returned with bGetEvCo false, on any day of the
-                        // week.
+                        // too, plus every Monday to Friday holiday returned with bGetEvCo false.
                         if (!bIsFt && iWochenTag < 6) {
                             iFtWE++;
                             iFtWT++;
                         }
-                        else if (bIsFt && bGetEvCo == false) {
+                        else if (bIsFt && bGetEvCo == false && iWochenTag < 6) {
                             iFtWE++;
                         }
 
@@ -360,17 +358,16 @@ namespace WelroZa.kalender.A3
                     }
 
                     if (_bAtft) {
-                        // AT is only queried when no earlier check matched. Otherwise the out
-                        // values from the DE check are reused and appended to szATInfo.
-                        if (bIsFt == false) {
-                            bIsFt = KalenderProcs.IstAtFeiertag(oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
-                        }
+                        // AT is queried on its own, so only AT holidays are counted and appended
+                        // to szATInfo. A DE match is merged back in after this block.
+                        bool bIsFtVorher = bIsFt;
+                        bIsFt = KalenderProcs.IstAtFeiertag(oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
 
                         if (!bIsFt && iWochenTag < 6) {
                             iAtWE++;
                             iAtWT++;
                         }
-                        else if (bIsFt && bGetEvCo == false) {
+                        else if (bIsFt && bGetEvCo == false && iWochenTag < 6) {
                             iAtWE++;
                         }
 
@@ -380,17 +377,17 @@ namespace WelroZa.kalender.A3
                                 szATInfo += $" ({szLocalInf}) ";
                             }
                         }
+                        bIsFt = bIsFt || bIsFtVorher;
                     }
 
                     if (_bChft) {
-                        if (bIsFt == false) {
-                            // Same carry-over as AT: a day already matched by DE or AT keeps that
-                            // result and its out values.
-                            bIsFt = KalenderProcs.IstChFeiertag(
-                                oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
-                        }
+                        // Queried on its own as AT is; a DE or AT match is merged back in after
+                        // this block.
+                        bool bIsFtVorher = bIsFt;
+                        bIsFt = KalenderProcs.IstChFeiertag(
+                            oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
 
-                        // Unlike DE and AT, only Monday to Friday feed the CH counters, so CH
+                        // As for DE and AT, only Monday to Friday feed the CH counters, so CH
                         // holidays at weekends never raise iChWE.
                         if (iWochenTag < 6) {
                             if (!bIsFt && iWochenTag < 6) {
@@ -408,6 +405,7 @@ namespace WelroZa.kalender.A3
                                 szChInfo += $" ({szLocalInf}) ";
                             }
                         }
+                        bIsFt = bIsFt || bIsFtVorher;
                     }
 
                     // Font-Einstellung für Sa + So + alle F+AT

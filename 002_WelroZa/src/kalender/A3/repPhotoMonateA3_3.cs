@@ -371,9 +371,8 @@ namespace WelroZa.kalender.A3
                 }
                 for (int i = 1; i <= iAnzahlTage; i++)
                 {
-                    // Convert.ToDateTime parses with the current culture. This day.month.year text
-                    // relies on a culture that reads it in that order.
-                    DateTime dt = Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr));
+                    // Built from year, month and day, so the current culture does not matter.
+                    DateTime dt = new DateTime(iJahr, iMonat, i);
                     int iTag = KalenderProcs.GetWochenTag(dt);
 
                     // Column 0 holds the week number and columns 1 to 7 run Monday to Sunday, as
@@ -383,7 +382,7 @@ namespace WelroZa.kalender.A3
 
                     // Every day of a row rewrites this cell, so the value from the row's last day
                     // in this month is the one that stays.
-                    tabMonat.Rows[cZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", i, iMonat, iJahr))).ToString();
+                    tabMonat.Rows[cZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString();
 
                     bool bFeiertag = false;
                     if (iTag == 6)
@@ -402,8 +401,8 @@ namespace WelroZa.kalender.A3
                     {
                         bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
                         // iEintraegeMoFreDeft counts unmarked Monday-to-Friday days.
-                        // iEintraegeDeft counts those plus every marked day whose bIstWerktag is
-                        // false, weekends included. Example: 22 weekdays, one of them marked with
+                        // iEintraegeDeft counts those plus every marked Monday-to-Friday day whose
+                        // bIstWerktag is false. Example: 22 weekdays, one of them marked with
                         // bIstWerktag false, give 21 and 22.
                         if (!bFeiertag && (iTag < 6))
                         {
@@ -411,7 +410,7 @@ namespace WelroZa.kalender.A3
                             iEintraegeDeft++;
                             iEintraegeMoFreDeft++;
                         }
-                        else if (bFeiertag && !bIstWerktag)
+                        else if (bFeiertag && !bIstWerktag && (iTag < 6))
                         {
                             iEintraegeDeft++;
                         }
@@ -433,13 +432,11 @@ namespace WelroZa.kalender.A3
                     // Feiertage abfragen
                     if (_bAtft)
                     {
-                        // Once an earlier set has marked the day, this lookup is skipped. The
-                        // description, workday flag and region from that earlier lookup are then
-                        // reused, both for the counts and for this set's info text.
-                        if (!bFeiertag)
-                        {
-                            bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
-                        }
+                        // This set is looked up on its own, so only its own holidays enter the
+                        // counts and this set's info text. A mark from an earlier set is merged
+                        // back in after this block.
+                        bool bFeiertagVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
 
                         if (!bFeiertag && (iTag < 6))
                         {
@@ -447,7 +444,7 @@ namespace WelroZa.kalender.A3
                             iEintraegeAtft++;
                             iEintraegeMoFreAtft++;
                         }
-                        else if (bFeiertag && !bIstWerktag)
+                        else if (bFeiertag && !bIstWerktag && (iTag < 6))
                         {
                             iEintraegeAtft++;
                         }
@@ -460,17 +457,16 @@ namespace WelroZa.kalender.A3
                                 szAtInfos += " (" + szLand + ") ";
                             }
                         }
+                        bFeiertag = bFeiertag || bFeiertagVorher;
 
                     }
 
                     if (_bChft)
                     {
-                        if (!bFeiertag)
-                        {
-                            bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
-                        }
+                        bool bFeiertagVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
 
-                        // Unlike the two blocks above, only Monday to Friday is counted here, so a
+                        // As in the two blocks above, only Monday to Friday is counted here, so a
                         // marked Saturday or Sunday adds to neither CH counter.
                         if (iTag < 6)
                         {
@@ -494,6 +490,7 @@ namespace WelroZa.kalender.A3
                                 szChInfos += " (" + szLand + ") ";
                             }
                         }
+                        bFeiertag = bFeiertag || bFeiertagVorher;
 
                     }
 

@@ -479,13 +479,12 @@ namespace WelroZa.kalender.A3
                     #region atFett
                     if (_bAtft)
                     {
-                        // A day already found by an earlier lookup is not checked again. The text
-                        // from that earlier lookup is still appended to this list.
-                        if (!bDefeiertag)
-                        {
-                            //ist es feiertag?
-                            bDefeiertag = KalenderProcs.IstAtFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
-                        }
+                        // Every day is checked on its own here, so only this country's holidays
+                        // enter this list. A day found by an earlier lookup is merged back in
+                        // after this block for the cell marking.
+                        bool bVorher = bDefeiertag;
+                        //ist es feiertag?
+                        bDefeiertag = KalenderProcs.IstAtFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
 
                         if (bDefeiertag)
                         {
@@ -496,17 +495,16 @@ namespace WelroZa.kalender.A3
                                 szTextBefore = szTextBefore + " (" + szWeAfter + ") ";
                             }
                         }
+                        bDefeiertag = bDefeiertag || bVorher;
                     }
                     #endregion
 
                     #region chFett
                     if (_bChft)
                     {
-                        if (!bDefeiertag)
-                        {
-                            //ist es feiertag?
-                            bDefeiertag = KalenderProcs.IstChFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
-                        }
+                        bool bVorher = bDefeiertag;
+                        //ist es feiertag?
+                        bDefeiertag = KalenderProcs.IstChFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
 
                         if (bDefeiertag)
                         {
@@ -517,6 +515,7 @@ namespace WelroZa.kalender.A3
                                 szCh = szCh + " (" + szWeAfter + ") ";
                             }
                         }
+                        bDefeiertag = bDefeiertag || bVorher;
                     }
                     #endregion
 

@@ -413,15 +413,15 @@ namespace WelroZa.kalender.A3
                     {
                         bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
                         // iAnzPi counts working days, including holidays that are not free days. A
-                        // holiday that is not a free day counts even on a weekend. iAnzPiG counts
-                        // only Monday to Friday days with no holiday at all.
+                        // holiday that is not a free day counts only on Monday to Friday. iAnzPiG
+                        // counts only Monday to Friday days with no holiday at all.
                         if (!bFeiertag && iDayWeek < 6)
                         {
                             // workingday
                             iAnzPi++;
                             iAnzPiG++;
                         }
-                        else if (bFeiertag && !bFreeDay)
+                        else if (bFeiertag && !bFreeDay && iDayWeek < 6)
                         {
                             // workingday
                             iAnzPi++;
@@ -441,21 +441,18 @@ namespace WelroZa.kalender.A3
                     }
                     if (_bAtft)
                     {
-                        // This lookup runs only when no earlier selected country has marked the
-                        // day. Otherwise szFtDatum, bFreeDay and szFtTitel still hold the earlier
-                        // country's result, so that holiday is counted and listed for this country
-                        // too.
-                        if (bFeiertag == false)
-                        {
-                            bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
-                        }
+                        // This lookup runs on its own, so only this country's holidays are counted
+                        // and listed for it. A mark from an earlier selected country is merged
+                        // back in after this block.
+                        bool bFeiertagVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
                         if (!bFeiertag && iDayWeek < 6)
                         {
                             // workingday
                             iAnzAt++;
                             iAnzAtG++;
                         }
-                        else if (bFeiertag && !bFreeDay)
+                        else if (bFeiertag && !bFreeDay && iDayWeek < 6)
                         {
                             // workingday
                             iAnzAt++;
@@ -469,16 +466,15 @@ namespace WelroZa.kalender.A3
                                 szAtTitel = szAtTitel + " (" + szFtTitel + ") ";
                             }
                         }
+                        bFeiertag = bFeiertag || bFeiertagVorher;
                     }
                     if (_bChft)
                     {
-                        // Same short-circuit as above: a day already marked by an earlier selected
-                        // country skips this lookup and reuses that country's outputs.
-                        if (bFeiertag == false)
-                        {
-                            bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
-                        }
-                        // Unlike the other two countries, this count only looks at Monday to
+                        // Looked up on its own as above; an earlier mark is merged back in after
+                        // this block.
+                        bool bFeiertagVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
+                        // Like the other two countries, this count only looks at Monday to
                         // Friday, so a holiday that is not a free day adds nothing when it falls
                         // on a weekend.
                         if (iDayWeek < 6)
@@ -503,6 +499,7 @@ namespace WelroZa.kalender.A3
                                 szChTitel = szChTitel + " (" + szFtTitel + ") ";
                             }
                         }
+                        bFeiertag = bFeiertag || bFeiertagVorher;
                     }
                     if (bFeiertag == true)
                     {
