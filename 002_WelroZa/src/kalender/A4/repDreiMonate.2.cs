@@ -193,10 +193,9 @@ namespace WelroZa.kalender.A4
 
 			for (iTag = 1; iTag <= iAnzahl; iTag++)
 			{
-				// Convert.ToDateTime parses with the current culture, so this "day.month.year"
-				// string gives the intended date only where that culture reads dots in that order.
-				// Example: day 3, month 12, year 2023 becomes "3.12.2023".
-				dAktDatum = Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, iMonat, iJahr));
+				// The date is built from year, month and day. Example: day 3, month 12, year 2023
+				// gives 3 December 2023.
+				dAktDatum = new DateTime(iJahr, iMonat, iTag);
 				int iWT = KalenderProcs.GetWochenTag(dAktDatum);
 
 				// Columns 1 to 7 follow GetWochenTag. The code treats 1 to 5 as working days, 6 as
@@ -204,7 +203,7 @@ namespace WelroZa.kalender.A4
 				this.tabMonat1.Rows[t].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
 				// The week number is written again for every day of the row, so the last day
 				// placed in that row sets it.
-				this.tabMonat1.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, iMonat, iJahr))).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat1.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
 
 				// Sa.
 				if (iWT == 6)
@@ -226,14 +225,14 @@ namespace WelroZa.kalender.A4
 				{
 					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
-					// A weekday that is not a holiday adds to both totals. A holiday whose
-					// regional flag is false adds only to the first total.
+					// A weekday that is not a holiday adds to both totals. A weekday holiday
+					// whose regional flag is false adds only to the first total.
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 						iWerktageDeFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 					}
@@ -241,40 +240,38 @@ namespace WelroZa.kalender.A4
 
 				if (this._bAtft)
 				{
-					// Once an earlier country reports a holiday, later countries are not queried.
-					// Their counters then reuse that result and its regional flag.
-					if (!bIstFeiertag)
-					{
-						bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
-					}
+					// Each country is queried on its own for its own counters. bIstFeiertag
+					// stays set when any enabled country reports a holiday.
+					bool bVorFeiertag = bIstFeiertag;
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 						iWerktageAtFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 					}
+					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
 
 				if (this._bChft)
 				{
-					if (!bIstFeiertag)
-					{
-						bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
-					}
+					bool bVorFeiertag = bIstFeiertag;
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageChFT++;
 						iWerktageChFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageChFT++;
 					}
+					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
 
 				if (bIstFeiertag)
@@ -327,11 +324,11 @@ namespace WelroZa.kalender.A4
 
 			for (iTag = 1; iTag <= iAnzahl; iTag++)
 			{
-				dAktDatum = Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, Convert.ToInt32(GetCurrentColumnValue("Monat")), Convert.ToInt32(GetCurrentColumnValue("Jahr"))));
+				dAktDatum = new DateTime(Convert.ToInt32(GetCurrentColumnValue("Jahr")), Convert.ToInt32(GetCurrentColumnValue("Monat")), iTag);
 				int iWT = KalenderProcs.GetWochenTag(dAktDatum);
 
 				this.tabMonat2.Rows[t].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
-				this.tabMonat2.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, Convert.ToInt32(GetCurrentColumnValue("Monat")), Convert.ToInt32(GetCurrentColumnValue("Jahr"))))).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat2.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
 
 				// Sa.
 				if (iWT == 6)
@@ -351,7 +348,7 @@ namespace WelroZa.kalender.A4
 
 				if (this._bDeft)
 				{
-					// A later country is only queried when no earlier one reported a holiday.
+					// Each country is queried on its own for its own counters and notes.
 					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
@@ -359,7 +356,7 @@ namespace WelroZa.kalender.A4
 						iWochentageDeFT++;
 						iWerktageDeFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 					}
@@ -380,17 +377,15 @@ namespace WelroZa.kalender.A4
 
 				if (this._bAtft)
 				{
-					if (!bIstFeiertag)
-					{
-						bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
-					}
+					bool bVorFeiertag = bIstFeiertag;
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 						iWerktageAtFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 					}
@@ -404,14 +399,13 @@ namespace WelroZa.kalender.A4
 							FTInfo = FTInfo + " (" + szLand + ") ";
 						}
 					}
+					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
 
 				if (this._bChft)
 				{
-					if (!bIstFeiertag)
-					{
-						bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
-					}
+					bool bVorFeiertag = bIstFeiertag;
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					// For this country only Monday to Friday are counted in the current month.
 					if (iWT < 6)
@@ -436,6 +430,7 @@ namespace WelroZa.kalender.A4
 							CHInfo = CHInfo + " (" + szLand + ") ";
 						}
 					}
+					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
 
 				if (bIstFeiertag)
@@ -505,11 +500,11 @@ namespace WelroZa.kalender.A4
 
 			for (iTag = 1; iTag <= iAnzahl; iTag++)
 			{
-				dAktDatum = Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, iFolgeMonat, iFolgeJahr));
+				dAktDatum = new DateTime(iFolgeJahr, iFolgeMonat, iTag);
 				int iWT = KalenderProcs.GetWochenTag(dAktDatum);
 
 				this.tabMonat3.Rows[t].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
-				this.tabMonat3.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime(string.Format("{0}.{1}.{2}", iTag, iFolgeMonat, iFolgeJahr))).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat3.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
 
 				// Sa.
 				if (iWT == 6)
@@ -536,7 +531,7 @@ namespace WelroZa.kalender.A4
 						iWochentageDeFT++;
 						iWerktageDeFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 					}
@@ -544,38 +539,36 @@ namespace WelroZa.kalender.A4
 
 				if (this._bAtft)
 				{
-					if (!bIstFeiertag)
-					{
-						bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
-					}
+					bool bVorFeiertag = bIstFeiertag;
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 						iWerktageAtFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 					}
+					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
 
 				if (this._bChft)
 				{
-					if (!bIstFeiertag)
-					{
-						bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
-					}
+					bool bVorFeiertag = bIstFeiertag;
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageChFT++;
 						iWerktageChFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag)
+					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
 					{
 						iWochentageChFT++;
 					}
+					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
 
 				if (bIstFeiertag)
@@ -583,6 +576,7 @@ namespace WelroZa.kalender.A4
 					this.tabMonat3.Rows[t].Cells[iWT].ForeColor = this._cColorFt;
 					this.tabMonat3.Rows[t].Cells[iWT].StylePriority.UseFont = false;
 					this.tabMonat3.Rows[t].Cells[iWT].BackColor = Color.Silver;
+					this.tabMonat3.Rows[t].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
 				}
 
 				if (this._bPft && Events.IsCustomFeiertag(this._szEventGruppe, iTag, iFolgeMonat))

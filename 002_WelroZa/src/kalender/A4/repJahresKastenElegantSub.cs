@@ -195,6 +195,7 @@ namespace WelroZa.kalender.A4 {
 
             // Fonts are rebuilt for every month from the chosen font names at fixed point sizes.
             MonatStyle.Font = new Font(_szFontMonat, 12, FontStyle.Bold);
+            labMonat.StylePriority.UseFont = true;
             TableHeader.Font = new Font(_szFontTagenamen, 7, FontStyle.Bold);
             TageStyle.Font = new Font(_szFontKalendertage, 10, FontStyle.Bold);
             WochenStyle.Font = new Font(_szFontWoche, 9, FontStyle.Bold | FontStyle.Italic);
@@ -211,6 +212,7 @@ namespace WelroZa.kalender.A4 {
                     }
                     else {
                         if (c == 0) {
+                            tabMonat.Rows[r].Cells[c].StylePriority.UseFont = true;
                             tabMonat.Rows[r].Cells[c].ForeColor = _cColorWoche;
                             tabMonat.Rows[r].Cells[c].BackColor = Color.Transparent;
                         }
@@ -258,20 +260,19 @@ namespace WelroZa.kalender.A4 {
                     tabMonat.Rows[iRow].Cells[7].StylePriority.UseFont = true;
                     tabMonat.Rows[iRow].Cells[7].BackColor = Color.Silver;
                 }
-                // bF is shared by all three countries: once a German holiday is found, the
-                // Austrian and Swiss lookups are skipped and reuse the German name, place and
-                // b2007Ft flag, so the same entry can appear in the DE, AT and CH lists.
+                // Each country does its own lookup for its own counts and list; bF stays set
+                // when any of them found a holiday.
                 bool bF = false;
                 if (_bDeft) {
                     bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
                     // iArbeitstage2007 counts only weekdays that are no holiday. iArbeitstage also
-                    // counts holidays reported with b2007Ft false, which are listed with their
-                    // place in parentheses.
+                    // counts weekday holidays reported with b2007Ft false, which are listed with
+                    // their place in parentheses.
                     if (!bF && iWt < 6) {
                         iArbeitstage++;
                         iArbeitstage2007++;
                     }
-                    else if (bF && !b2007Ft) {
+                    else if (bF && !b2007Ft && iWt < 6) {
                         iArbeitstage++;
                     }
                     if (bF)
@@ -290,16 +291,14 @@ namespace WelroZa.kalender.A4 {
                 }
                 if (_bAtft)
                 {
-                    if (!bF)
-                    {
-                        bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
-                    }
+                    var bVorFeiertag = bF;
+                    bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
                     if (!bF && iWt < 6)
                     {
                         iArbeitstageAt++;
                         iArbeitstage2007At++;
                     }
-                    else if (bF && !b2007Ft)
+                    else if (bF && !b2007Ft && iWt < 6)
                     {
                         iArbeitstageAt++;
                     }
@@ -313,15 +312,14 @@ namespace WelroZa.kalender.A4 {
                         }
 
                     }
+                    bF = bF || bVorFeiertag;
                 }
                 if (_bChft)
                 {
-                    if (!bF)
-                    {
-                        bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
-                    }
+                    var bVorFeiertag = bF;
+                    bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
             
-                    // Swiss days are counted only Monday to Friday, unlike the German and Austrian
+                    // Swiss days are counted only Monday to Friday, like the German and Austrian
                     // counts.
                     if (iWt < 6)
                     {
@@ -346,6 +344,7 @@ namespace WelroZa.kalender.A4 {
                         }
             
                     }
+                    bF = bF || bVorFeiertag;
                 }
                 // This runs after the weekend shading, so a holiday on a Saturday or Sunday gets
                 // Silver and the holiday colour and font. UseFont false makes the cell's own Font
