@@ -142,4 +142,37 @@ public class BilderDialogeTests
 			Assert.Equal(new[] { "" }, pfade);
 		}
 	}
+
+	[Fact]
+	public void ImageZoomBleibtOffenWennDerAnwenderDasAbbrechenEinerAenderungVerneint()
+	{
+		// Bild geändert, "Abbrechen", die Rückfrage mit Nein beantworten: der Dialog bleibt offen.
+		bool bOffenNachNein = false;
+		ImDialog<FormImageZoom>(frm =>
+		{
+			Feld<PictureEdit>(frm, "PictureVorschau").Image = Bild(Color.Lime);
+			// Die Rückfrage ist ein MessageBox-Fenster; Nein ist sein zweiter Knopf.
+			EventHandler nein = null;
+			nein = (s, e) =>
+			{
+				Form frage = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Visible);
+				if (frage == null) return;
+				Application.Idle -= nein;
+				Alle(frage).OfType<Button>().ElementAt(1).PerformClick();
+			};
+			Application.Idle += nein;
+			Klick(frm, "Abbrechen");
+			ImDialog<FormImageZoom>(offen =>
+			{
+				bOffenNachNein = true;
+				offen.Close();
+			});
+		});
+		using (var frm = new FormImageZoom(Bild(Color.Red)))
+		{
+			frm.ShowDialog();
+			Assert.True(bOffenNachNein);
+			Assert.Equal(DialogResult.Cancel, frm.dialogResult);
+		}
+	}
 }

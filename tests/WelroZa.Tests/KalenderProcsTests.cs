@@ -13,6 +13,9 @@ namespace WelroZa.Tests
             Assert.Equal(53, KalenderProcs.GetKalenderWoche(new DateTime(2020, 12, 31)));
             Assert.Equal(new DateTime(2024, 12, 30), KalenderProcs.GetErsterTaginWoche(1, 2025));
             Assert.Equal(53, KalenderProcs.GetJahresWochen(2020));
+            // 2024 und 2025 haben 52 Wochen: ihre letzten Tage gehören schon zur KW 1 des Folgejahres.
+            Assert.Equal(52, KalenderProcs.GetJahresWochen(2024));
+            Assert.Equal(52, KalenderProcs.GetJahresWochen(2025));
         }
 
         [Fact]
@@ -43,6 +46,13 @@ namespace WelroZa.Tests
             Assert.True(KalenderProcs.IstChFeiertag(new DateTime(2025, 8, 1), out _, out _, out _, false));
             Assert.False(KalenderProcs.IstDeFeiertag(new DateTime(2025, 8, 1), out string keiner, out _, out _, false));
             Assert.Equal("", keiner);
+
+            // Allerheiligen ist im Saarland gesetzlich, nicht in Sachsen; der 8. Dezember heißt in
+            // der Schweiz wie in Österreich Maria Empfängnis.
+            KalenderProcs.IstDeFeiertag(new DateTime(2025, 11, 1), out _, out _, out string laender, false);
+            Assert.Equal("BW, BY, NW, RP, SL", laender);
+            KalenderProcs.IstChFeiertag(new DateTime(2025, 12, 8), out string empfaengnis, out _, out _, false);
+            Assert.Equal("Maria Empfängnis", empfaengnis);
         }
 
         [Fact]

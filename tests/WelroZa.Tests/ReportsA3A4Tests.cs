@@ -11,7 +11,7 @@ using WelroZa.kalender.A4;
 using Xunit;
 
 /// <summary>
-/// The A3/A4 reports of issue 10, built from the main window as the user builds them (type, year,
+/// The A3/A4 reports, built from the main window as the user builds them (type, year,
 /// pictures, "Erstellen"); the built report is then printed once more while its day grids are
 /// read after the report's own handlers have run.
 /// </summary>
@@ -142,6 +142,42 @@ public class ReportsA3A4Tests
 					Assert.Equal(LaenderInfos.tageKurz[iWt - 1], seiten[m][iTag - 1].Wt);
 					Assert.Equal(iWt == 1, seiten[m][iTag - 1].Kw.StartsWith("KW "));
 				}
+			}
+		}
+	}
+
+	[Fact]
+	public void OesterreichZaehltUndNenntNurSeineEigenenFeiertage()
+	{
+		using (FormMain frm = Hauptfenster.Starte())
+		{
+			// Foto Kalender DIN A4, Spezial-Design, Rund, Design 3 and Kasten, each with German and Austrian holidays.
+			foreach (int iKalender in new[] { 3, 31, 62, 65, 73 })
+			{
+				Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = iKalender - 1;
+				Hauptfenster.Steuerelement<SpinEdit>(frm, "spinJahr").Value = Jahr;
+				frm.FeiertageDeutschlandChecked = true;
+				frm.FeiertageOesterreichChecked = true;
+				frm.FeiertageSchweizChecked = false;
+				frm.FeitagsInfoChecked = true;
+				Image[] tabBilder = Hauptfenster.Feld<Image[]>(Hauptfenster.Kalender(frm), "_tabBilder");
+				for (int i = 0; tabBilder != null && i < tabBilder.Length; i++)
+					tabBilder[i] = Foto;
+				Hauptfenster.Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
+				XtraReport rep = Hauptfenster.Feld<XtraReport>(Hauptfenster.Kalender(frm), "_report");
+				string Text(int iSeite, string szName) => rep.Pages[iSeite].Bricks.Single(b => b.Name == szName && b.Text != null).Text;
+
+				// October 2026: 22 weekdays; 3 October (German) and the regional Reformationstag
+				// fall on Saturdays, 26 October (Austrian) on a Monday.
+				string szOktober = Text(10, "labFTInfos");
+				string szAt = szOktober.Substring(szOktober.IndexOf("AT :"));
+				Assert.Contains("26.National Feiertag", szAt);
+				Assert.DoesNotContain("Deutschen Einheit", szAt);
+				Assert.DoesNotContain("Reformationstag", szAt);
+				Assert.Equal("Arbeitstage: DE 22  AT 21 ", Text(10, "labArbeitstage"));
+				// November: Buß- und Bettag (German, regional) and Martin (Austrian, regional) on
+				// Wednesdays, Allerheiligen on a Sunday: 21 weekdays, 20 without a holiday, in both.
+				Assert.Equal("21 (20) Arbeitstage", Text(11, "labArbeitstage"));
 			}
 		}
 	}

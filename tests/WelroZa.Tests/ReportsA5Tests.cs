@@ -142,4 +142,31 @@ public class ReportsA5Tests
 			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), TagUnter(seite, "1", "Do").ForeColor);
 		}
 	}
+
+	[Fact]
+	public void TischkalenderA5UndA6ZaehlenUndNennenJedesLandFuerSich()
+	{
+		using (FormMain frm = Hauptfenster.Starte())
+		{
+			// Oktober 2026 hat 22 Werktage. Der Tag der Deutschen Einheit (nur DE) und der Reformationstag
+			// (DE, nur in einigen Ländern) fallen auf Samstage, der Nationalfeiertag (nur AT) auf Montag, den 26.
+			foreach (int iTyp in new[] { 24, 25, 32, 34, 35, 48, 63, 66, 69, 72, 75, 81 })
+			{
+				Hauptfenster.Steuerelement<ComboBoxEdit>(frm, "cmbKalender").SelectedIndex = iTyp - 1;
+				frm.JahrValue = Jahr;
+				frm.FeiertageDeutschlandChecked = true;
+				frm.FeiertageOesterreichChecked = true;
+				frm.FeiertageSchweizChecked = true;
+				frm.FeitagsInfoChecked = true;
+				Hauptfenster.Steuerelement<SimpleButton>(frm, "btnErstellen").PerformClick();
+				XtraReport rep = Hauptfenster.Feld<XtraReport>(Hauptfenster.Kalender(frm), "_report");
+
+				// Der Mix-Tischkalender (Typ 25) druckt zwei Monate je Seite: der Oktober steht auf Seite 6.
+				Page oktober = rep.Pages[iTyp == 25 ? 5 : 10];
+				Assert.Contains(oktober.Bricks, b => b.Name == "labArbeitstage" && b.Text == "Arbeitstage: DE 22  AT 21  CH 22 ");
+				Assert.Contains(oktober.Bricks, b => b.Name == "labFTInfos" && b.Text.Contains("AT : 26.National Feiertag"));
+				Assert.DoesNotContain(oktober.Bricks, b => b.Name == "labFTInfos" && (b.Text.Contains("AT : 3.") || b.Text.Contains("CH : 3.")));
+			}
+		}
+	}
 }
