@@ -512,9 +512,9 @@ namespace WelroZa.kalender.A5
                 int iRow = 1;
                 for (int iTag = 1; iTag <= iAnzahlTage; iTag++)
                 {
-                    // The string is parsed with the current culture, so this relies on a culture
-                    // that reads day.month.year.
-                    DateTime dtDate = Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}");
+                    // The date is built from year, month and day, so it does not depend on the
+                    // current culture.
+                    DateTime dtDate = new DateTime(iJahr, iMonat, iTag);
 
                     // Used directly as the column index, so it has to be 1 for Monday through 7
                     // for Sunday to match the header. Values below 6 are the weekdays counted as
@@ -523,7 +523,7 @@ namespace WelroZa.kalender.A5
                     tabMonat.Rows[iRow].Cells[iWoche].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     // Each day overwrites the week number, so the row shows the value for its last
                     // printed day.
-                    tabMonat.Rows[iRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{iTag}.{iMonat}.{iJahr}")).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(dtDate).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                     if (iWoche == 6)
                     {
@@ -537,10 +537,9 @@ namespace WelroZa.kalender.A5
                         tabMonat.Rows[iRow].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    // Countries are checked in the order DE, AT, CH, and each later check runs
-                    // only if no earlier one found a holiday. The name, flag and note of the first
-                    // match are therefore used, and a DE holiday also counts as a holiday for AT
-                    // and CH.
+                    // Countries are checked in the order DE, AT, CH, each with its own lookup, so
+                    // each country's counters and notes use only its own name, flag and note.
+                    // bFeiertag ends up true when any country found a holiday.
                     bFeiertag = false;
 
                     //DE
@@ -549,10 +548,10 @@ namespace WelroZa.kalender.A5
                         bFeiertag = KalenderProcs.IstDeFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
 
                         // DE and AT are counted the same way. An ordinary Monday to Friday adds to
-                        // both counters, while a plain Saturday or Sunday adds to neither. A
-                        // holiday adds to the day counter only, and not at all when bRepeatFt is
-                        // set. Example: 22 weekdays, one of them a holiday and none on a weekend,
-                        // give 22 days and 21 working days.
+                        // both counters, while a Saturday or Sunday adds to neither. A holiday on
+                        // Monday to Friday adds to the day counter only, and not at all when
+                        // bRepeatFt is set. Example: 22 weekdays, one of them a holiday, give 22
+                        // days and 21 working days.
                         if (!bFeiertag)
                         {
                             if (iWoche < 6)
@@ -563,7 +562,7 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (!bRepeatFt)
+                            if (!bRepeatFt && iWoche < 6)
                             {
                                 iTageDe++;
                             }
@@ -582,10 +581,9 @@ namespace WelroZa.kalender.A5
                     //AT
                     if (_bAtft)
                     {
-                        if (!bFeiertag)
-                            bFeiertag = KalenderProcs.IstAtFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
 
-                        if (!bFeiertag)
+                        if (!bAtFeiertag)
                         {
                             if (iWoche < 6)
                             {
@@ -595,31 +593,32 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (!bRepeatFt)
+                            if (!bRepeatFt && iWoche < 6)
                             {
                                 iTageAt++;
                             }
                         }
 
-                        if (bFeiertag)
+                        if (bAtFeiertag)
                         {
                             szAt = $"{szAt}{iTag}.{szFeiertag} ";
 
                             if (!bRepeatFt) szAt = $"{szAt} ({szFtBg}) ";
                         }
+
+                        bFeiertag = bFeiertag || bAtFeiertag;
                     }
 
                     //CH
                     if (_bChft)
                     {
-                        if (!bFeiertag)
-                            bFeiertag = KalenderProcs.IstChFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
 
-                        // Unlike DE and AT, CH counts only Monday to Friday, so a holiday on a
+                        // Like DE and AT, CH counts only Monday to Friday, so a holiday on a
                         // weekend adds nothing.
                         if (iWoche < 6)
                         {
-                            if (!bFeiertag)
+                            if (!bChFeiertag)
                             {
                                 if (iWoche < 6)
                                 {
@@ -636,12 +635,14 @@ namespace WelroZa.kalender.A5
                             }
                         }
 
-                        if (bFeiertag)
+                        if (bChFeiertag)
                         {
                             szCh = $"{szCh}{iTag}.{szFeiertag} ";
 
                             if (!bRepeatFt) szCh = $"{szCh} ({szFtBg}) ";
                         }
+
+                        bFeiertag = bFeiertag || bChFeiertag;
                     }
 
 

@@ -519,9 +519,8 @@ namespace WelroZa.kalender.A5
                     }
 
                     // badd becomes true once any enabled country reports a holiday for this day.
-                    // Later countries then skip their own lookup and keep the name, bat and szDt
-                    // values that the earlier lookup wrote, so those values also go into their own
-                    // info text.
+                    // Each country still does its own lookup, so its counters and info text use
+                    // only its own name, bat and szDt values.
                     bool badd = false;
 
                     if (_bDeft)
@@ -529,15 +528,15 @@ namespace WelroZa.kalender.A5
                         badd = KalenderProcs.IstDeFeiertag(dtDay, out szFt, out bat, out szDt, false);
 
                         // iFeiertagArbeitstageCount counts weekdays 1..5 with no holiday.
-                        // iFeiertagCount counts the same days plus every flagged day whose bat is
-                        // false. Example: 22 plain weekdays and one such holiday give 22 and 23.
+                        // iFeiertagCount counts the same days plus every flagged weekday whose bat
+                        // is false. Example: 22 plain weekdays and one such holiday give 22 and 23.
                         if (!badd && iWochenTag < 6)
                         {
                             iFeiertagCount++; iFeiertagArbeitstageCount++;
                         }
                         else
                         {
-                            if (badd && bat == false) iFeiertagCount++;
+                            if (badd && bat == false && iWochenTag < 6) iFeiertagCount++;
                         }
                         if (badd)
                         {
@@ -553,19 +552,16 @@ namespace WelroZa.kalender.A5
                     }
                     if (_bAtft)
                     {
-                        if (!badd)
-                        {
-                            badd = KalenderProcs.IstAtFeiertag(dtDay, out szFt, out bat, out szDt, false);
-                        }
-                        if (!badd && iWochenTag < 6)
+                        bool bAtFt = KalenderProcs.IstAtFeiertag(dtDay, out szFt, out bat, out szDt, false);
+                        if (!bAtFt && iWochenTag < 6)
                         {
                             iFeiertagAT++; iFeiertagArbeitstageAT++;
                         }
                         else
                         {
-                            if (badd && bat == false) iFeiertagAT++;
+                            if (bAtFt && bat == false && iWochenTag < 6) iFeiertagAT++;
                         }
-                        if (badd)
+                        if (bAtFt)
                         {
                             szAtatf = string.Format("{0}{1}.{2} ", szAtatf, i, szFt);
                             if (!bat)
@@ -573,28 +569,26 @@ namespace WelroZa.kalender.A5
                                 szAtatf = szAtatf + " (" + szDt + ") ";
                             }
                         }
+                        badd = badd || bAtFt;
                     }
                     if (_bChft)
                     {
-                        if (!badd)
-                        {
-                            badd = KalenderProcs.IstChFeiertag(dtDay, out szFt, out bat, out szDt, false);
-                        }
+                        bool bChFt = KalenderProcs.IstChFeiertag(dtDay, out szFt, out bat, out szDt, false);
 
-                        // Swiss counting only looks at weekdays 1..5. German and Austrian counting
-                        // also counts a holiday with bat false when it falls on a weekend.
+                        // Swiss counting only looks at weekdays 1..5, as German and Austrian
+                        // counting does.
                         if (iWochenTag < 6)
                         {
-                            if (!badd && iWochenTag < 6)
+                            if (!bChFt && iWochenTag < 6)
                             {
                                 iFeiertagCHCount++; iFeiertagArbeitstageCH++;
                             }
                             else
                             {
-                                if (badd && bat == false) iFeiertagCHCount++;
+                                if (bChFt && bat == false) iFeiertagCHCount++;
                             }
                         }
-                        if (badd)
+                        if (bChFt)
                         {
                             szAtcht = string.Format("{0}{1}.{2} ", szAtcht, i, szFt);
                             if (!bat)
@@ -602,6 +596,7 @@ namespace WelroZa.kalender.A5
                                 szAtcht = szAtcht + " (" + szDt + ") ";
                             }
                         }
+                        badd = badd || bChFt;
 
                     }
 

@@ -476,12 +476,12 @@ public class repMixFotoTischKalenderSub : XtraReport
 		// days 30 and 31 in row 6.
 		for (int k = 1; k <= anzahlTagePerMonat; k++)
 		{
-			// Convert.ToDateTime parses with the current culture. It relies on day.month.year
-			// being read day first.
-			DateTime dDatum = Convert.ToDateTime(string.Format("{0}.{1}.{2}", k, Convert.ToInt32(GetCurrentColumnValue("Monat")), num));
+			// The date is built from year, month and day, so it does not depend on the current
+			// culture.
+			DateTime dDatum = new DateTime(num, Convert.ToInt32(GetCurrentColumnValue("Monat")), k);
 			int wochenTag = KalenderProcs.GetWochenTag(dDatum);
 			tabMonat.Rows[num9].Cells[wochenTag].Text = k.ToString(CultureInfo.InvariantCulture);
-			tabMonat.Rows[num9].Cells[0].Text = KalenderProcs.GetKalenderWoche(Convert.ToDateTime($"{k}.{Convert.ToInt32(GetCurrentColumnValue("Monat"))}.{num}")).ToString(CultureInfo.InvariantCulture);
+			tabMonat.Rows[num9].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(CultureInfo.InvariantCulture);
 			// The weekend shading is set before the holiday check, so a holiday on a Sunday ends
 			// up Silver either way.
 			if (wochenTag == 6)
@@ -497,15 +497,16 @@ public class repMixFotoTischKalenderSub : XtraReport
 			bool flag2 = false;
 			if (_bDeft)
 			{
-				// A non-holiday weekday raises both counters. A holiday whose flag is false raises
-				// only the first counter and adds its note in brackets.
+				// A non-holiday weekday raises both counters. A weekday holiday whose flag is false
+				// raises only the first counter; any holiday whose flag is false adds its note in
+				// brackets.
 				flag2 = KalenderProcs.IstDeFeiertag(dDatum, out text, out flag, out empty2, false);
 				if (!flag2 && wochenTag < 6)
 				{
 					num2++;
 					num3++;
 				}
-				else if (flag2 && !flag)
+				else if (flag2 && !flag && wochenTag < 6)
 				{
 					num2++;
 				}
@@ -520,22 +521,19 @@ public class repMixFotoTischKalenderSub : XtraReport
 			}
 			if (_bAtft)
 			{
-				// Once an earlier country reports a holiday, this lookup is skipped. Text, flag
-				// and note from that earlier call are reused and listed again here.
-				if (!flag2)
-				{
-					flag2 = KalenderProcs.IstAtFeiertag(dDatum, out text, out flag, out empty2, false);
-				}
-				if (!flag2 && wochenTag < 6)
+				// This lookup runs on its own, so the counters and list use only the Austrian
+				// result. flag2 stays true when any country reported a holiday.
+				bool flagAt = KalenderProcs.IstAtFeiertag(dDatum, out text, out flag, out empty2, false);
+				if (!flagAt && wochenTag < 6)
 				{
 					num4++;
 					num5++;
 				}
-				else if (flag2 && !flag)
+				else if (flagAt && !flag && wochenTag < 6)
 				{
 					num4++;
 				}
-				if (flag2)
+				if (flagAt)
 				{
 					empty3 = string.Format("{0}{1}.{2} ", empty3, k, text);
 					if (!flag)
@@ -543,28 +541,26 @@ public class repMixFotoTischKalenderSub : XtraReport
 						empty3 = empty3 + " (" + empty2 + ") ";
 					}
 				}
+				flag2 = flag2 || flagAt;
 			}
 			if (_bChft)
 			{
-				if (!flag2)
-				{
-					flag2 = KalenderProcs.IstChFeiertag(dDatum, out text, out flag, out empty2, false);
-				}
-				// Unlike Germany and Austria, Swiss days are counted only on weekdays, holidays
+				bool flagCh = KalenderProcs.IstChFeiertag(dDatum, out text, out flag, out empty2, false);
+				// As for Germany and Austria, Swiss days are counted only on weekdays, holidays
 				// included.
 				if (wochenTag < 6)
 				{
-					if (!flag2 && wochenTag < 6)
+					if (!flagCh && wochenTag < 6)
 					{
 						num6++;
 						num7++;
 					}
-					else if (flag2 && !flag)
+					else if (flagCh && !flag)
 					{
 						num6++;
 					}
 				}
-				if (flag2)
+				if (flagCh)
 				{
 					empty5 = string.Format("{0}{1}.{2} ", empty5, k, text);
 					if (!flag)
@@ -572,6 +568,7 @@ public class repMixFotoTischKalenderSub : XtraReport
 						empty5 = empty5 + " (" + empty2 + ") ";
 					}
 				}
+				flag2 = flag2 || flagCh;
 			}
 			if (flag2)
 			{
