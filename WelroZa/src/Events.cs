@@ -265,7 +265,7 @@ namespace WelroZa
 
 
 
-            int name = rdr.GetOrdinal("Name");
+            int iNameSpalte = rdr.GetOrdinal("Name");
 
             while (rdr.Read())
 
@@ -273,7 +273,7 @@ namespace WelroZa
 
                 // The comparison is ordinal and case-sensitive. The result is false when T_EVENTS
                 // has no such column.
-                if (rdr.GetString(name).Equals(columnName))
+                if (rdr.GetString(iNameSpalte).Equals(columnName))
 
                 {
 
@@ -584,7 +584,7 @@ namespace WelroZa
 
         {
 
-            bool b = false;
+            bool bGefunden = false;
 
             var szSQL = string.Format("SELECT * FROM T_EVENTS WHERE F_TAG={0} AND F_MONAT={1} AND F_GRUPPE = :F_GRUPPE", iParameterTag, iParameterMonat);
 
@@ -605,7 +605,7 @@ namespace WelroZa
                     // Every matching row is loaded in turn, so with several events on one day only
                     // the last one read stays in the fields. The result is true when at least one
                     // row matched, and false otherwise.
-                    b = GetEventData(sqReader);
+                    bGefunden = GetEventData(sqReader);
 
                 }
 
@@ -619,7 +619,7 @@ namespace WelroZa
 
             }
 
-            return b;
+            return bGefunden;
 
         }
 
@@ -629,7 +629,7 @@ namespace WelroZa
 
         {
 
-            bool b = false;
+            bool bGefunden = false;
 
             var szSQL = string.Format("SELECT * FROM T_EVENTS WHERE F_INDEX={0}", lParameterIndex);
 
@@ -645,7 +645,7 @@ namespace WelroZa
 
                 {
 
-                    b = GetEventData(sqReader);
+                    bGefunden = GetEventData(sqReader);
 
                 }
 
@@ -659,7 +659,7 @@ namespace WelroZa
 
             }
 
-            return b;
+            return bGefunden;
 
         }
 
@@ -840,10 +840,10 @@ namespace WelroZa
 
         {
 
-            UniCommand count = new UniCommand("select count(oid) from t_events", hEvent);
+            UniCommand cmd = new UniCommand("select count(oid) from t_events", hEvent);
 
             // SQLite returns count() as a 64-bit integer, hence the cast to long.
-            return (long)count.ExecuteScalar();
+            return (long)cmd.ExecuteScalar();
 
         }
 
@@ -1101,7 +1101,7 @@ namespace WelroZa
 
         {
 
-            bool b = false;
+            bool bGefunden = false;
 
             // szPKey is the whole condition after WHERE. With several matches, the last row read
             // is kept.
@@ -1119,7 +1119,7 @@ namespace WelroZa
 
                 {
 
-                    b = GetGruppeData(sqReader);
+                    bGefunden = GetGruppeData(sqReader);
 
                 }
 
@@ -1133,7 +1133,7 @@ namespace WelroZa
 
             }
 
-            return b;
+            return bGefunden;
 
         }
 
@@ -1153,7 +1153,7 @@ namespace WelroZa
 
         {
 
-            bool b = false;
+            bool bGefunden = false;
 
             string szSQL = "SELECT * FROM T_GRUPPE WHERE F_GRUPPE = :F_GRUPPE;";
 
@@ -1172,7 +1172,7 @@ namespace WelroZa
                 {
 
                     // With duplicate group names, the last row read is kept in the group fields.
-                    b = GetGruppeData(sqReader);
+                    bGefunden = GetGruppeData(sqReader);
 
                 }
 
@@ -1186,7 +1186,7 @@ namespace WelroZa
 
             }
 
-            return b;
+            return bGefunden;
 
         }
 
@@ -1196,7 +1196,7 @@ namespace WelroZa
 
         {
 
-            bool b = false;
+            bool bGefunden = false;
 
             string szSQL = string.Format("SELECT * FROM T_GRUPPE WHERE F_INDEX={0}", lParameterIndex);
 
@@ -1212,7 +1212,7 @@ namespace WelroZa
 
                 {
 
-                    b = GetGruppeData(sqReader);
+                    bGefunden = GetGruppeData(sqReader);
 
                 }
 
@@ -1226,7 +1226,7 @@ namespace WelroZa
 
             }
 
-            return b;
+            return bGefunden;
 
         }
 
@@ -1238,9 +1238,9 @@ namespace WelroZa
 
             string szQUERY = "select count(oid) from t_gruppe";
 
-            UniCommand count = new UniCommand(szQUERY, hEvent);
+            UniCommand cmd = new UniCommand(szQUERY, hEvent);
 
-            return (long)count.ExecuteScalar();
+            return (long)cmd.ExecuteScalar();
 
         }
 

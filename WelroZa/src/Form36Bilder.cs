@@ -334,13 +334,13 @@ namespace WelroZa
 			try
 			{
 				PictureEdit ctlPic = this.GetControl(string.Format("pic{0}", _iImageSelected));
-				IDataObject d = Clipboard.GetDataObject();
-				if (d != null)
+				IDataObject inhalt = Clipboard.GetDataObject();
+				if (inhalt != null)
 				{
 					// GetData returns null when the clipboard holds no bitmap, which clears the
 					// slot. Data of another type fails the cast, and the catch below clears it as
 					// well.
-					ctlPic.Image = (Bitmap)d.GetData(DataFormats.Bitmap);
+					ctlPic.Image = (Bitmap)inhalt.GetData(DataFormats.Bitmap);
 				}
 			}
 			catch (Exception)

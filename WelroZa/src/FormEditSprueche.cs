@@ -69,7 +69,7 @@ public partial class FormEditSprueche : XtraForm
         MakeReadOnly(false);
         btnAktion.Text = "Speichern";
 
-        bool bDisable = false;
+        bool bAktivieren = false;
 
         switch (_iAktion)
         {
@@ -85,7 +85,7 @@ public partial class FormEditSprueche : XtraForm
             default:
                 Text += " Löschen";
                 btnAktion.Text = "Löschen";
-                bDisable = true;
+                bAktivieren = true;
                 MakeReadOnly(true);
                 ReadSpruch();
                 break;
@@ -94,7 +94,7 @@ public partial class FormEditSprueche : XtraForm
         // Set last because ReadSpruch fills the editors, and their EditValueChanged handlers
         // enable the button. Add and edit start disabled until the user types; delete starts
         // enabled.
-        btnAktion.Enabled = bDisable;
+        btnAktion.Enabled = bAktivieren;
     }
 
     private void MakeReadOnly(bool bReadOnly)

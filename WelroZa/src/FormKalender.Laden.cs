@@ -275,7 +275,7 @@ namespace WelroZa
                 SetKalenderReport(_iAktuellerKalender);
                 // The main window's type selection is updated only when this form is an MDI child
                 // of FormMain.
-                if (MdiParent is FormMain am) am.ChangeKalenderSelection(_iAktuellerKalender);
+                if (MdiParent is FormMain frmMain) frmMain.ChangeKalenderSelection(_iAktuellerKalender);
                 // Uses the background flag taken from the saved type at the start.
                 ActivateBackgroundControls(bBackground);
                 Procs.WaitCursor(false);

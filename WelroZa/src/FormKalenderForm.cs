@@ -251,12 +251,12 @@ namespace WelroZa
             for (int i = 0; i < 13; i++)
             {
                 // Only record 0 gets a title (_tabTitel[0]); records 1 to 12 get an empty string.
-                string s = i == 0 ? _tabTitel[0] : "";
+                string szTitel = i == 0 ? _tabTitel[0] : "";
 
                 // The offset i + anzBilder equals 3 * i here, so each record takes three
                 // consecutive pictures: record 0 takes 0, 1, 2 and record 12 takes 36, 37, 38.
                 // _tabBilder must therefore hold at least 39 entries.
-                MixMonatsKalender[i] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder[i + anzBilder], _tabBilder[i + anzBilder + 1], _tabBilder[i + anzBilder + 2], s);
+                MixMonatsKalender[i] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder[i + anzBilder], _tabBilder[i + anzBilder + 1], _tabBilder[i + anzBilder + 2], szTitel);
                 // The offset is raised after the record is built, so at the next step it is
                 // already 2 * i.
                 anzBilder += 2;
@@ -360,18 +360,18 @@ namespace WelroZa
             int anzWochen = KalenderProcs.GetJahresWochen(_frm.JahrValue);
            
             // Datensatz füllen
-            RecordWochenPlaner[] MonatsKalender = new RecordWochenPlaner[anzWochen];
+            RecordWochenPlaner[] WochenKalender = new RecordWochenPlaner[anzWochen];
             // Weeks are numbered from 1 and stored one slot lower: week 1 goes to slot 0 and week
             // 52 to slot 51.
             for (int i = 1; i < anzWochen + 1; i++)
             {
-                MonatsKalender[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
+                WochenKalender[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
             }
 
             // Berichts-Instanz erzeugen
             kalender.Andere.repTischKalender repMonatsTischKalender = new kalender.Andere.repTischKalender(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe, _szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontAtInfos, _szFontTagenamen, _szFontFtInfos, _szFontSa, _szFontSo, _szFontFt, _szFontEft, _cColorDeckblatt, _cColorMonat, _cColorWoche, _cColorKalendertage, _cColorAtInfo, _cColorTagenamen, _cColorFtInfo, _cColorSa, _cColorSo, _cColorFt, _cColorEft, _bCustomHintergrund, _iBg, _bCustomLink, _szLinkText);
             _report = repMonatsTischKalender;
-            _report.DataSource = MonatsKalender;
+            _report.DataSource = WochenKalender;
         }
         #endregion
 
@@ -537,17 +537,17 @@ namespace WelroZa
         {
             // Datensatz füllen
             RecordTagesKalender[] TagesKalender = new RecordTagesKalender[KalenderProcs.GetAnzahlTageimJahr(_frm.JahrValue)];
-            // a is the running slot index across all months; after the loops it equals the number
-            // of days written.
-            int a = 0;
+            // iCount is the running slot index across all months; after the loops it equals the
+            // number of days written.
+            int iCount = 0;
             for (int i = 1; i < 13; i++)
             {
-                int am = KalenderProcs.GetAnzahlTagePerMonat(i, _frm.JahrValue);
-                for (int j = 1; j < am + 1; j++)
+                int iMaxTage = KalenderProcs.GetAnzahlTagePerMonat(i, _frm.JahrValue);
+                for (int j = 1; j < iMaxTage + 1; j++)
                 {
                     // Month and day are 1-based; the last argument is always 0 here.
-                    TagesKalender[a] = new RecordTagesKalender(_frm.JahrValue, i, j, 0);
-                    a++;
+                    TagesKalender[iCount] = new RecordTagesKalender(_frm.JahrValue, i, j, 0);
+                    iCount++;
                 }
             }
             // Berichts-Instanz erzeugen

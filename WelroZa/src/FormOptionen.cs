@@ -186,8 +186,8 @@ namespace WelroZa
 				// Item names are expected to be a 22-character prefix followed by the calendar
 				// number; a 24-character name gives Substring(22, 2). A name that does not parse
 				// leaves _iStandardKalender unchanged.
-				int index = e.Item.Name.Length - 22;
-				_iStandardKalender = Convert.ToInt32(e.Item.Name.Substring(22, index));
+				int iLaenge = e.Item.Name.Length - 22;
+				_iStandardKalender = Convert.ToInt32(e.Item.Name.Substring(22, iLaenge));
 			}
 			catch
 			{
