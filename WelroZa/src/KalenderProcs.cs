@@ -872,7 +872,7 @@ namespace WelroZa
                 }
                 else if (szFeiertagDe == szFeiertagCh)
                 {
-                    szLaender = szFeiertagDe.ToString() + " DE, CH " + szFeiertagAt + " AT";
+                    szLaender = szFeiertagDe + " DE, CH " + szFeiertagAt + " AT";
                 }
                 else if (szFeiertagAt == szFeiertagCh)
                 {

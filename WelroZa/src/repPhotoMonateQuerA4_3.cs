@@ -437,7 +437,7 @@ namespace WelroZa
                     // The backdrop is the measured text width plus 50, leaving 25 on each side.
                     // Example: a title measuring 400 gives a shape width of 450. The height is
                     // kept.
-                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(System.Globalization.CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
+                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
                     // Centers the backdrop on x = 2250, the center of labBildTitel as designed
                     // (1800 + 900 / 2). Example: width 450 gives x = 2250 - 225 = 2025, so the
                     // shape spans 2025 to 2475.
