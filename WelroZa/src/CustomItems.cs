@@ -186,11 +186,10 @@ namespace WelroZa
 			}
 			else
 			{
-				System.Drawing.Image img = pic;
 				try
 				{
 					MemoryStream ms = new MemoryStream();
-					img.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+					pic.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
 					byte[] bytImage = new byte[ms.Length];
 					ms.Position = 0;
 					ms.Read(bytImage, 0, Convert.ToInt32(ms.Length));

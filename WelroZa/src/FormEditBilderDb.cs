@@ -260,11 +260,10 @@ namespace WelroZa
 
         private static GalleryItemGroup CreateGroup(string gruppenName)
         {
-            var group = new GalleryItemGroup()
+            return new GalleryItemGroup()
                 {
                     Caption = gruppenName
                 };
-            return group;
         }
 
         private void galleryControlGallery1_ItemCheckedChanged(object sender, GalleryItemEventArgs e)
