@@ -486,12 +486,12 @@ namespace WelroZa
             try
             {
                 // The clipboard can hold any format, so the content is checked as a bitmap below.
-                var o = Clipboard.GetDataObject();
-                if (o != null)
+                var inhalt = Clipboard.GetDataObject();
+                if (inhalt != null)
                 {
                     // GetData returns null when no bitmap is present, so pasting text, for
                     // example, empties the picture.
-                    GetBildControl(_imageSelected).Image = (Bitmap)o.GetData(DataFormats.Bitmap);
+                    GetBildControl(_imageSelected).Image = (Bitmap)inhalt.GetData(DataFormats.Bitmap);
                 }
             }
             catch (Exception)
@@ -512,8 +512,7 @@ namespace WelroZa
 
             // Image.FromFile keeps the file open for as long as the image is in use. It throws for
             // files that GDI+ cannot read.
-            var bmp = Bitmap.FromFile(dlgBilder.FileName);
-            GetBildControl(_imageSelected).Image = bmp;
+            GetBildControl(_imageSelected).Image = Bitmap.FromFile(dlgBilder.FileName);
         }
         
         private void popupLoeschen_ItemClick(object sender, ItemClickEventArgs e)
@@ -523,14 +522,14 @@ namespace WelroZa
         
         private void popupBildDB_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (var f = new FormEditBilderDb(2))
+            using (var frm = new FormEditBilderDb(2))
             {
-                f.ShowDialog();
+                frm.ShowDialog();
                 // picSelectedBild is read before the using block disposes the form. Null means no
                 // picture was chosen, and the current one stays.
-                if (f.picSelectedBild != null)
+                if (frm.picSelectedBild != null)
                 {
-                    GetBildControl(_imageSelected).Image = f.picSelectedBild;
+                    GetBildControl(_imageSelected).Image = frm.picSelectedBild;
                 }
             }
         }

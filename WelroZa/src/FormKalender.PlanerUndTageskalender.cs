@@ -18,14 +18,14 @@ namespace WelroZa
 		{
 			// Builds one record per calendar week of the chosen year. Week numbers run from 1 to
 			// iCount and week w sits at index w-1, so a year with 53 weeks gives indexes 0 to 52.
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			// The loop bound must match the array length. Starting at 0 would create a week-0
 			// record, and running to iCount would write past the end.
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			repWochenPlaner rep = new repWochenPlaner(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 				_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
@@ -40,12 +40,12 @@ namespace WelroZa
 
 		private void CreateKalender_50()
 		{
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			// Same week records as CreateKalender_7. Only the report class differs.
 			RepWochenPlanerA5D1 rep = new RepWochenPlanerA5D1(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
@@ -61,12 +61,12 @@ namespace WelroZa
 
 		private void CreateKalender_52()
 		{
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			RepWochenPlanerA5D2 rep = new RepWochenPlanerA5D2(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 				_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
@@ -81,12 +81,12 @@ namespace WelroZa
 
 		private void CreateKalender_53()
 		{
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			RepWochenPlanerA5D3 rep = new RepWochenPlanerA5D3(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 				_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
@@ -100,12 +100,12 @@ namespace WelroZa
 		}
 		private void CreateKalender_55()
 		{
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			RepWochenPlanerA5D4 rep = new RepWochenPlanerA5D4(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 				_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
@@ -120,12 +120,12 @@ namespace WelroZa
 		
 		private void CreateKalender_51()
 		{
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			// Unlike the D1–D4 weekly layouts, the Design layouts also take the eight design
 			// element colours and the transparency value.
@@ -143,12 +143,12 @@ namespace WelroZa
 		}
 		private void CreateKalender_54()
 		{
-			int        iCount = KalenderProcs.GetJahresWochen(Convert.ToInt32(_frm.JahrValue));
+			int        iCount = KalenderProcs.GetJahresWochen(_frm.JahrValue);
 			RecordWochenPlaner[] tab = new RecordWochenPlaner[iCount];
 
 			for (int i = 1; i < iCount + 1; i++)
 			{
-				tab[i - 1] = new RecordWochenPlaner(Convert.ToInt32(_frm.JahrValue), i);
+				tab[i - 1] = new RecordWochenPlaner(_frm.JahrValue, i);
 			}
 			RepWochenPlanerA5Design2 rep = new RepWochenPlanerA5Design2(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 				_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
@@ -288,14 +288,14 @@ namespace WelroZa
 					}
 				}
 
-				RepFotoTagesKalender2XA5 rep2 = new RepFotoTagesKalender2XA5(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
+				RepFotoTagesKalender2XA5 rep = new RepFotoTagesKalender2XA5(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 					_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
 					_szFontFtInfos, _szFontSa, _szFontSo, _szFontFt, _szFontEft, _cColorDeckblatt,
                     _cColorMonat, _cColorWoche, _cColorKalendertage, _cColorTagenamen, _cColorFtInfo, _cColorSa,
 					_cColorSo, _cColorFt, _cColorEft, _bCustomHintergrund, _iBg,
 					_cColorDesignLinien, _szBildFont, _cBildFarbe, _cBildHintergrund, _bCustomLink, _szLinkText);
 
-				_report = rep2;
+				_report = rep;
 				_report.DataSource = tab;
 			}
 			catch (Exception ex)
@@ -335,14 +335,14 @@ namespace WelroZa
 					}
 				}
 
-				RepFotoTagesKalenderA5 rep2 = new RepFotoTagesKalenderA5(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
+				RepFotoTagesKalenderA5 rep = new RepFotoTagesKalenderA5(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,
 					_szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontTagenamen,
 					_szFontFtInfos, _szFontSa, _szFontSo, _szFontFt, _szFontEft, _cColorDeckblatt,
                     _cColorMonat, _cColorWoche, _cColorKalendertage, _cColorTagenamen, _cColorFtInfo, _cColorSa,
 					_cColorSo, _cColorFt, _cColorEft, _bCustomHintergrund, _iBg,
 					_cColorDesignLinien, _szBildFont, _cBildFarbe, _cBildHintergrund, _bCustomLink, _szLinkText);
 
-				_report = rep2;
+				_report = rep;
 				_report.DataSource = tab;
 			}
 			catch (Exception ex)

@@ -91,8 +91,8 @@ namespace WelroZa
         float nPercentW     = 0;
         float nPercentH     = 0;
                               
-        nPercentW = (float)((float)newWidth  / (float)sourceWidth);
-        nPercentH = (float)((float)newHeight / (float)sourceHeight);
+        nPercentW = (float)newWidth  / (float)sourceWidth;
+        nPercentH = (float)newHeight / (float)sourceHeight;
 
         //Falls das Quellbild höher als breiter ist.    
         if(nPercentH < nPercentW)
@@ -163,12 +163,12 @@ namespace WelroZa
                 throw new NotSupportedException("Pixel format of the image is not supported.");
         }
 
-        var nImage = Graphics.FromImage(newImage);
-        nImage.SmoothingMode = SmoothingMode.HighQuality;
-        nImage.InterpolationMode = InterpolationMode.HighQualityBicubic;
-        nImage.DrawImage(SourceImage, 0, 0, newImage.Width, newImage.Height);
+        var grImage = Graphics.FromImage(newImage);
+        grImage.SmoothingMode = SmoothingMode.HighQuality;
+        grImage.InterpolationMode = InterpolationMode.HighQualityBicubic;
+        grImage.DrawImage(SourceImage, 0, 0, newImage.Width, newImage.Height);
 
-        nImage.Dispose();
+        grImage.Dispose();
 
         return newImage;
     }
@@ -237,24 +237,24 @@ namespace WelroZa
         return totalLength - controlLength;
     }
 
-    public static void ShowStatus(string s, System.Windows.Forms.Form frm)
+    public static void ShowStatus(string szStatus, System.Windows.Forms.Form frm)
     {
       // Nothing happens when frm is not an MDI child or its parent is not a FormMain.
-      FormMain menu = frm.MdiParent as FormMain;
+      FormMain frmMain = frm.MdiParent as FormMain;
 
-      if (menu != null)
+      if (frmMain != null)
       {
-          menu.StatusBarCaption = s;
+          frmMain.StatusBarCaption = szStatus;
       }
     }
 
-    public static void ShowSelectedKalender(string s, Form frm)
+    public static void ShowSelectedKalender(string szTemplate, Form frm)
     {
-      FormMain menu = frm.MdiParent as FormMain;
+      FormMain frmMain = frm.MdiParent as FormMain;
 
-      if (menu != null)
+      if (frmMain != null)
       {
-          menu.SelectedTemplate = s;
+          frmMain.SelectedTemplate = szTemplate;
       }
     }
 
@@ -269,10 +269,8 @@ namespace WelroZa
         using (Graphics g = Graphics.FromHwnd(IntPtr.Zero))
         {
             float dpiX = g.DpiX;
-            float dpiY = g.DpiY;
 
             float scaleX = dpiX / 96f;
-            float scaleY = dpiY / 96f;
 
             SizeF s = g.MeasureString(text, font);
             // The measured width is multiplied by the screen dpi divided by 96, so at 120 dpi a
@@ -430,7 +428,7 @@ namespace WelroZa
     /// </summary>
     public static Boolean FormLoaded(string formName)
     {
-      var FormLoaded = false;
+      var bGeladen = false;
 
       // This matches Form.Name, the designer name, not the caption, and the comparison is exact
       // and case-sensitive.
@@ -440,12 +438,12 @@ namespace WelroZa
        {
         if (frm.Name == formName)
         {
-         FormLoaded = true;
+         bGeladen = true;
         }
        }
       }
 
-      return(FormLoaded);
+      return(bGeladen);
     }
 
     /// <summary>
@@ -488,9 +486,7 @@ namespace WelroZa
 
     public static void SetSize(Control control, int iWidth, int iHeight)
     {
-      var size = new Size(iWidth, iHeight);
-
-      control.Size = size;
+      control.Size = new Size(iWidth, iHeight);
     }
 
     public static void SetSize(DevExpress.XtraLayout.LayoutControlItem control, int iWidth, int iHeight)

@@ -147,7 +147,7 @@ namespace WelroZa
 
             try
             {
-                lIndex = (Int64)sqReader.GetInt64(sqReader.GetOrdinal("F_INDEX"));
+                lIndex = sqReader.GetInt64(sqReader.GetOrdinal("F_INDEX"));
             }
             catch (UniException e)
             {
@@ -156,7 +156,7 @@ namespace WelroZa
 
             try
             {
-                szSpruch = (string)sqReader.GetString(sqReader.GetOrdinal("F_SPRUCH"));
+                szSpruch = sqReader.GetString(sqReader.GetOrdinal("F_SPRUCH"));
             }
             catch (UniException e)
             {
@@ -165,7 +165,7 @@ namespace WelroZa
 
             try
             {
-                szAuthor = (string)sqReader.GetString(sqReader.GetOrdinal("F_AUTOR"));
+                szAuthor = sqReader.GetString(sqReader.GetOrdinal("F_AUTOR"));
             }
             catch (UniException e)
             {
@@ -265,10 +265,10 @@ namespace WelroZa
         /// </summary>
         public static bool DeleteSprueche(UniConnection hSprueche)
         {
-            string s = "DELETE FROM T_SPRUECHE WHERE F_INDEX = :F_INDEX";
+            string szSQL = "DELETE FROM T_SPRUECHE WHERE F_INDEX = :F_INDEX";
 
             UniCommand cmd = hSprueche.CreateCommand();
-            cmd.CommandText = s;
+            cmd.CommandText = szSQL;
             cmd.Parameters.Add("F_INDEX", lIndex);
             try
             {

@@ -276,12 +276,12 @@ namespace WelroZa
 				// reported only through that event.
 				HttpWebRequest req = (HttpWebRequest)WebRequest.Create(new Uri(url));
 				RequestState state = new RequestState(this, req, installedVersion);
-				IAsyncResult result = req.BeginGetResponse(new AsyncCallback(WebResponseCallback), state);
+				req.BeginGetResponse(new AsyncCallback(WebResponseCallback), state);
 			}
 
 			catch (Exception e)
 			{
-				DevExpress.XtraEditors.XtraMessageBox.Show(e.Message.ToString(CultureInfo.InvariantCulture));
+				DevExpress.XtraEditors.XtraMessageBox.Show(e.Message);
 			}
 		}
 
@@ -442,7 +442,7 @@ namespace WelroZa
 			// With no resolver, external DTDs and entities referenced by the downloaded XML are
 			// not fetched.
 			xmlDoc.XmlResolver = null;
-			bool result;
+			bool isNewer;
 			string newVersion, abstractText, customText, downloadURL;
 
 			try
@@ -482,7 +482,7 @@ namespace WelroZa
 			// Checking version to see if update is available.
 			try
 			{
-				result = this.IsNewerVersion(installedVersion, newVersion);
+				isNewer = this.IsNewerVersion(installedVersion, newVersion);
 			}
 			catch (Exception e)
 			{
@@ -492,7 +492,7 @@ namespace WelroZa
 			
 
 			// Update is available
-			if (result)
+			if (isNewer)
 			{
 				// Full xml document
 				if (UpdateAvailableXmlDocEvent != null)
@@ -618,9 +618,8 @@ namespace WelroZa
 			if (count > 0)
 			{
 				char[] charData = new char[1024];
-				int result = rs.StreamDecode.GetChars(rs.Buffer, 0, count, charData, 0);
-				string s = new string(charData, 0, result);
-				rs.RequestData.Append(s);
+				int charCount = rs.StreamDecode.GetChars(rs.Buffer, 0, count, charData, 0);
+				rs.RequestData.Append(new string(charData, 0, charCount));
 				responseStream.BeginRead(rs.Buffer, 0, 1024, new AsyncCallback(WebStreamCallBack), rs);
 			}
 			else
