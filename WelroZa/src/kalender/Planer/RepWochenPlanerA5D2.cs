@@ -87,11 +87,11 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
         var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
         Convert.ToInt32(GetCurrentColumnValue("Monat"));
         var iWoche = Convert.ToInt32(GetCurrentColumnValue("Woche"));
-        var szTxt = "";
-        var szTxt1 = "";
-        var szTxt2 = "";
-        const bool bD = false;
-        var tTmp = 0;
+        var szFtDe = "";
+        var szFtAt = "";
+        var szFtCh = "";
+        const bool bShowLk = false;
+        var iWochenMonat = 0;
 
         // Zum Ersten Tag in der Woche
         _dtAktTag = KalenderProcs.GetErsterTaginWoche(iWoche, iJahr);
@@ -110,35 +110,33 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
         for (var i = 1;
              i < 8;
              i++) {
-            szTxt = szTxt1 = szTxt2 = "";
+            szFtDe = szFtAt = szFtCh = "";
             var bFt = false;
-            bool bR;
-            string szAnlass;
             var szFeiertag = "";
             var cColor = _cColorTagenamen;
             var fFont = new Font(_szFontTagenamen, 12, FontStyle.Bold);
             if (_bDeft) {
-                bFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out szTxt, out bR, out szAnlass, false);
+                bFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out szFtDe, out _, out _, false);
             }
 
             // Austrian holidays are checked only when no German one matched, and Swiss ones only
             // when neither matched, so a day gets at most one source's holiday flag.
             if (_bAtft && !bFt) {
-                bFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out szTxt1, out bR, out szAnlass, false);
+                bFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out szFtAt, out _, out _, false);
             }
 
             if (_bChft && !bFt) {
-                bFt = KalenderProcs.IstChFeiertag(_dtAktTag, out szTxt2, out bR, out szAnlass, false);
+                bFt = KalenderProcs.IstChFeiertag(_dtAktTag, out szFtCh, out _, out _, false);
             }
 
-            var iTmp = KalenderProcs.GetWochenTag(_dtAktTag);
+            var iWochentag = KalenderProcs.GetWochenTag(_dtAktTag);
             // Saturday (6) and Sunday (7) get their own colour and font, while the other days keep
             // the day-name settings.
-            if (iTmp == 6) {
+            if (iWochentag == 6) {
                 cColor = _cColorSa;
                 fFont = new Font(_szFontSa, 12, FontStyle.Bold);
             }
-            if (iTmp == 7) {
+            if (iWochentag == 7) {
                 cColor = _cColorSo;
                 fFont = new Font(_szFontSo, 12, FontStyle.Bold);
             }
@@ -147,7 +145,7 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
             // Sunday, then public holiday, then custom event. A custom event on a holiday takes
             // the event colour, and its text is appended after the holiday text.
             if (bFt) {
-                szFeiertag = KalenderProcs.GetFeiertagsInfo(bD, szTxt, szTxt1, szTxt2);
+                szFeiertag = KalenderProcs.GetFeiertagsInfo(bShowLk, szFtDe, szFtAt, szFtCh);
                 cColor = _cColorFt;
                 fFont = new Font(_szFontFt, 12, FontStyle.Bold);
             }
@@ -200,7 +198,7 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
                     labDonnerstagTagname.ForeColor = cColor;
                     labDonnerstagTagname.Text = "donnerstag";
                     labDonnerstagFeiertag.Text = szFeiertag.Trim();
-                    tTmp = _dtAktTag.Month;
+                    iWochenMonat = _dtAktTag.Month;
                     break;
 
                 case 5:
@@ -241,9 +239,9 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
 
         // The month shown is the one of the week's fourth day, set only in case 4, so a week from
         // 29 January to 4 February is labelled February. The month array is indexed from 0, hence
-        // tTmp - 1, and its first index comes from the registry value StandardLand, defaulting to
-        // 0.
-        labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), (tTmp - 1)], iJahr);
+        // iWochenMonat - 1, and its first index comes from the registry value StandardLand,
+        // defaulting to 0.
+        labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), (iWochenMonat - 1)], iJahr);
         labMonat.ForeColor = _cColorMonat;
 
         labWoche.Text = string.Format("{0}. Woche", iWoche);

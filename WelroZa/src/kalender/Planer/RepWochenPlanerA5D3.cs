@@ -227,8 +227,8 @@ namespace WelroZa.kalender.Planer
          var szFtD = "";
          var szFtA = "";
          var szFtCH = "";
-         var bPtf = false;
-         var imo = 0;
+         var bShowLk = false;
+         var iWochenMonat = 0;
          // The seven labels get fixed names Montag to Sonntag by position, so the dates only match
          // if this returns the week's Monday.
          _dtAktTag = KalenderProcs.GetErsterTaginWoche(iWoche, iJahr);
@@ -245,8 +245,6 @@ namespace WelroZa.kalender.Planer
          {
             szFtD = szFtA = szFtCH = "";
             var bFt = false;
-            bool bWithLink;
-            string strWithLink;
             var szFt = "";
             Color colorTag = _cColorTagenamen;
             Font fontTag = new Font(_szFontTagenamen, 12, FontStyle.Bold);
@@ -254,15 +252,15 @@ namespace WelroZa.kalender.Planer
             // earlier one reports a holiday.
             if (_bDeft)
             {
-               bFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out szFtD, out bWithLink, out strWithLink, false);
+               bFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out szFtD, out _, out _, false);
             }
             if (_bAtft && !bFt)
             {
-               bFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out szFtA, out bWithLink, out strWithLink, false);
+               bFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out szFtA, out _, out _, false);
             }
             if (_bChft && !bFt)
             {
-               bFt = KalenderProcs.IstChFeiertag(_dtAktTag, out szFtCH, out bWithLink, out strWithLink, false);
+               bFt = KalenderProcs.IstChFeiertag(_dtAktTag, out szFtCH, out _, out _, false);
             }
             // Colour and font precedence comes from the order of these checks. Weekend overrides
             // the default, a public holiday overrides the weekend, and a custom event overrides
@@ -281,7 +279,7 @@ namespace WelroZa.kalender.Planer
             }
             if (bFt)
             {
-               szFt = KalenderProcs.GetFeiertagsInfo(bPtf, szFtD, szFtA, szFtCH);
+               szFt = KalenderProcs.GetFeiertagsInfo(bShowLk, szFtD, szFtA, szFtCH);
                colorTag = _cColorFt;
                fontTag = new Font(_szFontFt, 12, FontStyle.Bold);
             }
@@ -333,8 +331,8 @@ namespace WelroZa.kalender.Planer
                   labDonnerstagFeiertag.Text = szFt.Trim();
                   // The header month is taken from Thursday, as in ISO 8601 week numbering. For
                   // example, a week running from 29 April to 5 May shows May. The loop always runs
-                  // all seven days, so imo is never left at 0 below.
-                  imo = _dtAktTag.Month;
+                  // all seven days, so iWochenMonat is never left at 0 below.
+                  iWochenMonat = _dtAktTag.Month;
                   break;
                case 5:
                   labFreitagTag.ForeColor = colorTag;
@@ -367,8 +365,8 @@ namespace WelroZa.kalender.Planer
             _dtAktTag = _dtAktTag.AddDays(1);
          }
          // Rows of monate are chosen by the registry value StandardLand, defaulting to 0, and
-         // columns are zero-based months, hence imo - 1.
-         labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), imo - 1] ?? "";
+         // columns are zero-based months, hence iWochenMonat - 1.
+         labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iWochenMonat - 1] ?? "";
          labMonat.ForeColor = _cColorMonat;
          // For example, "2024 - 31. Woche".
          labWoche.Text = $"{iJahr} - {iWoche}. Woche";

@@ -267,12 +267,11 @@ namespace WelroZa.kalender.Planer
                 labWMT.Visible = false;
             }
 
-            string szFtInfo = "";
             string szFeiertaegeDE = "";
             string szFeiertaegeAT = "";
             string szFeiertaegeCH = "";
             string szEvent = "";
-            bool bHasEvent = false;
+            bool bShowLk = false;
 
             #region Loop - Tage pro Monat
             // Rows[iTag - 1] requires iTageProMonat to be at most 31, the table's row count. new
@@ -294,8 +293,8 @@ namespace WelroZa.kalender.Planer
 
                 if (_bDeft)
                 {
-                    bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
-                    // Example: 22 Monday–Friday days, one of them a holiday. If bCanIgnore is
+                    bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bLandesweit, out string szFeiertagsInfo, false);
+                    // Example: 22 Monday–Friday days, one of them a holiday. If bLandesweit is
                     // true, both counters end at 21. If it is false, the first ends at 22 and the
                     // second at 21. A holiday on a weekend adds to neither counter.
                     if (bIstFeiertag == false && iWochentag < 6)
@@ -303,7 +302,7 @@ namespace WelroZa.kalender.Planer
                         iCountAtftDeTage++;
                         iCountAtftDeFeiertage++;
                     }
-                    else if (bIstFeiertag && bCanIgnore == false && iWochentag < 6)
+                    else if (bIstFeiertag && bLandesweit == false && iWochentag < 6)
                     {
                         iCountAtftDeTage++;
                     }
@@ -312,7 +311,7 @@ namespace WelroZa.kalender.Planer
                     {
                         szFeiertaegeDE = $"{szFeiertaegeDE}{iTag}.{szFeiertag} ";
 
-                        if (bCanIgnore == false)
+                        if (bLandesweit == false)
                         {
                             szFeiertaegeDE = $"{szFeiertaegeDE} ({szFeiertagsInfo}) ";
                         }
@@ -323,13 +322,13 @@ namespace WelroZa.kalender.Planer
                 // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
                 if (_bAtft)
                 {
-                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bLandesweit, out string szFeiertagsInfo, false);
                     if (bIstAtFeiertag == false && iWochentag < 6)
                     {
                         iCountAtftAtTage++;
                         iCountAtftAtFeiertage++;
                     }
-                    else if (bIstAtFeiertag && bCanIgnore == false && iWochentag < 6)
+                    else if (bIstAtFeiertag && bLandesweit == false && iWochentag < 6)
                     {
                         iCountAtftAtTage++;
                     }
@@ -338,7 +337,7 @@ namespace WelroZa.kalender.Planer
                     {
                         szFeiertaegeAT = $"{szFeiertaegeAT}{iTag}.{szFeiertag} ";
 
-                        if (bCanIgnore == false)
+                        if (bLandesweit == false)
                         {
                             szFeiertaegeAT = $"{szFeiertaegeAT} ({szFeiertagsInfo}) ";
                         }
@@ -349,9 +348,9 @@ namespace WelroZa.kalender.Planer
                 // CH Feiertag
                 if (_bChft)
                 {
-                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bCanIgnore, out string szFeiertagsInfo, false);
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bLandesweit, out string szFeiertagsInfo, false);
                     // This outer weekday check means a CH holiday on Saturday or Sunday never
-                    // changes either counter, even when bCanIgnore is false.
+                    // changes either counter, even when bLandesweit is false.
                     if (iWochentag < 6)
                     {
                         if (bIstChFeiertag == false && iWochentag < 6)
@@ -359,7 +358,7 @@ namespace WelroZa.kalender.Planer
                             iCountAtftChTage++;
                             iCountAtftChFeiertage++;
                         }
-                        else if (bIstChFeiertag && bCanIgnore == false)
+                        else if (bIstChFeiertag && bLandesweit == false)
                         {
                             iCountAtftChTage++;
                         }
@@ -369,7 +368,7 @@ namespace WelroZa.kalender.Planer
                     {
                         szFeiertaegeCH = $"{szFeiertaegeCH}{iTag}.{szFeiertag} ";
 
-                        if (bCanIgnore == false)
+                        if (bLandesweit == false)
                         {
                             szFeiertaegeCH = $"{szFeiertaegeCH} ({szFeiertagsInfo}) ";
                         }
@@ -443,7 +442,7 @@ namespace WelroZa.kalender.Planer
             // filled only when _bPft is set.
             if (_bPfti)
             {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bHasEvent, szFeiertaegeDE, szFeiertaegeAT, szFeiertaegeCH) + szEvent;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bShowLk, szFeiertaegeDE, szFeiertaegeAT, szFeiertaegeCH) + szEvent;
             }
         }
 

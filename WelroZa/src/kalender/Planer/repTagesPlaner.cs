@@ -96,13 +96,11 @@ namespace WelroZa.kalender.Planer
         private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             var isFt = false;
-            string tmpFt;
-            string grund;
             var deFt = "";
             var atFt = "";
             var chFt = "";
-            var isCustomFt = false;
-            string customFt = "";
+            var bShowLk = false;
+            string ftInfo = "";
             var anzahlDe = 0;
             var anzahlWeDe = 0;
             var anzahlAt = 0;
@@ -171,15 +169,15 @@ namespace WelroZa.kalender.Planer
             {
                 // Countries are checked in the order Germany, Austria, Switzerland. Only the first
                 // matching country fills its holiday name; the others stay empty.
-                isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out deFt, out _, out grund, false);
+                isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out deFt, out _, out _, false);
             }
             if (_bAtft && !isFt)
             {
-                isFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out atFt, out _, out grund, false);
+                isFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out atFt, out _, out _, false);
             }
             if (_bChft && !isFt)
             {
-                isFt = KalenderProcs.IstChFeiertag(_dtAktTag, out chFt, out _, out grund, false);
+                isFt = KalenderProcs.IstChFeiertag(_dtAktTag, out chFt, out _, out _, false);
             }
 
             // Colour and font are overridden in order: weekday, then Saturday or Sunday, then
@@ -199,7 +197,7 @@ namespace WelroZa.kalender.Planer
             }
             if (isFt)
             {
-                customFt = KalenderProcs.GetFeiertagsInfo(isCustomFt, deFt, atFt, chFt);
+                ftInfo = KalenderProcs.GetFeiertagsInfo(bShowLk, deFt, atFt, chFt);
                 cColor = _cColorFt;
                 fDayFont = new Font(_szFontFt, 65, FontStyle.Bold | FontStyle.Italic);
             }
@@ -215,7 +213,7 @@ namespace WelroZa.kalender.Planer
 
                     // Appended after the official holiday info, so both can appear together on one
                     // day.
-                    customFt += Events.GetCustomFeiertag(_dtAktTag.Day, _dtAktTag.Month, _szEventGruppe);
+                    ftInfo += Events.GetCustomFeiertag(_dtAktTag.Day, _dtAktTag.Month, _szEventGruppe);
                 }
             }
 
@@ -223,7 +221,7 @@ namespace WelroZa.kalender.Planer
             labTag.ForeColor = cColor;
             HeaderDatumLarge.Font = fDayFont;
 
-            labFtInfo.Text = customFt;
+            labFtInfo.Text = ftInfo;
             labJahr.Text = iYear.ToString(CultureInfo.InvariantCulture);
             // Compares the label's previous month text with the new month before overwriting it.
             // When consecutive detail rows share a month, the overview table is not rebuilt; it is
@@ -312,16 +310,16 @@ namespace WelroZa.kalender.Planer
                     isFt = false;
                     if (_bDeft)
                     {
-                        isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
+                        isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out _, out bool bLandesweit, out _, false);
                         // A Monday to Friday day that is not a holiday raises both counters. A
                         // Monday to Friday holiday raises only the first counter, and only when it
-                        // is not flagged important.
+                        // is not nation-wide.
                         if (!isFt && iWocheTag < 6)
                         {
                             anzahlDe++;
                             anzahlWeDe++;
                         }
-                        else if (isFt && !bWichtig && iWocheTag < 6)
+                        else if (isFt && !bLandesweit && iWocheTag < 6)
                         {
                             anzahlDe++;
                         }
@@ -331,13 +329,13 @@ namespace WelroZa.kalender.Planer
                     // not depend on a holiday already matched by Germany.
                     if (_bAtft)
                     {
-                        bool isAtFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
+                        bool isAtFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out _, out bool bLandesweit, out _, false);
                         if (!isAtFt && iWocheTag < 6)
                         {
                             anzahlAt++;
                             anzahlWeAt++;
                         }
-                        else if (isAtFt && !bWichtig && iWocheTag < 6)
+                        else if (isAtFt && !bLandesweit && iWocheTag < 6)
                         {
                             anzahlAt++;
                         }
@@ -345,7 +343,7 @@ namespace WelroZa.kalender.Planer
                     }
                     if (_bChft)
                     {
-                        bool isChFt = KalenderProcs.IstChFeiertag(_dtAktTag, out tmpFt, out bool bWichtig, out grund, false);
+                        bool isChFt = KalenderProcs.IstChFeiertag(_dtAktTag, out _, out bool bLandesweit, out _, false);
                         if (iWocheTag < 6)
                         {
                             if (!isChFt && iWocheTag < 6)
@@ -353,7 +351,7 @@ namespace WelroZa.kalender.Planer
                                 anzahlCh++;
                                 anzahlWeCh++;
                             }
-                            else if (isChFt && !bWichtig)
+                            else if (isChFt && !bLandesweit)
                             {
                                 anzahlCh++;
                             }

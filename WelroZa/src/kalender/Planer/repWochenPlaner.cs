@@ -102,10 +102,10 @@ namespace WelroZa.kalender.Planer {
         private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             int    iJahr         = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int    iWoche        = Convert.ToInt32(GetCurrentColumnValue("Woche"));
-            string e1            = "";
-            string e2            = "";
-            string e3            = "";
-            bool   feiertagIsset = false;
+            string ftDe          = "";
+            string ftAt          = "";
+            string ftCh          = "";
+            bool   bShowLk       = false;
 
             // Each detail row is one week. The start day is recomputed here, so nothing carries
             // over from the previous row's advance.
@@ -120,10 +120,8 @@ namespace WelroZa.kalender.Planer {
             FTInfoStyle.ForeColor = _cColorFtInfo;
 
             for (int i = 1; i < 8; i++) {
-                e1 = e2 = e3 = "";
+                ftDe = ftAt = ftCh = "";
                 bool   bft    = false;
-                bool   bm;
-                string be;
                 string ftinfo = "";
 
                 Color colorTemp = _cColorTagenamen;
@@ -133,13 +131,13 @@ namespace WelroZa.kalender.Planer {
                 // only asked when no earlier one found a holiday, so a shared holiday takes the
                 // first enabled country's result.
                 if (_bDeft)
-                    bft = KalenderProcs.IstDeFeiertag(_dtAktTag, out e1, out bm, out be, false);
+                    bft = KalenderProcs.IstDeFeiertag(_dtAktTag, out ftDe, out _, out _, false);
 
                 if (_bAtft && !bft)
-                    bft = KalenderProcs.IstAtFeiertag(_dtAktTag, out e2, out bm, out be, false);
+                    bft = KalenderProcs.IstAtFeiertag(_dtAktTag, out ftAt, out _, out _, false);
 
                 if (_bChft && !bft)
-                    bft = KalenderProcs.IstChFeiertag(_dtAktTag, out e3, out bm, out be, false);
+                    bft = KalenderProcs.IstChFeiertag(_dtAktTag, out ftCh, out _, out _, false);
 
                 int tag = KalenderProcs.GetWochenTag(_dtAktTag);
 
@@ -158,7 +156,7 @@ namespace WelroZa.kalender.Planer {
                 // Styling precedence runs from weekday to weekend to public holiday to custom
                 // holiday. Each later match overwrites colour and font.
                 if (bft) {
-                    ftinfo      = KalenderProcs.GetFeiertagsInfo(feiertagIsset, e1, e2, e3);
+                    ftinfo      = KalenderProcs.GetFeiertagsInfo(bShowLk, ftDe, ftAt, ftCh);
                     colorTemp   = _cColorFt;
                     fontTemp    = new Font(_szFontFt, 12, FontStyle.Bold);
                 }
