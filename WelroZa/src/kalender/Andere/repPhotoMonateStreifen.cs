@@ -316,12 +316,12 @@ namespace WelroZa.kalender.Andere
                         // 1 starts a new week. tageKurz is indexed with iWochenTag - 1, so a value
                         // outside 1..7 would index out of range.
                         int iWochenTag = KalenderProcs.GetWochenTag(dtDatum);
-                        string iKW = "";
+                        string szKW = "";
                         if (iWochenTag == 1)
                         {
                             // The week number is shown only on rows with weekday 1. The line break
                             // puts any holiday text from 390 on the next line.
-                            iKW = string.Format("KW {0} \n", KalenderProcs.GetKalenderWoche(dtDatum));
+                            szKW = string.Format("KW {0} \n", KalenderProcs.GetKalenderWoche(dtDatum));
                         }
 
                         // Every row's colours are set again because the same cells are reused for
@@ -429,11 +429,11 @@ namespace WelroZa.kalender.Andere
                                 tabMonate.Rows[i - 1].Cells[l].ForeColor = _cFt;
                                 tabMonate.Rows[i - 1].Cells[l].BackColor = Color.Silver;
                             }
-                            tabMonate.Rows[i - 1].Cells[2].Text = iKW + KalenderProcs.GetStandardShortLaenderInfo(iStandardLand, szFtMessage, szAtMessage, szChMessage, _bDeft, _bAtft, _bChft);
+                            tabMonate.Rows[i - 1].Cells[2].Text = szKW + KalenderProcs.GetStandardShortLaenderInfo(iStandardLand, szFtMessage, szAtMessage, szChMessage, _bDeft, _bAtft, _bChft);
                         }
                         else
                         {
-                            tabMonate.Rows[i - 1].Cells[2].Text = iKW;
+                            tabMonate.Rows[i - 1].Cells[2].Text = szKW;
                         }
                     }
                     else
@@ -464,7 +464,7 @@ namespace WelroZa.kalender.Andere
         {
             // Half of the printable width, using integer division. Example: 827 - (50 + 50) = 727,
             // / 2 = 363.
-            _iReportWidth = Convert.ToInt32((PageWidth - (Margins.Left + Margins.Right)) / 2);
+            _iReportWidth = (PageWidth - (Margins.Left + Margins.Right)) / 2;
 
             // The footer link is shown only when enabled, using the given text.
             if (_bCustomLink)

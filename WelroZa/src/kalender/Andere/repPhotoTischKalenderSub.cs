@@ -238,8 +238,8 @@ namespace WelroZa.kalender.Andere
             int anzFth = 0, anzTage = 0;
             int anzFth2 = 0, anzTage2 = 0;
             int anzFth3 = 0, anzTage3 = 0;
-            bool out_is_half_day = false;
-            string info_de = "";
+            bool isLandesweit = false;
+            string ftName = "";
             string out_Info = "";
             string fttitel = "";
             string fttitel2 = "";
@@ -247,19 +247,19 @@ namespace WelroZa.kalender.Andere
             string pft = "";
             bool showAll = false;
 
-            int rr = 1;
+            int zeile = 1;
 
-            ((BrickStyle)JahrStyle).Font = new Font(_szFontDeckblatt, 82, FontStyle.Bold);
-            ((BrickStyle)DeckblattStyle).Font = new Font(_szFontDeckblatt, 40, FontStyle.Bold);
-            ((BrickStyle)MonatStyle).Font = new Font(_szFontMonat, 18, FontStyle.Bold);
-            ((BrickStyle)TableHeader).Font = new Font(_szFontTagenamen, 10, FontStyle.Bold);
-            ((BrickStyle)TageStyle).Font = new Font(_szFontKalendertage, 14, FontStyle.Bold);
-            ((BrickStyle)SaStyle).Font = new Font(_szFontSa, 14, FontStyle.Bold);
-            ((BrickStyle)SoStyle).Font = new Font(_szFontSo, 14, FontStyle.Bold);
-            ((BrickStyle)WochenStyle).Font = new Font(_szFontWoche, 14, FontStyle.Bold | FontStyle.Italic);
-            ((BrickStyle)ATInfoStyle).Font = new Font(_szFontAtInfo, 7, FontStyle.Regular);
-            ((BrickStyle)FTInfoStyle).Font = new Font(_szFontFtInfo, 8, FontStyle.Regular);
-            ((BrickStyle)BildTitelStyle).Font = new Font(_szBildFont, 12, FontStyle.Bold);
+            JahrStyle.Font = new Font(_szFontDeckblatt, 82, FontStyle.Bold);
+            DeckblattStyle.Font = new Font(_szFontDeckblatt, 40, FontStyle.Bold);
+            MonatStyle.Font = new Font(_szFontMonat, 18, FontStyle.Bold);
+            TableHeader.Font = new Font(_szFontTagenamen, 10, FontStyle.Bold);
+            TageStyle.Font = new Font(_szFontKalendertage, 14, FontStyle.Bold);
+            SaStyle.Font = new Font(_szFontSa, 14, FontStyle.Bold);
+            SoStyle.Font = new Font(_szFontSo, 14, FontStyle.Bold);
+            WochenStyle.Font = new Font(_szFontWoche, 14, FontStyle.Bold | FontStyle.Italic);
+            ATInfoStyle.Font = new Font(_szFontAtInfo, 7, FontStyle.Regular);
+            FTInfoStyle.Font = new Font(_szFontFtInfo, 8, FontStyle.Regular);
+            BildTitelStyle.Font = new Font(_szBildFont, 12, FontStyle.Bold);
 
             // The cover page hides the calendar controls, so every month page has to make them
             // visible again.
@@ -335,7 +335,7 @@ namespace WelroZa.kalender.Andere
                 labBildTitel.Visible = false;
                 shapeBildTitel.Visible = false;
 
-                if ((object)GetCurrentColumnValue("BildTitel") != null)
+                if (GetCurrentColumnValue("BildTitel") != null)
                 {
                     labDeckblattTitel.Text =  GetCurrentColumnValue("BildTitel").ToString();
                 }
@@ -374,7 +374,7 @@ namespace WelroZa.kalender.Andere
 
                 //Photo auf der Seite
                 picPhoto.Image = the_Image;
-                if ((object)GetCurrentColumnValue("BildTitel") != null)
+                if (GetCurrentColumnValue("BildTitel") != null)
                 {
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                 }
@@ -382,7 +382,7 @@ namespace WelroZa.kalender.Andere
                 // The shape is 50 wider than the measured caption text and is centred against
                 // 933.85, the photo's right edge (58.85 + 875). For example, a caption 200 wide
                 // gives a shape 250 wide.
-                shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text.ToString(), ((BrickStyle)BildTitelStyle).Font) + 50), shapeBildTitel.Size.Height);
+                shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text.ToString(), BildTitelStyle.Font) + 50), shapeBildTitel.Size.Height);
                 shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(933.85f, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
                 // The label starts 25 in from the shape, which is half of the 50 added above, so
                 // the text sits centred inside the shape.
@@ -396,44 +396,44 @@ namespace WelroZa.kalender.Andere
                 {
                     DateTime mydate = new DateTime(year, mon, day);
                     int wTag = KalenderProcs.GetWochenTag(mydate);
-                    tabMonat.Rows[rr].Cells[wTag].Text = day.ToString();
+                    tabMonat.Rows[zeile].Cells[wTag].Text = day.ToString();
                     // Every day of a row writes the same week cell, so the last day written in
                     // that row is what shows.
-                    tabMonat.Rows[rr].Cells[0].Text = KalenderProcs.GetKalenderWoche(mydate).ToString();
+                    tabMonat.Rows[zeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(mydate).ToString();
 
                     if (wTag == 6)
                     {
-                        tabMonat.Rows[rr].Cells[6].BackColor = Color.Gainsboro;
+                        tabMonat.Rows[zeile].Cells[6].BackColor = Color.Gainsboro;
                     }
                     if (wTag == 7)
                     {
-                        tabMonat.Rows[rr].Cells[7].BackColor = Color.Silver;
+                        tabMonat.Rows[zeile].Cells[7].BackColor = Color.Silver;
                     }
 
                     bool isFtTag = false;
 
                     if (this._mbdEft)
                     {
-                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
+                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out ftName, out isLandesweit, out out_Info, false);
                         // Monday to Friday without a holiday counts in both anzFth and anzTage. A
-                        // full-day holiday from Monday to Friday counts only in anzFth. A half-day
-                        // holiday counts in neither.
+                        // regional holiday from Monday to Friday counts only in anzFth. A
+                        // nation-wide holiday counts in neither.
                         if (isFtTag == false && wTag < 6)
                         {
                             anzFth = anzFth + 1;
                             anzTage = anzTage + 1;
                         }
-                        else if (isFtTag == true && out_is_half_day == false && wTag < 6)
+                        else if (isFtTag == true && isLandesweit == false && wTag < 6)
                         {
                             anzFth = anzFth + 1;
                         }
 
                         if (isFtTag == true)
                         {
-                            // Each holiday adds "day.name " to the text, and full-day holidays
+                            // Each holiday adds "day.name " to the text, and regional holidays
                             // also add " (info) ". For example, day 3 becomes "3.Name  (Info) ".
-                            fttitel = fttitel + day + "." + info_de + " ";
-                            if (out_is_half_day == false)
+                            fttitel = fttitel + day + "." + ftName + " ";
+                            if (isLandesweit == false)
                             {
                                 fttitel = fttitel + " (" + out_Info + ") ";
                             }
@@ -445,22 +445,22 @@ namespace WelroZa.kalender.Andere
                     // country reports a holiday.
                     if (this._bAtft)
                     {
-                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
+                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out ftName, out isLandesweit, out out_Info, false);
 
                         if (isAtFtTag == false && wTag < 6)
                         {
                             anzFth2 = anzFth2 + 1;
                             anzTage2 = anzTage2 + 1;
                         }
-                        else if (isAtFtTag == true && out_is_half_day == false && wTag < 6)
+                        else if (isAtFtTag == true && isLandesweit == false && wTag < 6)
                         {
                             anzFth2 = anzFth2 + 1;
                         }
 
                         if (isAtFtTag == true)
                         {
-                            fttitel2 = fttitel2 + day + "." + info_de + " ";
-                            if (out_is_half_day == false)
+                            fttitel2 = fttitel2 + day + "." + ftName + " ";
+                            if (isLandesweit == false)
                             {
                                 fttitel2 = fttitel2 + " (" + out_Info + ") ";
                             }
@@ -470,9 +470,9 @@ namespace WelroZa.kalender.Andere
 
                     if (this._bChft)
                     {
-                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out info_de, out out_is_half_day, out out_Info, false);
+                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out ftName, out isLandesweit, out out_Info, false);
 
-                        // This country is counted only from Monday to Friday, so a full-day
+                        // This country is counted only from Monday to Friday, so a regional
                         // holiday that falls on a weekend adds nothing to anzFth3.
                         if (wTag < 6)
                         {
@@ -481,7 +481,7 @@ namespace WelroZa.kalender.Andere
                                 anzFth3 = anzFth3 + 1;
                                 anzTage3 = anzTage3 + 1;
                             }
-                            else if (isChFtTag == true && out_is_half_day == false)
+                            else if (isChFtTag == true && isLandesweit == false)
                             {
                                 anzFth3 = anzFth3 + 1;
                             }
@@ -489,8 +489,8 @@ namespace WelroZa.kalender.Andere
 
                         if (isChFtTag == true)
                         {
-                            fttitel3 = fttitel3 + day + "." + info_de + " ";
-                            if (out_is_half_day == false)
+                            fttitel3 = fttitel3 + day + "." + ftName + " ";
+                            if (isLandesweit == false)
                             {
                                 fttitel3 = fttitel3 + " (" + out_Info + ") ";
                             }
@@ -502,10 +502,10 @@ namespace WelroZa.kalender.Andere
                     {
                         // Turning off the style font lets the holiday font set on the cell replace
                         // the TageStyle, SaStyle or SoStyle font.
-                        tabMonat.Rows[rr].Cells[wTag].StylePriority.UseFont = false;
-                        tabMonat.Rows[rr].Cells[wTag].BackColor = Color.Silver;
-                        tabMonat.Rows[rr].Cells[wTag].ForeColor = _mcColorFt;
-                        tabMonat.Rows[rr].Cells[wTag].Font = new Font(_szFontFt, 14, FontStyle.Bold);
+                        tabMonat.Rows[zeile].Cells[wTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[zeile].Cells[wTag].BackColor = Color.Silver;
+                        tabMonat.Rows[zeile].Cells[wTag].ForeColor = _mcColorFt;
+                        tabMonat.Rows[zeile].Cells[wTag].Font = new Font(_szFontFt, 14, FontStyle.Bold);
                     }
 
                     // This runs after the public-holiday styling, so a custom holiday's colour and
@@ -515,15 +515,15 @@ namespace WelroZa.kalender.Andere
                     {
                         if (Events.IsCustomFeiertag(this._mszEventGruppe, day, mon))
                         {
-                            tabMonat.Rows[rr].Cells[wTag].ForeColor = _mcColorEft;
-                            tabMonat.Rows[rr].Cells[wTag].StylePriority.UseFont = false;
-                            tabMonat.Rows[rr].Cells[wTag].Font = new Font(_szFontEft, 14, FontStyle.Bold);
+                            tabMonat.Rows[zeile].Cells[wTag].ForeColor = _mcColorEft;
+                            tabMonat.Rows[zeile].Cells[wTag].StylePriority.UseFont = false;
+                            tabMonat.Rows[zeile].Cells[wTag].Font = new Font(_szFontEft, 14, FontStyle.Bold);
                         }
                     }
                     // Sunday closes a week, so the next day goes in the next row.
                     if (wTag == 7)
                     {
-                        rr = rr + 1;
+                        zeile = zeile + 1;
                     }
                 }
 

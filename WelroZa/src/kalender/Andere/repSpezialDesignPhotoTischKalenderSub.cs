@@ -131,20 +131,20 @@ namespace WelroZa.kalender.Andere
 
             var jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             var photo = (Image)GetCurrentColumnValue("Photo");
-            var iSamstage = 0;
-            var iSamstageFt = 0;
-            var iSonnatge = 0;
-            var iSonntageFt = 0;
-            var iSamstageChFt = 0;
-            var iSamstageFtChFt = 0;
+            var iArbeitstageDeMax = 0;
+            var iArbeitstageDeMin = 0;
+            var iArbeitstageAtMax = 0;
+            var iArbeitstageAtMin = 0;
+            var iArbeitstageChMax = 0;
+            var iArbeitstageChMin = 0;
             bool bMehrfeiertage = false;
             string szFtNamen = "";
-            string szFtNamenAt = "";
-            string szFtNamenAtHinweis = "";
-            string szFtNamenCh = "";
-            string szFtNamenChHinweis = "";
-            string szFtNamenPH = "";
-            bool bFt = false;
+            string szFeiertageDe = "";
+            string szFeiertageAt = "";
+            string szEigeneFeiertage = "";
+            string szFeiertageCh = "";
+            string szRegionen = "";
+            bool bLandesweit = false;
             int iFts = 0;
             int iZeile = 1;
 
@@ -336,30 +336,30 @@ namespace WelroZa.kalender.Andere
                 bool bIstFeiertag = false;
                 if (_bDeft)
                 {
-                    bIstFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
+                    bIstFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFtNamen, out bLandesweit, out szRegionen, false);
 
                     // The first counter takes every Monday to Friday day that is not a holiday,
-                    // plus every Monday to Friday holiday whose bFt is false. The second counter
-                    // takes only the non-holiday Monday to Friday days.
+                    // plus every Monday to Friday holiday whose bLandesweit is false. The second
+                    // counter takes only the non-holiday Monday to Friday days.
                     if (bIstFeiertag == false && wochentagszahl < 6)
                     {
-                        iSamstage++;
-                        iSamstageFt++;
+                        iArbeitstageDeMax++;
+                        iArbeitstageDeMin++;
                     }
-                    else if (bIstFeiertag && !bFt && wochentagszahl < 6)
+                    else if (bIstFeiertag && !bLandesweit && wochentagszahl < 6)
                     {
-                        iSamstage++;
+                        iArbeitstageDeMax++;
                     }
 
                     if (bIstFeiertag)
                     {
-                        // Each holiday adds "day.name " to the notes, and for holidays with bFt
-                        // false the extra name follows in parentheses.
-                        szFtNamenAt = $"{szFtNamenAt}{i}.{szFtNamen} ";
+                        // Each holiday adds "day.name " to the notes, and for holidays with
+                        // bLandesweit false the regions follow in parentheses.
+                        szFeiertageDe = $"{szFeiertageDe}{i}.{szFtNamen} ";
 
-                        if (!bFt)
+                        if (!bLandesweit)
                         {
-                            szFtNamenAt = szFtNamenAt + " (" + szFtNamenPH + ") ";
+                            szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                         }
                     }
                 }
@@ -368,25 +368,25 @@ namespace WelroZa.kalender.Andere
                 // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
                 if (_bAtft)
                 {
-                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFtNamen, out bLandesweit, out szRegionen, false);
 
                     if (bIstAtFeiertag == false && wochentagszahl < 6)
                     {
-                        iSonnatge++;
-                        iSonntageFt++;
+                        iArbeitstageAtMax++;
+                        iArbeitstageAtMin++;
                     }
-                    else if (bIstAtFeiertag && !bFt && wochentagszahl < 6)
+                    else if (bIstAtFeiertag && !bLandesweit && wochentagszahl < 6)
                     {
-                        iSonnatge++;
+                        iArbeitstageAtMax++;
                     }
 
                     if (bIstAtFeiertag)
                     {
-                        szFtNamenAtHinweis = $"{szFtNamenAtHinweis}{i}.{szFtNamen} ";
+                        szFeiertageAt = $"{szFeiertageAt}{i}.{szFtNamen} ";
 
-                        if (!bFt)
+                        if (!bLandesweit)
                         {
-                            szFtNamenAtHinweis = szFtNamenAtHinweis + " (" + szFtNamenPH + ") ";
+                            szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                         }
                     }
                     bIstFeiertag = bIstFeiertag || bIstAtFeiertag;
@@ -394,29 +394,29 @@ namespace WelroZa.kalender.Andere
 
                 if (_bChft)
                 {
-                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(datum, out szFtNamen, out bFt, out szFtNamenPH, false);
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(datum, out szFtNamen, out bLandesweit, out szRegionen, false);
                     // Both CH counters are limited to Monday to Friday, so a weekend holiday never
                     // counts here.
                     if (wochentagszahl < 6)
                     {
                         if (bIstChFeiertag == false && wochentagszahl < 6)
                         {
-                            iSamstageChFt++;
-                            iSamstageFtChFt++;
+                            iArbeitstageChMax++;
+                            iArbeitstageChMin++;
                         }
-                        else if (bIstChFeiertag && !bFt)
+                        else if (bIstChFeiertag && !bLandesweit)
                         {
-                            iSamstageChFt++;
+                            iArbeitstageChMax++;
                         }
                     }
 
                     if (bIstChFeiertag)
                     {
-                        szFtNamenChHinweis = $"{szFtNamenChHinweis}{i}.{szFtNamen} ";
+                        szFeiertageCh = $"{szFeiertageCh}{i}.{szFtNamen} ";
 
-                        if (!bFt)
+                        if (!bLandesweit)
                         {
-                            szFtNamenChHinweis = szFtNamenChHinweis + " (" + szFtNamenPH + ") ";
+                            szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                         }
                     }
                     bIstFeiertag = bIstFeiertag || bIstChFeiertag;
@@ -453,18 +453,18 @@ namespace WelroZa.kalender.Andere
                     iZeile = iZeile + 1;
                 }
             }
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iSamstage, iSamstageFt, iSonnatge, iSonntageFt, iSamstageChFt, iSamstageFtChFt);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 
-            // szFtNamenCh carries the custom holiday text here and is appended after the regional
+            // szEigeneFeiertage carries the custom holiday text and is appended after the regional
             // notes. It stays empty when custom holidays are off.
             if (_bPft)
             {
-                szFtNamenCh = Events.GetCustomFeiertage(Monat, _szEventGruppe);
+                szEigeneFeiertage = Events.GetCustomFeiertage(Monat, _szEventGruppe);
             }
 
             if (_bPfti)
             {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfeiertage, szFtNamenAt, szFtNamenAtHinweis, szFtNamenChHinweis) + szFtNamenCh;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfeiertage, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
             }
         }
 

@@ -133,13 +133,13 @@ namespace WelroZa.kalender.Andere
             labTag.BackColor = Color.Transparent;
             labSpruch.ForeColor = _cColorKalendertage;
 
-            var bDef = false;
-            var szDef = "";
-            var szDat = "";
-            var szDch = "";
+            var bFeiertag = false;
+            var szDeFeiertag = "";
+            var szAtFeiertag = "";
+            var szChFeiertag = "";
             var iAnzFt = 0;
-            var bTooggleOn = false;
-            var szBld = "";
+            var bShowAllInfos = false;
+            var szEFTName = "";
 
             if (_bDeft)
             {
@@ -157,7 +157,7 @@ namespace WelroZa.kalender.Andere
             // called with only the name that matched.
             if (iAnzFt > 1)
             {
-                bTooggleOn = true;
+                bShowAllInfos = true;
             } // if
 
             var iAktJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
@@ -206,7 +206,7 @@ namespace WelroZa.kalender.Andere
             labSpruch.Visible = true;
 
             // Used below as the first index into LaenderInfos.monate.
-            var iStartDayOfWeek = WindowsRegistry.GetRegistry("System", "StandardLand", 0);
+            var iLand = WindowsRegistry.GetRegistry("System", "StandardLand", 0);
 
             // The DateTime constructor throws if Jahr, Monat and Tag do not form a valid date.
             _dtAktTag = new DateTime(iAktJahr, iAktMonat, iAktTag);
@@ -218,15 +218,15 @@ namespace WelroZa.kalender.Andere
             {
                 // The checks run in the order DE, AT, CH and stop at the first match. Only the
                 // name of the first matching country is filled in.
-                bDef = KalenderProcs.IstDeFeiertag(_dtAktTag, out szDef, out var _, out var _, false);
+                bFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out szDeFeiertag, out var _, out var _, false);
             } // if
-            if (_bAtft && !bDef)
+            if (_bAtft && !bFeiertag)
             {
-                bDef = KalenderProcs.IstAtFeiertag(_dtAktTag, out szDat, out var _, out var _, false);
+                bFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out szAtFeiertag, out var _, out var _, false);
             } // if
-            if (_bChft && !bDef)
+            if (_bChft && !bFeiertag)
             {
-                bDef = KalenderProcs.IstChFeiertag(_dtAktTag, out szDch, out var _, out var _, false);
+                bFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out szChFeiertag, out var _, out var _, false);
             } // if
 
             // Weekday numbers run from 1 to 7, with 6 for Saturday and 7 for Sunday. The holiday
@@ -245,7 +245,7 @@ namespace WelroZa.kalender.Andere
                 labTag.StylePriority.UseFont = false;
                 labTag.Font = new Font(_szFontSo, 100F, FontStyle.Bold);
             } // if
-            if (bDef)
+            if (bFeiertag)
             {
                 labTag.ForeColor = _cColorFt;
                 labTag.BackColor = Color.Gainsboro;
@@ -265,21 +265,21 @@ namespace WelroZa.kalender.Andere
 
                     // The leading space separates this name from any public holiday text appended
                     // before it.
-                    szBld = " " + Events.GetCustomFeiertag(iAktTag, iAktMonat, _szEventGruppe);
+                    szEFTName = " " + Events.GetCustomFeiertag(iAktTag, iAktMonat, _szEventGruppe);
                 }
             }
 
             if (_bPfti)
             {
-                labFTInfos.Text = bDef
-                    ? KalenderProcs.GetFeiertagsInfo(bTooggleOn, szDef, szDat, szDch)
+                labFTInfos.Text = bFeiertag
+                    ? KalenderProcs.GetFeiertagsInfo(bShowAllInfos, szDeFeiertag, szAtFeiertag, szChFeiertag)
                     : "";
-                labFTInfos.Text += szBld;
+                labFTInfos.Text += szEFTName;
             } // if
 
             labJahr.Text = iAktJahr.ToString(CultureInfo.InvariantCulture);
             // Monat runs from 1 to 12, so March (3) reads column 2.
-            labMonat.Text = LaenderInfos.monate[iStartDayOfWeek, iAktMonat - 1];
+            labMonat.Text = LaenderInfos.monate[iLand, iAktMonat - 1];
 
             // For example, Saturday (6) reads tageLang[5].
             labWochentag.Text = LaenderInfos.tageLang[iWt - 1];

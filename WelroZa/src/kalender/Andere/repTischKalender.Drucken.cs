@@ -35,8 +35,8 @@ namespace WelroZa.kalender.Andere
             labMonat.ForeColor = this._cColorMonat;
             labArbeitstage.ForeColor = this._cColorAtInfo;
             FTInfoStyle.ForeColor = _cColorFtInfo;
-            System.Boolean bUrlaub;
-            System.String szFeiertag, szFeiertagEng;
+            System.Boolean bLandesweit;
+            System.String szFeiertag, szRegionen;
             System.Int32 iJahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             System.Int32 iKw = System.Convert.ToInt32(GetCurrentColumnValue("Woche"));
             labWoche.Text = string.Format("KW : {0}", System.Convert.ToInt32(GetCurrentColumnValue("Woche")));
@@ -51,31 +51,31 @@ namespace WelroZa.kalender.Andere
             for (System.Int32 i = 1; i < 8; i++)
             {
                 szFeiertag = "";
-                szFeiertagEng = "";
-                bUrlaub = false;
+                szRegionen = "";
+                bLandesweit = false;
                 bFeiertag = false;
                 // Countries are checked in the order DE, AT, CH, and a later country is consulted
                 // only while no holiday has been found. The first hit supplies the name and the
-                // bUrlaub flag.
+                // bLandesweit flag.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
                 }
 
                 if (_bAtft && !bFeiertag)
                 {
-                    bFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
                 }
 
                 if (_bChft && !bFeiertag)
                 {
-                    bFeiertag = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
                 }
 
-                // The English name is appended only for holidays without the bUrlaub flag.
-                if (bFeiertag && !bUrlaub)
+                // The regions are appended only for holidays without the bLandesweit flag.
+                if (bFeiertag && !bLandesweit)
                 {
-                    szFeiertag = szFeiertag + " (" + szFeiertagEng + ")";
+                    szFeiertag = szFeiertag + " (" + szRegionen + ")";
                 }
 
                 // Each later block overrides the earlier colour and font. Precedence is weekday,
@@ -257,31 +257,31 @@ namespace WelroZa.kalender.Andere
                     tabMonat.Rows[iRow].Cells[7].BackColor = Color.Silver;
                 }
                 // There are two working-day counts per country. The plain counter counts Monday to
-                // Friday non-holidays plus Monday to Friday holidays without the bUrlaub flag. The
-                // Eng counter counts only Monday to Friday non-holidays. Unlike the week loop, every
-                // enabled country is evaluated for each day.
+                // Friday non-holidays plus Monday to Friday holidays without the bLandesweit flag.
+                // The Eng counter counts only Monday to Friday non-holidays. Unlike the week loop,
+                // every enabled country is evaluated for each day.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
                     if (!bFeiertag && iTag < 6)
                     {
                         iAnzWtAtFtDe++;
                         iAnzWtAtFtDeEng++;
                     }
-                    else if (bFeiertag && !bUrlaub && iTag < 6)
+                    else if (bFeiertag && !bLandesweit && iTag < 6)
                     {
                         iAnzWtAtFtDe++;
                     }
                 }
                 if (_bAtft)
                 {
-                    System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
                     if (!bFeiertagAt && iTag < 6)
                     {
                         iAnzWtAtFtAt++;
                         iAnzWtAtFtAtEng++;
                     }
-                    else if (bFeiertagAt && !bUrlaub && iTag < 6)
+                    else if (bFeiertagAt && !bLandesweit && iTag < 6)
                     {
                         iAnzWtAtFtAt++;
                     }
@@ -289,7 +289,7 @@ namespace WelroZa.kalender.Andere
                 }
                 if (_bChft)
                 {
-                    System.Boolean bFeiertagCh = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bUrlaub, out szFeiertagEng, false);
+                    System.Boolean bFeiertagCh = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
                     if (iTag < 6)
                     {
                         if (!bFeiertagCh && iTag < 6)
@@ -297,7 +297,7 @@ namespace WelroZa.kalender.Andere
                             iAnzWtAtFtCh++;
                             iAnzWtAtFtChEng++;
                         }
-                        else if (bFeiertagCh && !bUrlaub)
+                        else if (bFeiertagCh && !bLandesweit)
                         {
                             iAnzWtAtFtCh++;
                         }
