@@ -329,26 +329,26 @@ public class repMixFotoTischKalenderSub : XtraReport
 		labMonat.ForeColor = _cColorMonat;
 		labArbeitstage.ForeColor = _cColorAtInfo;
 		labFTInfos.ForeColor = _cColorFtInfo;
-		int num = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-		Image photo = (Image)GetCurrentColumnValue("Photo1");
-		Image photo2 = (Image)GetCurrentColumnValue("Photo2");
-		Image photo3 = (Image)GetCurrentColumnValue("Photo3");
-		int num2 = 0;
-		int num3 = 0;
-		int num4 = 0;
-		int num5 = 0;
-		int num6 = 0;
-		int num7 = 0;
+		int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
+		Image imgPhoto1 = (Image)GetCurrentColumnValue("Photo1");
+		Image imgPhoto2 = (Image)GetCurrentColumnValue("Photo2");
+		Image imgPhoto3 = (Image)GetCurrentColumnValue("Photo3");
+		int iArbeitstageDeMax = 0;
+		int iArbeitstageDeMin = 0;
+		int iArbeitstageAtMax = 0;
+		int iArbeitstageAtMin = 0;
+		int iArbeitstageChMax = 0;
+		int iArbeitstageChMin = 0;
 		bool title = false;
-		string text = "";
-		string empty = "";
-		string empty2 = "";
-		string empty3 = "";
-		string empty4 = "";
-		string empty5 = "";
-		bool flag = false;
-		int num8 = 0;
-		int num9 = 1;
+		string szFeiertag = "";
+		string szFeiertageDe = "";
+		string szRegionen = "";
+		string szFeiertageAt = "";
+		string szEigeneFeiertage = "";
+		string szFeiertageCh = "";
+		bool bBundesweit = false;
+		int iAnzahlLaender = 0;
+		int iZeile = 1;
 		// Style fonts are rebuilt for every row from the chosen font names. Only the sizes and
 		// styles are fixed here.
 		MonatStyle.Font = new Font(_szFontMonat, 16f, FontStyle.Bold);
@@ -429,9 +429,9 @@ public class repMixFotoTischKalenderSub : XtraReport
 		// The cover page leaves before any grid, working day or holiday text is built.
 		if (Convert.ToInt32(GetCurrentColumnValue("Monat")) == 0)
 		{
-			picPhoto1.Image = photo;
-			picPhoto2.Image = photo2;
-			picPhoto3.Image = photo3;
+			picPhoto1.Image = imgPhoto1;
+			picPhoto2.Image = imgPhoto2;
+			picPhoto3.Image = imgPhoto3;
 			tabMonat.Visible = false;
 			labMonat.Visible = false;
 			labJahr.Visible = true;
@@ -439,7 +439,7 @@ public class repMixFotoTischKalenderSub : XtraReport
 			labFTInfos.Visible = false;
 			labArbeitstage.Visible = false;
 			panKalender.Visible = false;
-			labJahr.Text = num.ToString(CultureInfo.InvariantCulture);
+			labJahr.Text = iJahr.ToString(CultureInfo.InvariantCulture);
 			// A null BildTitel leaves the label with whatever text it already held.
 			if (GetCurrentColumnValue("BildTitel") != null)
 			{
@@ -449,28 +449,28 @@ public class repMixFotoTischKalenderSub : XtraReport
 		}
 		if (_bDeft)
 		{
-			num8++;
+			iAnzahlLaender++;
 		}
 		if (_bAtft)
 		{
-			num8++;
+			iAnzahlLaender++;
 		}
 		if (_bChft)
 		{
-			num8++;
+			iAnzahlLaender++;
 		}
 		// Holiday info gets titles only when more than one country is enabled.
-		if (num8 > 1)
+		if (iAnzahlLaender > 1)
 		{
 			title = true;
 		}
-		int anzahlTagePerMonat = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), num);
+		int anzahlTagePerMonat = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
 		// Indexes month names by the StandardLand registry value (default 0) and Monat - 1, so
 		// Monat must be 1 to 12 here.
-		labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), Convert.ToInt32(GetCurrentColumnValue("Monat")) - 1]} {num}";
-		picPhoto1.Image = photo;
-		picPhoto2.Image = photo2;
-		picPhoto3.Image = photo3;
+		labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), Convert.ToInt32(GetCurrentColumnValue("Monat")) - 1]} {iJahr}";
+		picPhoto1.Image = imgPhoto1;
+		picPhoto2.Image = imgPhoto2;
+		picPhoto3.Image = imgPhoto3;
 		// Row 0 is the header, so days start in row 1. Cells 1 to 7 are Monday to Sunday and cell
 		// 0 is the week number. Example: a 31-day month starting on Sunday fills rows 1 to 6, with
 		// days 30 and 31 in row 6.
@@ -478,130 +478,130 @@ public class repMixFotoTischKalenderSub : XtraReport
 		{
 			// The date is built from year, month and day, so it does not depend on the current
 			// culture.
-			DateTime dDatum = new DateTime(num, Convert.ToInt32(GetCurrentColumnValue("Monat")), k);
+			DateTime dDatum = new DateTime(iJahr, Convert.ToInt32(GetCurrentColumnValue("Monat")), k);
 			int wochenTag = KalenderProcs.GetWochenTag(dDatum);
-			tabMonat.Rows[num9].Cells[wochenTag].Text = k.ToString(CultureInfo.InvariantCulture);
-			tabMonat.Rows[num9].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(CultureInfo.InvariantCulture);
+			tabMonat.Rows[iZeile].Cells[wochenTag].Text = k.ToString(CultureInfo.InvariantCulture);
+			tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(CultureInfo.InvariantCulture);
 			// The weekend shading is set before the holiday check, so a holiday on a Sunday ends
 			// up Silver either way.
 			if (wochenTag == 6)
 			{
-				tabMonat.Rows[num9].Cells[6].StylePriority.UseFont = true;
-				tabMonat.Rows[num9].Cells[6].BackColor = Color.Gainsboro;
+				tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+				tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Gainsboro;
 			}
 			if (wochenTag == 7)
 			{
-				tabMonat.Rows[num9].Cells[7].StylePriority.UseFont = true;
-				tabMonat.Rows[num9].Cells[7].BackColor = Color.Silver;
+				tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+				tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Silver;
 			}
-			bool flag2 = false;
+			bool bFeiertag = false;
 			if (_bDeft)
 			{
-				// A non-holiday weekday raises both counters. A weekday holiday whose flag is false
-				// raises only the first counter; any holiday whose flag is false adds its note in
+				// A non-holiday weekday raises both counters. A weekday holiday whose bBundesweit is false
+				// raises only the first counter; any holiday whose bBundesweit is false adds its note in
 				// brackets.
-				flag2 = KalenderProcs.IstDeFeiertag(dDatum, out text, out flag, out empty2, false);
-				if (!flag2 && wochenTag < 6)
+				bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
+				if (!bFeiertag && wochenTag < 6)
 				{
-					num2++;
-					num3++;
+					iArbeitstageDeMax++;
+					iArbeitstageDeMin++;
 				}
-				else if (flag2 && !flag && wochenTag < 6)
+				else if (bFeiertag && !bBundesweit && wochenTag < 6)
 				{
-					num2++;
+					iArbeitstageDeMax++;
 				}
-				if (flag2)
+				if (bFeiertag)
 				{
-					empty = string.Format("{0}{1}.{2} ", empty, k, text);
-					if (!flag)
+					szFeiertageDe = string.Format("{0}{1}.{2} ", szFeiertageDe, k, szFeiertag);
+					if (!bBundesweit)
 					{
-						empty = empty + " (" + empty2 + ") ";
+						szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
 					}
 				}
 			}
 			if (_bAtft)
 			{
 				// This lookup runs on its own, so the counters and list use only the Austrian
-				// result. flag2 stays true when any country reported a holiday.
-				bool flagAt = KalenderProcs.IstAtFeiertag(dDatum, out text, out flag, out empty2, false);
-				if (!flagAt && wochenTag < 6)
+				// result. bFeiertag stays true when any country reported a holiday.
+				bool bFeiertagAt = KalenderProcs.IstAtFeiertag(dDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
+				if (!bFeiertagAt && wochenTag < 6)
 				{
-					num4++;
-					num5++;
+					iArbeitstageAtMax++;
+					iArbeitstageAtMin++;
 				}
-				else if (flagAt && !flag && wochenTag < 6)
+				else if (bFeiertagAt && !bBundesweit && wochenTag < 6)
 				{
-					num4++;
+					iArbeitstageAtMax++;
 				}
-				if (flagAt)
+				if (bFeiertagAt)
 				{
-					empty3 = string.Format("{0}{1}.{2} ", empty3, k, text);
-					if (!flag)
+					szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, k, szFeiertag);
+					if (!bBundesweit)
 					{
-						empty3 = empty3 + " (" + empty2 + ") ";
+						szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
 					}
 				}
-				flag2 = flag2 || flagAt;
+				bFeiertag = bFeiertag || bFeiertagAt;
 			}
 			if (_bChft)
 			{
-				bool flagCh = KalenderProcs.IstChFeiertag(dDatum, out text, out flag, out empty2, false);
+				bool bFeiertagCh = KalenderProcs.IstChFeiertag(dDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 				// As for Germany and Austria, Swiss days are counted only on weekdays, holidays
 				// included.
 				if (wochenTag < 6)
 				{
-					if (!flagCh && wochenTag < 6)
+					if (!bFeiertagCh && wochenTag < 6)
 					{
-						num6++;
-						num7++;
+						iArbeitstageChMax++;
+						iArbeitstageChMin++;
 					}
-					else if (flagCh && !flag)
+					else if (bFeiertagCh && !bBundesweit)
 					{
-						num6++;
+						iArbeitstageChMax++;
 					}
 				}
-				if (flagCh)
+				if (bFeiertagCh)
 				{
-					empty5 = string.Format("{0}{1}.{2} ", empty5, k, text);
-					if (!flag)
+					szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, k, szFeiertag);
+					if (!bBundesweit)
 					{
-						empty5 = empty5 + " (" + empty2 + ") ";
+						szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
 					}
 				}
-				flag2 = flag2 || flagCh;
+				bFeiertag = bFeiertag || bFeiertagCh;
 			}
-			if (flag2)
+			if (bFeiertag)
 			{
 				// Turning off style priority lets the explicit holiday font win over the column
 				// style.
-				tabMonat.Rows[num9].Cells[wochenTag].StylePriority.UseFont = false;
-				tabMonat.Rows[num9].Cells[wochenTag].BackColor = Color.Silver;
-				tabMonat.Rows[num9].Cells[wochenTag].ForeColor = _cColorFt;
-				tabMonat.Rows[num9].Cells[wochenTag].Font = new Font(_szFontFt, 16f, FontStyle.Bold);
+				tabMonat.Rows[iZeile].Cells[wochenTag].StylePriority.UseFont = false;
+				tabMonat.Rows[iZeile].Cells[wochenTag].BackColor = Color.Silver;
+				tabMonat.Rows[iZeile].Cells[wochenTag].ForeColor = _cColorFt;
+				tabMonat.Rows[iZeile].Cells[wochenTag].Font = new Font(_szFontFt, 16f, FontStyle.Bold);
 			}
 			// Runs after the holiday styling, so an event's colour and font win over it. The
 			// background stays as it was.
 			if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, k, Convert.ToInt32(GetCurrentColumnValue("Monat"))))
 			{
-				tabMonat.Rows[num9].Cells[wochenTag].ForeColor = _cColorEft;
-				tabMonat.Rows[num9].Cells[wochenTag].StylePriority.UseFont = false;
-				tabMonat.Rows[num9].Cells[wochenTag].Font = new Font(_szFontEft, 16f, FontStyle.Bold);
+				tabMonat.Rows[iZeile].Cells[wochenTag].ForeColor = _cColorEft;
+				tabMonat.Rows[iZeile].Cells[wochenTag].StylePriority.UseFont = false;
+				tabMonat.Rows[iZeile].Cells[wochenTag].Font = new Font(_szFontEft, 16f, FontStyle.Bold);
 			}
 			// The next week starts in a new row only after a Sunday.
 			if (wochenTag == 7)
 			{
-				num9++;
+				iZeile++;
 			}
 		}
-		labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, num2, num3, num4, num5, num6, num7);
+		labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 		if (_bPft)
 		{
-			empty4 = Events.GetCustomFeiertage(Convert.ToInt32(GetCurrentColumnValue("Monat")), _szEventGruppe);
+			szEigeneFeiertage = Events.GetCustomFeiertage(Convert.ToInt32(GetCurrentColumnValue("Monat")), _szEventGruppe);
 		}
 		// When holiday info is off, the label keeps its earlier text.
 		if (_bPfti)
 		{
-			labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(title, empty, empty3, empty5) + empty4;
+			labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(title, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
 		}
 	}
 
