@@ -356,17 +356,17 @@ public class repPhotoMonateA5_2 : XtraReport
 		bool mehrereLaender = false;
 		int anzahlLaender = 0;
 		int zeile = 1;
-		((BrickStyle)JahrStyle).Font = new Font(_szFontDeckblatt, 80f, FontStyle.Bold);
-		((BrickStyle)DeckblattStyle).Font = new Font(_szFontDeckblatt, 40f, FontStyle.Bold);
-		((BrickStyle)MonatStyle).Font = new Font(_szFontMonat, 20f, FontStyle.Bold);
-		((BrickStyle)TableHeader).Font = new Font(_szFontTagenamen, 12f, FontStyle.Bold);
-		((BrickStyle)TageStyle).Font = new Font(_szFontKalendertage, 12f, FontStyle.Bold);
-		((BrickStyle)SaStyle).Font = new Font(_szFontSa, 12f, FontStyle.Bold);
-		((BrickStyle)SoStyle).Font = new Font(_szFontSo, 12f, FontStyle.Bold);
-		((BrickStyle)WochenStyle).Font = new Font(_szFontWoche, 12f, FontStyle.Bold | FontStyle.Italic);
-		((BrickStyle)ATInfoStyle).Font = new Font(_szFontAtInfo, 7f, FontStyle.Regular);
-		((BrickStyle)FTInfoStyle).Font = new Font(_szFontFtInfo, 8f, FontStyle.Regular);
-		((BrickStyle)BildTitelStyle).Font = new Font(_szBildFont, 10f, FontStyle.Bold);
+		JahrStyle.Font = new Font(_szFontDeckblatt, 80f, FontStyle.Bold);
+		DeckblattStyle.Font = new Font(_szFontDeckblatt, 40f, FontStyle.Bold);
+		MonatStyle.Font = new Font(_szFontMonat, 20f, FontStyle.Bold);
+		TableHeader.Font = new Font(_szFontTagenamen, 12f, FontStyle.Bold);
+		TageStyle.Font = new Font(_szFontKalendertage, 12f, FontStyle.Bold);
+		SaStyle.Font = new Font(_szFontSa, 12f, FontStyle.Bold);
+		SoStyle.Font = new Font(_szFontSo, 12f, FontStyle.Bold);
+		WochenStyle.Font = new Font(_szFontWoche, 12f, FontStyle.Bold | FontStyle.Italic);
+		ATInfoStyle.Font = new Font(_szFontAtInfo, 7f, FontStyle.Regular);
+		FTInfoStyle.Font = new Font(_szFontFtInfo, 8f, FontStyle.Regular);
+		BildTitelStyle.Font = new Font(_szBildFont, 10f, FontStyle.Bold);
 		// Visibility is reset here because a cover row hides the month controls, and the next
 		// month row must show them again.
 		tabMonat.Visible = true;
@@ -458,7 +458,7 @@ public class repPhotoMonateA5_2 : XtraReport
 			// The badge is the caption's text width plus 50, placed against the right edge. With
 			// A5 width 1480 and 60 margins: 1360 - 84 = 1276, so a 300-wide caption gives a
 			// 350-wide badge.
-			shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), ((BrickStyle)BildTitelStyle).Font) + 50f, shapeBildTitel.Size.Height);
+			shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50f, shapeBildTitel.Size.Height);
 			shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToRight(_iReportWidth - 84f, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
 		}
 		else
@@ -624,10 +624,10 @@ public class repPhotoMonateA5_2 : XtraReport
 		// With no image found, the watermark is left as it was.
 		if (_imgBackground != null)
 		{
-			((PageWatermark)base.Watermark).Image = _imgBackground;
-			((PageWatermark)base.Watermark).ImageTiling = true;
-			((PageWatermark)base.Watermark).ImageTransparency = 0;
-			((PageWatermark)base.Watermark).ShowBehind = true;
+			base.Watermark.Image = _imgBackground;
+			base.Watermark.ImageTiling = true;
+			base.Watermark.ImageTransparency = 0;
+			base.Watermark.ShowBehind = true;
 		}
 		// True stretches the photo to fill the box. False uses Squeeze instead.
 		picPhoto.Sizing = (_bBildSize ? ImageSizeMode.StretchImage : ImageSizeMode.Squeeze);
