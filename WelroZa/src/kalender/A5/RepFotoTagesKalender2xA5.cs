@@ -243,21 +243,21 @@ namespace WelroZa.kalender.A5 {
             int iKW = KalenderProcs.GetKalenderWoche(_dtAktTag);
             int iWochenTag = KalenderProcs.GetWochenTag(_dtAktTag);
 
-            bool bFtEigen;
-            string szFtName;
+            bool bBundesweit;
+            string szRegionen;
             // Countries are checked in the order De, At, Ch, and checking stops at the first hit.
             // Only that country's info string is filled; the others stay empty when passed to
             // GetFeiertagsInfo.
             if (this._bDeft) {
-                bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out szDeFtInfo, out bFtEigen, out szFtName, false);
+                bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out szDeFtInfo, out bBundesweit, out szRegionen, false);
             }
 
             if (this._bAtft && !bIstFeiertag) {
-                bIstFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out szAtFtInfo, out bFtEigen, out szFtName, false);
+                bIstFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out szAtFtInfo, out bBundesweit, out szRegionen, false);
             }
 
             if (this._bChft && !bIstFeiertag) {
-                bIstFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out szChFtInfo, out bFtEigen, out szFtName, false);
+                bIstFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out szChFtInfo, out bBundesweit, out szRegionen, false);
             }
 
             // Feiertage / WOchenende

@@ -138,9 +138,9 @@ namespace WelroZa.kalender.A5
             // cross-border.
             if (count > 1) uebergreifend = true;
 
-            var iJahr1 = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            var iMonat1 = Convert.ToInt32(GetCurrentColumnValue("Monat"));
-            var iTag1 = Convert.ToInt32(GetCurrentColumnValue("Tag"));
+            var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
+            var iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
+            var iTag = Convert.ToInt32(GetCurrentColumnValue("Tag"));
 
             JahrStyle.Font = new Font(_szFontDeckblatt, 18, FontStyle.Bold);
             DeckblattStyle.Font = new Font(_szFontDeckblatt, 55, FontStyle.Bold);
@@ -160,14 +160,14 @@ namespace WelroZa.kalender.A5
 
             // Month 0 marks the cover row. It returns before the DateTime is built, since a month
             // of 0 would throw there.
-            if (iMonat1 == 0)
+            if (iMonat == 0)
             {
                 labFTInfos.Visible = false;
                 labTag.Visible = false;
                 labWoche.Visible = false;
                 labWochentag.Visible = false;
                 labDeckblattJahr.Visible = true;
-                labDeckblattJahr.Text = iJahr1.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                labDeckblattJahr.Text = iJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 labMonat.Visible = false;
                 LineHorizontal.Visible = false;
                 LineVertikal.Visible = false;
@@ -187,7 +187,7 @@ namespace WelroZa.kalender.A5
             var iLand = WindowsRegistry.GetRegistry("System", "StandardLand", 0);
 
             // Throws if Jahr, Monat and Tag do not form a valid date.
-            _dtAktTag = new DateTime(iJahr1, iMonat1, iTag1);
+            _dtAktTag = new DateTime(iJahr, iMonat, iTag);
             var iWoch = KalenderProcs.GetKalenderWoche(_dtAktTag);
             var iWt = KalenderProcs.GetWochenTag(_dtAktTag);
             // Countries are checked in the order DE, AT, CH, and the first match stops the rest.
@@ -220,14 +220,14 @@ namespace WelroZa.kalender.A5
                 labTag.Font = new Font(_szFontFt, 70, FontStyle.Bold);
             }
 
-            if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, iTag1, iMonat1))
+            if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat))
             {
                 labTag.ForeColor = _cColorEft;
                 labTag.StylePriority.UseFont = false;
                 labTag.Font = new Font(_szFontEft, 70, FontStyle.Bold);
                 // The leading space separates the event name from any holiday text it gets
                 // appended to.
-                ftSymb = " " + Events.GetCustomFeiertag(iTag1, iMonat1, _szEventGruppe);
+                ftSymb = " " + Events.GetCustomFeiertag(iTag, iMonat, _szEventGruppe);
             }
 
             if (_bPfti)
@@ -240,10 +240,10 @@ namespace WelroZa.kalender.A5
 
             // Month names are indexed by the registry country (default 0) and by the month minus
             // one, for example March gives index 2.
-            labMonat.Text = LaenderInfos.monate[iLand, iMonat1 - 1] + " " + iJahr1.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            labMonat.Text = LaenderInfos.monate[iLand, iMonat - 1] + " " + iJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
             // tageLang is zero-based, so weekday 7 reads index 6.
             labWochentag.Text = LaenderInfos.tageLang[iWt - 1];
-            labTag.Text = iTag1.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            labTag.Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
             labWoche.Text = Resources.CONST_KW + iWoch.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 

@@ -362,19 +362,19 @@ namespace WelroZa.kalender.A5 {
             // null, or the cast throws.
             int jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image photo = (Image) GetCurrentColumnValue("Photo");
-            int arbeitsTagewoche = 0;
-            int arbeitsTage = 0;
-            int arbeitsTageSoWoche = 0;
-            int arbeitsTageSo = 0;
-            int arbeitsTageSoWochenende = 0;
-            int arbeitsTagewochenende = 0;
-            bool multi = false;
-            string fd = "";
-            string format = "";
-            string ft = "";
-            string sa = "";
-            string so = "";
-            string tmp = "";
+            int deArbeitstageMax = 0;
+            int deArbeitstageMin = 0;
+            int atArbeitstageMax = 0;
+            int atArbeitstageMin = 0;
+            int chArbeitstageMax = 0;
+            int chArbeitstageMin = 0;
+            bool bundesweit = false;
+            string feiertagName = "";
+            string regionen = "";
+            string feiertageDe = "";
+            string feiertageAt = "";
+            string feiertageCh = "";
+            string eigeneFeiertage = "";
             bool showAll = false;
             int laenderAnzahl = 0, rowCount = 1;
             MonatStyle.Font = new Font(_szFontMonat, 32f, FontStyle.Bold);
@@ -608,25 +608,25 @@ namespace WelroZa.kalender.A5 {
             // rowCount starts at row 1 under the header and moves down after each Sunday. A 31-day
             // month starting on a Sunday fills all six rows: day 1 in row 1, days 2–8 in row 2,
             // and days 30–31 in row 6.
-            for (int i2 = 1; i2 <= iAnzahlTage; i2++)
+            for (int iTag = 1; iTag <= iAnzahlTage; iTag++)
             {
                 // The date is built from year, month and day, independent of the current culture.
-                DateTime datum = new DateTime(jahr, monat, i2);
-                // tag is used as the column index: 1..5 are weekdays, 6 Saturday, 7 Sunday, and 7
+                DateTime datum = new DateTime(jahr, monat, iTag);
+                // wochenTag is used as the column index: 1..5 are weekdays, 6 Saturday, 7 Sunday, and 7
                 // ends the grid row.
-                int tag = KalenderProcs.GetWochenTag(datum);
-                tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = true;
-                tabMonat.Rows[rowCount].Cells[tag].Text = i2.ToString(CultureInfo.InvariantCulture);
+                int wochenTag = KalenderProcs.GetWochenTag(datum);
+                tabMonat.Rows[rowCount].Cells[wochenTag].StylePriority.UseFont = true;
+                tabMonat.Rows[rowCount].Cells[wochenTag].Text = iTag.ToString(CultureInfo.InvariantCulture);
                 // Written for every day, so the week-number cell ends up with the week of the
                 // row's last day.
                 tabMonat.Rows[rowCount].Cells[0].Text =
                     KalenderProcs.GetKalenderWoche(datum).ToString(CultureInfo.InvariantCulture);
-                if (tag == 6)
+                if (wochenTag == 6)
                 {
                     tabMonat.Rows[rowCount].Cells[6].StylePriority.UseFont = true;
                     tabMonat.Rows[rowCount].Cells[6].BackColor = Color.Transparent;
                 }
-                if (tag == 7)
+                if (wochenTag == 7)
                 {
                     tabMonat.Rows[rowCount].Cells[7].StylePriority.UseFont = true;
                     tabMonat.Rows[rowCount].Cells[7].BackColor = Color.Transparent;
@@ -634,26 +634,26 @@ namespace WelroZa.kalender.A5 {
                 bool istFeiertag = false;
 
                 // Working days are counted per country. A non-holiday weekday raises both
-                // counters; a weekday holiday with multi false raises only the first counter.
+                // counters; a weekday holiday with bundesweit false raises only the first counter.
                 if (_bDeft)
                 {
-                    istFeiertag = KalenderProcs.IstDeFeiertag(datum, out fd, out multi, out format, false);
-                    if (!istFeiertag && tag < 6)
+                    istFeiertag = KalenderProcs.IstDeFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+                    if (!istFeiertag && wochenTag < 6)
                     {
-                        arbeitsTagewoche++;
-                        arbeitsTage++;
+                        deArbeitstageMax++;
+                        deArbeitstageMin++;
                     }
-                    else if (istFeiertag && !multi && tag < 6)
+                    else if (istFeiertag && !bundesweit && wochenTag < 6)
                     {
-                        arbeitsTagewoche++;
+                        deArbeitstageMax++;
                     }
                     if (istFeiertag)
                     {
-                        // Each hit appends "<day>.<fd> " and, when multi is false, " (<format>) ".
-                        ft = string.Format("{0}{1}.{2} ", ft, i2, fd);
-                        if (!multi)
+                        // Each hit appends "<day>.<feiertagName> " and, when bundesweit is false, " (<regionen>) ".
+                        feiertageDe = string.Format("{0}{1}.{2} ", feiertageDe, iTag, feiertagName);
+                        if (!bundesweit)
                         {
-                            ft = ft + " (" + format + ") ";
+                            feiertageDe = feiertageDe + " (" + regionen + ") ";
                         }
                     }
                 }
@@ -661,49 +661,49 @@ namespace WelroZa.kalender.A5 {
                 // result. istFeiertag stays true when any enabled country found a holiday.
                 if (_bAtft)
                 {
-                    bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out fd, out multi, out format, false);
-                    if (!istAtFeiertag && tag < 6)
+                    bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+                    if (!istAtFeiertag && wochenTag < 6)
                     {
-                        arbeitsTageSoWoche++;
-                        arbeitsTageSo++;
+                        atArbeitstageMax++;
+                        atArbeitstageMin++;
                     }
-                    else if (istAtFeiertag && !multi && tag < 6)
+                    else if (istAtFeiertag && !bundesweit && wochenTag < 6)
                     {
-                        arbeitsTageSoWoche++;
+                        atArbeitstageMax++;
                     }
                     if (istAtFeiertag)
                     {
-                        sa = string.Format("{0}{1}.{2} ", sa, i2, fd);
-                        if (!multi)
+                        feiertageAt = string.Format("{0}{1}.{2} ", feiertageAt, iTag, feiertagName);
+                        if (!bundesweit)
                         {
-                            sa = sa + " (" + format + ") ";
+                            feiertageAt = feiertageAt + " (" + regionen + ") ";
                         }
                     }
                     istFeiertag = istFeiertag || istAtFeiertag;
                 }
                 // Like the two branches above, this one counts working days only on
-                // Monday..Friday (tag < 6).
+                // Monday..Friday (wochenTag < 6).
                 if (_bChft)
                 {
-                    bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out fd, out multi, out format, false);
-                    if (tag < 6)
+                    bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+                    if (wochenTag < 6)
                     {
-                        if (!istChFeiertag && tag < 6)
+                        if (!istChFeiertag && wochenTag < 6)
                         {
-                            arbeitsTageSoWochenende++;
-                            arbeitsTagewochenende++;
+                            chArbeitstageMax++;
+                            chArbeitstageMin++;
                         }
-                        else if (istChFeiertag && !multi)
+                        else if (istChFeiertag && !bundesweit)
                         {
-                            arbeitsTageSoWochenende++;
+                            chArbeitstageMax++;
                         }
                     }
                     if (istChFeiertag)
                     {
-                        so = string.Format("{0}{1}.{2} ", so, i2, fd);
-                        if (!multi)
+                        feiertageCh = string.Format("{0}{1}.{2} ", feiertageCh, iTag, feiertagName);
+                        if (!bundesweit)
                         {
-                            so = so + " (" + format + ") ";
+                            feiertageCh = feiertageCh + " (" + regionen + ") ";
                         }
                     }
                     istFeiertag = istFeiertag || istChFeiertag;
@@ -711,41 +711,41 @@ namespace WelroZa.kalender.A5 {
                 // A holiday in any enabled country gets the holiday colour and font.
                 if (istFeiertag)
                 {
-                    tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = false;
-                    tabMonat.Rows[rowCount].Cells[tag].BackColor = Color.Transparent;
-                    tabMonat.Rows[rowCount].Cells[tag].ForeColor = _cColorFt;
-                    tabMonat.Rows[rowCount].Cells[tag].Font = new Font(_szFontFt, 20f, FontStyle.Bold);
+                    tabMonat.Rows[rowCount].Cells[wochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[rowCount].Cells[wochenTag].BackColor = Color.Transparent;
+                    tabMonat.Rows[rowCount].Cells[wochenTag].ForeColor = _cColorFt;
+                    tabMonat.Rows[rowCount].Cells[wochenTag].Font = new Font(_szFontFt, 20f, FontStyle.Bold);
                 }
                 // Custom events run after holidays, so on a day that is both, the event colour and
                 // font win.
-                if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, i2, monat))
+                if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, iTag, monat))
                 {
-                    tabMonat.Rows[rowCount].Cells[tag].ForeColor = _cColorEft;
-                    tabMonat.Rows[rowCount].Cells[tag].StylePriority.UseFont = false;
-                    tabMonat.Rows[rowCount].Cells[tag].Font = new Font(_szFontEft, 20f, FontStyle.Bold);
+                    tabMonat.Rows[rowCount].Cells[wochenTag].ForeColor = _cColorEft;
+                    tabMonat.Rows[rowCount].Cells[wochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[rowCount].Cells[wochenTag].Font = new Font(_szFontEft, 20f, FontStyle.Bold);
                 }
-                if (tag == 7)
+                if (wochenTag == 7)
                 {
                     rowCount++;
                 }
             }
             // All six counters go to ShowArbeitsTage even when the matching country is off; those
             // then stay 0.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, arbeitsTagewoche,
-                arbeitsTage, arbeitsTageSoWoche, arbeitsTageSo, arbeitsTageSoWochenende,
-                arbeitsTagewochenende);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, deArbeitstageMax,
+                deArbeitstageMin, atArbeitstageMax, atArbeitstageMin, chArbeitstageMax,
+                chArbeitstageMin);
             if (_bPft)
             {
-                tmp = Events.GetCustomFeiertage(monat, _szEventGruppe);
+                eigeneFeiertage = Events.GetCustomFeiertage(monat, _szEventGruppe);
             }
-            // labFTInfos is only written when _bPfti is set; custom events in tmp are added after
+            // labFTInfos is only written when _bPfti is set; custom events in eigeneFeiertage are added after
             // the holiday text.
             if (!_bPfti)
             {
                 return;
             }
             labFTInfos.Text =
-                KalenderProcs.GetFeiertagsInfo(showAll, ft, sa, so) + tmp;
+                KalenderProcs.GetFeiertagsInfo(showAll, feiertageDe, feiertageAt, feiertageCh) + eigeneFeiertage;
         }
 
         /// <summary>

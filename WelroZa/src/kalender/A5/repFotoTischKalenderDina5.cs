@@ -227,21 +227,21 @@ namespace WelroZa.kalender.A5 {
          int jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
          Image im = (Image) GetCurrentColumnValue("Photo");
 
-         int feiertage = 0;
-         int wochenendtage = 0;
-         int atFeiertage = 0;
-         int atWochenendtage = 0;
-         int chFeiertage = 0;
-         int chWochenendtage = 0;
+         int deArbeitstageMax = 0;
+         int deArbeitstageMin = 0;
+         int atArbeitstageMax = 0;
+         int atArbeitstageMin = 0;
+         int chArbeitstageMax = 0;
+         int chArbeitstageMin = 0;
 
          bool mehrereArten = false;
-         string monatStandardLand = "";
+         string feiertagName = "";
          string feiertagZusatz = "";
          string monatDeft = "";
          string monatAtft = "";
          string monatChft = "";
-         string monatLuft = "";
-         bool iWochenende = false;
+         string monatPft = "";
+         bool bundesweit = false;
          int iAnzahlArten = 0;
          int calRow = 1;
 
@@ -391,87 +391,87 @@ namespace WelroZa.kalender.A5 {
                // ****************************************************************
                // Feiertage?
                // ****************************************************************
-               bool iFeiertag = false;
+               bool istFeiertag = false;
 
                if (_bDeft) {
                   // standard feiertag? 
-                  iFeiertag = KalenderProcs.IstDeFeiertag(dtTemp, out monatStandardLand, out iWochenende, out feiertagZusatz, false);
+                  istFeiertag = KalenderProcs.IstDeFeiertag(dtTemp, out feiertagName, out bundesweit, out feiertagZusatz, false);
 
-                  // Both counters rise for each non-holiday Monday to Friday. Only feiertage also
-                  // rises for a holiday on Monday to Friday whose weekend flag is false.
-                  if (iFeiertag == false && iWochenTag < 6) {
-                     feiertage++;
-                     wochenendtage++;
-                  } else if (iFeiertag == true && iWochenende == false && iWochenTag < 6) {
-                     feiertage++;
+                  // Both counters rise for each non-holiday Monday to Friday. Only deArbeitstageMax also
+                  // rises for a holiday on Monday to Friday whose bundesweit flag is false.
+                  if (istFeiertag == false && iWochenTag < 6) {
+                     deArbeitstageMax++;
+                     deArbeitstageMin++;
+                  } else if (istFeiertag == true && bundesweit == false && iWochenTag < 6) {
+                     deArbeitstageMax++;
                   }
 
-                  if (iFeiertag) {
+                  if (istFeiertag) {
                      // An entry reads as the day, a dot and the holiday name. The extra text in
-                     // brackets is added only when the weekend flag is false.
-                     monatDeft = monatDeft + k + @"." + monatStandardLand + @" ";
+                     // brackets is added only when the bundesweit flag is false.
+                     monatDeft = monatDeft + k + @"." + feiertagName + @" ";
 
-                     if (iWochenende == false) {
+                     if (bundesweit == false) {
                         monatDeft = monatDeft + " (" + feiertagZusatz + ") ";
                      }
                   }
                }
 
                // Each country is queried on its own, so its counters and list use only its own
-               // result. iFeiertag stays true when any enabled country reports a holiday.
+               // result. istFeiertag stays true when any enabled country reports a holiday.
                if (_bAtft) {
                   // standard feiertag? 
                   string atName;
-                  bool atWochenende;
+                  bool atBundesweit;
                   string atZusatz;
-                  bool atFeiertag = KalenderProcs.IstAtFeiertag(dtTemp, out atName, out atWochenende, out atZusatz, false);
+                  bool atFeiertag = KalenderProcs.IstAtFeiertag(dtTemp, out atName, out atBundesweit, out atZusatz, false);
 
                   if (atFeiertag == false && iWochenTag < 6) {
-                     atFeiertage++;
-                     atWochenendtage++;
-                  } else if (atFeiertag == true && atWochenende == false && iWochenTag < 6) {
-                     atFeiertage++;
+                     atArbeitstageMax++;
+                     atArbeitstageMin++;
+                  } else if (atFeiertag == true && atBundesweit == false && iWochenTag < 6) {
+                     atArbeitstageMax++;
                   }
 
                   if (atFeiertag) {
                      monatAtft = monatAtft + k + @"." + atName + @" ";
 
-                     if (atWochenende == false) {
+                     if (atBundesweit == false) {
                         monatAtft = monatAtft + " (" + atZusatz + ") ";
                      }
                   }
 
-                  iFeiertag = iFeiertag || atFeiertag;
+                  istFeiertag = istFeiertag || atFeiertag;
                }
 
                if (_bChft) {
                   // standard feiertag? 
-                  bool chFeiertag = KalenderProcs.IstChFeiertag(dtTemp, out monatStandardLand, out iWochenende, out feiertagZusatz, false);
+                  bool chFeiertag = KalenderProcs.IstChFeiertag(dtTemp, out feiertagName, out bundesweit, out feiertagZusatz, false);
 
                   // As in the German and Austrian branches, the Swiss counters only change on
                   // Monday to Friday. A Swiss holiday on Saturday or Sunday never raises
-                  // chFeiertage.
+                  // chArbeitstageMax.
                   if (iWochenTag < 6) {
                      if (chFeiertag == false && iWochenTag < 6) {
-                        chFeiertage++;
-                        chWochenendtage++;
-                     } else if (chFeiertag == true && iWochenende == false) {
-                        chFeiertage++;
+                        chArbeitstageMax++;
+                        chArbeitstageMin++;
+                     } else if (chFeiertag == true && bundesweit == false) {
+                        chArbeitstageMax++;
                      }
                   }
 
                   if (chFeiertag) {
-                     monatChft = monatChft + k + @"." + monatStandardLand + @" ";
+                     monatChft = monatChft + k + @"." + feiertagName + @" ";
 
-                     if (iWochenende == false) {
+                     if (bundesweit == false) {
                         monatChft = monatChft + " (" + feiertagZusatz + ") ";
                      }
                   }
 
-                  iFeiertag = iFeiertag || chFeiertag;
+                  istFeiertag = istFeiertag || chFeiertag;
                }
 
-               if (iFeiertag) {
+               if (istFeiertag) {
                   // Turning off UseFont lets the cell's own font win over TageStyle, SaStyle or
                   // SoStyle. The reset loop turns it back on for Monday to Friday before the next
                   // month.
@@ -498,16 +498,16 @@ namespace WelroZa.kalender.A5 {
                }
             }
 
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, feiertage, wochenendtage, atFeiertage, atWochenendtage, chFeiertage, chWochenendtage);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, deArbeitstageMax, deArbeitstageMin, atArbeitstageMax, atArbeitstageMin, chArbeitstageMax, chArbeitstageMin);
 
             // Custom holidays are appended after the public-holiday text, and only when holiday
             // info is shown at all.
             if (_bPft) {
-               monatLuft = Events.GetCustomFeiertage(monat, _szEventGruppe);
+               monatPft = Events.GetCustomFeiertage(monat, _szEventGruppe);
             }
 
             if (_bPfti) {
-               labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehrereArten, monatDeft, monatAtft, monatChft) + monatLuft;
+               labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehrereArten, monatDeft, monatAtft, monatChft) + monatPft;
             }
          }
       }

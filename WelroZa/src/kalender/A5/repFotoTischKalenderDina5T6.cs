@@ -308,7 +308,7 @@ namespace WelroZa.kalender.A5
 
             bool bFeiertag;
 
-            bool bRepeatFt = false;
+            bool bBundesweit = false;
 
             // Style fonts are rebuilt on every row from the configured family names. The sizes are
             // fixed here, in points.
@@ -519,19 +519,19 @@ namespace WelroZa.kalender.A5
                     // Used directly as the column index, so it has to be 1 for Monday through 7
                     // for Sunday to match the header. Values below 6 are the weekdays counted as
                     // working days.
-                    int iWoche = KalenderProcs.GetWochenTag(dtDate);
-                    tabMonat.Rows[iRow].Cells[iWoche].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    int iWochenTag = KalenderProcs.GetWochenTag(dtDate);
+                    tabMonat.Rows[iRow].Cells[iWochenTag].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     // Each day overwrites the week number, so the row shows the value for its last
                     // printed day.
                     tabMonat.Rows[iRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(dtDate).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-                    if (iWoche == 6)
+                    if (iWochenTag == 6)
                     {
                         tabMonat.Rows[iRow].Cells[6].StylePriority.UseFont = true;
                         tabMonat.Rows[iRow].Cells[6].BackColor = Color.Transparent;
                     }
 
-                    if (iWoche == 7)
+                    if (iWochenTag == 7)
                     {
                         tabMonat.Rows[iRow].Cells[7].StylePriority.UseFont = true;
                         tabMonat.Rows[iRow].Cells[7].BackColor = Color.Transparent;
@@ -545,16 +545,16 @@ namespace WelroZa.kalender.A5
                     //DE
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDate, out szFeiertag, out bBundesweit, out szFtBg, false);
 
                         // DE and AT are counted the same way. An ordinary Monday to Friday adds to
                         // both counters, while a Saturday or Sunday adds to neither. A holiday on
                         // Monday to Friday adds to the day counter only, and not at all when
-                        // bRepeatFt is set. Example: 22 weekdays, one of them a holiday, give 22
+                        // bBundesweit is set. Example: 22 weekdays, one of them a holiday, give 22
                         // days and 21 working days.
                         if (!bFeiertag)
                         {
-                            if (iWoche < 6)
+                            if (iWochenTag < 6)
                             {
                                 iTageDe++;
                                 iArbeitstageDe++;
@@ -562,7 +562,7 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (!bRepeatFt && iWoche < 6)
+                            if (!bBundesweit && iWochenTag < 6)
                             {
                                 iTageDe++;
                             }
@@ -571,21 +571,21 @@ namespace WelroZa.kalender.A5
                         if (bFeiertag)
                         {
                             // The notes collect "day.name " for each holiday, followed by the note
-                            // in brackets unless bRepeatFt is set.
+                            // in brackets unless bBundesweit is set.
                             szDe = $"{szDe}{iTag}.{szFeiertag} ";
 
-                            if (!bRepeatFt) szDe = $"{szDe} ({szFtBg}) ";
+                            if (!bBundesweit) szDe = $"{szDe} ({szFtBg}) ";
                         }
                     }
 
                     //AT
                     if (_bAtft)
                     {
-                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDate, out szFeiertag, out bBundesweit, out szFtBg, false);
 
                         if (!bAtFeiertag)
                         {
-                            if (iWoche < 6)
+                            if (iWochenTag < 6)
                             {
                                 iTageAt++;
                                 iArbeitstageAt++;
@@ -593,7 +593,7 @@ namespace WelroZa.kalender.A5
                         }
                         else
                         {
-                            if (!bRepeatFt && iWoche < 6)
+                            if (!bBundesweit && iWochenTag < 6)
                             {
                                 iTageAt++;
                             }
@@ -603,7 +603,7 @@ namespace WelroZa.kalender.A5
                         {
                             szAt = $"{szAt}{iTag}.{szFeiertag} ";
 
-                            if (!bRepeatFt) szAt = $"{szAt} ({szFtBg}) ";
+                            if (!bBundesweit) szAt = $"{szAt} ({szFtBg}) ";
                         }
 
                         bFeiertag = bFeiertag || bAtFeiertag;
@@ -612,15 +612,15 @@ namespace WelroZa.kalender.A5
                     //CH
                     if (_bChft)
                     {
-                        bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDate, out szFeiertag, out bRepeatFt, out szFtBg, false);
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDate, out szFeiertag, out bBundesweit, out szFtBg, false);
 
                         // Like DE and AT, CH counts only Monday to Friday, so a holiday on a
                         // weekend adds nothing.
-                        if (iWoche < 6)
+                        if (iWochenTag < 6)
                         {
                             if (!bChFeiertag)
                             {
-                                if (iWoche < 6)
+                                if (iWochenTag < 6)
                                 {
                                     iTageCh++;
                                     iArbeitstageCh++;
@@ -628,7 +628,7 @@ namespace WelroZa.kalender.A5
                             }
                             else
                             {
-                                if (!bRepeatFt)
+                                if (!bBundesweit)
                                 {
                                     iTageCh++;
                                 }
@@ -639,7 +639,7 @@ namespace WelroZa.kalender.A5
                         {
                             szCh = $"{szCh}{iTag}.{szFeiertag} ";
 
-                            if (!bRepeatFt) szCh = $"{szCh} ({szFtBg}) ";
+                            if (!bBundesweit) szCh = $"{szCh} ({szFtBg}) ";
                         }
 
                         bFeiertag = bFeiertag || bChFeiertag;
@@ -652,22 +652,22 @@ namespace WelroZa.kalender.A5
                     // for the next page.
                     if (bFeiertag)
                     {
-                        tabMonat.Rows[iRow].Cells[iWoche].StylePriority.UseFont = false;
-                        tabMonat.Rows[iRow].Cells[iWoche].BackColor = Color.Transparent;
-                        tabMonat.Rows[iRow].Cells[iWoche].ForeColor = _cColorFt;
-                        tabMonat.Rows[iRow].Cells[iWoche].Font = new Font(_szFontFt, 16, FontStyle.Bold);
+                        tabMonat.Rows[iRow].Cells[iWochenTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iRow].Cells[iWochenTag].BackColor = Color.Transparent;
+                        tabMonat.Rows[iRow].Cells[iWochenTag].ForeColor = _cColorFt;
+                        tabMonat.Rows[iRow].Cells[iWochenTag].Font = new Font(_szFontFt, 16, FontStyle.Bold);
                     }
 
                     // Applied after the national colouring, so a custom holiday's colour and font
                     // win when a day is both.
                     if (_bPft && Events.IsCustomFeiertag(_szEventGruppe,iTag,iMonat))
                     {
-                        tabMonat.Rows[iRow].Cells[iWoche].ForeColor = _cColorEft;
-                        tabMonat.Rows[iRow].Cells[iWoche].StylePriority.UseFont = false;
-                        tabMonat.Rows[iRow].Cells[iWoche].Font = new Font(_szFontEft, 16, FontStyle.Bold);
+                        tabMonat.Rows[iRow].Cells[iWochenTag].ForeColor = _cColorEft;
+                        tabMonat.Rows[iRow].Cells[iWochenTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iRow].Cells[iWochenTag].Font = new Font(_szFontEft, 16, FontStyle.Bold);
                     }
 
-                    if (iWoche == 7)
+                    if (iWochenTag == 7)
                     {
                         iRow++;
                     }

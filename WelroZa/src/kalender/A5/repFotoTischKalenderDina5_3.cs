@@ -241,33 +241,33 @@ namespace WelroZa.kalender.A5
             Image img = (Image)GetCurrentColumnValue("Photo");
 
             int iDeftAnzahlArbeitstage = 0;
-            int iDeftAnzahlFeiertage = 0;
+            int iDeftAnzahlArbeitstageMin = 0;
             int iAtftAnzahlArbeitstage = 0;
-            int iAtftAnzahlFeiertage = 0;
+            int iAtftAnzahlArbeitstageMin = 0;
             int iChftAnzahlArbeitstage = 0;
-            int iChftAnzahlFeiertage = 0;
+            int iChftAnzahlArbeitstageMin = 0;
             bool bMehrereAktiv = false;
             String szName = "";
             String szdeUrlaub = "";
             String szHinweis = "";
             String szAtUrlaub = "";
             String szChUrlaub = "";
-            String szChHinweis = "";
-            bool bIstFeiertag = false;
+            String szEigeneFeiertage = "";
+            bool bBundesweit = false;
             int iCountAktiv = 0;
-            int iLetzteSpalte = 1;
+            int iZeile = 1;
 
-            ((BrickStyle) MonatStyle).Font = new Font(_szFontMonat, 20, FontStyle.Bold);
-            ((BrickStyle) TableHeader).Font = new Font(_szFontTagenamen, 11, FontStyle.Bold);
-            ((BrickStyle) TageStyle).Font = new Font(_szFontKalendertage, 16, FontStyle.Bold);
-            ((BrickStyle) WochenStyle).Font = new Font(_szFontWoche, 12, FontStyle.Bold | FontStyle.Italic);
-            ((BrickStyle) ATInfoStyle).Font = new Font(_szFontAtInfo, 8, FontStyle.Regular);
-            ((BrickStyle) JahrStyle).Font = new Font(_szFontDeckblatt, 82, FontStyle.Bold);
-            ((BrickStyle) FTInfoStyle).Font = new Font(_szFontFtInfo, 8, FontStyle.Regular);
-            ((BrickStyle) BildTitelStyle).Font = new Font(_szBildFont, 12, FontStyle.Bold);
-            ((BrickStyle) DeckblattStyle).Font = new Font(_szFontDeckblatt, 48, FontStyle.Bold);
-            ((BrickStyle) SaStyle).Font = new Font(_szFontSa, 16, FontStyle.Bold);
-            ((BrickStyle) SoStyle).Font = new Font(_szFontSo, 16, FontStyle.Bold);
+            MonatStyle.Font = new Font(_szFontMonat, 20, FontStyle.Bold);
+            TableHeader.Font = new Font(_szFontTagenamen, 11, FontStyle.Bold);
+            TageStyle.Font = new Font(_szFontKalendertage, 16, FontStyle.Bold);
+            WochenStyle.Font = new Font(_szFontWoche, 12, FontStyle.Bold | FontStyle.Italic);
+            ATInfoStyle.Font = new Font(_szFontAtInfo, 8, FontStyle.Regular);
+            JahrStyle.Font = new Font(_szFontDeckblatt, 82, FontStyle.Bold);
+            FTInfoStyle.Font = new Font(_szFontFtInfo, 8, FontStyle.Regular);
+            BildTitelStyle.Font = new Font(_szBildFont, 12, FontStyle.Bold);
+            DeckblattStyle.Font = new Font(_szFontDeckblatt, 48, FontStyle.Bold);
+            SaStyle.Font = new Font(_szFontSa, 16, FontStyle.Bold);
+            SoStyle.Font = new Font(_szFontSo, 16, FontStyle.Bold);
 
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             // A month value n picks design colour n+1: 0 (the cover) uses element 1, 1 uses
@@ -465,40 +465,40 @@ namespace WelroZa.kalender.A5
                     // The date is built directly from year, month and day, so it does not depend
                     // on the current thread culture.
                     DateTime dt = new DateTime(iJahr, iMonat, i);
-                    int iTag = KalenderProcs.GetWochenTag(dt);
-                    tabMonat.Rows[iLetzteSpalte].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
+                    int iWochenTag = KalenderProcs.GetWochenTag(dt);
+                    tabMonat.Rows[iZeile].Cells[iWochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
                     // The week number is rewritten for every day of the row. All days of a row
                     // share one week, so the last write gives the same value.
-                    tabMonat.Rows[iLetzteSpalte].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString(CultureInfo.InvariantCulture);
 
-                    if (iTag == 6)
+                    if (iWochenTag == 6)
                     {
                         // Weekend cells get their style font back here, before any holiday
                         // override below, because the reset loop only does this for columns 1 to
                         // 5.
-                        tabMonat.Rows[iLetzteSpalte].Cells[6].StylePriority.UseFont = true;
-                        tabMonat.Rows[iLetzteSpalte].Cells[6].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Transparent;
                     }
 
-                    if (iTag == 7)
+                    if (iWochenTag == 7)
                     {
-                        tabMonat.Rows[iLetzteSpalte].Cells[7].StylePriority.UseFont = true;
-                        tabMonat.Rows[iLetzteSpalte].Cells[7].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
                     bool bFtag = false;
                     if (_bDeft)
                     {
-                        bFtag = KalenderProcs.IstDeFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
+                        bFtag = KalenderProcs.IstDeFeiertag(dt, out szName, out bBundesweit, out szHinweis, false);
                         // With the German list on, a plain weekday (columns 1 to 5) raises both
                         // counters. A flagged weekday that is not a full holiday raises only the
                         // working-day counter. A full holiday or any weekend day raises neither.
-                        if (!bFtag && (iTag < 6))
+                        if (!bFtag && (iWochenTag < 6))
                         {
                             iDeftAnzahlArbeitstage++;
-                            iDeftAnzahlFeiertage++;
+                            iDeftAnzahlArbeitstageMin++;
                         }
-                        else if (bFtag && !bIstFeiertag && (iTag < 6))
+                        else if (bFtag && !bBundesweit && (iWochenTag < 6))
                         {
                             iDeftAnzahlArbeitstage++;
                         }
@@ -509,7 +509,7 @@ namespace WelroZa.kalender.A5
                             // a full holiday also gets its hint: day 6 named N with hint H adds
                             // "6.N  (H) ".
                             szdeUrlaub = string.Format("{0}{1}.{2} ", szdeUrlaub, i, szName);
-                            if (!bIstFeiertag)
+                            if (!bBundesweit)
                             {
                                 szdeUrlaub = szdeUrlaub + " (" + szHinweis + ") ";
                             }
@@ -520,14 +520,14 @@ namespace WelroZa.kalender.A5
                     {
                         // Austria is always asked on its own, so the Austrian count and list use
                         // only the Austrian result. The day is marked if any country flags it.
-                        bool bAtTag = KalenderProcs.IstAtFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
+                        bool bAtTag = KalenderProcs.IstAtFeiertag(dt, out szName, out bBundesweit, out szHinweis, false);
 
-                        if (!bAtTag && (iTag < 6))
+                        if (!bAtTag && (iWochenTag < 6))
                         {
                             iAtftAnzahlArbeitstage++;
-                            iAtftAnzahlFeiertage++;
+                            iAtftAnzahlArbeitstageMin++;
                         }
-                        else if (bAtTag && !bIstFeiertag && (iTag < 6))
+                        else if (bAtTag && !bBundesweit && (iWochenTag < 6))
                         {
                             iAtftAnzahlArbeitstage++;
                         }
@@ -535,7 +535,7 @@ namespace WelroZa.kalender.A5
                         if (bAtTag)
                         {
                             szAtUrlaub = string.Format("{0}{1}.{2} ", szAtUrlaub, i, szName);
-                            if (!bIstFeiertag)
+                            if (!bBundesweit)
                             {
                                 szAtUrlaub = szAtUrlaub + " (" + szHinweis + ") ";
                             }
@@ -548,18 +548,18 @@ namespace WelroZa.kalender.A5
                     {
                         // As with Austria, Switzerland is asked on its own, so its count and list
                         // use only the Swiss result.
-                        bool bChTag = KalenderProcs.IstChFeiertag(dt, out szName, out bIstFeiertag, out szHinweis, false);
+                        bool bChTag = KalenderProcs.IstChFeiertag(dt, out szName, out bBundesweit, out szHinweis, false);
 
                         // As in the two blocks above, the Swiss counters move only from Monday to
                         // Friday, so a flagged day on a weekend never counts here.
-                        if (iTag < 6)
+                        if (iWochenTag < 6)
                         {
-                            if (!bChTag && (iTag < 6))
+                            if (!bChTag && (iWochenTag < 6))
                             {
                                 iChftAnzahlArbeitstage++;
-                                iChftAnzahlFeiertage++;
+                                iChftAnzahlArbeitstageMin++;
                             }
-                            else if (bChTag && !bIstFeiertag)
+                            else if (bChTag && !bBundesweit)
                             {
                                 iChftAnzahlArbeitstage++;
                             }
@@ -568,7 +568,7 @@ namespace WelroZa.kalender.A5
                         if (bChTag)
                         {
                             szChUrlaub = string.Format("{0}{1}.{2} ", szChUrlaub, i, szName);
-                            if (!bIstFeiertag)
+                            if (!bBundesweit)
                             {
                                 szChUrlaub = szChUrlaub + " (" + szHinweis + ") ";
                             }
@@ -582,10 +582,10 @@ namespace WelroZa.kalender.A5
                         // UseFont is switched off so the cell's own Font is used instead of the
                         // style font. The reset loop switches it back on for columns 1 to 5 on the
                         // next page.
-                        tabMonat.Rows[iLetzteSpalte].Cells[iTag].StylePriority.UseFont = false;
-                        tabMonat.Rows[iLetzteSpalte].Cells[iTag].BackColor = Color.Transparent;
-                        tabMonat.Rows[iLetzteSpalte].Cells[iTag].ForeColor = _cColorFt;
-                        tabMonat.Rows[iLetzteSpalte].Cells[iTag].Font = new Font(_szFontFt, 16, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].ForeColor = _cColorFt;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].Font = new Font(_szFontFt, 16, FontStyle.Bold);
                     }
 
                     // This runs after the holiday styling, so a custom event's colour and font win
@@ -594,37 +594,36 @@ namespace WelroZa.kalender.A5
                     {
                         if (Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
                         {
-                            tabMonat.Rows[iLetzteSpalte].Cells[iTag].ForeColor = _cColorEft;
-                            tabMonat.Rows[iLetzteSpalte].Cells[iTag].StylePriority.UseFont = false;
-                            tabMonat.Rows[iLetzteSpalte].Cells[iTag].Font = new Font(_szFontEft, 16, FontStyle.Bold);
+                            tabMonat.Rows[iZeile].Cells[iWochenTag].ForeColor = _cColorEft;
+                            tabMonat.Rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = false;
+                            tabMonat.Rows[iZeile].Cells[iWochenTag].Font = new Font(_szFontEft, 16, FontStyle.Bold);
                         }
                     }
 
                     // The grid moves to the next row only after a Sunday (column 7). This relies
                     // on column 1 being Monday, as the header cells show.
-                    if (iTag == 7)
+                    if (iWochenTag == 7)
                     {
-                        iLetzteSpalte++;
+                        iZeile++;
                     }
                 }
 
                 // Passes both counters for each country. The counters stay 0 for a country that is
                 // switched off.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iDeftAnzahlArbeitstage, iDeftAnzahlFeiertage, iAtftAnzahlArbeitstage,
-                    iAtftAnzahlFeiertage, iChftAnzahlArbeitstage, iChftAnzahlFeiertage);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iDeftAnzahlArbeitstage, iDeftAnzahlArbeitstageMin, iAtftAnzahlArbeitstage,
+                    iAtftAnzahlArbeitstageMin, iChftAnzahlArbeitstage, iChftAnzahlArbeitstageMin);
 
                 if (_bPft)
                 {
-                    // This variable is reused to carry the custom-event text, which is appended
-                    // after the holiday text.
-                    szChHinweis = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    // The custom-event text is appended after the holiday text.
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 // _bPfti is fixed for the whole report, so when it is off the label never receives
                 // text on any page.
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereAktiv, szdeUrlaub, szAtUrlaub, szChUrlaub) + szChHinweis;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereAktiv, szdeUrlaub, szAtUrlaub, szChUrlaub) + szEigeneFeiertage;
                 }
             }
         }

@@ -319,23 +319,22 @@ namespace WelroZa.kalender.A5
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 
             Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
-            var iOrtsWerktage = 0;
-            var iAuswaertsWerktage = 0;
+            var iDeWerktage = 0;
+            var iAtWerktage = 0;
             var iChWerktage = 0;
-            int iOuw = 0;
-            int iAux = 0;
-            int iChw = 0;
-            int iChx = 0;
-            var bDe = false;
+            int iDeWerktageMin = 0;
+            int iAtWerktageMin = 0;
+            int iChWerktageMin = 0;
+            var bBundesweit = false;
 
             var szDe = "";
             var szAt = "";
             var szCh = "";
-            var szPatAt = "";
+            var szEigeneFeiertage = "";
             var szFeiertag = "";
-            var szPat = "";
-            var bPatPe = false;
-            var iza = 1;
+            var szRegionen = "";
+            var bMehrereLaender = false;
+            var iZeile = 1;
 
             MonatStyle.Font = new Font(_szFontMonat, 32, FontStyle.Bold);
             TableHeader.Font = new Font(_szFontTagenamen, 13, FontStyle.Bold);
@@ -547,9 +546,9 @@ namespace WelroZa.kalender.A5
                 if (_bDeft) iLaender++;
                 if (_bAtft) iLaender++;
                 if (_bChft) iLaender++;
-                // With more than one country selected, bPatPe is passed to GetFeiertagsInfo
+                // With more than one country selected, bMehrereLaender is passed to GetFeiertagsInfo
                 // together with the per-country texts.
-                if (iLaender > 1) bPatPe = true;
+                if (iLaender > 1) bMehrereLaender = true;
 
                 var iTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
                 // The month table is indexed by the StandardLand registry value (0 when not set)
@@ -569,57 +568,57 @@ namespace WelroZa.kalender.A5
 
 
 
-                // The day loop starts in grid row 1 (iza), because row 0 is the header.
+                // The day loop starts in grid row 1 (iZeile), because row 0 is the header.
                 for (var i = 1; i <= iTage; i++)
                 {
                     // ReSharper disable once PossibleInvalidCastExceptionInferredFromAssignment
                     // ReSharper disable once PossibleNullReferenceException
                     var dt = new DateTime(iJahr, iMonat, i);
 
-                    var iTag = KalenderProcs.GetWochenTag(dt);
-                    rows[iza].Cells[iTag].StylePriority.UseFont = true;
-                    rows[iza].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
+                    var iWochenTag = KalenderProcs.GetWochenTag(dt);
+                    rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = true;
+                    rows[iZeile].Cells[iWochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
                     // Every day writes the week number of its own row, so the last day placed in a
                     // row sets the number shown.
-                    rows[iza].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString(CultureInfo.InvariantCulture);
+                    rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString(CultureInfo.InvariantCulture);
 
-                    if (iTag == 6)
+                    if (iWochenTag == 6)
                     {
-                        rows[iza].Cells[6].StylePriority.UseFont = true;
-                        rows[iza].Cells[6].BackColor = Color.Transparent;
+                        rows[iZeile].Cells[6].StylePriority.UseFont = true;
+                        rows[iZeile].Cells[6].BackColor = Color.Transparent;
                     }
-                    if (iTag == 7)
+                    if (iWochenTag == 7)
                     {
-                        rows[iza].Cells[7].StylePriority.UseFont = true;
-                        rows[iza].Cells[7].BackColor = Color.Transparent;
+                        rows[iZeile].Cells[7].StylePriority.UseFont = true;
+                        rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
                     
-                    // bpt carries from one country branch to the next within the same day and is
+                    // bFeiertag carries from one country branch to the next within the same day and is
                     // reset for each new day.
-                    var bpt = false;
+                    var bFeiertag = false;
 
                     if (_bDeft)
                     {
-                        bpt = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
-                        if (!bpt && iTag < 6)
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen,false);
+                        if (!bFeiertag && iWochenTag < 6)
                         {
-                            iOrtsWerktage++;
-                            iOuw++;
+                            iDeWerktage++;
+                            iDeWerktageMin++;
                         }
                         else
                         {
-                            // A holiday on Monday to Friday whose bDe flag is false still counts
-                            // as a working day in the first total but not in iOuw. Its szPat text
+                            // A holiday on Monday to Friday whose bBundesweit flag is false still counts
+                            // as a working day in the first total but not in iDeWerktageMin. Its szRegionen text
                             // is added in brackets to the holiday list.
-                            if (bpt && !bDe && iTag < 6)
-                                iOrtsWerktage++;
+                            if (bFeiertag && !bBundesweit && iWochenTag < 6)
+                                iDeWerktage++;
                         }
-                        if (bpt)
+                        if (bFeiertag)
                         {
                             szDe = string.Format("{0}{1}.{2} ", szDe, i, szFeiertag);
-                            if (!bDe)
+                            if (!bBundesweit)
                             {
-                                szDe = szDe + " (" + szPat + ") ";
+                                szDe = szDe + " (" + szRegionen + ") ";
                             }
                         }
                        
@@ -627,49 +626,49 @@ namespace WelroZa.kalender.A5
                     if (_bAtft)
                     {
                         // Austria is asked for every day. bAt holds the Austrian result, and
-                        // bpt records whether any country found a holiday.
-                        var bAt = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
-                        if (!bAt && iTag < 6)
+                        // bFeiertag records whether any country found a holiday.
+                        var bAt = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen,false);
+                        if (!bAt && iWochenTag < 6)
                         {
-                            iAuswaertsWerktage++;
-                            iAux++;
+                            iAtWerktage++;
+                            iAtWerktageMin++;
 
                         }
                         else
                         {
-                            if (bAt && !bDe && iTag < 6)
+                            if (bAt && !bBundesweit && iWochenTag < 6)
                             {
-                                iAuswaertsWerktage++;
+                                iAtWerktage++;
                             }
                         }
 
                         if (bAt)
                         {
                             szAt = string.Format("{0}{1}.{2} ", szAt, i, szFeiertag);
-                            if (!bDe)
+                            if (!bBundesweit)
                             {
-                                szAt = szAt + " (" + szPat + ") ";
+                                szAt = szAt + " (" + szRegionen + ") ";
                             }
                         }
-                        bpt = bpt || bAt;
+                        bFeiertag = bFeiertag || bAt;
                     }
                     if (_bChft)
                     {
                         // As for Austria, Switzerland is asked for every day and keeps its own
                         // result in bCh.
-                        var bCh = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bDe, out szPat,false);
+                        var bCh = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen,false);
                         // As in the German and Austrian branches, the Swiss counts only consider
                         // Monday to Friday, so a holiday at the weekend never adds to them.
-                        if (iTag < 6)
+                        if (iWochenTag < 6)
                         {
-                            if (!bCh && iTag < 6)
+                            if (!bCh && iWochenTag < 6)
                             {
                                 iChWerktage++;
-                                iChx++;
+                                iChWerktageMin++;
                             }
                             else
                             {
-                                if (bCh && !bDe)
+                                if (bCh && !bBundesweit)
                                 {
                                     iChWerktage++;
                                 }
@@ -679,21 +678,21 @@ namespace WelroZa.kalender.A5
                         if (bCh)
                         {
                             szCh = string.Format("{0}{1}.{2} ", szCh, i, szFeiertag);
-                            if (!bDe)
+                            if (!bBundesweit)
                             {
-                                szCh = szCh + " (" + szPat + ") ";
+                                szCh = szCh + " (" + szRegionen + ") ";
                             }
                         }
-                        bpt = bpt || bCh;
+                        bFeiertag = bFeiertag || bCh;
                     }
 
                     // The holiday font and colour are used when any country matched.
-                    if (bpt)
+                    if (bFeiertag)
                     {
-                        rows[iza].Cells[iTag].StylePriority.UseFont = false;
-                        rows[iza].Cells[iTag].BackColor = Color.Transparent;
-                        rows[iza].Cells[iTag].ForeColor = _cColorFt;
-                        rows[iza].Cells[iTag].Font = new Font(_szFontFt, 20, FontStyle.Bold);
+                        rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = false;
+                        rows[iZeile].Cells[iWochenTag].BackColor = Color.Transparent;
+                        rows[iZeile].Cells[iWochenTag].ForeColor = _cColorFt;
+                        rows[iZeile].Cells[iWochenTag].Font = new Font(_szFontFt, 20, FontStyle.Bold);
                         
                     }
 
@@ -703,10 +702,10 @@ namespace WelroZa.kalender.A5
                     {
                         if (Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
                         {
-                            rows[iza].Cells[iTag].ForeColor = _cColorEft;
+                            rows[iZeile].Cells[iWochenTag].ForeColor = _cColorEft;
 
-                            rows[iza].Cells[iTag].StylePriority.UseFont = false;
-                            rows[iza].Cells[iTag].Font = new Font(_szFontEft, 20, FontStyle.Bold);
+                            rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = false;
+                            rows[iZeile].Cells[iWochenTag].Font = new Font(_szFontEft, 20, FontStyle.Bold);
                         }
                     }
 
@@ -716,17 +715,17 @@ namespace WelroZa.kalender.A5
                     // A new grid row starts after each Sunday. A 31-day month that begins on a
                     // Sunday fills row 1 with one day, rows 2 to 5 with 28 days and row 6 with the
                     // last two, so the six week rows are always enough.
-                    if (iTag == 7)
-                        iza++;
+                    if (iWochenTag == 7)
+                        iZeile++;
                 }
-                // Each country gets two totals: one that also counts holidays with bDe false, and
-                // one (iOuw, iAux, iChx) with non-holiday Monday-to-Friday days only.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iOrtsWerktage, iOuw,
-                                                                            iAuswaertsWerktage, iAux, iChWerktage, iChx);
+                // Each country gets two totals: one that also counts holidays with bBundesweit false, and
+                // one (iDeWerktageMin, iAtWerktageMin, iChWerktageMin) with non-holiday Monday-to-Friday days only.
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iDeWerktage, iDeWerktageMin,
+                                                                            iAtWerktage, iAtWerktageMin, iChWerktage, iChWerktageMin);
                 if (_bPft)
-                    szPatAt = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bPatPe, szDe, szAt, szCh) + szPatAt;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDe, szAt, szCh) + szEigeneFeiertage;
             }
         }
 

@@ -266,22 +266,22 @@ namespace WelroZa.kalender.A5
             // DBNull value throws InvalidCastException.
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             // A null Photo value leaves the picture box empty.
-            var iImage = (Image) GetCurrentColumnValue("Photo");
-            int iFeiertagCount = 0;
-            int iFeiertagArbeitstageCount = 0;
-            int iFeiertagAT = 0;
-            int iFeiertagArbeitstageAT = 0;
-            int iFeiertagCHCount = 0;
-            int iFeiertagArbeitstageCH = 0;
-            bool bat = false;
+            var imgPhoto = (Image) GetCurrentColumnValue("Photo");
+            int iArbeitstageDeMax = 0;
+            int iArbeitstageDeMin = 0;
+            int iArbeitstageAtMax = 0;
+            int iArbeitstageAtMin = 0;
+            int iArbeitstageChMax = 0;
+            int iArbeitstageChMin = 0;
+            bool bBundesweit = false;
             string szFt = "";
-            string szDt = "";
-            string szAttf = "";
-            string szAtatf = "";
+            string szRegionen = "";
+            string szDeFt = "";
+            string szAtFt = "";
 
 
-            string szCHt = "";
-            string szAtcht = "";
+            string szEigeneFeiertage = "";
+            string szChFt = "";
 
             bool bMultiFt = false;
             int iMultiFt = 0;
@@ -423,7 +423,7 @@ namespace WelroZa.kalender.A5
 
             if (iMonatID == 0)
             {
-                picPhoto.Image = iImage;
+                picPhoto.Image = imgPhoto;
 
                 tabMonat.Visible = false;
 
@@ -468,7 +468,7 @@ namespace WelroZa.kalender.A5
                 // from the StandardLand registry value, which defaults to 0.
                 labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonatID - 1], iJahr);
 
-                picPhoto.Image = iImage;
+                picPhoto.Image = imgPhoto;
 
                 if ((string)GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null)
                 {
@@ -518,62 +518,62 @@ namespace WelroZa.kalender.A5
                         tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    // badd becomes true once any enabled country reports a holiday for this day.
+                    // bFeiertag becomes true once any enabled country reports a holiday for this day.
                     // Each country still does its own lookup, so its counters and info text use
-                    // only its own name, bat and szDt values.
-                    bool badd = false;
+                    // only its own name, bBundesweit and szRegionen values.
+                    bool bFeiertag = false;
 
                     if (_bDeft)
                     {
-                        badd = KalenderProcs.IstDeFeiertag(dtDay, out szFt, out bat, out szDt, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDay, out szFt, out bBundesweit, out szRegionen, false);
 
-                        // iFeiertagArbeitstageCount counts weekdays 1..5 with no holiday.
-                        // iFeiertagCount counts the same days plus every flagged weekday whose bat
+                        // iArbeitstageDeMin counts weekdays 1..5 with no holiday.
+                        // iArbeitstageDeMax counts the same days plus every flagged weekday whose bBundesweit
                         // is false. Example: 22 plain weekdays and one such holiday give 22 and 23.
-                        if (!badd && iWochenTag < 6)
+                        if (!bFeiertag && iWochenTag < 6)
                         {
-                            iFeiertagCount++; iFeiertagArbeitstageCount++;
+                            iArbeitstageDeMax++; iArbeitstageDeMin++;
                         }
                         else
                         {
-                            if (badd && bat == false && iWochenTag < 6) iFeiertagCount++;
+                            if (bFeiertag && bBundesweit == false && iWochenTag < 6) iArbeitstageDeMax++;
                         }
-                        if (badd)
+                        if (bFeiertag)
                         {
                             // Each entry is the day, a dot and the name, followed by a space. Day
-                            // 3 named X gives "3.X ". When bat is false, " (szDt) " is appended
+                            // 3 named X gives "3.X ". When bBundesweit is false, " (szRegionen) " is appended
                             // after it.
-                            szAttf = string.Format("{0}{1}.{2} ", szAttf, i, szFt);
-                            if (!bat)
+                            szDeFt = string.Format("{0}{1}.{2} ", szDeFt, i, szFt);
+                            if (!bBundesweit)
                             {
-                                szAttf = szAttf + " (" + szDt + ") ";
+                                szDeFt = szDeFt + " (" + szRegionen + ") ";
                             }
                         }
                     }
                     if (_bAtft)
                     {
-                        bool bAtFt = KalenderProcs.IstAtFeiertag(dtDay, out szFt, out bat, out szDt, false);
+                        bool bAtFt = KalenderProcs.IstAtFeiertag(dtDay, out szFt, out bBundesweit, out szRegionen, false);
                         if (!bAtFt && iWochenTag < 6)
                         {
-                            iFeiertagAT++; iFeiertagArbeitstageAT++;
+                            iArbeitstageAtMax++; iArbeitstageAtMin++;
                         }
                         else
                         {
-                            if (bAtFt && bat == false && iWochenTag < 6) iFeiertagAT++;
+                            if (bAtFt && bBundesweit == false && iWochenTag < 6) iArbeitstageAtMax++;
                         }
                         if (bAtFt)
                         {
-                            szAtatf = string.Format("{0}{1}.{2} ", szAtatf, i, szFt);
-                            if (!bat)
+                            szAtFt = string.Format("{0}{1}.{2} ", szAtFt, i, szFt);
+                            if (!bBundesweit)
                             {
-                                szAtatf = szAtatf + " (" + szDt + ") ";
+                                szAtFt = szAtFt + " (" + szRegionen + ") ";
                             }
                         }
-                        badd = badd || bAtFt;
+                        bFeiertag = bFeiertag || bAtFt;
                     }
                     if (_bChft)
                     {
-                        bool bChFt = KalenderProcs.IstChFeiertag(dtDay, out szFt, out bat, out szDt, false);
+                        bool bChFt = KalenderProcs.IstChFeiertag(dtDay, out szFt, out bBundesweit, out szRegionen, false);
 
                         // Swiss counting only looks at weekdays 1..5, as German and Austrian
                         // counting does.
@@ -581,26 +581,26 @@ namespace WelroZa.kalender.A5
                         {
                             if (!bChFt && iWochenTag < 6)
                             {
-                                iFeiertagCHCount++; iFeiertagArbeitstageCH++;
+                                iArbeitstageChMax++; iArbeitstageChMin++;
                             }
                             else
                             {
-                                if (bChFt && bat == false) iFeiertagCHCount++;
+                                if (bChFt && bBundesweit == false) iArbeitstageChMax++;
                             }
                         }
                         if (bChFt)
                         {
-                            szAtcht = string.Format("{0}{1}.{2} ", szAtcht, i, szFt);
-                            if (!bat)
+                            szChFt = string.Format("{0}{1}.{2} ", szChFt, i, szFt);
+                            if (!bBundesweit)
                             {
-                                szAtcht = szAtcht + " (" + szDt + ") ";
+                                szChFt = szChFt + " (" + szRegionen + ") ";
                             }
                         }
-                        badd = badd || bChFt;
+                        bFeiertag = bFeiertag || bChFt;
 
                     }
 
-                    if (badd)
+                    if (bFeiertag)
                     {
 
                         // UseFont = false makes the cell's own font win over TageStyle, SaStyle or
@@ -639,21 +639,21 @@ namespace WelroZa.kalender.A5
                 // The working-day text is built from the per-country counters collected in the day
                 // loop above.
                 labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft,
-                                                                    iFeiertagCount, iFeiertagArbeitstageCount, iFeiertagAT,
-                                                                    iFeiertagArbeitstageAT, iFeiertagCHCount,
-                                                                    iFeiertagArbeitstageCH);
+                                                                    iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax,
+                                                                    iArbeitstageAtMin, iArbeitstageChMax,
+                                                                    iArbeitstageChMin);
                 
                 if (_bPft)
                 {// Eigene Feiertage
-                    // szCHt holds the custom-holiday text from Events here. It is appended after
+                    // szEigeneFeiertage holds the custom-holiday text from Events here. It is appended after
                     // the country holiday info.
-                    szCHt = Events.GetCustomFeiertage(iMonatID, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonatID, _szEventGruppe);
                 }
                 // labFTInfos is only written when _bPfti is set.
                 if (_bPfti)
                 {
                    
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMultiFt, szAttf, szAtatf, szAtcht) + szCHt;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMultiFt, szDeFt, szAtFt, szChFt) + szEigeneFeiertage;
                    
                 }
 

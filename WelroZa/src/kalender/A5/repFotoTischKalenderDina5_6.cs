@@ -148,20 +148,20 @@ namespace WelroZa.kalender.A5
             int jahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image img = (Image)GetCurrentColumnValue("Photo");
 
-            var iAnzahl = 0;
-            var iAnzahl2 = 0;
-            var iAnzahlFt = 0;
-            var iAnzahlFt2 = 0;
-            var iAnzahlChFt = 0;
-            var iAnzahlChFt2 = 0;
+            var iArbeitstageDeMax = 0;
+            var iArbeitstageDeMin = 0;
+            var iArbeitstageAtMax = 0;
+            var iArbeitstageAtMin = 0;
+            var iArbeitstageChMax = 0;
+            var iArbeitstageChMin = 0;
             var bHas2Different = false;
             string szName = "";
             string szNameDeft = "";
             string szNameAtft = "";
             string szNameChft = "";
-            string szSchulferien = "";
-            string szFerien = "";
-            bool bFerien = false;
+            string szEigeneFeiertage = "";
+            string szRegionen = "";
+            bool bBundesweit = false;
             var iAnzahlF = 0;
 
             // Day rows start at 1 because row 0 is the header.
@@ -368,18 +368,18 @@ namespace WelroZa.kalender.A5
                     // The DateTime constructor throws if iTageProMonat is greater than the real
                     // length of the month.
                     var dtDate = new DateTime(jahr, iMonat, i);
-                    var iTag = KalenderProcs.GetWochenTag(dtDate);
-                    tabMonat.Rows[iZeile].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
+                    var iWochenTag = KalenderProcs.GetWochenTag(dtDate);
+                    tabMonat.Rows[iZeile].Cells[iWochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
                     // Every day in a row writes this cell again, so it ends up holding the week of
                     // the last day placed in that row.
                     tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, iMonat, i)).ToString(CultureInfo.InvariantCulture);
-                    if (iTag == 6)
+                    if (iWochenTag == 6)
                     {
                         tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
                         tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Transparent;
                     }
 
-                    if (iTag == 7)
+                    if (iWochenTag == 7)
                     {
                         tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
                         tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
@@ -389,28 +389,28 @@ namespace WelroZa.kalender.A5
 
                     if (_bDeft)
                     {
-                        bFt = KalenderProcs.IstDeFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
+                        bFt = KalenderProcs.IstDeFeiertag(dtDate, out szName, out bBundesweit, out szRegionen, false);
                         if (!bFt)
                         {
                             // The second counter counts only non-holiday weekdays. The first also
-                            // counts weekday holidays whose bFerien is false.
-                            if (iTag < 6)
+                            // counts weekday holidays whose bBundesweit is false.
+                            if (iWochenTag < 6)
                             {
-                                iAnzahl2++;
-                                iAnzahl++;
+                                iArbeitstageDeMin++;
+                                iArbeitstageDeMax++;
                             }
                         }
                         else
                         {
-                            if (!bFerien && iTag < 6)
-                                iAnzahl++;
+                            if (!bBundesweit && iWochenTag < 6)
+                                iArbeitstageDeMax++;
                         }
                         if (bFt)
                         {
                             // Entries are joined as "day.name ". Day 3 with name X gives "3.X ".
                             szNameDeft += i + "." + szName + " ";
-                            if (!bFerien)
-                                szNameDeft += " (" + szFerien + ") ";
+                            if (!bBundesweit)
+                                szNameDeft += " (" + szRegionen + ") ";
                         }
                     }
 
@@ -419,53 +419,53 @@ namespace WelroZa.kalender.A5
                         // Each enabled country looks the day up itself. bFtAny keeps whether an
                         // earlier country found a holiday on this day.
                         bFtAny |= bFt;
-                        bFt = KalenderProcs.IstAtFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
+                        bFt = KalenderProcs.IstAtFeiertag(dtDate, out szName, out bBundesweit, out szRegionen, false);
 
                         if (!bFt)
                         {
-                            if (iTag < 6)
+                            if (iWochenTag < 6)
                             {
-                                iAnzahlFt2++;
-                                iAnzahlFt++;
+                                iArbeitstageAtMin++;
+                                iArbeitstageAtMax++;
                             }
                         }
                         else
                         {
-                            if (!bFerien && iTag < 6)
-                                iAnzahlFt++;
+                            if (!bBundesweit && iWochenTag < 6)
+                                iArbeitstageAtMax++;
                         }
                         if (bFt)
                         {
                             szNameAtft += i + "." + szName + " ";
-                            if (!bFerien)
-                                szNameAtft += " (" + szFerien + ") ";
+                            if (!bBundesweit)
+                                szNameAtft += " (" + szRegionen + ") ";
                         }
                     }
                     if (_bChft)
                     {
                         bFtAny |= bFt;
-                        bFt = KalenderProcs.IstChFeiertag(dtDate, out szName, out bFerien, out szFerien, false);
+                        bFt = KalenderProcs.IstChFeiertag(dtDate, out szName, out bBundesweit, out szRegionen, false);
 
                         // As in the DE and AT blocks, both CH counters here count Monday to
                         // Friday only.
-                        if (iTag < 6)
+                        if (iWochenTag < 6)
                         {
                             if (!bFt)
                             {
-                                iAnzahlChFt++;
-                                iAnzahlChFt2++;
+                                iArbeitstageChMax++;
+                                iArbeitstageChMin++;
                             }
                             else
                             {
-                                if (!bFerien)
-                                    iAnzahlChFt++;
+                                if (!bBundesweit)
+                                    iArbeitstageChMax++;
                             }
                         }
                         if (bFt)
                         {
                             szNameChft += i + "." + szName + " ";
-                            if (!bFerien)
-                                szNameChft += " (" + szFerien + ") ";
+                            if (!bBundesweit)
+                                szNameChft += " (" + szRegionen + ") ";
                         }
                     }
                     if (bFt || bFtAny)
@@ -474,42 +474,42 @@ namespace WelroZa.kalender.A5
                         // UseFont is switched off so the cell's own font overrides TageStyle. The
                         // reset loop switches it back on only for columns 1 to 5. Columns 6 and 7
                         // get it back only when a day lands there.
-                        tabMonat.Rows[iZeile].Cells[iTag].StylePriority.UseFont = false;
-                        tabMonat.Rows[iZeile].Cells[iTag].BackColor = Color.Transparent;
-                        tabMonat.Rows[iZeile].Cells[iTag].ForeColor = _cColorFt;
-                        tabMonat.Rows[iZeile].Cells[iTag].Font = new Font(_szFontFt, 16f, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].ForeColor = _cColorFt;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].Font = new Font(_szFontFt, 16f, FontStyle.Bold);
                     }
 
                     // This runs after the holiday formatting, so on a day that is both, the custom
                     // event colour and font win.
                     if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
                     {
-                        tabMonat.Rows[iZeile].Cells[iTag].ForeColor = _cColorEft;
-                        tabMonat.Rows[iZeile].Cells[iTag].StylePriority.UseFont = false;
-                        tabMonat.Rows[iZeile].Cells[iTag].Font = new Font(_szFontEft, 16f, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].ForeColor = _cColorEft;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWochenTag].Font = new Font(_szFontEft, 16f, FontStyle.Bold);
 
                     }
 
                     // A row ends after Sunday (column 7). A 31-day month starting on a Sunday
                     // needs all six rows: day 1 in row 1, days 2 to 29 in rows 2 to 5, and days 30
                     // and 31 in row 6.
-                    if (iTag == 7)
+                    if (iWochenTag == 7)
                     {
                         iZeile++;
                     }
 
                 }
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iAnzahl, iAnzahl2, iAnzahlFt, iAnzahlFt2, iAnzahlChFt, iAnzahlChFt2);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 
                 // Custom event text is appended after the holiday list, but it only appears when
                 // _bPfti is set.
                 if (_bPft)
                 {
-                    szSchulferien = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bHas2Different, szNameDeft, szNameAtft, szNameChft) + szSchulferien;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bHas2Different, szNameDeft, szNameAtft, szNameChft) + szEigeneFeiertage;
             }
         }
 

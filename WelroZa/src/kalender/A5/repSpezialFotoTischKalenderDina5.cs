@@ -144,7 +144,7 @@ namespace WelroZa.kalender.A5
             shapeBildTitel.FillColor = _cbildbgcolor;
             labBildTitel.ForeColor = _bildColor;
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            var iPhoto = (Image)GetCurrentColumnValue("Photo");
+            var imgPhoto = (Image)GetCurrentColumnValue("Photo");
             if (_bCsd)
             {
                 // Custom designs are indexed from zero and built-in resources from one. For
@@ -157,12 +157,12 @@ namespace WelroZa.kalender.A5
                 // design box empty.
                 picDesignBox.Image = (Image)_mResourceManagerDesign.GetObject(string.Format("spezial_design_{0}", _iSpezialDesign));
             }
-            int iTage = 0;
-            int iSaTage = 0;
-            int iSoTage = 0;
-            int iAtTage = 0;
-            int iAtSaTage = 0;
-            int iAtSoTage = 0;
+            int iArbeitstageDeMax = 0;
+            int iArbeitstageDeMin = 0;
+            int iArbeitstageAtMax = 0;
+            int iArbeitstageAtMin = 0;
+            int iArbeitstageChMax = 0;
+            int iArbeitstageChMin = 0;
             bool bIstFeiertag = false;
             bool bStandFeiertag = false;
             string szMerker = "";
@@ -170,7 +170,7 @@ namespace WelroZa.kalender.A5
             string szFtInfos = "";
             string szAtInfos = "";
             string szChInfos = "";
-            string szPft2 = "";
+            string szPftInfos = "";
             bool bFtInfo = false;
             int iAnzahlArtftInfos = 0;
             // Row 0 holds the day names, so days start in row 1.
@@ -245,7 +245,7 @@ namespace WelroZa.kalender.A5
             // and hides the month parts.
             if (iMonat == 0)
             {
-                picPhoto.Image = iPhoto;
+                picPhoto.Image = imgPhoto;
                 picDesignBox.Visible = false;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
@@ -274,7 +274,7 @@ namespace WelroZa.kalender.A5
                 // zero-based month, so for example month 1 uses index 0.
                 labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1]} {iJahr}";
 
-                picPhoto.Image = iPhoto;
+                picPhoto.Image = imgPhoto;
 
                 if (GetCurrentColumnValue("BildTitel") != null)
                 {
@@ -323,15 +323,15 @@ namespace WelroZa.kalender.A5
                     if (_bDeft)
                     {
                         bIstFeiertag = KalenderProcs.IstDeFeiertag(datTag, out szMerker, out bStandFeiertag, out szMerkerS);
-                        // DE counters: a Monday to Friday that is not a holiday counts in iTage
-                        // and iSaTage. A Monday to Friday holiday whose bStandFeiertag is false
-                        // still adds to iTage.
+                        // DE counters: a Monday to Friday that is not a holiday counts in iArbeitstageDeMax
+                        // and iArbeitstageDeMin. A Monday to Friday holiday whose bStandFeiertag is false
+                        // still adds to iArbeitstageDeMax.
                         if (bIstFeiertag == false && iWochentag < 6)
                         {
-                            iTage++;
-                            iSaTage++;
+                            iArbeitstageDeMax++;
+                            iArbeitstageDeMin++;
                         }
-                        else if (bIstFeiertag == true && bStandFeiertag == false && iWochentag < 6) iTage++;
+                        else if (bIstFeiertag == true && bStandFeiertag == false && iWochentag < 6) iArbeitstageDeMax++;
                         if (bIstFeiertag)
                         {
                             szFtInfos = $"{szFtInfos}{iTag}.{szMerker} ";
@@ -347,10 +347,10 @@ namespace WelroZa.kalender.A5
                                                               out szMerkerS);
                         if (bAtFeiertag == false && iWochentag < 6)
                         {
-                            iSoTage++;
-                            iAtTage++;
+                            iArbeitstageAtMax++;
+                            iArbeitstageAtMin++;
                         }
-                        else if (bAtFeiertag == true && bStandFeiertag == false && iWochentag < 6) iSoTage++;
+                        else if (bAtFeiertag == true && bStandFeiertag == false && iWochentag < 6) iArbeitstageAtMax++;
                         if (bAtFeiertag)
                         {
                             szAtInfos = $"{szAtInfos}{iTag}.{szMerker} ";
@@ -368,10 +368,10 @@ namespace WelroZa.kalender.A5
                         {
                             if (bChFeiertag == false && iWochentag < 6)
                             {
-                                iAtSaTage++;
-                                iAtSoTage++;
+                                iArbeitstageChMax++;
+                                iArbeitstageChMin++;
                             }
-                            else if (bChFeiertag == true && bStandFeiertag == false) iAtSaTage++;
+                            else if (bChFeiertag == true && bStandFeiertag == false) iArbeitstageChMax++;
                         }
                         if (bChFeiertag)
                         {
@@ -407,18 +407,18 @@ namespace WelroZa.kalender.A5
                     if (iWochentag == 7) iRowIndex++;
                 }
                 // The counters are passed by position, so their order must match ShowArbeitsTage.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iTage, iSaTage, iSoTage,
-                                                        iAtTage, iAtSaTage, iAtSoTage);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax,
+                                                        iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
                 if (_bPft)
                 {
-                    szPft2 = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szPftInfos = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
                 if (_bPfti)
                 {
-                    // The label is only written when _bPfti is set. szPft2 stays empty unless
+                    // The label is only written when _bPfti is set. szPftInfos stays empty unless
                     // _bPft is set.
                     labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFtInfo, szFtInfos, szAtInfos,
-                                                        szChInfos) + szPft2;
+                                                        szChInfos) + szPftInfos;
                 }
             }
         }

@@ -269,8 +269,8 @@ namespace WelroZa.kalender.A6
             shapeBildTitel.ForeColor = cbildbgcolor;
             shapeBildTitel.FillColor = cbildbgcolor;
             labBildTitel.ForeColor = bildColor;
-            var j = Convert.ToInt32(this.GetCurrentColumnValue("Jahr"));
-            var b = ((System.Drawing.Image)this.GetCurrentColumnValue("Photo"));
+            var jahr = Convert.ToInt32(this.GetCurrentColumnValue("Jahr"));
+            var bild = ((System.Drawing.Image)this.GetCurrentColumnValue("Photo"));
 
             var iDeArbeitstage = 0;
 
@@ -284,7 +284,7 @@ namespace WelroZa.kalender.A6
 
             var iChWerktage = 0;
 
-            var bFeiertag = false;
+            var bBundesweit = false;
 
             var feiertagName = "";
 
@@ -298,9 +298,9 @@ namespace WelroZa.kalender.A6
 
             var szFTDatum = "";
 
-            var iAnzahlFt = 0;
+            var iAnzahlLaender = 0;
 
-            var k = 1;
+            var zeile = 1;
 
             // Styles are shared by every cell through StyleName, so setting the font here restyles
             // the whole grid at once.
@@ -372,14 +372,14 @@ namespace WelroZa.kalender.A6
             // returns early so no month calculation runs with Monat 0.
             if (monat == 0)
             {
-                picPhoto.Image = b;
+                picPhoto.Image = bild;
                 tabMonat.Visible = false;
                 labBildTitel.Visible = false;
                 labJahr.Visible = true;
                 labDeckblattTitel.Visible = true;
                 labMonat.Visible = false;
                 shapeBildTitel.Visible = false;
-                labJahr.Text = j.ToString(CultureInfo.InvariantCulture);
+                labJahr.Text = jahr.ToString(CultureInfo.InvariantCulture);
                 if (this.GetCurrentColumnValue("BildTitel") != null)
                 {
                     labDeckblattTitel.Text = (this.GetCurrentColumnValue("BildTitel")).ToString();
@@ -390,20 +390,20 @@ namespace WelroZa.kalender.A6
             
             // More than one selected country sets bMehrereFT, which GetFeiertagsInfo receives to
             // lay out several holiday lists.
-            if (bDeft) iAnzahlFt++;
+            if (bDeft) iAnzahlLaender++;
 
-            if (bAtft) iAnzahlFt++;
+            if (bAtft) iAnzahlLaender++;
 
-            if (bChft) iAnzahlFt++;
+            if (bChft) iAnzahlLaender++;
 
-            var bMehrereFT = (iAnzahlFt > 1) ?  true : false;
+            var bMehrereFT = (iAnzahlLaender > 1) ?  true : false;
 
-            var monatstage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(this.GetCurrentColumnValue("Monat")), j);
+            var monatstage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(this.GetCurrentColumnValue("Monat")), jahr);
 
             // Month names are indexed by the StandardLand registry value (default 0) and monat -
             // 1, so monat must be 1 to 12 here.
-            labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), monat - 1], j);
-            picPhoto.Image = b;
+            labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), monat - 1], jahr);
+            picPhoto.Image = bild;
 
             // The caption shape is sized to the text's pixel length plus 50 and centred over the
             // printable width. With no caption the shape width drops to 0, so no empty pill is
@@ -420,28 +420,28 @@ namespace WelroZa.kalender.A6
                 shapeBildTitel.SizeF = new SizeF(0, shapeBildTitel.Height);
             }
             
-            // k is the week row, starting at 1, and tag is the column. This relies on GetWochenTag
+            // zeile is the week row, starting at 1, and tag is the column. This relies on GetWochenTag
             // returning 1 for Monday through 7 for Sunday. A 31-day month spans at most six
-            // Monday-based weeks, so k stays within rows 1 to 6.
+            // Monday-based weeks, so zeile stays within rows 1 to 6.
             for (var z = 1; z <= monatstage; z++)
             {
-                var date = new DateTime(j, monat, z);
+                var date = new DateTime(jahr, monat, z);
                 var tag = KalenderProcs.GetWochenTag(date);
-                tabMonat.Rows[k].Cells[tag].Text = z.ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[zeile].Cells[tag].Text = z.ToString(CultureInfo.InvariantCulture);
                 // Rewritten for every day of the row. All days in one row share the same week, so
                 // the last write gives the same number.
-                tabMonat.Rows[k].Cells[0].Text = KalenderProcs.GetKalenderWoche(date).ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[zeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(date).ToString(CultureInfo.InvariantCulture);
 
                 if (tag == 6)
                 {
-                    tabMonat.Rows[k].Cells[6].StylePriority.UseFont = true;
-                    tabMonat.Rows[k].Cells[6].BackColor = Color.Gainsboro;
+                    tabMonat.Rows[zeile].Cells[6].StylePriority.UseFont = true;
+                    tabMonat.Rows[zeile].Cells[6].BackColor = Color.Gainsboro;
                 }
 
                 if (tag == 7)
                 {
-                    tabMonat.Rows[k].Cells[7].StylePriority.UseFont = true;
-                    tabMonat.Rows[k].Cells[7].BackColor = Color.Silver;
+                    tabMonat.Rows[zeile].Cells[7].StylePriority.UseFont = true;
+                    tabMonat.Rows[zeile].Cells[7].BackColor = Color.Silver;
                 }
                 
                 // Each country does its own lookup. After all countries, bFT is true when any
@@ -451,15 +451,15 @@ namespace WelroZa.kalender.A6
                 if (bDeft)
                 {
                     // A weekday that is not a hit counts as both an Arbeitstag and a Werktag. A
-                    // weekday hit whose bFeiertag is false counts as an Arbeitstag only. A full
+                    // weekday hit whose bBundesweit is false counts as an Arbeitstag only. A full
                     // holiday or a weekend day counts toward neither.
-                    bFT = KalenderProcs.IstDeFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
+                    bFT = KalenderProcs.IstDeFeiertag(date, out feiertagName, out bBundesweit, out feiertagHinweis, false);
                     if (!bFT && tag < 6)
                     {
                         iDeArbeitstage++;
                         iDeWerktage++;
                     }
-                    else if (bFT && !bFeiertag && tag < 6)
+                    else if (bFT && !bBundesweit && tag < 6)
                     {
                         iDeArbeitstage++;
                     }
@@ -470,7 +470,7 @@ namespace WelroZa.kalender.A6
                         // when the day is not a full holiday.
                         szFTInfos = string.Format("{0}{1}.{2} ", szFTInfos, z, feiertagName);
 
-                        if (!bFeiertag)
+                        if (!bBundesweit)
                         {
                             szFTInfos += " (" + feiertagHinweis + ") ";
                         }
@@ -480,13 +480,13 @@ namespace WelroZa.kalender.A6
                 if (bAtft)
                 {
                     var bFTBisher = bFT;
-                    bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
+                    bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bBundesweit, out feiertagHinweis, false);
                     if (!bFT && tag < 6)
                     {
                         iAtArbeitstage++;
                         iAtWerktage++;
                     }
-                    else if (bFT && !bFeiertag && tag < 6)
+                    else if (bFT && !bBundesweit && tag < 6)
                     {
                         iAtArbeitstage++;
                     }
@@ -495,7 +495,7 @@ namespace WelroZa.kalender.A6
                     {
                         szFTInfosAt = string.Format("{0}{1}.{2} ", szFTInfosAt, z, feiertagName);
 
-                        if (!bFeiertag)
+                        if (!bBundesweit)
                         {
                             szFTInfosAt += " (" + feiertagHinweis + ") ";
                         }
@@ -506,7 +506,7 @@ namespace WelroZa.kalender.A6
                 if (bChft)
                 {
                     var bFTBisher = bFT;
-                    bFT = KalenderProcs.IstChFeiertag(date, out feiertagName, out bFeiertag, out feiertagHinweis, false);
+                    bFT = KalenderProcs.IstChFeiertag(date, out feiertagName, out bBundesweit, out feiertagHinweis, false);
 
                     // For this country only Monday to Friday are counted, so a note-only hit on a
                     // weekend adds nothing.
@@ -517,7 +517,7 @@ namespace WelroZa.kalender.A6
                             iChArbeitstage++;
                             iChWerktage++;
                         }
-                        else if (bFT && !bFeiertag)
+                        else if (bFT && !bBundesweit)
                         {
                             iChArbeitstage++;
                         }
@@ -526,7 +526,7 @@ namespace WelroZa.kalender.A6
                     {
                         szFTInfosCh = string.Format("{0}{1}.{2} ", szFTInfosCh, z, feiertagName);
 
-                        if (!bFeiertag)
+                        if (!bBundesweit)
                         {
                             szFTInfosCh += " (" + feiertagHinweis + ") ";
                         }
@@ -536,10 +536,10 @@ namespace WelroZa.kalender.A6
 
                 if (bFT)
                 {
-                    tabMonat.Rows[k].Cells[tag].StylePriority.UseFont = false;
-                    tabMonat.Rows[k].Cells[tag].BackColor = Color.Silver;
-                    tabMonat.Rows[k].Cells[tag].ForeColor = cColorFt;
-                    tabMonat.Rows[k].Cells[tag].Font = new Font(szFontFt, 16, FontStyle.Bold);
+                    tabMonat.Rows[zeile].Cells[tag].StylePriority.UseFont = false;
+                    tabMonat.Rows[zeile].Cells[tag].BackColor = Color.Silver;
+                    tabMonat.Rows[zeile].Cells[tag].ForeColor = cColorFt;
+                    tabMonat.Rows[zeile].Cells[tag].Font = new Font(szFontFt, 16, FontStyle.Bold);
                 }
                 // Runs after the holiday styling, so a custom event's colour and font win over a
                 // holiday's. The holiday background stays.
@@ -547,15 +547,15 @@ namespace WelroZa.kalender.A6
                 {
                     if (Events.IsCustomFeiertag(szEventGruppe, z, monat))
                     {
-                        tabMonat.Rows[k].Cells[tag].ForeColor = cColorEft;
-                        tabMonat.Rows[k].Cells[tag].StylePriority.UseFont = false;
-                        tabMonat.Rows[k].Cells[tag].Font = new Font(szFontEft, 16, FontStyle.Bold);
+                        tabMonat.Rows[zeile].Cells[tag].ForeColor = cColorEft;
+                        tabMonat.Rows[zeile].Cells[tag].StylePriority.UseFont = false;
+                        tabMonat.Rows[zeile].Cells[tag].Font = new Font(szFontEft, 16, FontStyle.Bold);
                     }
                 }
 
                 // Moves to the next week row only after a Sunday has been placed.
                 if (tag == 7) { 
-                    k++;
+                    zeile++;
                 }
             }
 

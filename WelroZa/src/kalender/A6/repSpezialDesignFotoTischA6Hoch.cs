@@ -264,10 +264,10 @@ namespace WelroZa.kalender.A6
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 
             //Variablen initialisieren
-            int arbeitssumme = 0, fDeSumme = 0, jh = 0, fAtSumme = 0, fAt = 0, fChSumme = 0, fCh = 0;
-            bool feiertagWechselJahr = false;
-            string feiertagbeschreibung = "", anzahlStd = "", beschreibungDe = "", beschreibungAt = "", beschreibungCh = "", beschreibungEvent = "";
-            bool mehr2Fiertage = false;
+            int arbeitstageDeMax = 0, arbeitstageDeMin = 0, anzahlLaender = 0, arbeitstageAtMax = 0, arbeitstageAtMin = 0, arbeitstageChMax = 0, arbeitstageChMin = 0;
+            bool bundesweit = false;
+            string feiertagbeschreibung = "", regionen = "", beschreibungDe = "", beschreibungAt = "", beschreibungCh = "", beschreibungEvent = "";
+            bool mehrereLaender = false;
 
             var imgMonat = (Image) GetCurrentColumnValue("Photo");
 
@@ -379,24 +379,24 @@ namespace WelroZa.kalender.A6
             //Anzahl der aktiven Feiertagsländer prüfen
             if (_bDeft)
             {
-                jh++;
+                anzahlLaender++;
             }
             if (_bAtft)
             {
-                jh++;
+                anzahlLaender++;
             }
             if (_bChft)
             {
-                jh++;
+                anzahlLaender++;
             }
             // Tells GetFeiertagsInfo that more than one country is active.
-            if (jh > 1)
+            if (anzahlLaender > 1)
             {
-                mehr2Fiertage = true;
+                mehrereLaender = true;
             }
 
             //Variablenoperationen
-            var anz = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
+            var anzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
             // Month names are indexed by the StandardLand registry value (default 0) and the
             // zero-based month, so iMonat must be 1 to 12 here.
             labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1]} {iJahr}";
@@ -413,8 +413,8 @@ namespace WelroZa.kalender.A6
                 // The shape is made 50 units wider than the measured caption and then centred
                 // across _iReportWidth. For example, a caption measuring 300 gives a 350 wide
                 // shape.
-                shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font)+50, (float) shapeBildTitel.Size.Height);
-                shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), (float) shapeBildTitel.Location.Y);
+                shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font)+50, shapeBildTitel.Size.Height);
+                shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
             }
             else
             {
@@ -427,25 +427,25 @@ namespace WelroZa.kalender.A6
             // Monday to 7 for Sunday; column 0 holds the week number. The row advances after each
             // Sunday. A 31-day month starting on a Sunday therefore uses rows 1 to 6 (1 day, four
             // full weeks, 2 days), and the row counter only passes 6 after the last write.
-            for (int ix = 1; ix <= anz; ix++)
+            for (int ix = 1; ix <= anzahlTage; ix++)
             {
                 DateTime dt = new DateTime(iJahr, iMonat, ix);
-                int tt = KalenderProcs.GetWochenTag(dt);
+                int wochenTag = KalenderProcs.GetWochenTag(dt);
 
-                tabMonat.Rows[iTableRow].Cells[tt].Text = ix.ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[iTableRow].Cells[wochenTag].Text = ix.ToString(CultureInfo.InvariantCulture);
                 // Written for every day, so each row ends up with the week number of its last day
                 // in the month.
                 tabMonat.Rows[iTableRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(iJahr, iMonat, ix)).ToString(CultureInfo.InvariantCulture);
 
 
                 //Wochenende markieren
-                if (tt == 6)
+                if (wochenTag == 6)
                 {
                     tabMonat.Rows[iTableRow].Cells[6].StylePriority.UseFont = true;
                     tabMonat.Rows[iTableRow].Cells[6].BackColor = Color.Transparent;
                 }
 
-                if (tt == 7)
+                if (wochenTag == 7)
                 {
                     tabMonat.Rows[iTableRow].Cells[7].StylePriority.UseFont = true;
                     tabMonat.Rows[iTableRow].Cells[7].BackColor = Color.Transparent;
@@ -458,29 +458,29 @@ namespace WelroZa.kalender.A6
 
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dt, out feiertagbeschreibung, out bundesweit, out regionen, false);
 
-                    // arbeitssumme counts non-holiday weekdays plus every weekday holiday whose
-                    // feiertagWechselJahr is false. fDeSumme counts non-holiday weekdays only.
-                    if (!bFeiertag && tt < 6)
+                    // arbeitstageDeMax counts non-holiday weekdays plus every weekday holiday whose
+                    // bundesweit is false. arbeitstageDeMin counts non-holiday weekdays only.
+                    if (!bFeiertag && wochenTag < 6)
                     {
-                        arbeitssumme += 1;
-                        fDeSumme += 1;
+                        arbeitstageDeMax += 1;
+                        arbeitstageDeMin += 1;
                     }
-                    else if (bFeiertag && !feiertagWechselJahr && tt < 6)
+                    else if (bFeiertag && !bundesweit && wochenTag < 6)
                     {
-                        arbeitssumme += 1;
+                        arbeitstageDeMax += 1;
                     }
 
                     if (bFeiertag)
                     {
-                        // Each holiday is appended as day, dot and name, followed by its anzahlStd
-                        // value in brackets unless feiertagWechselJahr is set.
+                        // Each holiday is appended as day, dot and name, followed by its regionen
+                        // value in brackets unless bundesweit is set.
                         beschreibungDe = $"{beschreibungDe}{ix}.{feiertagbeschreibung} ";
 
-                        if (!feiertagWechselJahr)
+                        if (!bundesweit)
                         {
-                            beschreibungDe = $"{beschreibungDe} ({anzahlStd}) ";
+                            beschreibungDe = $"{beschreibungDe} ({regionen}) ";
                         }
                     }
                 }
@@ -491,22 +491,22 @@ namespace WelroZa.kalender.A6
                 {
                     // Each country is queried on its own; the day is coloured if any country marks
                     // it.
-                    bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
+                    bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dt, out feiertagbeschreibung, out bundesweit, out regionen, false);
 
-                    if (!bAtFeiertag && tt < 6)
+                    if (!bAtFeiertag && wochenTag < 6)
                     {
-                        fAtSumme += 1;
-                        fAt += 1;
+                        arbeitstageAtMax += 1;
+                        arbeitstageAtMin += 1;
                     }
-                    else if (bAtFeiertag && !feiertagWechselJahr && tt < 6)
+                    else if (bAtFeiertag && !bundesweit && wochenTag < 6)
                     {
-                        fAtSumme += 1;
+                        arbeitstageAtMax += 1;
                     }
 
                     if (bAtFeiertag)
                     {
                         beschreibungAt = $"{beschreibungAt}{ix}.{feiertagbeschreibung} ";
-                        if (!feiertagWechselJahr) beschreibungAt = $"{beschreibungAt} ({anzahlStd}) ";
+                        if (!bundesweit) beschreibungAt = $"{beschreibungAt} ({regionen}) ";
                     }
 
                     bFeiertag |= bAtFeiertag;
@@ -515,27 +515,27 @@ namespace WelroZa.kalender.A6
                 //CH-Feiertage
                 if (_bChft)
                 {
-                    bool bChFeiertag = KalenderProcs.IstChFeiertag(dt, out feiertagbeschreibung, out feiertagWechselJahr, out anzahlStd, false);
+                    bool bChFeiertag = KalenderProcs.IstChFeiertag(dt, out feiertagbeschreibung, out bundesweit, out regionen, false);
 
                     // As in the DE and AT branches, the Swiss sums only change on Monday to
                     // Friday.
-                    if (tt < 6)
+                    if (wochenTag < 6)
                     {
-                        if (!bChFeiertag && tt < 6)
+                        if (!bChFeiertag && wochenTag < 6)
                         {
-                            fChSumme += 1;
-                            fCh += 1;
+                            arbeitstageChMax += 1;
+                            arbeitstageChMin += 1;
                         }
-                        else if (bChFeiertag && !feiertagWechselJahr)
+                        else if (bChFeiertag && !bundesweit)
                         {
-                            fChSumme += 1;
+                            arbeitstageChMax += 1;
                         }
                     }
 
                     if (bChFeiertag)
                     {
                         beschreibungCh = $"{beschreibungCh}{ix}.{feiertagbeschreibung} ";
-                        if (!feiertagWechselJahr) beschreibungCh = $"{beschreibungCh} ({anzahlStd}) ";
+                        if (!bundesweit) beschreibungCh = $"{beschreibungCh} ({regionen}) ";
                     }
 
                     bFeiertag |= bChFeiertag;
@@ -547,10 +547,10 @@ namespace WelroZa.kalender.A6
                 if (bFeiertag)
                 {
                     // With UseFont off, the explicit holiday font overrides the cell style.
-                    tabMonat.Rows[iTableRow].Cells[tt].StylePriority.UseFont = false;
-                    tabMonat.Rows[iTableRow].Cells[tt].BackColor = Color.Transparent;
-                    tabMonat.Rows[iTableRow].Cells[tt].ForeColor = _cColorFt;
-                    tabMonat.Rows[iTableRow].Cells[tt].Font = new Font(_szFontFt, 14F, FontStyle.Bold);
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].BackColor = Color.Transparent;
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].ForeColor = _cColorFt;
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].Font = new Font(_szFontFt, 14F, FontStyle.Bold);
                 }
 
                 // Eigene Feiertage suchen und anzeigen
@@ -558,17 +558,17 @@ namespace WelroZa.kalender.A6
                 {
                     // Runs after the national colouring, so on a day that is both, the custom
                     // holiday's colour and font win.
-                    tabMonat.Rows[iTableRow].Cells[tt].ForeColor = _cColorEft;
-                    tabMonat.Rows[iTableRow].Cells[tt].StylePriority.UseFont = false;
-                    tabMonat.Rows[iTableRow].Cells[tt].Font = new Font(_szFontEft, 14F, FontStyle.Bold);
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].ForeColor = _cColorEft;
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[iTableRow].Cells[wochenTag].Font = new Font(_szFontEft, 14F, FontStyle.Bold);
                 }
 
                 //Wochenende
-                if (tt == 7) iTableRow += 1;
+                if (wochenTag == 7) iTableRow += 1;
             }
 
             // Arbeitstagsinfo schreiben
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, arbeitssumme, fDeSumme, fAtSumme, fAt, fChSumme, fCh);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, arbeitstageDeMax, arbeitstageDeMin, arbeitstageAtMax, arbeitstageAtMin, arbeitstageChMax, arbeitstageChMin);
 
             if (_bPft)
             {
@@ -578,7 +578,7 @@ namespace WelroZa.kalender.A6
             if (_bPfti)
             {
                 // Custom event text is appended after the national holiday text.
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehr2Fiertage, beschreibungDe, beschreibungAt, beschreibungCh) + beschreibungEvent;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehrereLaender, beschreibungDe, beschreibungAt, beschreibungCh) + beschreibungEvent;
             }
         }
 
