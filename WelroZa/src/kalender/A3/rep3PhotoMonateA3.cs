@@ -265,11 +265,11 @@ namespace WelroZa.kalender.A3
             Image imgPhoto2 = (Image)GetCurrentColumnValue("Photo2");
             Image imgPhoto3 = (Image)GetCurrentColumnValue("Photo3");
             int iArbeitsTageDe = 0;
-            int iFeiertageDe = 0;
+            int iArbeitsTageDeOhneFt = 0;
             int iArbeitsTageAt = 0;
-            int iFeiertageAt = 0;
+            int iArbeitsTageAtOhneFt = 0;
             int iArbeitsTageCh = 0;
-            int iFeiertageCh = 0;
+            int iArbeitsTageChOhneFt = 0;
             bool bAllFTs = false;
             string szFtDe = "";
             string szFtNameDe = "";
@@ -277,8 +277,8 @@ namespace WelroZa.kalender.A3
             string szFtAt = "";
             string szFtCh = "";
             string szCustomFt = "";
-            bool bZweiFeiertageInDerselbenWoche = false;
-            int iAnzFt = 0;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
             int iZeile = 1;
 
             // Fonts
@@ -362,34 +362,34 @@ namespace WelroZa.kalender.A3
             // rows 1 to 6 lose the previous month's text and colours. Cells 1 to 5 also get
             // UseFont back, which undoes the holiday font set further down. Cells 6 and 7 are
             // recoloured after the inner loop.
-            for (int iBlatt = 0; iBlatt < 7; iBlatt++)
+            for (int iTabZeile = 0; iTabZeile < 7; iTabZeile++)
             {
                 for (int iCell = 0; iCell < 8; iCell++)
                 {
-                    tabMonat.Rows[iBlatt].Cells[iCell].BackColor = Color.Transparent;
+                    tabMonat.Rows[iTabZeile].Cells[iCell].BackColor = Color.Transparent;
 
-                    if (iBlatt == 0)
+                    if (iTabZeile == 0)
                     {
-                        tabMonat.Rows[iBlatt].Cells[iCell].ForeColor = _cColorTagenamen;
+                        tabMonat.Rows[iTabZeile].Cells[iCell].ForeColor = _cColorTagenamen;
                     }
                     else
                     {
-                        if (iCell == 0 && iBlatt > 0) tabMonat.Rows[iBlatt].Cells[iCell].ForeColor = _cColorWoche;
+                        if (iCell == 0 && iTabZeile > 0) tabMonat.Rows[iTabZeile].Cells[iCell].ForeColor = _cColorWoche;
                         if (iCell > 0 && iCell < 6)
                         {
-                            tabMonat.Rows[iBlatt].Cells[iCell].StylePriority.UseFont = true;
-                            tabMonat.Rows[iBlatt].Cells[iCell].ForeColor = _cColorKalendertage;
+                            tabMonat.Rows[iTabZeile].Cells[iCell].StylePriority.UseFont = true;
+                            tabMonat.Rows[iTabZeile].Cells[iCell].ForeColor = _cColorKalendertage;
                         }
 
-                        tabMonat.Rows[iBlatt].Cells[iCell].Text = "";
+                        tabMonat.Rows[iTabZeile].Cells[iCell].Text = "";
                     }
                 }
 
-                if (iBlatt == 0) continue;
-                tabMonat.Rows[iBlatt].Cells[6].BackColor = Color.Transparent;
-                tabMonat.Rows[iBlatt].Cells[7].BackColor = Color.Transparent;
-                tabMonat.Rows[iBlatt].Cells[6].ForeColor = _cColorSa;
-                tabMonat.Rows[iBlatt].Cells[7].ForeColor = _cColorSo;
+                if (iTabZeile == 0) continue;
+                tabMonat.Rows[iTabZeile].Cells[6].BackColor = Color.Transparent;
+                tabMonat.Rows[iTabZeile].Cells[7].BackColor = Color.Transparent;
+                tabMonat.Rows[iTabZeile].Cells[6].ForeColor = _cColorSa;
+                tabMonat.Rows[iTabZeile].Cells[7].ForeColor = _cColorSo;
 
             }
 
@@ -429,12 +429,12 @@ namespace WelroZa.kalender.A3
             }
             else
             {
-                if (_bDeft) iAnzFt++;
-                if (_bAtft) iAnzFt++;
-                if (_bChft) iAnzFt++;
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
 
                 // Set whenever more than one country is enabled; the dates are not looked at.
-                if (iAnzFt > 1) bZweiFeiertageInDerselbenWoche = true;
+                if (iAnzahlLaender > 1) bMehrereLaender = true;
 
                 int iAnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
                 // Month names are indexed from zero, hence iMonat - 1. The first index is the
@@ -479,9 +479,9 @@ namespace WelroZa.kalender.A3
                     }
 
                     // Counting rule: a weekday without a holiday raises both iArbeitsTageDe and
-                    // iFeiertageDe. A holiday with bAllFTs false raises only iArbeitsTageDe,
-                    // and only on a weekday. A holiday with bAllFTs true, or a plain weekend day,
-                    // raises neither. The At block follows the same rule.
+                    // iArbeitsTageDeOhneFt. A holiday with bAllFTs false raises only
+                    // iArbeitsTageDe, and only on a weekday. A holiday with bAllFTs true, or a plain
+                    // weekend day, raises neither. The At block follows the same rule.
                     if (_bDeft)
                     {
                         bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
@@ -490,7 +490,7 @@ namespace WelroZa.kalender.A3
                         if (!bFt && iWochentag < 6)
                         {
                             iArbeitsTageDe++;
-                            iFeiertageDe++;
+                            iArbeitsTageDeOhneFt++;
                         }
                         else if (bFt && !bAllFTs && iWochentag < 6)
                         {
@@ -520,7 +520,7 @@ namespace WelroZa.kalender.A3
                         if (!bFt && iWochentag < 6)
                         {
                             iArbeitsTageAt++;
-                            iFeiertageAt++;
+                            iArbeitsTageAtOhneFt++;
                         }
                         else if (bFt && !bAllFTs && iWochentag < 6)
                         {
@@ -552,7 +552,7 @@ namespace WelroZa.kalender.A3
                             if (!bFt && iWochentag < 6)
                             {
                                 iArbeitsTageCh++;
-                                iFeiertageCh++;
+                                iArbeitsTageChOhneFt++;
                             }
                             // Fest und kein Wochenende UND nicht allFTs
                             else if (bFt && !bAllFTs)
@@ -595,7 +595,7 @@ namespace WelroZa.kalender.A3
                     if (iWochentag == 7) iZeile++;
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitsTageDe, iFeiertageDe, iArbeitsTageAt, iFeiertageAt, iArbeitsTageCh, iFeiertageCh);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitsTageDe, iArbeitsTageDeOhneFt, iArbeitsTageAt, iArbeitsTageAtOhneFt, iArbeitsTageCh, iArbeitsTageChOhneFt);
 
                 if (_bPft)
                 {
@@ -604,7 +604,7 @@ namespace WelroZa.kalender.A3
                 // When _bPfti is false the label text is not set here and keeps whatever it
                 // already holds.
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bZweiFeiertageInDerselbenWoche, szFtNameDe, szFtAt, szFtCh) + szCustomFt;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtNameDe, szFtAt, szFtCh) + szCustomFt;
 
             }
         }

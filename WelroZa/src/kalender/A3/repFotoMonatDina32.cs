@@ -335,21 +335,20 @@ namespace WelroZa.kalender.A3 {
             var iMonth = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             // Working-day counters for the combinations of DE, AT and CH. Each is incremented only
             // in its country branch below and passed on to ShowArbeitsTage.
-            var sIAt = 0;
-            var sIChD = 0;
-            var sIChAt = 0;
-            var sIAtTage = 0;
-            var sIAtTageCh = 0;
-            var sIAtTageChAt = 0;
-            var boolFeiertagAnzeigen = false;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var bBundesweit = false;
             var szFtType = "";
-            var szFtDatum = "";
+            var szRegionen = "";
             var szFtInfoDeft = "";
             var szFtInfoAtft = "";
             var szFtInfoChft = "";
             var szEventInfos = "";
-            var bFarbChCheck = false;
-            var iLoop = 0;
+            var bMehrereLaender = false;
             // Starts at 1 because row 0 is the weekday header.
             var iZeilenNr = 1;
             // Style fonts are rebuilt for every row from the configured font names. Sizes are in
@@ -432,20 +431,20 @@ namespace WelroZa.kalender.A3 {
             this.labBildTitel.Visible = false;
             
             // Counts enabled holiday countries, range 0 to 3.
-            byte iTypeCheck = 0;
+            byte iAnzahlLaender = 0;
             
             if (this._bDeft) {
-                iTypeCheck++;
+                iAnzahlLaender++;
             }
             if (this._bAtft) {
-                iTypeCheck++;
+                iAnzahlLaender++;
             }
             if (this._bChft) {
-                iTypeCheck++;
+                iAnzahlLaender++;
             }
             // More than one country enabled; GetFeiertagsInfo receives this flag.
-            if (iTypeCheck > 1) {
-                bFarbChCheck = true;
+            if (iAnzahlLaender > 1) {
+                bMehrereLaender = true;
             }
             
             var iAnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMonth, iYear);
@@ -481,18 +480,18 @@ namespace WelroZa.kalender.A3 {
                 }
                 // DE-Feiertage
                 if (this._bDeft)  {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(sDat, out szFtType, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iWochenTag < 6) {
-                        sIAtTage++;
-                        sIAtTageCh++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
-                    else if (bFeiertag && !boolFeiertagAnzeigen && iWochenTag < 6) {
-                        sIAtTage++;
+                    else if (bFeiertag && !bBundesweit && iWochenTag < 6) {
+                        iArbeitstageDe++;
                     }
                     if (bFeiertag) {
                         szFtInfoDeft = string.Format("{0}{1}.{2} ", szFtInfoDeft, iDay, szFtType);
-                        if (!boolFeiertagAnzeigen) {
-                            szFtInfoDeft += (" (" + szFtDatum + ") ");
+                        if (!bBundesweit) {
+                            szFtInfoDeft += (" (" + szRegionen + ") ");
                         }
                     }
                 }
@@ -502,18 +501,18 @@ namespace WelroZa.kalender.A3 {
                     // is kept aside and merged back in after this branch, so it still marks the
                     // cell but does not enter this country's info text or counters.
                     var bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtType, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iWochenTag < 6) {
-                        sIAtTageChAt++;
-                        sIAt++;
+                        iArbeitstageAt++;
+                        iArbeitstageAtOhneFt++;
                     }
-                    else if (bFeiertag && !boolFeiertagAnzeigen && iWochenTag < 6) {
-                        sIAtTageChAt++;
+                    else if (bFeiertag && !bBundesweit && iWochenTag < 6) {
+                        iArbeitstageAt++;
                     }
                     if (bFeiertag) {
                         szFtInfoAtft = string.Format("{0}{1}.{2} ", szFtInfoAtft, iDay, szFtType);
-                        if (!boolFeiertagAnzeigen) {
-                            szFtInfoAtft += (" (" + szFtDatum + ") ");
+                        if (!bBundesweit) {
+                            szFtInfoAtft += (" (" + szRegionen + ") ");
                         }
                     }
                     bFeiertag = bFeiertag || bFeiertagVorher;
@@ -523,22 +522,22 @@ namespace WelroZa.kalender.A3 {
                     // Same as the AT branch: checked on its own, and a holiday found for DE or AT
                     // is merged back in after this branch.
                     var bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtType, out boolFeiertagAnzeigen, out szFtDatum, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtType, out bBundesweit, out szRegionen, false);
                     // The CH counters only ever move on Monday to Friday. The DE and AT branches
                     // have no such outer guard.
                     if (iWochenTag < 6) {
                         if (!bFeiertag && iWochenTag < 6) {
-                            sIChD++;
-                            sIChAt++;
+                            iArbeitstageCh++;
+                            iArbeitstageChOhneFt++;
                         }
-                        else if (bFeiertag && !boolFeiertagAnzeigen) {
-                            sIChD++;
+                        else if (bFeiertag && !bBundesweit) {
+                            iArbeitstageCh++;
                         }
                     }
                     if (bFeiertag) {
                         szFtInfoChft = string.Format("{0}{1}.{2} ", szFtInfoChft, iDay, szFtType);
-                        if (!boolFeiertagAnzeigen) {
-                            szFtInfoChft += (" (" + szFtDatum + ") ");
+                        if (!bBundesweit) {
+                            szFtInfoChft += (" (" + szRegionen + ") ");
                         }
                     }
                     bFeiertag = bFeiertag || bFeiertagVorher;
@@ -573,7 +572,7 @@ namespace WelroZa.kalender.A3 {
             
             // The argument order must match ShowArbeitsTage's parameter order, since all the
             // counters are plain ints.
-            this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, sIAtTage, sIAtTageCh, sIAtTageChAt, sIAt, sIChD, sIChAt);
+            this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
             
             // Vereins-Feiertage holen
             if (_bPft) {
@@ -585,7 +584,7 @@ namespace WelroZa.kalender.A3 {
             if (this._bPfti) {
                 // Without _bPfti the label is never assigned here and keeps its designer text,
                 // which is empty.
-                this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFarbChCheck, szFtInfoDeft, szFtInfoAtft, szFtInfoChft) + szEventInfos;
+                this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtInfoDeft, szFtInfoAtft, szFtInfoChft) + szEventInfos;
             }
         }
         

@@ -214,12 +214,12 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
       int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
       Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
 
-      int iFt = 0;
-      int iAt = 0;
-      int iFtRC = 0;
-      int iAtC = 0;
-      int iFtR = 0;
-      int iFtC = 0;
+      int iArbeitstageDe = 0;
+      int iArbeitstageAt = 0;
+      int iArbeitstageChOhneFt = 0;
+      int iArbeitstageAtOhneFt = 0;
+      int iArbeitstageCh = 0;
+      int iArbeitstageDeOhneFt = 0;
 
       bool bFtr = false;
 
@@ -231,7 +231,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
       string szFC = "";
 
       bool bFts = false;
-      int iAnzahlFt = 0;
+      int iAnzahlLaender = 0;
       int iR = 1;
 
       // Fonts are rebuilt on every row from the configured family names. Only the sizes are fixed
@@ -314,11 +314,11 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
 
 
         // bFts is true only when two or more holiday sets are enabled.
-        if (_bDeft) { iAnzahlFt += 1; }
-        if (_bAtft) { iAnzahlFt += 1; }
-        if (_bChft) { iAnzahlFt += 1; }
+        if (_bDeft) { iAnzahlLaender += 1; }
+        if (_bAtft) { iAnzahlLaender += 1; }
+        if (_bChft) { iAnzahlLaender += 1; }
 
-        if (iAnzahlFt > 1) { bFts = true; }
+        if (iAnzahlLaender > 1) { bFts = true; }
 
         int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
 
@@ -349,42 +349,42 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
         for (int i = 1; i <= iAnzahlTage; i++)
         {
 
-          DateTime dFeiertag = new DateTime(iJahr, iMonat, i);
+          DateTime dDatum = new DateTime(iJahr, iMonat, i);
 
           // The result is used directly as the column index, so it must be 1 to 7, matching the
           // header cells Mon to Son. 6 is Saturday and 7 is Sunday.
-          int iTag = KalenderProcs.GetWochenTag(dFeiertag);
-          tabMonat.Rows[iR].Cells[iTag].Text = i.ToString();
+          int iWochentag = KalenderProcs.GetWochenTag(dDatum);
+          tabMonat.Rows[iR].Cells[iWochentag].Text = i.ToString();
           // This is rewritten for every day in the row, so the row shows the week number of its
           // last day.
           tabMonat.Rows[iR].Cells[0].Text =
             KalenderProcs.GetKalenderWoche(new DateTime(iJahr, iMonat, i)).ToString();
 
           bool bFt = false;
-          if (iTag == 6)
+          if (iWochentag == 6)
           {
             tabMonat.Rows[iR].Cells[6].StylePriority.UseFont = true;
             tabMonat.Rows[iR].Cells[6].BackColor = Color.Gainsboro;
           }
-          if (iTag == 7)
+          if (iWochentag == 7)
           {
             tabMonat.Rows[iR].Cells[7].StylePriority.UseFont = true;
             tabMonat.Rows[iR].Cells[7].BackColor = Color.Silver;
           }
 
-          // iFtC counts weekdays that are not holidays. iFt counts the same days plus every
-          // weekday holiday whose bFtr is false.
+          // iArbeitstageDeOhneFt counts weekdays that are not holidays. iArbeitstageDe counts the
+          // same days plus every weekday holiday whose bFtr is false.
           if (_bDeft)
           {
-            bFt = KalenderProcs.IstDeFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
-            if (bFt == false && iTag < 6)
+            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFD, out bFtr, out szFtrD, false);
+            if (bFt == false && iWochentag < 6)
             {
-              iFt += 1;
-              iFtC += 1;
+              iArbeitstageDe += 1;
+              iArbeitstageDeOhneFt += 1;
             }
-            else if (bFt == true && bFtr == false && iTag < 6)
+            else if (bFt == true && bFtr == false && iWochentag < 6)
             {
-              iFt += 1;
+              iArbeitstageDe += 1;
             }
 
             if (bFt == true)
@@ -401,15 +401,15 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bAtft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstAtFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
-            if (bFt == false && iTag < 6)
+            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFD, out bFtr, out szFtrD, false);
+            if (bFt == false && iWochentag < 6)
             {
-              iAt += 1;
-              iAtC += 1;
+              iArbeitstageAt += 1;
+              iArbeitstageAtOhneFt += 1;
             }
-            else if (bFt == true && bFtr == false && iTag < 6)
+            else if (bFt == true && bFtr == false && iWochentag < 6)
             {
-              iAt += 1;
+              iArbeitstageAt += 1;
             }
             if (bFt == true)
             {
@@ -424,19 +424,19 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bChft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstChFeiertag(dFeiertag, out szFD, out bFtr, out szFtrD, false);
+            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFD, out bFtr, out szFtrD, false);
             // Like the two blocks above, this block only counts Monday to Friday, so a weekend
-            // holiday never changes iFtR.
-            if (iTag < 6)
+            // holiday never changes iArbeitstageCh.
+            if (iWochentag < 6)
             {
-              if (bFt == false && iTag < 6)
+              if (bFt == false && iWochentag < 6)
               {
-                iFtR += 1;
-                iFtRC += 1;
+                iArbeitstageCh += 1;
+                iArbeitstageChOhneFt += 1;
               }
               else if (bFt == true && bFtr == false)
               {
-                iFtR += 1;
+                iArbeitstageCh += 1;
               }
             }
             if (bFt == true)
@@ -453,10 +453,10 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           // replaces the Saturday Gainsboro.
           if (bFt == true)
           {
-            tabMonat.Rows[iR].Cells[iTag].StylePriority.UseFont = false;
-            tabMonat.Rows[iR].Cells[iTag].BackColor = Color.Silver;
-            tabMonat.Rows[iR].Cells[iTag].ForeColor = _cColorFt;
-            tabMonat.Rows[iR].Cells[iTag].Font = new Font(_szFontFt, 25, FontStyle.Bold);
+            tabMonat.Rows[iR].Cells[iWochentag].StylePriority.UseFont = false;
+            tabMonat.Rows[iR].Cells[iWochentag].BackColor = Color.Silver;
+            tabMonat.Rows[iR].Cells[iWochentag].ForeColor = _cColorFt;
+            tabMonat.Rows[iR].Cells[iWochentag].Font = new Font(_szFontFt, 25, FontStyle.Bold);
 
           }
           // This runs after the holiday styling, so on a day that is both, the event colour and
@@ -464,19 +464,19 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bPft &&
               Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
           {
-            tabMonat.Rows[iR].Cells[iTag].ForeColor = _cColorEft;
-            tabMonat.Rows[iR].Cells[iTag].StylePriority.UseFont = false;
-            tabMonat.Rows[iR].Cells[iTag].Font = new Font(_szFontEft, 25, FontStyle.Bold);
+            tabMonat.Rows[iR].Cells[iWochentag].ForeColor = _cColorEft;
+            tabMonat.Rows[iR].Cells[iWochentag].StylePriority.UseFont = false;
+            tabMonat.Rows[iR].Cells[iWochentag].Font = new Font(_szFontEft, 25, FontStyle.Bold);
           }
 
-          if (iTag == 7)
+          if (iWochentag == 7)
           {
             iR += 1;
           }
         }
 
         labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft,
-          iFt, iFtC, iAt, iAtC, iFtR, iFtRC);
+          iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
         string szETag = "";
         if (_bPft)
         {

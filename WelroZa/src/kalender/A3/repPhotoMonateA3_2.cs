@@ -154,22 +154,22 @@ namespace WelroZa.kalender.A3
             int iJahr     = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iMonat    = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             Image imgMonat = (Image)GetCurrentColumnValue("Photo");
-            int iFtWE     = 0;
-            int iFtWT     = 0;
-            int iAtWE     = 0;
-            int iAtWT     = 0;
-            int iChWE     = 0;
-            int iChWT     = 0;
-            bool bGetEvCo = false;
-            string szGetedInf    = "";
+            int iArbeitstageDe     = 0;
+            int iArbeitstageDeOhneFt     = 0;
+            int iArbeitstageAt     = 0;
+            int iArbeitstageAtOhneFt     = 0;
+            int iArbeitstageCh     = 0;
+            int iArbeitstageChOhneFt     = 0;
+            bool bBundesweit = false;
+            string szFtName    = "";
             string szLocalInf    = "";
-            string szFTDeckblatt = "";
+            string szDEInfo = "";
             string szFTTage      = "";
             string szATInfo      = "";
             string szChInfo      = "";
-            bool bSomeFei = false;
+            bool bMehrereLaender = false;
 
-            int iInserted = 0;
+            int iAnzahlLaender = 0;
             int iTagAnzahl;
             int iZeile = 1;
 
@@ -260,14 +260,14 @@ namespace WelroZa.kalender.A3
                 //
                 // Feiertage-Info.
                 //
-                if (_bDeft) { iInserted++; }
+                if (_bDeft) { iAnzahlLaender++; }
 
-                if (_bAtft) { iInserted++; }
+                if (_bAtft) { iAnzahlLaender++; }
 
-                if (_bChft) { iInserted++; }
+                if (_bChft) { iAnzahlLaender++; }
 
                 // This is true only when more than one country's holidays are selected.
-                if (iInserted > 1) { bSomeFei = true; }
+                if (iAnzahlLaender > 1) { bMehrereLaender = true; }
 
                 // Anzahl der Tage im Monat holen
                 iTagAnzahl = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
@@ -337,22 +337,23 @@ namespace WelroZa.kalender.A3
                     // Feiertage
                     //
                     if (_bDeft) {
-                        bIsFt = KalenderProcs.IstDeFeiertag(oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
+                        bIsFt = KalenderProcs.IstDeFeiertag(oDatCheck, out szFtName, out bBundesweit, out szLocalInf, false);
 
-                        // WT counts Monday to Friday days that are not holidays. WE counts those
-                        // too, plus every Monday to Friday holiday returned with bGetEvCo false.
+                        // iArbeitstageDeOhneFt counts Monday to Friday days that are not holidays.
+                        // iArbeitstageDe counts those too, plus every Monday to Friday holiday
+                        // returned with bBundesweit false.
                         if (!bIsFt && iWochenTag < 6) {
-                            iFtWE++;
-                            iFtWT++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bIsFt && bGetEvCo == false && iWochenTag < 6) {
-                            iFtWE++;
+                        else if (bIsFt && bBundesweit == false && iWochenTag < 6) {
+                            iArbeitstageDe++;
                         }
 
                         if (bIsFt) {
-                            szFTDeckblatt += $"{iTag}.{szGetedInf} ";
-                            if (bGetEvCo == false) {
-                                szFTDeckblatt += $" ({szLocalInf}) ";
+                            szDEInfo += $"{iTag}.{szFtName} ";
+                            if (bBundesweit == false) {
+                                szDEInfo += $" ({szLocalInf}) ";
                             }
                         }
                     }
@@ -361,19 +362,19 @@ namespace WelroZa.kalender.A3
                         // AT is queried on its own, so only AT holidays are counted and appended
                         // to szATInfo. A DE match is merged back in after this block.
                         bool bIsFtVorher = bIsFt;
-                        bIsFt = KalenderProcs.IstAtFeiertag(oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
+                        bIsFt = KalenderProcs.IstAtFeiertag(oDatCheck, out szFtName, out bBundesweit, out szLocalInf, false);
 
                         if (!bIsFt && iWochenTag < 6) {
-                            iAtWE++;
-                            iAtWT++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                        else if (bIsFt && bGetEvCo == false && iWochenTag < 6) {
-                            iAtWE++;
+                        else if (bIsFt && bBundesweit == false && iWochenTag < 6) {
+                            iArbeitstageAt++;
                         }
 
                         if (bIsFt) {
-                            szATInfo += $"{iTag}.{szGetedInf} ";
-                            if (bGetEvCo == false) {
+                            szATInfo += $"{iTag}.{szFtName} ";
+                            if (bBundesweit == false) {
                                 szATInfo += $" ({szLocalInf}) ";
                             }
                         }
@@ -385,23 +386,23 @@ namespace WelroZa.kalender.A3
                         // this block.
                         bool bIsFtVorher = bIsFt;
                         bIsFt = KalenderProcs.IstChFeiertag(
-                            oDatCheck, out szGetedInf, out bGetEvCo, out szLocalInf, false);
+                            oDatCheck, out szFtName, out bBundesweit, out szLocalInf, false);
 
                         // As for DE and AT, only Monday to Friday feed the CH counters, so CH
-                        // holidays at weekends never raise iChWE.
+                        // holidays at weekends never raise iArbeitstageCh.
                         if (iWochenTag < 6) {
                             if (!bIsFt && iWochenTag < 6) {
-                                iChWE++;
-                                iChWT++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bIsFt && bGetEvCo == false) {
-                                iChWE++;
+                            else if (bIsFt && bBundesweit == false) {
+                                iArbeitstageCh++;
                             }
                         }
 
                         if (bIsFt) {
-                            szChInfo += $"{iTag}.{szGetedInf} ";
-                            if (bGetEvCo == false) {
+                            szChInfo += $"{iTag}.{szFtName} ";
+                            if (bBundesweit == false) {
                                 szChInfo += $" ({szLocalInf}) ";
                             }
                         }
@@ -434,9 +435,9 @@ namespace WelroZa.kalender.A3
                 // Anzeige der Arbeitstage
                 labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(
                     _bDeft, _bAtft, _bChft,
-                    iFtWE, iFtWT,
-                    iAtWE, iAtWT,
-                    iChWE, iChWT);
+                    iArbeitstageDe, iArbeitstageDeOhneFt,
+                    iArbeitstageAt, iArbeitstageAtOhneFt,
+                    iArbeitstageCh, iArbeitstageChOhneFt);
 
                 // Custom Feiertage holen, wenn gesetzt
                 if (_bPft) {
@@ -446,7 +447,7 @@ namespace WelroZa.kalender.A3
 
                 // Anzeige der Feiertage
                 if (_bPfti) {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bSomeFei, szFTDeckblatt, szATInfo,
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDEInfo, szATInfo,
                                                   szChInfo) + szFTTage;
                 }
             }

@@ -145,34 +145,34 @@ namespace WelroZa.kalender.A3
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             // A null photo stays null, and a value that is not an Image throws here.
             Image img = (Image)GetCurrentColumnValue("Photo");
-            int iEintraegeDeft = 0, iEintraegeAtft = 0, iEintraegeChft = 0;
-            int iEintraegeMoFreDeft = 0, iEintraegeMoFreAtft = 0, iEintraegeMoFreChft = 0;
-            bool bIstWerktag = false;
+            int iArbeitstageDe = 0, iArbeitstageAt = 0, iArbeitstageCh = 0;
+            int iArbeitstageDeOhneFt = 0, iArbeitstageAtOhneFt = 0, iArbeitstageChOhneFt = 0;
+            bool bBundesweit = false;
             string szBeschreibung = "", szLand = "", szFeiertageInfos = "", szAtInfos = "", szFtInfos = "", szChInfos = "", szEftInfos = "";
-            bool bMehrFeiertage = false;
-            int iInfoZaehler = 0;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
             // Row 0 is the header row, so the first week goes into row 1.
             int cZeile = 1;
 
-            ((BrickStyle) JahrStyle).Font = new Font(_szFontDeckblatt, 180f, FontStyle.Bold);
+            JahrStyle.Font = new Font(_szFontDeckblatt, 180f, FontStyle.Bold);
 
-            ((BrickStyle) DeckblattStyle).Font = new Font(_szFontDeckblatt, 100f, FontStyle.Bold);
+            DeckblattStyle.Font = new Font(_szFontDeckblatt, 100f, FontStyle.Bold);
 
-            ((BrickStyle) MonatStyle).Font = new Font(_szFontMonat, 25f, FontStyle.Bold);
+            MonatStyle.Font = new Font(_szFontMonat, 25f, FontStyle.Bold);
 
-            ((BrickStyle) TableHeader).Font = new Font(_szFontTagenamen, 25f, FontStyle.Bold);
+            TableHeader.Font = new Font(_szFontTagenamen, 25f, FontStyle.Bold);
 
-            ((BrickStyle) TageStyle).Font = new Font(_szFontKalendertage, 25f, FontStyle.Bold);
-            ((BrickStyle) SaStyle).Font = new Font(_szFontSa, 25f, FontStyle.Bold);
-            ((BrickStyle) SoStyle).Font = new Font(_szFontSo, 25f, FontStyle.Bold);
+            TageStyle.Font = new Font(_szFontKalendertage, 25f, FontStyle.Bold);
+            SaStyle.Font = new Font(_szFontSa, 25f, FontStyle.Bold);
+            SoStyle.Font = new Font(_szFontSo, 25f, FontStyle.Bold);
 
-            ((BrickStyle) WochenStyle).Font = new Font(_szFontWoche, 25f, FontStyle.Bold | FontStyle.Italic);
+            WochenStyle.Font = new Font(_szFontWoche, 25f, FontStyle.Bold | FontStyle.Italic);
 
-            ((BrickStyle) ATInfoStyle).Font = new Font(_szFontAtInfo, 15f, FontStyle.Regular);
+            ATInfoStyle.Font = new Font(_szFontAtInfo, 15f, FontStyle.Regular);
 
-            ((BrickStyle) FTInfoStyle).Font = new Font(_szFontFtInfo, 15f, FontStyle.Regular);
+            FTInfoStyle.Font = new Font(_szFontFtInfo, 15f, FontStyle.Regular);
 
-            ((BrickStyle) BildTitelStyle).Font = new Font(_szBildFont, 22f, FontStyle.Bold);
+            BildTitelStyle.Font = new Font(_szBildFont, 22f, FontStyle.Bold);
 
             // Standardwerte
             tabMonat.Visible = true;
@@ -342,13 +342,13 @@ namespace WelroZa.kalender.A3
             else
             {
                 // Counts the enabled holiday sets. With two or more, for example DE and AT,
-                // bMehrFeiertage is passed to GetFeiertagsInfo as true.
-                if (_bDeft) iInfoZaehler++;
-                if (_bAtft) iInfoZaehler++;
-                if (_bChft) iInfoZaehler++;
-                if (iInfoZaehler > 1)
+                // bMehrereLaender is passed to GetFeiertagsInfo as true.
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
+                if (iAnzahlLaender > 1)
                 {
-                    bMehrFeiertage = true;
+                    bMehrereLaender = true;
                 }
 
                 int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
@@ -373,24 +373,24 @@ namespace WelroZa.kalender.A3
                 {
                     // Built from year, month and day, so the current culture does not matter.
                     DateTime dt = new DateTime(iJahr, iMonat, i);
-                    int iTag = KalenderProcs.GetWochenTag(dt);
+                    int iWochentag = KalenderProcs.GetWochenTag(dt);
 
                     // Column 0 holds the week number and columns 1 to 7 run Monday to Sunday, as
-                    // the header row shows. iTag must therefore be 1 to 7, with 6 and 7 treated as
-                    // Saturday and Sunday and iTag < 6 as a weekday.
-                    tabMonat.Rows[cZeile].Cells[iTag].Text = i.ToString();
+                    // the header row shows. iWochentag must therefore be 1 to 7, with 6 and 7
+                    // treated as Saturday and Sunday and iWochentag < 6 as a weekday.
+                    tabMonat.Rows[cZeile].Cells[iWochentag].Text = i.ToString();
 
                     // Every day of a row rewrites this cell, so the value from the row's last day
                     // in this month is the one that stays.
                     tabMonat.Rows[cZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString();
 
                     bool bFeiertag = false;
-                    if (iTag == 6)
+                    if (iWochentag == 6)
                     {
                         tabMonat.Rows[cZeile].Cells[6].StylePriority.UseFont = true;
                         tabMonat.Rows[cZeile].Cells[6].BackColor = Color.Transparent;
                     }
-                    if (iTag == 7)
+                    if (iWochentag == 7)
                     {
                         tabMonat.Rows[cZeile].Cells[7].StylePriority.UseFont = true;
                         tabMonat.Rows[cZeile].Cells[7].BackColor = Color.Transparent;
@@ -399,29 +399,29 @@ namespace WelroZa.kalender.A3
                     // Feiertage abfragen
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
-                        // iEintraegeMoFreDeft counts unmarked Monday-to-Friday days.
-                        // iEintraegeDeft counts those plus every marked Monday-to-Friday day whose
-                        // bIstWerktag is false. Example: 22 weekdays, one of them marked with
-                        // bIstWerktag false, give 21 and 22.
-                        if (!bFeiertag && (iTag < 6))
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szBeschreibung, out bBundesweit, out szLand, false);
+                        // iArbeitstageDeOhneFt counts unmarked Monday-to-Friday days.
+                        // iArbeitstageDe counts those plus every marked Monday-to-Friday day whose
+                        // bBundesweit is false. Example: 22 weekdays, one of them marked with
+                        // bBundesweit false, give 21 and 22.
+                        if (!bFeiertag && (iWochentag < 6))
                         {
                             // kein Feiertag und werktag
-                            iEintraegeDeft++;
-                            iEintraegeMoFreDeft++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bFeiertag && !bIstWerktag && (iTag < 6))
+                        else if (bFeiertag && !bBundesweit && (iWochentag < 6))
                         {
-                            iEintraegeDeft++;
+                            iArbeitstageDe++;
                         }
 
                         if (bFeiertag)
                         {
                             // Appends "<day>.<description> ", so day 6 with description X gives
-                            // "6.X ". A marked day with bIstWerktag false also gets " (<region>)
+                            // "6.X ". A marked day with bBundesweit false also gets " (<region>)
                             // ".
                             szFtInfos = string.Format("{0}{1}.{2} ", szFtInfos, i, szBeschreibung);
-                            if (!bIstWerktag)
+                            if (!bBundesweit)
                             {
                                 szFtInfos += " (" + szLand + ") ";
                             }
@@ -436,23 +436,23 @@ namespace WelroZa.kalender.A3
                         // counts and this set's info text. A mark from an earlier set is merged
                         // back in after this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bBundesweit, out szLand, false);
 
-                        if (!bFeiertag && (iTag < 6))
+                        if (!bFeiertag && (iWochentag < 6))
                         {
                             // kein Feiertag und werktag
-                            iEintraegeAtft++;
-                            iEintraegeMoFreAtft++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                        else if (bFeiertag && !bIstWerktag && (iTag < 6))
+                        else if (bFeiertag && !bBundesweit && (iWochentag < 6))
                         {
-                            iEintraegeAtft++;
+                            iArbeitstageAt++;
                         }
 
                         if (bFeiertag)
                         {
                             szAtInfos = string.Format("{0}{1}.{2} ", szAtInfos, i, szBeschreibung);
-                            if (!bIstWerktag)
+                            if (!bBundesweit)
                             {
                                 szAtInfos += " (" + szLand + ") ";
                             }
@@ -464,28 +464,28 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bIstWerktag, out szLand, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bBundesweit, out szLand, false);
 
                         // As in the two blocks above, only Monday to Friday is counted here, so a
                         // marked Saturday or Sunday adds to neither CH counter.
-                        if (iTag < 6)
+                        if (iWochentag < 6)
                         {
-                            if (!bFeiertag && (iTag < 6))
+                            if (!bFeiertag && (iWochentag < 6))
                             {
                                 // kein Feiertag und werktag
-                                iEintraegeChft++;
-                                iEintraegeMoFreChft++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bFeiertag && !bIstWerktag)
+                            else if (bFeiertag && !bBundesweit)
                             {
-                                iEintraegeChft++;
+                                iArbeitstageCh++;
                             }
                         }
 
                         if (bFeiertag)
                         {
                             szChInfos = string.Format("{0}{1}.{2} ", szChInfos, i, szBeschreibung);
-                            if (!bIstWerktag)
+                            if (!bBundesweit)
                             {
                                 szChInfos += " (" + szLand + ") ";
                             }
@@ -499,35 +499,35 @@ namespace WelroZa.kalender.A3
                     // apply.
                     if (bFeiertag)
                     {
-                        tabMonat.Rows[cZeile].Cells[iTag].StylePriority.UseFont = false;
-                        tabMonat.Rows[cZeile].Cells[iTag].BackColor = Color.Transparent;
-                        tabMonat.Rows[cZeile].Cells[iTag].ForeColor = _cColorFt;
-                        tabMonat.Rows[cZeile].Cells[iTag].Font = new Font(_szFontFt, 25f, FontStyle.Bold);
+                        tabMonat.Rows[cZeile].Cells[iWochentag].StylePriority.UseFont = false;
+                        tabMonat.Rows[cZeile].Cells[iWochentag].BackColor = Color.Transparent;
+                        tabMonat.Rows[cZeile].Cells[iWochentag].ForeColor = _cColorFt;
+                        tabMonat.Rows[cZeile].Cells[iWochentag].Font = new Font(_szFontFt, 25f, FontStyle.Bold);
                     }
 
                     // Eigene Feiertage
                     if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
                     {
-                        tabMonat.Rows[cZeile].Cells[iTag].ForeColor = _cColorEft;
-                        tabMonat.Rows[cZeile].Cells[iTag].StylePriority.UseFont = false;
-                        tabMonat.Rows[cZeile].Cells[iTag].Font = new Font(_szFontEft, 25f, FontStyle.Bold);
+                        tabMonat.Rows[cZeile].Cells[iWochentag].ForeColor = _cColorEft;
+                        tabMonat.Rows[cZeile].Cells[iWochentag].StylePriority.UseFont = false;
+                        tabMonat.Rows[cZeile].Cells[iWochentag].Font = new Font(_szFontEft, 25f, FontStyle.Bold);
                     }
 
                     // A new grid row starts after each Sunday, and rows 1 to 6 hold the weeks. A
                     // 31-day month starting on a Sunday puts day 1 in row 1, days 2 to 29 in rows
                     // 2 to 5, and days 30 and 31 in row 6, the last row the table has.
-                    if (iTag == 7) cZeile++;
+                    if (iWochentag == 7) cZeile++;
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iEintraegeDeft, iEintraegeMoFreDeft, iEintraegeAtft, iEintraegeMoFreAtft, iEintraegeChft,
-                    iEintraegeMoFreChft);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh,
+                    iArbeitstageChOhneFt);
 
                 if(_bPft) szEftInfos = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
 
                 // labFTInfos is only written when _bPfti is set and otherwise keeps its earlier
                 // text. Custom event notes therefore appear only together with the holiday notes,
                 // and szEftInfos stays empty when _bPft is off.
-                if (_bPfti) labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrFeiertage, szFtInfos, szAtInfos, szChInfos) + szEftInfos;
+                if (_bPfti) labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtInfos, szAtInfos, szChInfos) + szEftInfos;
             }
         }
 

@@ -170,23 +170,23 @@ namespace WelroZa.kalender.A3
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 
             Image img = (Image)GetCurrentColumnValue("Photo");
-            int iFeiertage = 0;
-            int iArbeitsTage = 0;
-            int iJahresFeiertage = 0;
-            int iArbeitsJahresTage = 0;
-            int iJahresFeiertageCH = 0;
-            int iArbeitsJahresTageCH = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bKombiFeiertag = false;
             string szFeiertageListe = "";
-            string szArbeitsTageListe = "";
+            string szEigeneFeiertage = "";
             string szFeiertageListeAT = "";
             string szFeiertageListeCH = "";
-            string szEigeneFeiertage = "";
+            string szFtName = "";
             string szFtKuerzel = "";
-            bool bIstFt = false;
+            bool bBundesweit = false;
 
             int iZaehler = 0;
-            int iHeilGen = 0;
+            int iAnzahlLaender = 0;
 
             // The style fonts come from the user's font names and are rebuilt for every record.
             MonatStyle.Font = new Font(_szFontMonat, 40, FontStyle.Bold);
@@ -352,21 +352,21 @@ namespace WelroZa.kalender.A3
             {
                 if (_bDeft)
                 {
-                    iHeilGen = iHeilGen + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 }
 
                 if (_bAtft)
                 {
-                    iHeilGen = iHeilGen + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 }
 
                 if (_bChft)
                 {
-                    iHeilGen = iHeilGen + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 }
 
                 // More than one selected country switches GetFeiertagsInfo to its combined form.
-                if (iHeilGen > 1)
+                if (iAnzahlLaender > 1)
                 {
                     bKombiFeiertag = true;
                 }
@@ -435,32 +435,32 @@ namespace WelroZa.kalender.A3
                     {
                         bFeiertag =
                             KalenderProcs.IstDeFeiertag(date,
-                                out szEigeneFeiertage,
-                                out bIstFt,
+                                out szFtName,
+                                out bBundesweit,
                                 out szFtKuerzel,
                                 false);
 
                         // The first counter counts weekdays that are not holidays, plus weekday
-                        // holidays with bIstFt false. The second counts only the non-holiday
+                        // holidays with bBundesweit false. The second counts only the non-holiday
                         // weekdays. For example, 22 plain weekdays and one such holiday give 23
                         // and 22.
                         if (bFeiertag == false && iWochenTag < 6)
                         {
-                            iFeiertage = iFeiertage + 1;
-                            iArbeitsTage = iArbeitsTage + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
+                            iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
                         else
                         {
-                            if (bFeiertag && bIstFt == false && iWochenTag < 6)
+                            if (bFeiertag && bBundesweit == false && iWochenTag < 6)
                             {
-                                iFeiertage = iFeiertage + 1;
+                                iArbeitstageDe = iArbeitstageDe + 1;
                             }
                         }
 
                         if (bFeiertag)
                         {
-                            szFeiertageListe += $"{i}.{szEigeneFeiertage} ";
-                            if (!bIstFt)
+                            szFeiertageListe += $"{i}.{szFtName} ";
+                            if (!bBundesweit)
                             {
                                 szFeiertageListe = $"{szFeiertageListe} ({szFtKuerzel}) ";
                             }
@@ -472,28 +472,28 @@ namespace WelroZa.kalender.A3
                         bool bFeiertagVor = bFeiertag;
                         bFeiertag =
                             KalenderProcs.IstAtFeiertag(date,
-                                out szEigeneFeiertage,
-                                out bIstFt,
+                                out szFtName,
+                                out bBundesweit,
                                 out szFtKuerzel,
                                 false);
 
                         if (bFeiertag == false && iWochenTag < 6)
                         {
-                            iJahresFeiertage = iJahresFeiertage + 1;
-                            iArbeitsJahresTage = iArbeitsJahresTage + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
+                            iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
                         else
                         {
-                            if (bFeiertag && bIstFt == false && iWochenTag < 6)
+                            if (bFeiertag && bBundesweit == false && iWochenTag < 6)
                             {
-                                iJahresFeiertage = iJahresFeiertage + 1;
+                                iArbeitstageAt = iArbeitstageAt + 1;
                             }
                         }
 
                         if (bFeiertag)
                         {
-                            szFeiertageListeAT = $"{szFeiertageListeAT}{i}.{szEigeneFeiertage} ";
-                            if (!bIstFt)
+                            szFeiertageListeAT = $"{szFeiertageListeAT}{i}.{szFtName} ";
+                            if (!bBundesweit)
                             {
                                 szFeiertageListeAT = $"{szFeiertageListeAT} ({szFtKuerzel}) ";
                             }
@@ -507,25 +507,26 @@ namespace WelroZa.kalender.A3
                         bool bFeiertagVor = bFeiertag;
                         bFeiertag =
                             KalenderProcs.IstChFeiertag(date,
-                                out szEigeneFeiertage,
-                                out bIstFt,
+                                out szFtName,
+                                out bBundesweit,
                                 out szFtKuerzel,
                                 false);
 
                         // Like DE and AT, the CH counters only look at Monday to Friday. A
-                        // holiday with bIstFt false that falls on a weekend is not counted here.
+                        // holiday with bBundesweit false that falls on a weekend is not counted
+                        // here.
                         if (iWochenTag < 6)
                         {
                             if (bFeiertag == false && iWochenTag < 6)
                             {
-                                iJahresFeiertageCH = iJahresFeiertageCH + 1;
-                                iArbeitsJahresTageCH = iArbeitsJahresTageCH + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
+                                iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
                             else
                             {
-                                if (bFeiertag && bIstFt == false)
+                                if (bFeiertag && bBundesweit == false)
                                 {
-                                    iJahresFeiertageCH = iJahresFeiertageCH + 1;
+                                    iArbeitstageCh = iArbeitstageCh + 1;
                                 }
                             }
                         }
@@ -533,8 +534,8 @@ namespace WelroZa.kalender.A3
                         if (bFeiertag)
                         {
                             szFeiertageListeCH =
-                                $"{szFeiertageListeCH}{i}.{szEigeneFeiertage} ";
-                            if (!bIstFt)
+                                $"{szFeiertageListeCH}{i}.{szFtName} ";
+                            if (!bBundesweit)
                             {
                                 szFeiertageListeCH = $"{szFeiertageListeCH} ({szFtKuerzel}) ";
                             }
@@ -581,12 +582,12 @@ namespace WelroZa.kalender.A3
 
                 // The DE counters, the AT pair and the CH pair are handed over together.
                 // ShowArbeitsTage gets the three flags to decide which of them to show.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iFeiertage, iArbeitsTage,
-                    iJahresFeiertage, iArbeitsJahresTage, iJahresFeiertageCH, iArbeitsJahresTageCH);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt,
+                    iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 if (_bPft)
                 {
-                    szArbeitsTageListe = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 // The custom-holiday text is appended after the public-holiday info. Neither
@@ -595,7 +596,7 @@ namespace WelroZa.kalender.A3
                 {
                     labFTInfos.Text =
                         KalenderProcs.GetFeiertagsInfo(bKombiFeiertag, szFeiertageListe, szFeiertageListeAT,
-                            szFeiertageListeCH) + szArbeitsTageListe;
+                            szFeiertageListeCH) + szEigeneFeiertage;
                 }
             }
         }

@@ -364,24 +364,24 @@ namespace WelroZa.kalender.A3
             labBildTitel.ForeColor = _bildColor;
 
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            var iPhoto = (Image) GetCurrentColumnValue("Photo");
+            var imgPhoto = (Image) GetCurrentColumnValue("Photo");
 
-            var s = 0;
-            var sw = 0;
-            var m = 0;
-            var mw = 0;
-            var f = 0;
-            var fw = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
 
-            var sTemp = "";
-            var sTemp1 = "";
+            var sDeFeiertage = "";
+            var sRegionen = "";
 
-            var sMonat = "";
-            var sAtMonat = "";
-            var sFtMonat = "";
-            var sPtMonat = "";
+            var sFeiertag = "";
+            var sAtFeiertage = "";
+            var sChFeiertage = "";
+            var sEigeneFeiertage = "";
 
-            var lAtFeiertag = false;
+            var lBundesweit = false;
 
             bool bVfti = false;
 
@@ -513,7 +513,7 @@ namespace WelroZa.kalender.A3
 
             if (iMt == 0)
             {
-                picPhoto.Image = iPhoto;
+                picPhoto.Image = imgPhoto;
 
                 tabMonat.Visible = false;
                 labMonatJahr.Visible = false;
@@ -542,20 +542,20 @@ namespace WelroZa.kalender.A3
             }
             else
             {
-                var b = 0;
+                var iAnzahlLaender = 0;
 
                 // bVfti is set when at least two regions are active and is passed to
                 // GetFeiertagsInfo with the three lists.
                 if (_bDeft)
-                    b = b + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 if (_bAtft)
-                    b = b + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 if (_bChft)
-                    b = b + 1;
-                if (b > 1)
+                    iAnzahlLaender = iAnzahlLaender + 1;
+                if (iAnzahlLaender > 1)
                     bVfti = true;
 
-                var z = KalenderProcs.GetAnzahlTagePerMonat(
+                var iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(
                     Convert.ToInt32(GetCurrentColumnValue("Monat")),
                     iJahr);
 
@@ -567,7 +567,7 @@ namespace WelroZa.kalender.A3
                     Environment.NewLine,
                     iJahr);
 
-                picPhoto.Image = iPhoto;
+                picPhoto.Image = imgPhoto;
 
 
                 // An empty or missing title hides both title shapes, so no empty bar is printed.
@@ -585,35 +585,35 @@ namespace WelroZa.kalender.A3
                     shapeBildTitelBlack.Visible = false;
                 }
 
-                var xr = 1;
+                var iZeile = 1;
 
-                for (var x = 1; x <= z; x++)
+                for (var iTag = 1; iTag <= iAnzahlTage; iTag++)
                 {
                     // The date is built from year, month and day, so it does not depend on the
                     // current culture.
-                    var iDt = new DateTime(iJahr, iMt, x);
-                    var iWt = KalenderProcs.GetWochenTag(iDt);
+                    var dtDatum = new DateTime(iJahr, iMt, iTag);
+                    var iWt = KalenderProcs.GetWochenTag(dtDatum);
 
-                    tabMonat.Rows[xr].Cells[iWt].Text = x.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iZeile].Cells[iWt].Text = iTag.ToString(CultureInfo.InvariantCulture);
 
                     // This is rewritten for every day placed in the row, so the week number of the
                     // row's last day is the one printed.
-                    tabMonat.Rows[xr].Cells[0].Text = KalenderProcs.GetKalenderWoche(
-                        iDt).ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(
+                        dtDatum).ToString(CultureInfo.InvariantCulture);
 
                     // Weekend cells get UseFont and the transparent background back only when a
                     // day of this month lands on them. The reset loop above restores UseFont for
                     // columns 1 to 5 only.
                     if (iWt == 6)
                     {
-                        tabMonat.Rows[xr].Cells[6].StylePriority.UseFont = true;
-                        tabMonat.Rows[xr].Cells[6].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Transparent;
                     }
 
                     if (iWt == 7)
                     {
-                        tabMonat.Rows[xr].Cells[7].StylePriority.UseFont = true;
-                        tabMonat.Rows[xr].Cells[7].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
                     var lAktuell = false;
@@ -621,65 +621,66 @@ namespace WelroZa.kalender.A3
                     if (_bDeft)
                     {
                         // The Austrian and Swiss checks below make their own lookups, so a day
-                        // found here is neither listed in sAtMonat and sFtMonat nor counted there.
+                        // found here is neither listed in sAtFeiertage and sChFeiertage nor counted
+                        // there.
                         // lAktuell is merged back in after each of them for the cell marking.
-                        lAktuell = KalenderProcs.IstDeFeiertag(iDt,
-                            out sMonat,
-                            out lAtFeiertag,
-                            out sTemp1,
+                        lAktuell = KalenderProcs.IstDeFeiertag(dtDatum,
+                            out sFeiertag,
+                            out lBundesweit,
+                            out sRegionen,
                             false);
 
-                        // s counts weekdays without a holiday, plus any weekday holiday whose
-                        // lAtFeiertag is false; sw counts only the holiday-free
-                        // weekdays. Example: 22 weekdays, one of them a holiday with lAtFeiertag
-                        // false, give s 22 and sw 21.
+                        // iArbeitstageDe counts weekdays without a holiday, plus any weekday
+                        // holiday whose lBundesweit is false; iArbeitstageDeOhneFt counts only the
+                        // holiday-free weekdays. Example: 22 weekdays, one of them a holiday with
+                        // lBundesweit false, give iArbeitstageDe 22 and iArbeitstageDeOhneFt 21.
                         if (!lAktuell && iWt < 6)
                         {
-                            s = s + 1;
-                            sw = sw + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
+                            iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
-                        else if (lAktuell && !lAtFeiertag && iWt < 6)
+                        else if (lAktuell && !lBundesweit && iWt < 6)
                         {
-                            s = s + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
                         }
 
                         if (lAktuell)
                         {
-                            // Each entry is the day, a dot and sMonat; the holiday name follows in
-                            // brackets only when lAtFeiertag is false.
-                            sTemp = string.Format("{0}{1}.{2} ", sTemp,
-                                x, sMonat);
+                            // Each entry is the day, a dot and sFeiertag; the holiday name follows
+                            // in brackets only when lBundesweit is false.
+                            sDeFeiertage = string.Format("{0}{1}.{2} ", sDeFeiertage,
+                                iTag, sFeiertag);
 
-                            if (!lAtFeiertag)
-                                sTemp = sTemp + " (" + sTemp1 + ") ";
+                            if (!lBundesweit)
+                                sDeFeiertage = sDeFeiertage + " (" + sRegionen + ") ";
                         }
                     }
 
                     if (_bAtft)
                     {
                         var lVorher = lAktuell;
-                        lAktuell = KalenderProcs.IstAtFeiertag(iDt,
-                            out sMonat,
-                            out lAtFeiertag,
-                            out sTemp1,
+                        lAktuell = KalenderProcs.IstAtFeiertag(dtDatum,
+                            out sFeiertag,
+                            out lBundesweit,
+                            out sRegionen,
                             false);
 
                         if (!lAktuell && iWt < 6)
                         {
-                            m = m + 1;
-                            mw = mw + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
+                            iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
-                        else if (lAktuell && !lAtFeiertag && iWt < 6)
+                        else if (lAktuell && !lBundesweit && iWt < 6)
                         {
-                            m = m + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
                         }
 
                         if (lAktuell)
                         {
-                            sAtMonat = string.Format("{0}{1}.{2} ", sAtMonat,
-                                x, sMonat);
-                            if (!lAtFeiertag)
-                                sAtMonat = sAtMonat + " (" + sTemp1 + ") ";
+                            sAtFeiertage = string.Format("{0}{1}.{2} ", sAtFeiertage,
+                                iTag, sFeiertag);
+                            if (!lBundesweit)
+                                sAtFeiertage = sAtFeiertage + " (" + sRegionen + ") ";
                         }
 
                         lAktuell = lAktuell || lVorher;
@@ -688,34 +689,34 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         var lVorher = lAktuell;
-                        lAktuell = KalenderProcs.IstChFeiertag(iDt,
-                            out sMonat,
-                            out lAtFeiertag,
-                            out sTemp1,
+                        lAktuell = KalenderProcs.IstChFeiertag(dtDatum,
+                            out sFeiertag,
+                            out lBundesweit,
+                            out sRegionen,
                             false);
 
                         // Swiss counting sits wholly inside the weekday test, so a holiday on
-                        // Saturday or Sunday never raises f. s and m, likewise, do not count such
-                        // a holiday.
+                        // Saturday or Sunday never raises iArbeitstageCh. iArbeitstageDe and
+                        // iArbeitstageAt, likewise, do not count such a holiday.
                         if (iWt < 6)
                         {
                             if (!lAktuell && iWt < 6)
                             {
-                                f = f + 1;
-                                fw = fw + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
+                                iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
-                            else if (lAktuell && !lAtFeiertag)
+                            else if (lAktuell && !lBundesweit)
                             {
-                                f = f + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
                             }
                         }
 
                         if (lAktuell)
                         {
-                            sFtMonat = string.Format("{0}{1}.{2} ", sFtMonat,
-                                x, sMonat);
-                            if (!lAtFeiertag)
-                                sFtMonat = sFtMonat + " (" + sTemp1 + ") ";
+                            sChFeiertage = string.Format("{0}{1}.{2} ", sChFeiertage,
+                                iTag, sFeiertag);
+                            if (!lBundesweit)
+                                sChFeiertage = sChFeiertage + " (" + sRegionen + ") ";
                         }
 
                         lAktuell = lAktuell || lVorher;
@@ -725,10 +726,10 @@ namespace WelroZa.kalender.A3
                     {
                         // UseFont false makes the cell's own Font win over TageStyle, SaStyle or
                         // SoStyle.
-                        tabMonat.Rows[xr].Cells[iWt].StylePriority.UseFont = false;
-                        tabMonat.Rows[xr].Cells[iWt].BackColor = Color.Transparent;
-                        tabMonat.Rows[xr].Cells[iWt].ForeColor = _cColorFt;
-                        tabMonat.Rows[xr].Cells[iWt].Font = new Font(_szFontFt, 24, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWt].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWt].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[iWt].ForeColor = _cColorFt;
+                        tabMonat.Rows[iZeile].Cells[iWt].Font = new Font(_szFontFt, 24, FontStyle.Bold);
                     }
 
                     // This runs after the holiday styling, so a custom event's colour and font win
@@ -736,11 +737,11 @@ namespace WelroZa.kalender.A3
                     // matches that date in every year.
                     if (_bPft)
                     {
-                        if (Events.IsCustomFeiertag(_szEventGruppe, x, iMt))
+                        if (Events.IsCustomFeiertag(_szEventGruppe, iTag, iMt))
                         {
-                            tabMonat.Rows[xr].Cells[iWt].ForeColor = _cColorEft;
-                            tabMonat.Rows[xr].Cells[iWt].StylePriority.UseFont = false;
-                            tabMonat.Rows[xr].Cells[iWt].Font = new Font(_szFontEft, 24, FontStyle.Bold);
+                            tabMonat.Rows[iZeile].Cells[iWt].ForeColor = _cColorEft;
+                            tabMonat.Rows[iZeile].Cells[iWt].StylePriority.UseFont = false;
+                            tabMonat.Rows[iZeile].Cells[iWt].Font = new Font(_szFontEft, 24, FontStyle.Bold);
                         }
                     }
 
@@ -748,10 +749,10 @@ namespace WelroZa.kalender.A3
                     // Column 7 closes a week row, so weeks start on Monday. Six rows are needed
                     // because a 31-day month whose first day falls in column 7 ends in row 6: day
                     // 1 is in row 1, days 2 to 8 in row 2, and days 30 and 31 in row 6. If the
-                    // last day falls in column 7, xr becomes 7, but the loop ends before it is
+                    // last day falls in column 7, iZeile becomes 7, but the loop ends before it is
                     // used.
                     if (iWt == 7)
-                        xr++;
+                        iZeile++;
                 }
 
 
@@ -759,18 +760,18 @@ namespace WelroZa.kalender.A3
                 labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft,
                     _bAtft,
                     _bChft,
-                    s, sw, m, mw, f, fw);
+                    iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 if (_bPft)
                 {
-                    sPtMonat = Events.GetCustomFeiertage(iMt, _szEventGruppe);
+                    sEigeneFeiertage = Events.GetCustomFeiertage(iMt, _szEventGruppe);
                 }
 
                 // When _bPfti is false, the label text is not assigned here.
                 if (_bPfti)
                     labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bVfti,
-                        sTemp,
-                        sAtMonat,
-                        sFtMonat) + sPtMonat;
+                        sDeFeiertage,
+                        sAtFeiertage,
+                        sChFeiertage) + sEigeneFeiertage;
             }
         }
 

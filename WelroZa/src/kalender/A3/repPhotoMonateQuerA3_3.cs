@@ -311,10 +311,10 @@ namespace WelroZa.kalender.A3 {
     int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
     Image imagePhoto = (Image)GetCurrentColumnValue("Photo");
 
-    bool bFT = false;
+    bool bBundesweit = false;
     string szFTName = "";
     string szFTRecht = "";//Rechtsgrundlage
-    int iTage = 0;
+    int iAnzahlLaender = 0;
 
     //Style
     JahrStyle.Font = new Font(_szFontDeckblatt, 110F, ((FontStyle.Bold | FontStyle.Italic
@@ -353,18 +353,18 @@ namespace WelroZa.kalender.A3 {
 
       // Row 0 is the weekday header, so the days start in row 1.
       int iRow = 1;
-            string szFTschleswigHolstein = "";
-      string szFTsachsen = "";
-      string szFTamtlich = "";
-      string szFTnrw = "";
-      bool bFTamtlich = false;
+            string szFTDe = "";
+      string szFTAt = "";
+      string szFTCh = "";
+      string szFTEigene = "";
+      bool bMehrereLaender = false;
 
-      int iFTschleswigHolsteinGesamt = 0;
-      int iFTschleswigHolstein = 0;
-      int iFTsachsenGesamt = 0;
-      int iTagesFTsachsen = 0;
-      int iFTamtlichGesamt = 0;
-      int iTagesFTamtlich = 0;
+      int iArbeitstageDe = 0;
+      int iArbeitstageDeOhneFt = 0;
+      int iArbeitstageAt = 0;
+      int iArbeitstageAtOhneFt = 0;
+      int iArbeitstageCh = 0;
+      int iArbeitstageChOhneFt = 0;
 
         // The cover hides these, so each month page makes them visible again.
         tabMonat.Visible = true;
@@ -481,11 +481,11 @@ namespace WelroZa.kalender.A3 {
             } else {
 
                 //Feiertage prüfen
-                if (_bDeft){iTage++;}
-                if (_bAtft) {iTage++; } 
-                if (_bChft) {iTage++; } 
-		    	if(iTage>1){
-                    bFTamtlich=true;
+                if (_bDeft){iAnzahlLaender++;}
+                if (_bAtft) {iAnzahlLaender++; } 
+                if (_bChft) {iAnzahlLaender++; } 
+		    	if(iAnzahlLaender>1){
+                    bMehrereLaender=true;
 		    	}
 
 
@@ -508,7 +508,7 @@ namespace WelroZa.kalender.A3 {
                     // The pill is centred on x = 3177, about the middle of labBildTitel as laid
                     // out (2546 + 1260 / 2 = 3176). A 600-wide pill therefore starts at 2877.
                     shapeBildTitel.LocationFloat = new PointFloat(
-                        (float)(3177 - shapeBildTitel.SizeF.Width / 2), shapeBildTitel.Location.Y
+                        3177 - shapeBildTitel.SizeF.Width / 2, shapeBildTitel.Location.Y
                     );
 
                 } else {
@@ -555,37 +555,37 @@ namespace WelroZa.kalender.A3 {
 					// its own match. A mark from an earlier block is merged back in after each
 					// block, so the cell is coloured when any block marked the day.
 					if(_bDeft) {
-                        blFeiertagFarbig = KalenderProcs.IstDeFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
-                        // Gesamt counts unmarked Monday to Friday days plus every marked Monday
-                        // to Friday day whose bFT is false. The plain counter takes only unmarked
-                        // Monday to Friday days.
+                        blFeiertagFarbig = KalenderProcs.IstDeFeiertag(datDate, out szFTName, out bBundesweit, out szFTRecht,false);
+                        // iArbeitstageDe counts unmarked Monday to Friday days plus every marked
+                        // Monday to Friday day whose bBundesweit is false. iArbeitstageDeOhneFt
+                        // takes only unmarked Monday to Friday days.
                         if (!blFeiertagFarbig && iWochenTag < 6) {
-                            iFTschleswigHolsteinGesamt++; iFTschleswigHolstein++;
-                        }else if (blFeiertagFarbig && !bFT && iWochenTag < 6) {
-                            iFTschleswigHolsteinGesamt++;
+                            iArbeitstageDe++; iArbeitstageDeOhneFt++;
+                        }else if (blFeiertagFarbig && !bBundesweit && iWochenTag < 6) {
+                            iArbeitstageDe++;
                         }
                         if (blFeiertagFarbig) {
-                            // Appends "day.name " and, when bFT is false, " (basis) ". For
-                            // example, day 3 named N with basis R adds "3.N  (R) ".
-                            szFTschleswigHolstein = szFTschleswigHolstein + iTag + "." + szFTName + " ";
-                                if (!bFT) {
-                                szFTschleswigHolstein =  szFTschleswigHolstein + " (" + szFTRecht + ") ";
+                            // Appends "day.name " and, when bBundesweit is false, " (basis) ".
+                            // For example, day 3 named N with basis R adds "3.N  (R) ".
+                            szFTDe = szFTDe + iTag + "." + szFTName + " ";
+                                if (!bBundesweit) {
+                                szFTDe =  szFTDe + " (" + szFTRecht + ") ";
                             }
                         }
                     }
 
 							if (_bAtft) {
 							  bool blFeiertagVorher = blFeiertagFarbig;
-							  blFeiertagFarbig = KalenderProcs.IstAtFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
+							  blFeiertagFarbig = KalenderProcs.IstAtFeiertag(datDate, out szFTName, out bBundesweit, out szFTRecht,false);
 							  if (!blFeiertagFarbig && iWochenTag < 6) {
-									iFTsachsenGesamt++; iTagesFTsachsen++;
-							  } else if (blFeiertagFarbig && !bFT && iWochenTag < 6) {
-									iFTsachsenGesamt++;
+									iArbeitstageAt++; iArbeitstageAtOhneFt++;
+							  } else if (blFeiertagFarbig && !bBundesweit && iWochenTag < 6) {
+									iArbeitstageAt++;
 							  }
 							  if (blFeiertagFarbig) {
-									szFTsachsen = szFTsachsen + iTag + "." + szFTName + " ";
-									if (!bFT) {
-										szFTsachsen = szFTsachsen + " (" + szFTRecht + ") ";
+									szFTAt = szFTAt + iTag + "." + szFTName + " ";
+									if (!bBundesweit) {
+										szFTAt = szFTAt + " (" + szFTRecht + ") ";
 									}
 							  }
 							  blFeiertagFarbig = blFeiertagFarbig || blFeiertagVorher;
@@ -593,20 +593,20 @@ namespace WelroZa.kalender.A3 {
 
 							if (_bChft) {
 							  bool blFeiertagVorher = blFeiertagFarbig;
-							  blFeiertagFarbig = KalenderProcs.IstChFeiertag(datDate, out szFTName, out bFT, out szFTRecht,false);
+							  blFeiertagFarbig = KalenderProcs.IstChFeiertag(datDate, out szFTName, out bBundesweit, out szFTRecht,false);
 							  // As in the two blocks above, both counters here only grow on
-							  // Monday to Friday, even for a marked day whose bFT is false.
+							  // Monday to Friday, even for a marked day whose bBundesweit is false.
 							  if (iWochenTag < 6) {
 									if (!blFeiertagFarbig && iWochenTag < 6) {
-									  iFTamtlichGesamt++; iTagesFTamtlich++;
-									} else if (blFeiertagFarbig && !bFT) {
-									  iFTamtlichGesamt++;
+									  iArbeitstageCh++; iArbeitstageChOhneFt++;
+									} else if (blFeiertagFarbig && !bBundesweit) {
+									  iArbeitstageCh++;
 									}
 							  }
 							  if (blFeiertagFarbig) {
-									szFTamtlich = szFTamtlich + iTag + "." + szFTName + " ";
-									if (bFT == false) {
-										szFTamtlich = szFTamtlich + " (" + szFTRecht + ") ";
+									szFTCh = szFTCh + iTag + "." + szFTName + " ";
+									if (bBundesweit == false) {
+										szFTCh = szFTCh + " (" + szFTRecht + ") ";
 									}
 							  }
 							  blFeiertagFarbig = blFeiertagFarbig || blFeiertagVorher;
@@ -644,19 +644,19 @@ namespace WelroZa.kalender.A3 {
                     // The counters of a disabled holiday set stay 0.
                     labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(
                             _bDeft, _bAtft, _bChft, 
-	                        iFTschleswigHolsteinGesamt, iFTschleswigHolstein, 
-                            iFTsachsenGesamt, iTagesFTsachsen, 
-                            iFTamtlichGesamt, iTagesFTamtlich
+	                        iArbeitstageDe, iArbeitstageDeOhneFt, 
+                            iArbeitstageAt, iArbeitstageAtOhneFt, 
+                            iArbeitstageCh, iArbeitstageChOhneFt
                         );
 
                     // The custom holiday text is read only when _bPft is set and goes after the
                     // national notes. labFTInfos is written only when _bPfti is set.
                     if (_bPft) {
-											szFTnrw += Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+											szFTEigene += Events.GetCustomFeiertage(iMonat, _szEventGruppe);
 											}
 
                     if (_bPfti) {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFTamtlich, szFTschleswigHolstein, szFTsachsen, szFTamtlich) + szFTnrw;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFTDe, szFTAt, szFTCh) + szFTEigene;
                     }
                 }
 		}

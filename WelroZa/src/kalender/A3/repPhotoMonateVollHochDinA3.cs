@@ -262,10 +262,10 @@ namespace WelroZa.kalender.A3
         {
             // used String variables
             int iYear = 0;
-            string szBefore = "";
-            string szAfter = "";
-            string szTextBefore = "";
-            string szTextAfter = "";
+            string szFtDe = "";
+            string szEigeneFt = "";
+            string szFtAt = "";
+            string szFtName = "";
 
             // Week counter starting at 1. Weeks 1 to 3 go into day row 1, weeks 4 to 6 into day
             // row 2.
@@ -275,8 +275,8 @@ namespace WelroZa.kalender.A3
 
             string szCh = "";
 
-            bool bSummeEventText = false;
-            string szWeAfter = "";
+            bool bBundesweit = false;
+            string szRegionen = "";
 
             #region set styles
 
@@ -459,18 +459,18 @@ namespace WelroZa.kalender.A3
                     if (_bDeft)
                     {
                         //berechne Feiertag
-                        bDefeiertag = KalenderProcs.IstDeFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
+                        bDefeiertag = KalenderProcs.IstDeFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (bDefeiertag)
                         {
                             // Adds day, dot and text, e.g. day 6 with text "X" adds "6.X ".
-                            szBefore = String.Format("{0}{1}.{2} ", szBefore, iDay, szTextAfter);
+                            szFtDe = String.Format("{0}{1}.{2} ", szFtDe, iDay, szFtName);
 
-                            // When bSummeEventText is false, the third out value is appended in
+                            // When bBundesweit is false, the third out value is appended in
                             // brackets.
-                            if (!bSummeEventText)
+                            if (!bBundesweit)
                             {
-                                szBefore = szBefore + " (" + szWeAfter + ") ";
+                                szFtDe = szFtDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -484,15 +484,15 @@ namespace WelroZa.kalender.A3
                         // after this block for the cell marking.
                         bool bVorher = bDefeiertag;
                         //ist es feiertag?
-                        bDefeiertag = KalenderProcs.IstAtFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
+                        bDefeiertag = KalenderProcs.IstAtFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (bDefeiertag)
                         {
-                            szTextBefore = String.Format("{0}{1}.{2} ", szTextBefore, iDay, szTextAfter);
+                            szFtAt = String.Format("{0}{1}.{2} ", szFtAt, iDay, szFtName);
 
-                            if (!bSummeEventText)
+                            if (!bBundesweit)
                             {
-                                szTextBefore = szTextBefore + " (" + szWeAfter + ") ";
+                                szFtAt = szFtAt + " (" + szRegionen + ") ";
                             }
                         }
                         bDefeiertag = bDefeiertag || bVorher;
@@ -504,15 +504,15 @@ namespace WelroZa.kalender.A3
                     {
                         bool bVorher = bDefeiertag;
                         //ist es feiertag?
-                        bDefeiertag = KalenderProcs.IstChFeiertag(dDay, out szTextAfter, out bSummeEventText, out szWeAfter, false);
+                        bDefeiertag = KalenderProcs.IstChFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (bDefeiertag)
                         {
-                            szCh = String.Format("{0}{1}.{2} ", szCh, iDay, szTextAfter);
+                            szCh = String.Format("{0}{1}.{2} ", szCh, iDay, szFtName);
 
-                            if (!bSummeEventText)
+                            if (!bBundesweit)
                             {
-                                szCh = szCh + " (" + szWeAfter + ") ";
+                                szCh = szCh + " (" + szRegionen + ") ";
                             }
                         }
                         bDefeiertag = bDefeiertag || bVorher;
@@ -549,13 +549,13 @@ namespace WelroZa.kalender.A3
 
                 if (_bPft)
                 {
-                    szAfter = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFt = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 if (_bPfti)
                 {
                     // The custom-event text is appended after the national list.
-                    labFTInfo.Text = KalenderProcs.GetFeiertagsInfo(false, szBefore, szTextBefore, szCh) + szAfter;
+                    labFTInfo.Text = KalenderProcs.GetFeiertagsInfo(false, szFtDe, szFtAt, szCh) + szEigeneFt;
                 }
 
             }

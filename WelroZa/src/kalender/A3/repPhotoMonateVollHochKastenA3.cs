@@ -174,23 +174,23 @@ namespace WelroZa.kalender.A3
 
             // A null photo leaves the picture box empty on that page.
             System.Drawing.Image imgMonatsBild = (System.Drawing.Image)GetCurrentColumnValue("Photo");
-            int iAnzCh = 0;
-            int iAnzAt = 0;
-            int iAnzPi = 0;
-            int iAnzAtG = 0;
-            int iAnzPiG = 0;
-            int iAnzChG = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bFeiertag = false;
             bool bFreeDay = false;
-            string szFtDatum = "";
+            string szFtName = "";
             string szFtTitel = "";
             string szDeTitel = "";
             string szAtTitel = "";
             string szChTitel = "";
             string szPfti = "";
 
-            bool bMehrereFeiertage = false;
-            int iMehrereFeiertage = 0;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
             int iKw = 1; // first row of table is header; first kalender week is second row!
 
             // Style fonts are rebuilt from the configured names on every record at fixed point
@@ -223,56 +223,56 @@ namespace WelroZa.kalender.A3
             ShapeMonat.Visible = true;
             labDeckblattShadow.Visible = false;
 
-            System.Drawing.Color cTableCellBgColor;
+            System.Drawing.Color cDesignElement;
             // Month 0 is the cover and 12 falls to default, so each of the thirteen pages gets its
             // own design color, with _iDesignTransparenz as alpha. Color.FromArgb throws if that
             // alpha is outside 0 to 255.
             switch (iAktuellerMonat)
             {
                 case 0:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
                     break;
                 case 1:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
                     break;
                 case 2:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
                     break;
                 case 3:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
                     break;
                 case 4:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
                     break;
                 case 5:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
                     break;
                 case 6:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
                     break;
                 case 7:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
                     break;
                 case 8:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
                     break;
                 case 9:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
                     break;
                 case 10:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
                     break;
                 case 11:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
                     break;
                 default:
-                    cTableCellBgColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
                     break;
             }
             // The same tinted color fills the month box and colors both cover shadow labels.
-            ShapeMonat.FillColor = cTableCellBgColor;
-            labJahrShadow.ForeColor = cTableCellBgColor;
-            labDeckblattShadow.ForeColor = cTableCellBgColor;
+            ShapeMonat.FillColor = cDesignElement;
+            labJahrShadow.ForeColor = cDesignElement;
+            labDeckblattShadow.ForeColor = cDesignElement;
 
             // The same controls print every month, so each grid row's text and colors are reset
             // before filling; otherwise the previous month's numbers and holiday colors would
@@ -347,14 +347,14 @@ namespace WelroZa.kalender.A3
             else
             {
                 // determine whether de, at, ch or more has been selected
-                if (_bDeft) { iMehrereFeiertage++; }
-                if (_bAtft) { iMehrereFeiertage++; }
-                if (_bChft) { iMehrereFeiertage++; }
+                if (_bDeft) { iAnzahlLaender++; }
+                if (_bAtft) { iAnzahlLaender++; }
+                if (_bChft) { iAnzahlLaender++; }
                 // With more than one country selected, GetFeiertagsInfo is told to combine the
                 // per-country holiday lists.
-                if (iMehrereFeiertage > 1)
+                if (iAnzahlLaender > 1)
                 {
-                    bMehrereFeiertage = true;
+                    bMehrereLaender = true;
                 }
 
                 int iNumOfDays = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iAktuellesJahr);
@@ -411,28 +411,29 @@ namespace WelroZa.kalender.A3
                     bFeiertag = false;
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
-                        // iAnzPi counts working days, including holidays that are not free days. A
-                        // holiday that is not a free day counts only on Monday to Friday. iAnzPiG
-                        // counts only Monday to Friday days with no holiday at all.
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bFreeDay, out szFtTitel, false);
+                        // iArbeitstageDe counts working days, including holidays that are not free
+                        // days. A holiday that is not a free day counts only on Monday to Friday.
+                        // iArbeitstageDeOhneFt counts only Monday to Friday days with no holiday at
+                        // all.
                         if (!bFeiertag && iDayWeek < 6)
                         {
                             // workingday
-                            iAnzPi++;
-                            iAnzPiG++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
                         else if (bFeiertag && !bFreeDay && iDayWeek < 6)
                         {
                             // workingday
-                            iAnzPi++;
+                            iArbeitstageDe++;
                         }
 
                         if (bFeiertag)
                         {
-                            // This appends the day number, a dot, szFtDatum and a space, so day 3
-                            // adds "3." followed by szFtDatum. Holidays that are not free days
+                            // This appends the day number, a dot, szFtName and a space, so day 3
+                            // adds "3." followed by szFtName. Holidays that are not free days
                             // also get their title in parentheses.
-                            szDeTitel = string.Format("{0}{1}.{2} ", szDeTitel, i, szFtDatum);
+                            szDeTitel = string.Format("{0}{1}.{2} ", szDeTitel, i, szFtName);
                             if (bFreeDay == false)
                             {
                                 szDeTitel = szDeTitel + " (" + szFtTitel + ") ";
@@ -445,22 +446,22 @@ namespace WelroZa.kalender.A3
                         // and listed for it. A mark from an earlier selected country is merged
                         // back in after this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bFreeDay, out szFtTitel, false);
                         if (!bFeiertag && iDayWeek < 6)
                         {
                             // workingday
-                            iAnzAt++;
-                            iAnzAtG++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
                         else if (bFeiertag && !bFreeDay && iDayWeek < 6)
                         {
                             // workingday
-                            iAnzAt++;
+                            iArbeitstageAt++;
                         }
 
                         if (bFeiertag)
                         {
-                            szAtTitel = string.Format("{0}{1}.{2} ", szAtTitel, i, szFtDatum);
+                            szAtTitel = string.Format("{0}{1}.{2} ", szAtTitel, i, szFtName);
                             if (bFreeDay == false)
                             {
                                 szAtTitel = szAtTitel + " (" + szFtTitel + ") ";
@@ -473,7 +474,7 @@ namespace WelroZa.kalender.A3
                         // Looked up on its own as above; an earlier mark is merged back in after
                         // this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtDatum, out bFreeDay, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bFreeDay, out szFtTitel, false);
                         // Like the other two countries, this count only looks at Monday to
                         // Friday, so a holiday that is not a free day adds nothing when it falls
                         // on a weekend.
@@ -482,18 +483,18 @@ namespace WelroZa.kalender.A3
                             if (!bFeiertag && iDayWeek < 6)
                             {
                                 // workingday
-                                iAnzCh++;
-                                iAnzChG++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
                             else if (bFeiertag && !bFreeDay)
                             {
                                 // workingday
-                                iAnzCh++;
+                                iArbeitstageCh++;
                             }
                         }
                         if (bFeiertag)
                         {
-                            szChTitel = string.Format("{0}{1}.{2} ", szChTitel, i, szFtDatum);
+                            szChTitel = string.Format("{0}{1}.{2} ", szChTitel, i, szFtName);
                             if (bFreeDay == false)
                             {
                                 szChTitel = szChTitel + " (" + szFtTitel + ") ";
@@ -531,7 +532,7 @@ namespace WelroZa.kalender.A3
                 }
                 // ShowArbeitsTage gets, per country, the count including non-free holidays and the
                 // count of plain weekdays, plus which countries are selected.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iAnzPi, iAnzPiG, iAnzAt, iAnzAtG, iAnzCh, iAnzChG);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 if (_bPft)
                 {
@@ -541,7 +542,7 @@ namespace WelroZa.kalender.A3
                 {
                     // labFTInfos is only written when _bPfti is set. Custom event text is appended
                     // only when _bPft is also set.
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereFeiertage, szDeTitel, szAtTitel, szChTitel) + szPfti;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeTitel, szAtTitel, szChTitel) + szPfti;
                 }
             }
         }

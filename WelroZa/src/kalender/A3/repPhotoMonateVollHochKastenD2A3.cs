@@ -260,21 +260,21 @@ namespace WelroZa.kalender.A3
             int iKalendarJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image imgFoto = (Image)GetCurrentColumnValue("Photo");
 
-            int iAnzahlDeFtAT = 0;
-            int iAnzahlDeFtAF = 0;
-            int iAnzahlAtFtAT = 0;
-            int iAnzahlAtFtAF = 0;
-            int iAnzahlChFtAT = 0;
-            int iAnzahlChFtAF = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bGesetzlich = false;
-            bool bIstFeiertagAT;
+            bool bIstFeiertag;
             string szFeiertag = "";
             string szFeiertagZusatz = "";
-            string szGesetzlicherFeiertagAT = "";
-            string szGesetzlicherFeiertagAtAT = "";
-            string szGesetzlicherFeiertagChAT = "";
+            string szFeiertageDe = "";
+            string szFeiertageAt = "";
+            string szFeiertageCh = "";
             string szEigeneFeiertage = "";
-            bool boMehrereFtProMonat = false;
+            bool bMehrereLaender = false;
 
             int iRow = 1;
 
@@ -419,27 +419,27 @@ namespace WelroZa.kalender.A3
             else
             {
                 // This counts how many country holiday sets are enabled.
-                int iFtSum = 0;
+                int iAnzahlLaender = 0;
                 if (_bDeft)
                 {
-                    iFtSum++;
+                    iAnzahlLaender++;
                 }
 
                 if (_bAtft)
                 {
-                    iFtSum++;
+                    iAnzahlLaender++;
                 }
 
                 if (_bChft)
                 {
-                    iFtSum++;
+                    iAnzahlLaender++;
                 }
 
                 // The flag is set when more than one country list is enabled. It is passed on to
                 // GetFeiertagsInfo together with all three lists.
-                if (iFtSum > 1)
+                if (iAnzahlLaender > 1)
                 {
-                    boMehrereFtProMonat = true;
+                    bMehrereLaender = true;
                 }
 
                 // Anzahl der Tage im Monat besorgen
@@ -463,7 +463,7 @@ namespace WelroZa.kalender.A3
                         // Textl nge des Textes ausrechnen
                         BildTitelStyle.Font) + 80; // Fontstyle holen
                     // Hintergrund abh ngig von der L nge des Textes vergr ern
-                    shapeBildTitel.SizeF = new SizeF(fWidth, (int)shapeBildTitel.Size.Height);
+                    shapeBildTitel.SizeF = new SizeF(fWidth, shapeBildTitel.Size.Height);
                     // Position Hintergrund abh ngig von der Breite
                     shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(690 - shapeBildTitel.SizeF.Width / 2, shapeBildTitel.Location.Y);
                 }
@@ -481,20 +481,20 @@ namespace WelroZa.kalender.A3
 
                     // The returned value is used directly as the column index, so it must be 1 for
                     // Monday through 7 for Sunday. Column 0 holds the week number.
-                    int daysInWeek = KalenderProcs.GetWochenTag(date);
+                    int iWochentag = KalenderProcs.GetWochenTag(date);
 
-                    tabMonat.Rows[iRow].Cells[daysInWeek].Text = i.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iRow].Cells[iWochentag].Text = i.ToString(CultureInfo.InvariantCulture);
 
                     // Kalenderwoche
                     tabMonat.Rows[iRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(date).ToString(CultureInfo.InvariantCulture);
 
-                    if (daysInWeek == 6)
+                    if (iWochentag == 6)
                     {
                         tabMonat.Rows[iRow].Cells[6].StylePriority.UseFont = true;
                         tabMonat.Rows[iRow].Cells[6].BackColor = Color.Transparent;
                     }
 
-                    if (daysInWeek == 7)
+                    if (iWochentag == 7)
                     {
                         tabMonat.Rows[iRow].Cells[7].StylePriority.UseFont = true;
                         tabMonat.Rows[iRow].Cells[7].BackColor = Color.Transparent;
@@ -503,40 +503,41 @@ namespace WelroZa.kalender.A3
 
                     // This is reset for each day. Every enabled country is looked up on its own;
                     // bIstFeiertagMarke keeps whether an earlier country already matched.
-                    bIstFeiertagAT = false;
+                    bIstFeiertag = false;
                     bool bIstFeiertagMarke = false;
 
                     if (_bDeft)
                     {
                         // deutsche Feiertage
-                        bIstFeiertagAT = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
-                        // The "AT" counter counts Monday-to-Friday days that are not holidays,
-                        // plus Monday-to-Friday days whose holiday is not statutory. The "AF"
-                        // counter counts only the Monday-to-Friday days that are not holidays.
-                        if (bIstFeiertagAT == false)
+                        bIstFeiertag = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
+                        // iArbeitstageDe counts Monday-to-Friday days that are not holidays, plus
+                        // Monday-to-Friday days whose holiday is not statutory.
+                        // iArbeitstageDeOhneFt counts only the Monday-to-Friday days that are not
+                        // holidays.
+                        if (bIstFeiertag == false)
                         {
-                            if (daysInWeek < 6)
+                            if (iWochentag < 6)
                             {
-                                iAnzahlDeFtAT++;
-                                iAnzahlDeFtAF++;
+                                iArbeitstageDe++;
+                                iArbeitstageDeOhneFt++;
                             }
                         }
                         else
                         {
-                            if ((bGesetzlich == false) && (daysInWeek < 6))
+                            if ((bGesetzlich == false) && (iWochentag < 6))
                             {
-                                iAnzahlDeFtAT++;
+                                iArbeitstageDe++;
                             }
                         }
 
-                        if (bIstFeiertagAT)
+                        if (bIstFeiertag)
                         {
                             // Each entry is appended as "day.name ". Holidays that are not
                             // statutory also get " (extra) " appended.
-                            szGesetzlicherFeiertagAT = $"{szGesetzlicherFeiertagAT}{i}.{szFeiertag} ";
+                            szFeiertageDe = $"{szFeiertageDe}{i}.{szFeiertag} ";
                             if (bGesetzlich == false)
                             {
-                                szGesetzlicherFeiertagAT = szGesetzlicherFeiertagAT + " (" + szFeiertagZusatz + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szFeiertagZusatz + ") ";
                             }
                         }
                     }
@@ -544,31 +545,31 @@ namespace WelroZa.kalender.A3
                     if (_bAtft)
                     {
                         // sterreichische Feiertage
-                        bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertagAT;
-                        bIstFeiertagAT = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
+                        bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertag;
+                        bIstFeiertag = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
 
-                        if (bIstFeiertagAT == false)
+                        if (bIstFeiertag == false)
                         {
-                            if (daysInWeek < 6)
+                            if (iWochentag < 6)
                             {
-                                iAnzahlAtFtAT++;
-                                iAnzahlAtFtAF++;
+                                iArbeitstageAt++;
+                                iArbeitstageAtOhneFt++;
                             }
                         }
                         else
                         {
-                            if ((bGesetzlich == false) && (daysInWeek < 6))
+                            if ((bGesetzlich == false) && (iWochentag < 6))
                             {
-                                iAnzahlAtFtAT++;
+                                iArbeitstageAt++;
                             }
                         }
 
-                        if (bIstFeiertagAT)
+                        if (bIstFeiertag)
                         {
-                            szGesetzlicherFeiertagAtAT = $"{szGesetzlicherFeiertagAtAT}{i}.{szFeiertag} ";
+                            szFeiertageAt = $"{szFeiertageAt}{i}.{szFeiertag} ";
                             if (bGesetzlich == false)
                             {
-                                szGesetzlicherFeiertagAtAT = szGesetzlicherFeiertagAtAT + " (" + szFeiertagZusatz + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szFeiertagZusatz + ") ";
                             }
                         }
                     }
@@ -577,47 +578,47 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         // Schweizer Feiertage
-                        bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertagAT;
-                        bIstFeiertagAT = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
+                        bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertag;
+                        bIstFeiertag = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
 
                         // Here both counters only ever count Monday to Friday, including for
                         // holidays that are not statutory.
-                        if (daysInWeek < 6)
+                        if (iWochentag < 6)
                         {
-                            if (bIstFeiertagAT == false)
+                            if (bIstFeiertag == false)
                             {
-                                iAnzahlChFtAT++;
-                                iAnzahlChFtAF++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
                             else
                             {
                                 if (bGesetzlich == false)
                                 {
-                                    iAnzahlChFtAT++;
+                                    iArbeitstageCh++;
                                 }
                             }
                         }
 
-                        if (bIstFeiertagAT)
+                        if (bIstFeiertag)
                         {
-                            szGesetzlicherFeiertagChAT = $"{szGesetzlicherFeiertagChAT}{i}.{szFeiertag} ";
+                            szFeiertageCh = $"{szFeiertageCh}{i}.{szFeiertag} ";
                             if (bGesetzlich == false)
                             {
-                                szGesetzlicherFeiertagChAT = szGesetzlicherFeiertagChAT + " (" + szFeiertagZusatz + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szFeiertagZusatz + ") ";
                             }
                         }
                     }
 
-                    if (bIstFeiertagAT || bIstFeiertagMarke)
+                    if (bIstFeiertag || bIstFeiertagMarke)
                     {
                         // StylePriority.UseFont is set to false so that this cell's own Font wins
                         // over the style font. Otherwise the named style would still apply and the
                         // holiday font would not show. Earlier steps in this method set it back to
                         // true, so the next page starts from the style font again.
-                        tabMonat.Rows[iRow].Cells[daysInWeek].StylePriority.UseFont = false;
-                        tabMonat.Rows[iRow].Cells[daysInWeek].BackColor = Color.Transparent;
-                        tabMonat.Rows[iRow].Cells[daysInWeek].ForeColor = _cColorFt;
-                        tabMonat.Rows[iRow].Cells[daysInWeek].Font = new Font(_szFontFt, 22, FontStyle.Bold);
+                        tabMonat.Rows[iRow].Cells[iWochentag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iRow].Cells[iWochentag].BackColor = Color.Transparent;
+                        tabMonat.Rows[iRow].Cells[iWochentag].ForeColor = _cColorFt;
+                        tabMonat.Rows[iRow].Cells[iWochentag].Font = new Font(_szFontFt, 22, FontStyle.Bold);
                     }
 
                     // eigene Feiertage
@@ -627,9 +628,9 @@ namespace WelroZa.kalender.A3
                         // font win when a day is both.
                         if (Events.IsCustomFeiertag(_szEventGruppe, i, iMonatNr))
                         {
-                            tabMonat.Rows[iRow].Cells[daysInWeek].ForeColor = _cColorEft;
-                            tabMonat.Rows[iRow].Cells[daysInWeek].StylePriority.UseFont = false;
-                            tabMonat.Rows[iRow].Cells[daysInWeek].Font = new Font(_szFontEft, 22, FontStyle.Bold);
+                            tabMonat.Rows[iRow].Cells[iWochentag].ForeColor = _cColorEft;
+                            tabMonat.Rows[iRow].Cells[iWochentag].StylePriority.UseFont = false;
+                            tabMonat.Rows[iRow].Cells[iWochentag].Font = new Font(_szFontEft, 22, FontStyle.Bold);
                         }
                     }
 
@@ -638,14 +639,14 @@ namespace WelroZa.kalender.A3
                     // week. Six rows are always enough. For example, a 31-day month that starts on
                     // a Sunday puts day 1 in row 1, days 2 to 29 in rows 2 to 5, and days 30 and
                     // 31 in row 6.
-                    if (daysInWeek == 7)
+                    if (iWochentag == 7)
                     {
                         iRow++;
                     }
                 }
 
                 // Arbeitstage
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iAnzahlDeFtAT, iAnzahlDeFtAF, iAnzahlAtFtAT, iAnzahlAtFtAF, iAnzahlChFtAT, iAnzahlChFtAF);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 // custom Events an diesem Tag
                 if (_bPft)
@@ -655,7 +656,7 @@ namespace WelroZa.kalender.A3
 
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(boMehrereFtProMonat, szGesetzlicherFeiertagAT, szGesetzlicherFeiertagAtAT, szGesetzlicherFeiertagChAT) + szEigeneFeiertage;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
                 }
             }
 

@@ -164,21 +164,21 @@ namespace WelroZa.kalender.A3 {
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image imgFoto = (Image) GetCurrentColumnValue("Photo");
 
-            int iSonntage = 0;
-            int iWochenenden = 0;
-            int iFeiertage = 0;
-            int iSamstage = 0;
-            int iHalbeFeiertage = 0;
-            int iHalbeWochenenden = 0;
-            bool bTest = false;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageChOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            bool bBundesweit = false;
             string sFeiertagsName = "";
-            string sFeiertagsname = "";
+            string sRegionen = "";
             string sFtSummary = "";
             string sAtSummary = "";
             string sChFtSummary = "";
-            string sBildtitel = "";
-            bool bMoreFt = false;
-            int iCountMoreFt = 0;
+            string sEigeneFeiertage = "";
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
             // Starts at 1 because row 0 of tabMonat holds the day names.
             int iRow = 1;
 
@@ -223,57 +223,57 @@ namespace WelroZa.kalender.A3 {
 
             // A null Monat converts to 0, so that row is printed as the cover.
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
-            Color colDesignTransparenz;
+            Color cDesignElement;
             // Color.FromArgb(alpha, color) keeps the RGB of the design color and replaces its
             // alpha. _iDesignTransparenz must be 0 to 255 or it throws. Monat 0 (cover) uses
             // element 1, Monat 1 to 11 use elements 2 to 12, and 12 or any other value uses
             // element 13.
             switch (iMonat) {
                 case 0:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
                     break;
                 case 1:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
                     break;
                 case 2:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
                     break;
                 case 3:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
                     break;
                 case 4:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
                     break;
                 case 5:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
                     break;
                 case 6:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
                     break;
                 case 7:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
                     break;
                 case 8:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
                     break;
                 case 9:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
                     break;
                 case 10:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
                     break;
                 case 11:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
                     break;
                 default:
-                    colDesignTransparenz = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
+                    cDesignElement = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
                     break;
             }
             
-            ShapeMonat.FillColor = colDesignTransparenz;
-            shapeInfo.FillColor = colDesignTransparenz;
-            labJahrShadow.ForeColor = colDesignTransparenz;
-            labDeckblattShadow.ForeColor = colDesignTransparenz;
+            ShapeMonat.FillColor = cDesignElement;
+            shapeInfo.FillColor = cDesignElement;
+            labJahrShadow.ForeColor = cDesignElement;
+            labDeckblattShadow.ForeColor = cDesignElement;
 
             // Clears all week rows and restores their colors. Without this, a holiday's font and
             // color or a day number from the previous page stays in the cell. Row 0 keeps its
@@ -339,18 +339,18 @@ namespace WelroZa.kalender.A3 {
 
             #endregion
 
-            // When more than one country is enabled, bMoreFt is passed to GetFeiertagsInfo.
+            // When more than one country is enabled, bMehrereLaender is passed to GetFeiertagsInfo.
             if (_bDeft) {
-                iCountMoreFt++;
+                iAnzahlLaender++;
             }
             if (_bAtft) {
-                iCountMoreFt++;
+                iAnzahlLaender++;
             }
             if (_bChft) {
-                iCountMoreFt++;
+                iAnzahlLaender++;
             }
-            if (iCountMoreFt > 1) {
-                bMoreFt = true;
+            if (iAnzahlLaender > 1) {
+                bMehrereLaender = true;
             }
 
             int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
@@ -405,27 +405,26 @@ namespace WelroZa.kalender.A3 {
 
                 bool bHoliday = false;
 
-                // Germany: a non-holiday Monday to Friday increments both iWochenenden and
-                // iSonntage. A holiday increments only iWochenenden, and only when bTest is false
-                // and it falls on Monday to Friday.
-                // Go by these increments, not the counter names. ShowArbeitsTage receives the
-                // counters by position.
+                // Germany: a non-holiday Monday to Friday increments both iArbeitstageDe and
+                // iArbeitstageDeOhneFt. A holiday increments only iArbeitstageDe, and only when
+                // bBundesweit is false and it falls on Monday to Friday.
+                // ShowArbeitsTage receives the counters by position.
                 if (_bDeft) {
-                    bHoliday = KalenderProcs.IstDeFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
+                    bHoliday = KalenderProcs.IstDeFeiertag(dTag, out sFeiertagsName, out bBundesweit, out sRegionen, false);
                     if (bHoliday == false) {
                         if (iWochenTag < 6)
                         {
-                            iWochenenden++;
-                            iSonntage++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                    } else if (bTest == false && iWochenTag < 6) {
-                        iWochenenden++;
+                    } else if (bBundesweit == false && iWochenTag < 6) {
+                        iArbeitstageDe++;
                     }
                     if (bHoliday) {
                         sFtSummary = $"{sFtSummary}{iDay}.{sFeiertagsName} ";
 
-                        if (bTest == false)
-                            sFtSummary = $"{sFtSummary} ({sFeiertagsname}) ";
+                        if (bBundesweit == false)
+                            sFtSummary = $"{sFtSummary} ({sRegionen}) ";
                     }
                 }
 
@@ -433,21 +432,21 @@ namespace WelroZa.kalender.A3 {
                 // with the Austrian one after this block for the cell format.
                 if (_bAtft) {
                     bool bFrueher = bHoliday;
-                    bHoliday = KalenderProcs.IstAtFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
+                    bHoliday = KalenderProcs.IstAtFeiertag(dTag, out sFeiertagsName, out bBundesweit, out sRegionen, false);
                     if (bHoliday == false) {
                         if (iWochenTag < 6)
                         {
-                            iHalbeFeiertage++;
-                            iHalbeWochenenden++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                    } else if (bTest == false && iWochenTag < 6) {
-                        iHalbeFeiertage++;
+                    } else if (bBundesweit == false && iWochenTag < 6) {
+                        iArbeitstageAt++;
                     }
                     if (bHoliday) {
                         sAtSummary = $"{sAtSummary}{iDay}.{sFeiertagsName} ";
 
-                        if (bTest == false)
-                            sAtSummary = $"{sAtSummary} ({sFeiertagsname}) ";
+                        if (bBundesweit == false)
+                            sAtSummary = $"{sAtSummary} ({sRegionen}) ";
                     }
                     bHoliday = bHoliday || bFrueher;
                 }
@@ -455,24 +454,24 @@ namespace WelroZa.kalender.A3 {
                 // Checked on its own like Austria. The Swiss counters only change on Monday to Friday.
                 if (_bChft) {
                     bool bFrueher = bHoliday;
-                    bHoliday = KalenderProcs.IstChFeiertag(dTag, out sFeiertagsName, out bTest, out sFeiertagsname, false);
+                    bHoliday = KalenderProcs.IstChFeiertag(dTag, out sFeiertagsName, out bBundesweit, out sRegionen, false);
 
                     if (iWochenTag < 6) {
                         if (bHoliday == false) {
                             if (iWochenTag < 6)
                             {
-                                iSamstage++;
-                                iFeiertage++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                        } else if (bTest == false) {
-                            iSamstage++;
+                        } else if (bBundesweit == false) {
+                            iArbeitstageCh++;
                         }
                     }
                     if (bHoliday) {
                         sChFtSummary = $"{sChFtSummary}{iDay}.{sFeiertagsName} ";
 
-                        if (bTest == false)
-                            sChFtSummary = $"{sChFtSummary} ({sFeiertagsname}) ";
+                        if (bBundesweit == false)
+                            sChFtSummary = $"{sChFtSummary} ({sRegionen}) ";
                     }
                     bHoliday = bHoliday || bFrueher;
                 }
@@ -501,16 +500,16 @@ namespace WelroZa.kalender.A3 {
 
             // The argument order must match ShowArbeitsTage's parameters, because several counters
             // share the type int.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iWochenenden, iSonntage, iHalbeFeiertage,
-                                                                iHalbeWochenenden, iSamstage, iFeiertage);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt,
+                                                                iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
             if (_bPft) {
-                // Despite its name, sBildtitel carries the custom event text, which is appended to
-                // the holiday info.
-                sBildtitel = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                // sEigeneFeiertage carries the custom event text, which is appended to the holiday
+                // info.
+                sEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
             }
 
             if (_bPfti) {
-                labFTInfos.Text = $"{KalenderProcs.GetFeiertagsInfo(bMoreFt, sFtSummary, sAtSummary, sChFtSummary)}{sBildtitel}";
+                labFTInfos.Text = $"{KalenderProcs.GetFeiertagsInfo(bMehrereLaender, sFtSummary, sAtSummary, sChFtSummary)}{sEigeneFeiertage}";
             }
         }
 

@@ -201,16 +201,16 @@ namespace WelroZa.kalender.A3 {
 		/// </summary>
 		private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
 			// Set Color
-			((DevExpress.XtraReports.UI.XRControl)labJahr).ForeColor = _cColorDeckblatt;
-			((DevExpress.XtraReports.UI.XRControl)labMonat).ForeColor = _cColorMonat;
-			((DevExpress.XtraReports.UI.XRControl)labArbeitstage).ForeColor = _cColorAtInfo;
-			((DevExpress.XtraReports.UI.XRControl)labFTInfos).ForeColor = _cColorFtInfo;
-			((DevExpress.XtraReports.UI.XRControl)labDeckblattTitel).ForeColor = _cColorDeckblatt;
+			labJahr.ForeColor = _cColorDeckblatt;
+			labMonat.ForeColor = _cColorMonat;
+			labArbeitstage.ForeColor = _cColorAtInfo;
+			labFTInfos.ForeColor = _cColorFtInfo;
+			labDeckblattTitel.ForeColor = _cColorDeckblatt;
 
-			((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).ForeColor = _cbildbgcolor;
+			shapeBildTitel.ForeColor = _cbildbgcolor;
 			// Fill and fore colour are both set so the rounded rectangle's edge matches its fill.
 			shapeBildTitel.FillColor = _cbildbgcolor;
-			((DevExpress.XtraReports.UI.XRControl)labBildTitel).ForeColor = _bildColor;
+			labBildTitel.ForeColor = _bildColor;
 
 
 			// interne
@@ -221,25 +221,25 @@ namespace WelroZa.kalender.A3 {
 			System.Drawing.Image imgPhoto = (System.Drawing.Image)GetCurrentColumnValue("Photo");
 
 			// Infovariablen
-			int iGesTage = 0;
-			int iGesTageDeFT = 0;
-			int iGesTageAtFT = 0;
-			int iGesTageChFT = 0;
-			int iGesTageChFTErsatz = 0;
-			int iGesTageAtFTErsatz = 0;
-			int iGesTageChFTFS = 0;
-			bool bDeFT = false;
-			string szFT = "";
-			string szDEFT = "";
+			int iAnzahlLaender = 0;
+			int iArbeitstageDe = 0;
+			int iArbeitstageAt = 0;
+			int iArbeitstageCh = 0;
+			int iArbeitstageDeOhneFt = 0;
+			int iArbeitstageAtOhneFt = 0;
+			int iArbeitstageChOhneFt = 0;
+			bool bBundesweit = false;
+			string szRegionen = "";
+			string szFtName = "";
 			string szDeFT = "";
 			string szAtFT = "";
 			string szChFT = "";
 			string szCustomFT = "";
 			bool bMehrereFT = false;
-			// iDay is the grid row for the current week. It starts at 1 because row 0 holds the
+			// iZeile is the grid row for the current week. It starts at 1 because row 0 holds the
 			// weekday names, and it moves down after each Sunday. Six rows cover every month: a
 			// 31-day month that starts on a Sunday uses rows 1 to 6.
-			int iDay = 1;
+			int iZeile = 1;
 
 			// Style
 			JahrStyle.Font = new System.Drawing.Font(_szFontDeckblatt, 180, System.Drawing.FontStyle.Bold);
@@ -255,12 +255,12 @@ namespace WelroZa.kalender.A3 {
 			BildTitelStyle.Font = new System.Drawing.Font(_szBildFont, 22F, System.Drawing.FontStyle.Bold);
 
 			// default value (monatsseite tabMonat und labMonat)
-			((DevExpress.XtraReports.UI.XRControl)tabMonat).Visible = true;
-			((DevExpress.XtraReports.UI.XRControl)labMonat).Visible = true;
-			((DevExpress.XtraReports.UI.XRControl)labBildTitel).Visible = true;
-			((DevExpress.XtraReports.UI.XRControl)labJahr).Visible = false;
-			((DevExpress.XtraReports.UI.XRControl)labDeckblattTitel).Visible = false;
-			((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).Visible = true;
+			tabMonat.Visible = true;
+			labMonat.Visible = true;
+			labBildTitel.Visible = true;
+			labJahr.Visible = false;
+			labDeckblattTitel.Visible = false;
+			shapeBildTitel.Visible = true;
 
 
 			// The controls are reused for every row, so each cell is reset here. This clears the
@@ -269,31 +269,31 @@ namespace WelroZa.kalender.A3 {
 			// keeps its header text.
 			for (int z = 0; z < 7; z++) {
 				for (int s = 0; s < 8; s++) {
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[s]).BackColor = System.Drawing.Color.White;
+					tabMonat.Rows[z].Cells[s].BackColor = System.Drawing.Color.White;
 
 					if (z == 0) {
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[s]).ForeColor = _cColorTagenamen;
+						tabMonat.Rows[z].Cells[s].ForeColor = _cColorTagenamen;
 					} else {
 						// KW
 						if (s == 0 && z > 0) {
-							((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[s]).ForeColor = _cColorWoche;
+							tabMonat.Rows[z].Cells[s].ForeColor = _cColorWoche;
 						}
 
 						if (s > 0 && s < 6) {
-							((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[s]).StylePriority.UseFont = true;
-							((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[s]).ForeColor = _cColorKalendertage;
+							tabMonat.Rows[z].Cells[s].StylePriority.UseFont = true;
+							tabMonat.Rows[z].Cells[s].ForeColor = _cColorKalendertage;
 						}
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[s]).Text = "";
+						tabMonat.Rows[z].Cells[s].Text = "";
 					}
 				}
 
 				// Saturday and Sunday columns get their own colours after the general reset. The
 				// loop above only handles columns 1 to 5.
 				if (z != 0) {
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[6]).BackColor = System.Drawing.Color.White;
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[7]).BackColor = System.Drawing.Color.White;
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[6]).ForeColor = _cColorSa;
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[z].Cells[7]).ForeColor = _cColorSo;
+					tabMonat.Rows[z].Cells[6].BackColor = System.Drawing.Color.White;
+					tabMonat.Rows[z].Cells[7].BackColor = System.Drawing.Color.White;
+					tabMonat.Rows[z].Cells[6].ForeColor = _cColorSa;
+					tabMonat.Rows[z].Cells[7].ForeColor = _cColorSo;
                 }
 			}
 
@@ -303,104 +303,104 @@ namespace WelroZa.kalender.A3 {
 				picPhoto.Image = imgPhoto;
 
 				// Ausblenden
-				((DevExpress.XtraReports.UI.XRControl)tabMonat).Visible = false;
-				((DevExpress.XtraReports.UI.XRControl)labBildTitel).Visible = false;
-				((DevExpress.XtraReports.UI.XRControl)labJahr).Visible = true;
-				((DevExpress.XtraReports.UI.XRControl)labDeckblattTitel).Visible = true;
-				((DevExpress.XtraReports.UI.XRControl)labMonat).Visible = false;
-				((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).Visible = false;
+				tabMonat.Visible = false;
+				labBildTitel.Visible = false;
+				labJahr.Visible = true;
+				labDeckblattTitel.Visible = true;
+				labMonat.Visible = false;
+				shapeBildTitel.Visible = false;
 
-				((DevExpress.XtraReports.UI.XRControl)labJahr).Text = iJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
+				labJahr.Text = iJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 				if (GetCurrentColumnValue("BildTitel") != null) {
-					((DevExpress.XtraReports.UI.XRControl)labDeckblattTitel).Text = GetCurrentColumnValue("BildTitel").ToString();
+					labDeckblattTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
 				}
             } else {
 				if (_bDeft) {
-					iGesTage++;
+					iAnzahlLaender++;
 				}
 
 				if (_bAtft) {
-					iGesTage++;
+					iAnzahlLaender++;
 				}
 
 				if (_bChft) {
-					iGesTage++;
+					iAnzahlLaender++;
 				}
 
 				// With more than one country enabled, bMehrereFT tells GetFeiertagsInfo that
 				// several lists are combined.
-				if (iGesTage > 1) {
+				if (iAnzahlLaender > 1) {
 					bMehrereFT = true;
 				}
 
 				int AnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
-				((DevExpress.XtraReports.UI.XRControl)labMonat).Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1], iJahr);
+				labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1], iJahr);
 
 				// Image
 				picPhoto.Image = imgPhoto;
 
 				// Result
 				if ((string)GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null) {
-					((DevExpress.XtraReports.UI.XRControl)labBildTitel).Text = GetCurrentColumnValue("BildTitel").ToString();
-					((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).SizeF = new SizeF(Grafiken.TextPixelLength(((DevExpress.XtraReports.UI.XRControl)labBildTitel).Text.ToString(System.Globalization.CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50, ((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).Size.Height);
-					((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, ((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).SizeF.Width), ((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).Location.Y);
+					labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
+					shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(System.Globalization.CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
+					shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
 				} else {
-					((DevExpress.XtraReports.UI.XRControl)labBildTitel).Text = "";
-					((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).SizeF = new System.Drawing.SizeF(0, ((DevExpress.XtraReports.UI.XRControl)shapeBildTitel).Height);
+					labBildTitel.Text = "";
+					shapeBildTitel.SizeF = new System.Drawing.SizeF(0, shapeBildTitel.Height);
 				}
 
-				for (int x = 1; x <= AnzTage; x++) {
+				for (int iTag = 1; iTag <= AnzTage; iTag++) {
 					// Wochentag berechnen
-					DateTime Anzeigedat = new DateTime(iJahr, iMonat, x);
+					DateTime Anzeigedat = new DateTime(iJahr, iMonat, iTag);
 					// iWoTag is used directly as the cell index, so it must be 1 = Monday through
 					// 7 = Sunday to line up with the header cells. Cell 0 holds the week number.
 					int iWoTag = KalenderProcs.GetWochenTag(Anzeigedat);
 
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).Text = x.ToString(System.Globalization.CultureInfo.InvariantCulture);
+					tabMonat.Rows[iZeile].Cells[iWoTag].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 					// Calculate calender week
-					((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[0]).Text = KalenderProcs.GetKalenderWoche(Anzeigedat).ToString(System.Globalization.CultureInfo.InvariantCulture);
+					tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Anzeigedat).ToString(System.Globalization.CultureInfo.InvariantCulture);
 					// The day starts as no holiday. Each enabled country is checked on its own,
 					// in the order DE, AT, CH, and counts and lists only its own holidays. A day
 					// found by an earlier country is merged back into bFT for the cell styling.
 					bool bFT = false;
 
 					if (iWoTag == 6) {
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[6]).StylePriority.UseFont = true;
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[6]).BackColor = System.Drawing.Color.Gainsboro;
+						tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+						tabMonat.Rows[iZeile].Cells[6].BackColor = System.Drawing.Color.Gainsboro;
 					}
 
 					if (iWoTag == 7) {
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[7]).StylePriority.UseFont = true;
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[7]).BackColor = System.Drawing.Color.Silver;
+						tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+						tabMonat.Rows[iZeile].Cells[7].BackColor = System.Drawing.Color.Silver;
 					}
 
 					// Prüfroutinen
 					if (_bDeft) {
 						// Berechne DE Feiertage
-						bFT = KalenderProcs.IstDeFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
+						bFT = KalenderProcs.IstDeFeiertag(Anzeigedat, out szFtName, out bBundesweit, out szRegionen, false);
 
 						// A weekday (iWoTag below 6) with no holiday counts as a working day. A
-						// holiday whose bDeFT flag is false is also counted on such a weekday, and
-						// its szFT text is shown in parentheses.
+						// holiday whose bBundesweit flag is false is also counted on such a weekday,
+						// and its szRegionen text is shown in parentheses.
 						if (bFT == false && iWoTag < 6) {
-							iGesTageDeFT++;
-							iGesTageChFTErsatz++;  // für Arbeitstagegesamtanzeige
+							iArbeitstageDe++;
+							iArbeitstageDeOhneFt++;  // für Arbeitstagegesamtanzeige
 						} else {
-							if (bFT == true && bDeFT == false && iWoTag < 6) {
-								iGesTageDeFT++;
+							if (bFT == true && bBundesweit == false && iWoTag < 6) {
+								iArbeitstageDe++;
 							}
 						}
 
 						// Info
 						if (bFT == true) {
 							// A holiday is appended as "<day>.<name> ". For example, day 3 gives
-							// "3.<name> ", followed by " (<szFT>) " when bDeFT is false.
-							szDeFT = string.Format("{0}{1}.{2} ", szDeFT, x, szDEFT);
+							// "3.<name> ", followed by " (<szRegionen>) " when bBundesweit is false.
+							szDeFT = string.Format("{0}{1}.{2} ", szDeFT, iTag, szFtName);
 
-							if (bDeFT == false) {
-								szDeFT = szDeFT + " (" + szFT + ") ";
+							if (bBundesweit == false) {
+								szDeFT = szDeFT + " (" + szRegionen + ") ";
 							}
 						}
 					}
@@ -408,23 +408,23 @@ namespace WelroZa.kalender.A3 {
 					if (_bAtft) {
 						// Berechne AT Feiertage
 						bool bFTVorher = bFT;
-						bFT = KalenderProcs.IstAtFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
+						bFT = KalenderProcs.IstAtFeiertag(Anzeigedat, out szFtName, out bBundesweit, out szRegionen, false);
 
 						if (bFT == false && iWoTag < 6) {
-							iGesTageAtFT++;
-							iGesTageAtFTErsatz++;  // für Arbeitstagegesamtanzeige
+							iArbeitstageAt++;
+							iArbeitstageAtOhneFt++;  // für Arbeitstagegesamtanzeige
 						} else {
-							if (bFT == true && bDeFT == false && iWoTag < 6) {
-								iGesTageAtFT++;
+							if (bFT == true && bBundesweit == false && iWoTag < 6) {
+								iArbeitstageAt++;
 							}
 						}
 
 						// Info
 						if (bFT == true) {
-							szAtFT = string.Format("{0}{1}.{2} ", szAtFT, x, szDEFT);
+							szAtFT = string.Format("{0}{1}.{2} ", szAtFT, iTag, szFtName);
 
-							if (bDeFT == false) {
-								szAtFT = szAtFT + " (" + szFT + ") ";
+							if (bBundesweit == false) {
+								szAtFT = szAtFT + " (" + szRegionen + ") ";
 							}
 						}
 						bFT = bFT || bFTVorher;
@@ -433,7 +433,7 @@ namespace WelroZa.kalender.A3 {
 					if (_bChft) {
 						// Berechne CH Feiertage
 						bool bFTVorher = bFT;
-						bFT = KalenderProcs.IstChFeiertag(Anzeigedat, out szDEFT, out bDeFT, out szFT, false);
+						bFT = KalenderProcs.IstChFeiertag(Anzeigedat, out szFtName, out bBundesweit, out szRegionen, false);
 
 
 						// For CH, counting only happens Monday to Friday. A flagged holiday that
@@ -441,21 +441,21 @@ namespace WelroZa.kalender.A3 {
 						// blocks.
 						if (iWoTag < 6) {
 							if (bFT == false && iWoTag < 6) {
-								iGesTageChFT++;
-								iGesTageChFTFS++;  // für Arbeitstagegesamtanzeige
+								iArbeitstageCh++;
+								iArbeitstageChOhneFt++;  // für Arbeitstagegesamtanzeige
 							} else {
-								if (bFT == true && bDeFT == false) {
-									iGesTageChFT++;
+								if (bFT == true && bBundesweit == false) {
+									iArbeitstageCh++;
 								}
 							}
 						}
 
 						// Info
 						if (bFT == true) {
-							szChFT = string.Format("{0}{1}.{2} ", szChFT, x, szDEFT);
+							szChFT = string.Format("{0}{1}.{2} ", szChFT, iTag, szFtName);
 
-							if (bDeFT == false) {
-								szChFT = szChFT + " (" + szFT + ") ";
+							if (bBundesweit == false) {
+								szChFT = szChFT + " (" + szRegionen + ") ";
 							}
 						}
 						bFT = bFT || bFTVorher;
@@ -465,10 +465,10 @@ namespace WelroZa.kalender.A3 {
 					// Silver instead of Gainsboro. UseFont is set to false so that the explicit
 					// holiday font overrides the cell style.
 					if (bFT == true) {
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).StylePriority.UseFont = false;
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).BackColor = System.Drawing.Color.Silver;
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).ForeColor = _cColorFt;
-						((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).Font = new System.Drawing.Font(_szFontFt, 25F, System.Drawing.FontStyle.Bold);
+						tabMonat.Rows[iZeile].Cells[iWoTag].StylePriority.UseFont = false;
+						tabMonat.Rows[iZeile].Cells[iWoTag].BackColor = System.Drawing.Color.Silver;
+						tabMonat.Rows[iZeile].Cells[iWoTag].ForeColor = _cColorFt;
+						tabMonat.Rows[iZeile].Cells[iWoTag].Font = new System.Drawing.Font(_szFontFt, 25F, System.Drawing.FontStyle.Bold);
 					}
 
 					// Berechne Custom FT
@@ -476,21 +476,21 @@ namespace WelroZa.kalender.A3 {
 						// Custom events are applied after the holiday styling, so their colour and
 						// font win on the same day while the Silver fill stays. The lookup uses
 						// only the day and month, not the year.
-						if (Events.IsCustomFeiertag(_szEventGruppe, x, iMonat)) {
-							((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).ForeColor = _cColorEft;
-							((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).StylePriority.UseFont = false;
-							((DevExpress.XtraReports.UI.XRControl)tabMonat.Rows[iDay].Cells[iWoTag]).Font = new System.Drawing.Font(_szFontEft, 25F, System.Drawing.FontStyle.Bold);
+						if (Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat)) {
+							tabMonat.Rows[iZeile].Cells[iWoTag].ForeColor = _cColorEft;
+							tabMonat.Rows[iZeile].Cells[iWoTag].StylePriority.UseFont = false;
+							tabMonat.Rows[iZeile].Cells[iWoTag].Font = new System.Drawing.Font(_szFontEft, 25F, System.Drawing.FontStyle.Bold);
 						}
 					}
 
-					// iDay max 7
+					// iZeile max 7
 					if (iWoTag == 7) {
-						iDay++;
+						iZeile++;
 					}
 				}
 
 				// Tage gesamt - Feiertage
-				((DevExpress.XtraReports.UI.XRControl)labArbeitstage).Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iGesTageDeFT, iGesTageChFTErsatz, iGesTageAtFT, iGesTageAtFTErsatz, iGesTageChFT, iGesTageChFTFS);
+				labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
 				// Custom FI
 				if (_bPft == true) {
@@ -501,7 +501,7 @@ namespace WelroZa.kalender.A3 {
 
 				// FTI anzeigen
 				if (_bPfti == true) {
-					((DevExpress.XtraReports.UI.XRControl)labFTInfos).Text = KalenderProcs.GetFeiertagsInfo(bMehrereFT, szDeFT, szAtFT, szChFT) + szCustomFT;
+					labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereFT, szDeFT, szAtFT, szChFT) + szCustomFT;
 				}
 			}
 		}
