@@ -212,21 +212,21 @@ namespace WelroZa.kalender.A4
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             var imgPhoto = (System.Drawing.Image) GetCurrentColumnValue("Photo");
-            int xCount = 0;
-            int iCountHd = 0;
-            int iCountAt = 0;
-            int aCount = 0;
-            int iCountHdi = 0;
-            int iCountAti = 0;
-            bool bOhneHf = false;
-            string szHalterPfi = "";
-            string szHfHd = "";
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
+            bool bBundesweit = false;
+            string szFtName = "";
+            string szRegionen = "";
             string szHfAt = "";
             string szHfCh = "";
             string szHfDe = "";
             string szEventfinalInfo = "";
             bool bFti = false;
-            int iFtc = 0;
+            int iAnzahlLaender = 0;
             int rowCounter = 1;
 
             // Fonts are rebuilt for every row at fixed sizes. GDI+ substitutes a default family
@@ -398,20 +398,20 @@ namespace WelroZa.kalender.A4
 
                 if (_bDeft)
                 {
-                    iFtc++;
+                    iAnzahlLaender++;
                 }
                 if (_bAtft)
                 {
-                    iFtc++;
+                    iAnzahlLaender++;
                 }
                 if (_bChft)
                 {
-                    iFtc++;
+                    iAnzahlLaender++;
                 }
 
                 // bFti is true only when at least two countries are enabled, for example Germany
                 // plus Switzerland.
-                if (iFtc > 1)
+                if (iAnzahlLaender > 1)
                 {
                     bFti = true;
                 }
@@ -482,31 +482,32 @@ namespace WelroZa.kalender.A4
                     // Pruefe Deutsche Feiertage
                     if (_bDeft)
                     {
-                        bAndererFeiertag = KalenderProcs.IstDeFeiertag(dV, out szHalterPfi, out bOhneHf,
-                                                                       out szHfHd, false);
+                        bAndererFeiertag = KalenderProcs.IstDeFeiertag(dV, out szFtName, out bBundesweit,
+                                                                       out szRegionen, false);
 
-                        // A plain weekday raises both xCount and iCountHd. A holiday raises only
-                        // xCount, and only when bOhneHf is false and it falls on a weekday.
+                        // A plain weekday raises both iArbeitstageDe and iArbeitstageDeOhneFt. A
+                        // holiday raises only iArbeitstageDe, and only when bBundesweit is false
+                        // and it falls on a weekday.
                         if (!bAndererFeiertag && iWtag < 6)
                             //Iwtag<6 bedeutet keine Wochenendtage
                         {
-                            xCount++;
-                            iCountHd++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bAndererFeiertag && bOhneHf == false && iWtag < 6)
+                        else if (bAndererFeiertag && bBundesweit == false && iWtag < 6)
                         {
-                            xCount++;
+                            iArbeitstageDe++;
                         }
 
                         if (bAndererFeiertag)
                         {
                             // This appends the day number, a dot and the holiday name, then a
-                            // space. Day 6 with name "Name" becomes "6.Name ", and when bOhneHf is
-                            // false it becomes "6.Name  (info) " with szHfHd in the brackets.
-                            szHfDe = string.Format("{0}{1}.{2} ", szHfDe, d, szHalterPfi);
-                            if (bOhneHf == false)
+                            // space. Day 6 with name "Name" becomes "6.Name ", and when bBundesweit
+                            // is false it becomes "6.Name  (info) " with szRegionen in the brackets.
+                            szHfDe = string.Format("{0}{1}.{2} ", szHfDe, d, szFtName);
+                            if (bBundesweit == false)
                             {
-                                szHfDe = szHfDe + " (" + szHfHd + ") ";
+                                szHfDe = szHfDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -517,25 +518,25 @@ namespace WelroZa.kalender.A4
                         // Austria is queried on its own. An earlier country's hit is kept in
                         // bIrgendeinFeiertag for the cell colouring.
                         bIrgendeinFeiertag = bIrgendeinFeiertag || bAndererFeiertag;
-                        bAndererFeiertag = KalenderProcs.IstAtFeiertag(dV, out szHalterPfi, out bOhneHf,
-                                                                       out szHfHd, false);
+                        bAndererFeiertag = KalenderProcs.IstAtFeiertag(dV, out szFtName, out bBundesweit,
+                                                                       out szRegionen, false);
                         if (!bAndererFeiertag && iWtag < 6)
                             //Iwtag<6 bedeutet keine Wochenendtage
                         {
-                            aCount++;
-                            iCountAt++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                        else if (bAndererFeiertag && bOhneHf == false && iWtag < 6)
+                        else if (bAndererFeiertag && bBundesweit == false && iWtag < 6)
                         {
-                            aCount++;
+                            iArbeitstageAt++;
                         }
 
                         if (bAndererFeiertag)
                         {
-                            szHfAt = string.Format("{0}{1}.{2} ", szHfAt, d, szHalterPfi);
-                            if (bOhneHf == false)
+                            szHfAt = string.Format("{0}{1}.{2} ", szHfAt, d, szFtName);
+                            if (bBundesweit == false)
                             {
-                                szHfAt = szHfAt + " (" + szHfHd + ") ";
+                                szHfAt = szHfAt + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -546,8 +547,8 @@ namespace WelroZa.kalender.A4
                         // Switzerland is queried on its own. An earlier country's hit is kept in
                         // bIrgendeinFeiertag for the cell colouring.
                         bIrgendeinFeiertag = bIrgendeinFeiertag || bAndererFeiertag;
-                        bAndererFeiertag = KalenderProcs.IstChFeiertag(dV, out szHalterPfi, out bOhneHf,
-                                                                       out szHfHd, false);
+                        bAndererFeiertag = KalenderProcs.IstChFeiertag(dV, out szFtName, out bBundesweit,
+                                                                       out szRegionen, false);
 
                         // Swiss counters only look at Monday to Friday, like the German and
                         // Austrian ones.
@@ -556,21 +557,21 @@ namespace WelroZa.kalender.A4
                             if (!bAndererFeiertag && iWtag < 6)
                                 //Iwtag<6 bedeutet keine Wochenendtage
                             {
-                                iCountHdi++;
-                                iCountAti++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bAndererFeiertag && bOhneHf == false)
+                            else if (bAndererFeiertag && bBundesweit == false)
                             {
-                                iCountHdi++;
+                                iArbeitstageCh++;
                             }
                         }
 
                         if (bAndererFeiertag)
                         {
-                            szHfCh = string.Format("{0}{1}.{2} ", szHfCh, d, szHalterPfi);
-                            if (bOhneHf == false)
+                            szHfCh = string.Format("{0}{1}.{2} ", szHfCh, d, szFtName);
+                            if (bBundesweit == false)
                             {
-                                szHfCh = szHfCh + " (" + szHfHd + ") ";
+                                szHfCh = szHfCh + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -605,8 +606,8 @@ namespace WelroZa.kalender.A4
                 }
 
                 // All six counters go out together, whatever countries are enabled.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, xCount, iCountHd,
-                                                                              aCount, iCountAt, iCountHdi, iCountAti);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt,
+                                                                              iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 // Custom event text is appended only when custom events are enabled, and the notes
                 // label is filled only when _bPfti is set.

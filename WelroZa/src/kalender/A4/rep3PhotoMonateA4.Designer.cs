@@ -148,12 +148,12 @@ namespace WelroZa.kalender.A4
             
 
             //Feiertageinfo
-            int AnzahlDeftFT = 0, AnzahlDeftOhneATFT = 0, AnzahlAtFT = 0, AnzahlAtOhneATFT = 0, AnzahlChFT = 0, AnzahlChOhneATFT = 0;
-            bool FEIERTAG = false;
+            int iArbeitstageDe = 0, iArbeitstageDeOhneFt = 0, iArbeitstageAt = 0, iArbeitstageAtOhneFt = 0, iArbeitstageCh = 0, iArbeitstageChOhneFt = 0;
+            bool bBundesweit = false;
             string FTName = "", FTName_L = "", FTInfoDeft = "", FTInfoAtft = "", FTInfoChft = "", szEft = "";
-            bool AnzahlFeiertage = false;
+            bool bMehrereLaender = false;
 
-            int iTagDerWoche = 0, iZeile = 1;
+            int iAnzahlLaender = 0, iZeile = 1;
 
             //schriftarten
             this.JahrStyle.Font = new System.Drawing.Font(this._szFontDeckblatt, 120, System.Drawing.FontStyle.Bold);
@@ -298,19 +298,19 @@ namespace WelroZa.kalender.A4
                 //Anzahl Feiertage setzen, da mehr als 1 Feiertag
                 if (this._bDeft)
                 {
-                    ++iTagDerWoche;
+                    ++iAnzahlLaender;
                 }
                 if (this._bAtft)
                 {
-                    ++iTagDerWoche;
+                    ++iAnzahlLaender;
                 }
                 if (this._bChft)
                 {
-                    ++iTagDerWoche;
+                    ++iAnzahlLaender;
                 }
-                if (iTagDerWoche > 1)
+                if (iAnzahlLaender > 1)
                 {
-                    AnzahlFeiertage = true;
+                    bMehrereLaender = true;
                 }
 
                 int iLetzterTagDesMonats = KalenderProcs.GetAnzahlTagePerMonat(Monat, jahr);
@@ -324,13 +324,13 @@ namespace WelroZa.kalender.A4
                 this.ShapeMonat.FillColor = monatsColor;
 
                 //Monatstage
-                for (int tt = 1; tt <= iLetzterTagDesMonats; ++tt)
+                for (int iTag = 1; iTag <= iLetzterTagDesMonats; ++iTag)
                 {
-                    System.DateTime dtTag = new System.DateTime(jahr, Monat, tt);
+                    System.DateTime dtTag = new System.DateTime(jahr, Monat, iTag);
                     int TagDerWoche = KalenderProcs.GetWochenTag(dtTag);
-                    this.tabMonat.Rows[iZeile].Cells[TagDerWoche].Text = tt.ToString(System.Globalization.CultureInfo.InvariantCulture);
-                    this.tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new System.DateTime(jahr, Monat, tt)).ToString(System.Globalization.CultureInfo.InvariantCulture);
-                    bool bZelleGefunden = false ;
+                    this.tabMonat.Rows[iZeile].Cells[TagDerWoche].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    this.tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new System.DateTime(jahr, Monat, iTag)).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    bool bFeiertag = false ;
 
                     if (TagDerWoche == 6)
                     {
@@ -346,21 +346,21 @@ namespace WelroZa.kalender.A4
                     //Kalenderstage Feiertage Deutschland
                     if (this._bDeft)
                     {
-                        bZelleGefunden = KalenderProcs.IstDeFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
-                        if (bZelleGefunden == false && TagDerWoche < 6)
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtTag, out FTName, out bBundesweit, out FTName_L, false);
+                        if (bFeiertag == false && TagDerWoche < 6)
                         {
-                            ++AnzahlDeftFT;
-                            ++AnzahlDeftOhneATFT;
+                            ++iArbeitstageDe;
+                            ++iArbeitstageDeOhneFt;
                         }
-                        else if (bZelleGefunden && !FEIERTAG && TagDerWoche < 6)
+                        else if (bFeiertag && !bBundesweit && TagDerWoche < 6)
                         {
-                            ++AnzahlDeftFT;
+                            ++iArbeitstageDe;
                         }
                     
-                        if (bZelleGefunden)
+                        if (bFeiertag)
                         {
-                            FTInfoDeft = string.Format("{0}{1}.{2} ", FTInfoDeft, tt, FTName);
-                            if (FEIERTAG == false)
+                            FTInfoDeft = string.Format("{0}{1}.{2} ", FTInfoDeft, iTag, FTName);
+                            if (bBundesweit == false)
                             {
                                 FTInfoDeft = FTInfoDeft + " (" + FTName_L + ") ";
                             }
@@ -369,56 +369,56 @@ namespace WelroZa.kalender.A4
                     //Kalenderstage Feiertage Österreich
                     if (this._bAtft)
                     {
-                        bool bVorFeiertag = bZelleGefunden;
-                        bZelleGefunden = KalenderProcs.IstAtFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
-                        if (bZelleGefunden == false && TagDerWoche < 6)
+                        bool bVorFeiertag = bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dtTag, out FTName, out bBundesweit, out FTName_L, false);
+                        if (bFeiertag == false && TagDerWoche < 6)
                         {
-                            ++AnzahlAtFT;
-                            ++AnzahlAtOhneATFT;
+                            ++iArbeitstageAt;
+                            ++iArbeitstageAtOhneFt;
                         }
-                        else if (bZelleGefunden && !FEIERTAG && TagDerWoche < 6)
+                        else if (bFeiertag && !bBundesweit && TagDerWoche < 6)
                         {
-                            ++AnzahlAtFT;
+                            ++iArbeitstageAt;
                         }
-                        if (bZelleGefunden)
+                        if (bFeiertag)
                         {
-                            FTInfoAtft = string.Format("{0}{1}.{2} ", FTInfoAtft, tt, FTName);
-                            if (FEIERTAG == false)
+                            FTInfoAtft = string.Format("{0}{1}.{2} ", FTInfoAtft, iTag, FTName);
+                            if (bBundesweit == false)
                             {
                                 FTInfoAtft = FTInfoAtft + " (" + FTName_L + ") ";
                             }
                         }
-                        bZelleGefunden = bZelleGefunden || bVorFeiertag;
+                        bFeiertag = bFeiertag || bVorFeiertag;
                     }
                     //Kalenderstage Feiertage Schweiz
                     if (this._bChft)
                     {
-                        bool bVorFeiertag = bZelleGefunden;
-                        bZelleGefunden = KalenderProcs.IstChFeiertag(dtTag, out FTName, out FEIERTAG, out FTName_L, false);
+                        bool bVorFeiertag = bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dtTag, out FTName, out bBundesweit, out FTName_L, false);
                         if (TagDerWoche < 6)
                         {
-                            if (bZelleGefunden == false && TagDerWoche < 6)
+                            if (bFeiertag == false && TagDerWoche < 6)
                             {
-                                ++AnzahlChFT;
-                                ++AnzahlChOhneATFT;
+                                ++iArbeitstageCh;
+                                ++iArbeitstageChOhneFt;
                             }
-                            else if (bZelleGefunden && !FEIERTAG)
+                            else if (bFeiertag && !bBundesweit)
                             {
-                                ++AnzahlChFT;
+                                ++iArbeitstageCh;
                             }
                         }
-                        if (bZelleGefunden)
+                        if (bFeiertag)
                         {
-                            FTInfoChft = string.Format("{0}{1}.{2} ", FTInfoChft, tt, FTName);
-                            if (FEIERTAG == false)
+                            FTInfoChft = string.Format("{0}{1}.{2} ", FTInfoChft, iTag, FTName);
+                            if (bBundesweit == false)
                             {
                                 FTInfoChft = FTInfoChft + " (" + FTName_L + ") ";
                             }
                         }
-                        bZelleGefunden = bZelleGefunden || bVorFeiertag;
+                        bFeiertag = bFeiertag || bVorFeiertag;
                     }
 
-                    if (bZelleGefunden)
+                    if (bFeiertag)
                     {
                         this.tabMonat.Rows[iZeile].Cells[TagDerWoche].StylePriority.UseFont = false;
                         this.tabMonat.Rows[iZeile].Cells[TagDerWoche].BackColor = System.Drawing.Color.Transparent;
@@ -429,7 +429,7 @@ namespace WelroZa.kalender.A4
                     // Sonderfeiertage
                     if (this._bPft)
                     {
-                        if (Events.IsCustomFeiertag(this._szEventGruppe, tt, Monat))
+                        if (Events.IsCustomFeiertag(this._szEventGruppe, iTag, Monat))
                         {
                             this.tabMonat.Rows[iZeile].Cells[TagDerWoche].ForeColor = this._cColorEft;
                             this.tabMonat.Rows[iZeile].Cells[TagDerWoche].StylePriority.UseFont = false;
@@ -445,7 +445,7 @@ namespace WelroZa.kalender.A4
                 }
 
                 //Arbeitstage und Feiertage
-                this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, AnzahlDeftFT, AnzahlDeftOhneATFT, AnzahlAtFT, AnzahlAtOhneATFT, AnzahlChFT, AnzahlChOhneATFT);
+                this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 if (this._bPft)
                 {
@@ -453,7 +453,7 @@ namespace WelroZa.kalender.A4
                 }
                 if (this._bPfti)
                 {
-                    this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo( AnzahlFeiertage,
+                    this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo( bMehrereLaender,
                                                                             FTInfoDeft,
                                                                             FTInfoAtft,
                                                                             FTInfoChft) + szEft;

@@ -192,12 +192,12 @@ namespace WelroZa.kalender.A4
 			}
 			string szFeiertage = "";
 			int iZ = 1;
-			MonatStyle.Font = new Font(_szFontMonat, (float)9.0, FontStyle.Bold);
-			TableHeader.Font = new Font(_szFontTagenamen, (float)7.0, FontStyle.Bold);
-			TageStyle.Font = new Font(_szFontKalendertage, (float)8.0, FontStyle.Bold);
-			SaStyle.Font = new Font(_szFontSa, (float)8.0, FontStyle.Bold);
-			SoStyle.Font = new Font(_szFontSo, (float)8.0, FontStyle.Bold);
-			WochenStyle.Font = new Font(_szFontWoche, (float)8.0, FontStyle.Bold | FontStyle.Italic);
+			MonatStyle.Font = new Font(_szFontMonat, 9F, FontStyle.Bold);
+			TableHeader.Font = new Font(_szFontTagenamen, 7F, FontStyle.Bold);
+			TageStyle.Font = new Font(_szFontKalendertage, 8F, FontStyle.Bold);
+			SaStyle.Font = new Font(_szFontSa, 8F, FontStyle.Bold);
+			SoStyle.Font = new Font(_szFontSo, 8F, FontStyle.Bold);
+			WochenStyle.Font = new Font(_szFontWoche, 8F, FontStyle.Bold | FontStyle.Italic);
 			// Resets all 7 rows and 8 columns. Without this, days, week numbers and holiday
 			// colours from the previous month would stay in the reused cells.
 			for (int z = 0; z < 7; z++)
@@ -242,38 +242,38 @@ namespace WelroZa.kalender.A4
 			for (int j = 1; j <= iDaysCount; j++)
 			{
 				DateTime dDate = new DateTime(iYear, iMonth, j);
-				// iQ is used directly as the column index, so it must be 1 to 7 in header order (1
-				// = Mon, 7 = Son).
-				int iQ = KalenderProcs.GetWochenTag(dDate);
-				tabMonat.Rows[iZ].Cells[iQ].Text = j.ToString(CultureInfo.InvariantCulture);
+				// iWochentag is used directly as the column index, so it must be 1 to 7 in header
+				// order (1 = Mon, 7 = Son).
+				int iWochentag = KalenderProcs.GetWochenTag(dDate);
+				tabMonat.Rows[iZ].Cells[iWochentag].Text = j.ToString(CultureInfo.InvariantCulture);
 				// Each day in a row rewrites the same week cell; the value from the last day
 				// written stays.
 				tabMonat.Rows[iZ].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(iYear, iMonth, j)).ToString(CultureInfo.InvariantCulture);
-				if (iQ == 6)
+				if (iWochentag == 6)
 				{
 					tabMonat.Rows[iZ].Cells[6].StylePriority.UseFont = true;
 					tabMonat.Rows[iZ].Cells[6].BackColor = Color.Gainsboro;
 				}
 				// Weekend shading is applied first so that the holiday styling below can override
 				// it.
-				if (iQ == 7)
+				if (iWochentag == 7)
 				{
 					tabMonat.Rows[iZ].Cells[7].StylePriority.UseFont = true;
 					tabMonat.Rows[iZ].Cells[7].BackColor = Color.Silver;
 				}
 				bool bHasFt = false;
-				bool bGG;
+				bool bBundesweit;
 				string szFeiertag;
-				string szFeiertagDe;
+				string szRegionen;
 				if (_bDeft)
 				{
-					bHasFt = KalenderProcs.IstDeFeiertag(dDate, out szFeiertag, out bGG, out szFeiertagDe, false);
+					bHasFt = KalenderProcs.IstDeFeiertag(dDate, out szFeiertag, out bBundesweit, out szRegionen, false);
 					if (bHasFt)
 					{
 						szFeiertage = string.Format("{0}{1}.{2} ", szFeiertage, j, szFeiertag);
-						if (!bGG)
+						if (!bBundesweit)
 						{
-							szFeiertage = szFeiertage + " (" + szFeiertagDe + ") ";
+							szFeiertage = szFeiertage + " (" + szRegionen + ") ";
 						}
 					}
 				}
@@ -281,32 +281,32 @@ namespace WelroZa.kalender.A4
 				// checks skip the later ones.
 				if (_bAtft && !bHasFt)
 				{
-					bHasFt = KalenderProcs.IstAtFeiertag(dDate, out szFeiertag, out bGG, out szFeiertagDe, false);
+					bHasFt = KalenderProcs.IstAtFeiertag(dDate, out szFeiertag, out bBundesweit, out szRegionen, false);
 				}
 				if (_bChft && !bHasFt)
 				{
-					bHasFt = KalenderProcs.IstChFeiertag(dDate, out szFeiertag, out bGG, out szFeiertagDe, false);
+					bHasFt = KalenderProcs.IstChFeiertag(dDate, out szFeiertag, out bBundesweit, out szRegionen, false);
 				}
 				if (bHasFt)
 				{
 					// UseFont = false lets the cell's own Font win over its style.
-					tabMonat.Rows[iZ].Cells[iQ].StylePriority.UseFont = false;
-					tabMonat.Rows[iZ].Cells[iQ].BackColor = Color.Silver;
-					tabMonat.Rows[iZ].Cells[iQ].ForeColor = _cColorFt;
-					tabMonat.Rows[iZ].Cells[iQ].Font = new Font(_szFontFt, (float)8.0, FontStyle.Bold);
+					tabMonat.Rows[iZ].Cells[iWochentag].StylePriority.UseFont = false;
+					tabMonat.Rows[iZ].Cells[iWochentag].BackColor = Color.Silver;
+					tabMonat.Rows[iZ].Cells[iWochentag].ForeColor = _cColorFt;
+					tabMonat.Rows[iZ].Cells[iWochentag].Font = new Font(_szFontFt, 8F, FontStyle.Bold);
 				}
 				// Custom holidays are checked even when a public holiday was found. They override
 				// the fore colour and font but keep the background already set.
 				if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, j, iMonth))
 				{
-					tabMonat.Rows[iZ].Cells[iQ].ForeColor = _cColorEft;
-					tabMonat.Rows[iZ].Cells[iQ].StylePriority.UseFont = false;
-					tabMonat.Rows[iZ].Cells[iQ].Font = new Font(_szFontEft, (float)8.0, FontStyle.Bold);
+					tabMonat.Rows[iZ].Cells[iWochentag].ForeColor = _cColorEft;
+					tabMonat.Rows[iZ].Cells[iWochentag].StylePriority.UseFont = false;
+					tabMonat.Rows[iZ].Cells[iWochentag].Font = new Font(_szFontEft, 8F, FontStyle.Bold);
 				}
 				// Column 7 ends a week, so the next day moves to the next row. Example: a 31-day
 				// month starting on a Sunday fills row 1 with day 1, rows 2 to 5 with days 2 to
 				// 29, and row 6 with days 30 and 31. This is why six week rows are needed.
-				if (iQ == 7)
+				if (iWochentag == 7)
 				{
 					iZ++;
 				}

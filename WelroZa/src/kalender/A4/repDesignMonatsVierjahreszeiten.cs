@@ -288,12 +288,12 @@ namespace WelroZa.kalender.A4
                 picPhoto.Image = null;
             }
 
-            int stArbeitstageDE = 0;
-            int stArbeitstageAT = 0;
-            int stArbeitstageCH = 0;
-            int iI32FtCheckAt = 0;
-            int iI32FtCheckDe = 0;
-            int iI32FtCheckCh = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bShowFt = false;
             string szFtName = "";
             string szFtDesc = "";
@@ -301,8 +301,8 @@ namespace WelroZa.kalender.A4
             string szFTInfoDe = "";
             string szFTInfoAt = "";
             string szFTInfoCh = "";
-            bool bChLt = false;
-            int iFt = 0;
+            bool bBundesweit = false;
+            int iAnzahlLaender = 0;
             int row = 1;
 
             // The cover case flips these flags, so the month-page defaults must be restored on
@@ -420,20 +420,20 @@ namespace WelroZa.kalender.A4
 
                 if (_bDeft)
                 {
-                    iFt++;
+                    iAnzahlLaender++;
                 }
                 if (_bAtft)
                 {
-                    iFt++;
+                    iAnzahlLaender++;
                 }
                 if (_bChft)
                 {
-                    iFt++;
+                    iAnzahlLaender++;
                 }
 
                 // The per-country holiday labels are asked for only when more than one country is
                 // selected.
-                if (iFt > 1)
+                if (iAnzahlLaender > 1)
                 {
                     bShowFt = true;
                 }
@@ -458,14 +458,14 @@ namespace WelroZa.kalender.A4
                 // Column 0 holds the week number. The row advances only after a Sunday. Example: a
                 // 31-day month starting on a Sunday puts day 1 in row 1, column 7, and days 30 and
                 // 31 in row 6. That uses all six week rows.
-                for (var x = 1; x <= iAnzTageImMonat; x++)
+                for (var iTag = 1; iTag <= iAnzTageImMonat; iTag++)
                 {
                     // The date is built from year, month and day, e.g. (2024, 3, 3) for 3
                     // March 2024.
-                    var dDatum = new DateTime(i32Jahr, _iMonat, x);
+                    var dDatum = new DateTime(i32Jahr, _iMonat, iTag);
                     int iWochTag = KalenderProcs.GetWochenTag(dDatum);
 
-                    tabMonat.Rows[row].Cells[iWochTag].Text = x.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[row].Cells[iWochTag].Text = iTag.ToString(CultureInfo.InvariantCulture);
                     // Written for every day, so a row ends up with the week number of its last
                     // placed day.
                     tabMonat.Rows[row].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(CultureInfo.InvariantCulture);
@@ -486,28 +486,25 @@ namespace WelroZa.kalender.A4
                     // its own counts and list. bft stays set when any of them found a holiday.
                     if (_bDeft)
                     {
-                        bft = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
+                        bft = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szFtDesc, false);
                         // A weekday that is not a holiday counts as a working day. A holiday with
-                        // bChLt false is also counted when it falls on a weekday.
+                        // bBundesweit false is also counted when it falls on a weekday.
                         if (!bft && iWochTag < 6)
                         {
-                            stArbeitstageDE++;
-                            // This counter is bumped in the DE block and passed to ShowArbeitsTage
-                            // right after stArbeitstageDE. iI32FtCheckDe is bumped in the AT block
-                            // and passed after stArbeitstageAT.
-                            iI32FtCheckAt++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bft && bChLt == false && iWochTag < 6)
+                        else if (bft && bBundesweit == false && iWochTag < 6)
                         {
-                            stArbeitstageDE++;
+                            iArbeitstageDe++;
                         }
 
                         if (bft)
                         {
-                            // Each holiday adds "day.name ", plus " (description) " when bChLt is
-                            // false. Example: "3.Name  (Desc) ".
-                            szFTInfoDe = $"{szFTInfoDe}{x}.{szFtName} ";
-                            if (!bChLt)
+                            // Each holiday adds "day.name ", plus " (description) " when
+                            // bBundesweit is false. Example: "3.Name  (Desc) ".
+                            szFTInfoDe = $"{szFTInfoDe}{iTag}.{szFtName} ";
+                            if (!bBundesweit)
                             {
                                 szFTInfoDe = szFTInfoDe + " (" + szFtDesc + ") ";
                             }
@@ -517,22 +514,22 @@ namespace WelroZa.kalender.A4
                     if (_bAtft)
                     {
                         bool bVorFeiertag = bft;
-                        bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
+                        bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szFtDesc, false);
 
                         if (!bft && iWochTag < 6)
                         {
-                            stArbeitstageAT++;
-                            iI32FtCheckDe++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                        else if (bft && bChLt == false && iWochTag < 6)
+                        else if (bft && bBundesweit == false && iWochTag < 6)
                         {
-                            stArbeitstageAT++;
+                            iArbeitstageAt++;
                         }
 
                         if (bft)
                         {
-                            szFTInfoAt = $"{szFTInfoAt}{x}.{szFtName} ";
-                            if (!bChLt)
+                            szFTInfoAt = $"{szFTInfoAt}{iTag}.{szFtName} ";
+                            if (!bBundesweit)
                             {
                                 szFTInfoAt = szFTInfoAt + " (" + szFtDesc + ") ";
                             }
@@ -543,7 +540,7 @@ namespace WelroZa.kalender.A4
                     if (_bChft)
                     {
                         bool bVorFeiertag = bft;
-                        bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bChLt, out szFtDesc, false);
+                        bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szFtDesc, false);
 
                         // As in DE and AT, the CH counts cover only Monday to Friday in both
                         // cases.
@@ -551,19 +548,19 @@ namespace WelroZa.kalender.A4
                         {
                             if (!bft && iWochTag < 6)
                             {
-                                stArbeitstageCH++;
-                                iI32FtCheckCh++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bft && bChLt == false)
+                            else if (bft && bBundesweit == false)
                             {
-                                stArbeitstageCH++;
+                                iArbeitstageCh++;
                             }
                         }
 
                         if (bft)
                         {
-                            szFTInfoCh = $"{szFTInfoCh}{x}.{szFtName} ";
-                            if (!bChLt)
+                            szFTInfoCh = $"{szFTInfoCh}{iTag}.{szFtName} ";
+                            if (!bBundesweit)
                             {
                                 szFTInfoCh = szFTInfoCh + " (" + szFtDesc + ") ";
                             }
@@ -584,7 +581,7 @@ namespace WelroZa.kalender.A4
                     // font win on a day that is both.
                     if (_bPft)
                     {
-                        if (Events.IsCustomFeiertag(_szEventGruppe, x, _iMonat))
+                        if (Events.IsCustomFeiertag(_szEventGruppe, iTag, _iMonat))
                         {
                             tabMonat.Rows[row].Cells[iWochTag].ForeColor = _cColorEft;
                             tabMonat.Rows[row].Cells[iWochTag].StylePriority.UseFont = false;
@@ -598,7 +595,7 @@ namespace WelroZa.kalender.A4
                     }
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, stArbeitstageDE, iI32FtCheckAt, stArbeitstageAT, iI32FtCheckDe, stArbeitstageCH, iI32FtCheckCh);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 // szCustomFt stays empty unless _bPft is set. The combined text is written only
                 // when _bPfti is set.

@@ -170,8 +170,8 @@ namespace WelroZa.kalender.A4
         //Die für diesen Monat geltenden Feiertage werden in farblich hervorgehobener Form dargestellt.
         private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            int iBesondereTage = 0;
-            bool bHervorgehobeneTageVorhanden = false;
+            int iAnzahlLaender = 0;
+            bool bMehrereLaender = false;
 
             //Schriftfarben zuweisen
             labJahr.ForeColor = _cColorDeckblatt;
@@ -181,7 +181,7 @@ namespace WelroZa.kalender.A4
 
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
-            System.Drawing.Image objImage = (Image)GetCurrentColumnValue("Photo");
+            System.Drawing.Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
 
             JahrStyle.Font = new Font(_szFontDeckblatt, 100, FontStyle.Bold | FontStyle.Italic);
             DeckblattStyle.Font = new Font(_szFontDeckblatt, 60, FontStyle.Bold);
@@ -245,7 +245,7 @@ namespace WelroZa.kalender.A4
             }
             if (iMonat == 0)
             {
-                picPhoto.Image = objImage;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labBildTitel.Visible = false;
                 labJahr.Visible = true;
@@ -260,23 +260,23 @@ namespace WelroZa.kalender.A4
             }
             else
             {
-                if (_bDeft) iBesondereTage++;
-                if (_bAtft) iBesondereTage++;
-                if (_bChft) iBesondereTage++;
-                if (iBesondereTage > 1)
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
+                if (iAnzahlLaender > 1)
                 {
-                    bHervorgehobeneTageVorhanden = true;
+                    bMehrereLaender = true;
                 }
                 int iTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
-                int iArbeitsTageGrundgesamt = 0;
-                int iArbeitsTageGrundbis = 0;
-                int iArbeitsTageATgesamt = 0;
-                int iArbeitsTageATbis = 0;
-                int iArbeitsTageCHgesamt = 0;
-                int iArbeitsTageCHbis = 0;
-                bool bZustaendig = false;
-                string szTemp = "";
-                string szGrund = "";
+                int iArbeitstageDe = 0;
+                int iArbeitstageDeOhneFt = 0;
+                int iArbeitstageAt = 0;
+                int iArbeitstageAtOhneFt = 0;
+                int iArbeitstageCh = 0;
+                int iArbeitstageChOhneFt = 0;
+                bool bBundesweit = false;
+                string szFtName = "";
+                string szRegionen = "";
                 string szFtDe = "";
                 string szFtAt = "";
                 string szFtCh = "";
@@ -285,7 +285,7 @@ namespace WelroZa.kalender.A4
 
                 labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1], iJahr);
                 labMonat3D.Text = labMonat.Text;
-                picPhoto.Image = objImage;
+                picPhoto.Image = imgPhoto;
                 if (GetCurrentColumnValue("BildTitel") != null)
                 {
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
@@ -296,7 +296,7 @@ namespace WelroZa.kalender.A4
                     DateTime dtDatum = new DateTime(iJahr, iMonat, i);
                     int iTagDerWoche = KalenderProcs.GetWochenTag(dtDatum);
                     tabMonat.Rows[iTagDerWoche].Cells[col].Text = i.ToString(CultureInfo.InvariantCulture);
-                    tabMonat.Rows[0].Cells[col].Text = KalenderProcs.GetKalenderWoche(dtDatum).ToString(CultureInfo.InvariantCulture); ;
+                    tabMonat.Rows[0].Cells[col].Text = KalenderProcs.GetKalenderWoche(dtDatum).ToString(CultureInfo.InvariantCulture);
                     if (iTagDerWoche == 6)
                     {
                         tabMonat.Rows[6].Cells[col].StylePriority.UseFont = true;
@@ -310,23 +310,23 @@ namespace WelroZa.kalender.A4
                     bool bFt = false;
                     if (_bDeft)
                     {
-                        bFt = KalenderProcs.IstDeFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
+                        bFt = KalenderProcs.IstDeFeiertag(dtDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         if (bFt == false && iTagDerWoche < 6)
                         {
-                            iArbeitsTageGrundgesamt++;
-                            iArbeitsTageGrundbis++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bFt && bZustaendig == false && iTagDerWoche < 6)
+                        else if (bFt && bBundesweit == false && iTagDerWoche < 6)
                         {
-                            iArbeitsTageGrundgesamt++;
+                            iArbeitstageDe++;
                         }
 
                         if (bFt)
                         {
-                            szFtDe = string.Format("{0}{1}.{2} ", szFtDe, i, szTemp);
-                            if (bZustaendig == false)
+                            szFtDe = string.Format("{0}{1}.{2} ", szFtDe, i, szFtName);
+                            if (bBundesweit == false)
                             {
-                                szFtDe = szFtDe + " (" + szGrund + ") ";
+                                szFtDe = szFtDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -334,22 +334,22 @@ namespace WelroZa.kalender.A4
                     if (_bAtft)
                     {
                         bool bVorFeiertag = bFt;
-                        bFt = KalenderProcs.IstAtFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
+                        bFt = KalenderProcs.IstAtFeiertag(dtDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         if (bFt == false && iTagDerWoche < 6)
                         {
-                            iArbeitsTageATgesamt++;
-                            iArbeitsTageATbis++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                        else if (bFt && bZustaendig == false && iTagDerWoche < 6)
+                        else if (bFt && bBundesweit == false && iTagDerWoche < 6)
                         {
-                            iArbeitsTageATgesamt++;
+                            iArbeitstageAt++;
                         }
                         if (bFt)
                         {
-                            szFtAt = string.Format("{0}{1}.{2} ", szFtAt, i, szTemp);
-                            if (bZustaendig == false)
+                            szFtAt = string.Format("{0}{1}.{2} ", szFtAt, i, szFtName);
+                            if (bBundesweit == false)
                             {
-                                szFtAt = szFtAt + " (" + szGrund + ") ";
+                                szFtAt = szFtAt + " (" + szRegionen + ") ";
                             }
                         }
                         bFt = bFt || bVorFeiertag;
@@ -358,25 +358,25 @@ namespace WelroZa.kalender.A4
                     if (_bChft)
                     {
                         bool bVorFeiertag = bFt;
-                        bFt = KalenderProcs.IstChFeiertag(dtDatum, out szTemp, out bZustaendig, out szGrund, false);
+                        bFt = KalenderProcs.IstChFeiertag(dtDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         if (iTagDerWoche < 6)
                         {
                             if (bFt == false && iTagDerWoche < 6)
                             {
-                                iArbeitsTageCHgesamt++;
-                                iArbeitsTageCHbis++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bFt && bZustaendig == false)
+                            else if (bFt && bBundesweit == false)
                             {
-                                iArbeitsTageCHgesamt++;
+                                iArbeitstageCh++;
                             }
                         }
                         if (bFt)
                         {
-                            szFtCh = string.Format("{0}{1}.{2} ", szFtCh, i, szTemp);
-                            if (bZustaendig == false)
+                            szFtCh = string.Format("{0}{1}.{2} ", szFtCh, i, szFtName);
+                            if (bBundesweit == false)
                             {
-                                szFtCh = szFtCh + " (" + szGrund + ") ";
+                                szFtCh = szFtCh + " (" + szRegionen + ") ";
                             }
                         }
                         bFt = bFt || bVorFeiertag;
@@ -398,14 +398,14 @@ namespace WelroZa.kalender.A4
                     }
                     if (iTagDerWoche == 7) col++;
                 }
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitsTageGrundgesamt, iArbeitsTageGrundbis, iArbeitsTageATgesamt, iArbeitsTageATbis, iArbeitsTageCHgesamt, iArbeitsTageCHbis);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 if (_bPft)
                 {
                     szCustom = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bHervorgehobeneTageVorhanden, szFtDe,
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtDe,
                         szFtAt, szFtCh) + szCustom;
                 }
             }

@@ -27,18 +27,18 @@ namespace WelroZa.kalender.A4
 			this.labFTInfos.ForeColor = this._cColorFtInfo;
 
 			int iTag;
-			int t = 1;
+			int iWochenZeile = 1;
 			int iAktMonat;
 			int iMonat;
 			int iJahr;
 			int iFolgeMonat;
 			int iFolgeJahr;
 			DateTime dAktDatum;
-			bool bRegionalerFeiertag = false;
+			bool bBundesweit = false;
 			string szName = "";
 			string szLand = "";
+			string DEInfo = "";
 			string ATInfo = "";
-			string FTInfo = "";
 			string CHInfo = "";
 			string FTZusatzInfo = "";
 			bool bMehrfach = false;
@@ -200,22 +200,22 @@ namespace WelroZa.kalender.A4
 
 				// Columns 1 to 7 follow GetWochenTag. The code treats 1 to 5 as working days, 6 as
 				// Saturday and 7 as Sunday, and column 0 holds the week number.
-				this.tabMonat1.Rows[t].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat1.Rows[iWochenZeile].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
 				// The week number is written again for every day of the row, so the last day
 				// placed in that row sets it.
-				this.tabMonat1.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat1.Rows[iWochenZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
 
 				// Sa.
 				if (iWT == 6)
 				{
-					this.tabMonat1.Rows[t].Cells[6].StylePriority.UseFont = true;
-					this.tabMonat1.Rows[t].Cells[6].BackColor = Color.Gainsboro;
+					this.tabMonat1.Rows[iWochenZeile].Cells[6].StylePriority.UseFont = true;
+					this.tabMonat1.Rows[iWochenZeile].Cells[6].BackColor = Color.Gainsboro;
 				}
 				// So.
 				if (iWT == 7)
 				{
-					this.tabMonat1.Rows[t].Cells[7].StylePriority.UseFont = true;
-					this.tabMonat1.Rows[t].Cells[7].BackColor = Color.Silver;
+					this.tabMonat1.Rows[iWochenZeile].Cells[7].StylePriority.UseFont = true;
+					this.tabMonat1.Rows[iWochenZeile].Cells[7].BackColor = Color.Silver;
 				}
 
 				// Feiertage
@@ -223,16 +223,16 @@ namespace WelroZa.kalender.A4
 
 				if (this._bDeft)
 				{
-					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					// A weekday that is not a holiday adds to both totals. A weekday holiday
-					// whose regional flag is false adds only to the first total.
+					// whose bBundesweit flag is false adds only to the first total.
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 						iWerktageDeFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageDeFT++;
 					}
@@ -243,14 +243,14 @@ namespace WelroZa.kalender.A4
 					// Each country is queried on its own for its own counters. bIstFeiertag
 					// stays set when any enabled country reports a holiday.
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 						iWerktageAtFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageAtFT++;
 					}
@@ -260,14 +260,14 @@ namespace WelroZa.kalender.A4
 				if (this._bChft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageChFT++;
 						iWerktageChFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageChFT++;
 					}
@@ -276,11 +276,11 @@ namespace WelroZa.kalender.A4
 
 				if (bIstFeiertag)
 				{
-					this.tabMonat1.Rows[t].Cells[iWT].StylePriority.UseFont = false;
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].StylePriority.UseFont = false;
 
-					this.tabMonat1.Rows[t].Cells[iWT].ForeColor = this._cColorFt;
-					this.tabMonat1.Rows[t].Cells[iWT].BackColor = Color.Silver;
-					this.tabMonat1.Rows[t].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].ForeColor = this._cColorFt;
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].BackColor = Color.Silver;
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
 				}
 
 				// This runs after the country holiday block, so a user holiday's colour and font
@@ -288,9 +288,9 @@ namespace WelroZa.kalender.A4
 				// and month, so the entry repeats every year.
 				if (this._bPft && Events.IsCustomFeiertag(this._szEventGruppe, iTag, iMonat))
 				{
-					this.tabMonat1.Rows[t].Cells[iWT].ForeColor = this._cColorEft;
-					this.tabMonat1.Rows[t].Cells[iWT].StylePriority.UseFont = false;
-					this.tabMonat1.Rows[t].Cells[iWT].Font = new Font(this._szFontEft, 14, FontStyle.Bold);
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].ForeColor = this._cColorEft;
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].StylePriority.UseFont = false;
+					this.tabMonat1.Rows[iWochenZeile].Cells[iWT].Font = new Font(this._szFontEft, 14, FontStyle.Bold);
 				}
 
 				if (iWT == 7)
@@ -298,7 +298,7 @@ namespace WelroZa.kalender.A4
 					// Row 0 holds the day names, so weeks start at row 1 and move down after each
 					// Sunday (7). Example: a 31-day month starting on a Sunday puts day 1 in row 1
 					// and days 30 and 31 in row 6, the last of the seven rows.
-					t++;
+					iWochenZeile++;
 				}
 
 			}
@@ -313,7 +313,7 @@ namespace WelroZa.kalender.A4
 			this.labMonat2.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), Convert.ToInt32(GetCurrentColumnValue("Monat")) - 1], Convert.ToInt32(GetCurrentColumnValue("Jahr")));
 			// The middle table always uses the row's own month and year, so it needs no wrap.
 			iAnzahl = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), Convert.ToInt32(GetCurrentColumnValue("Jahr")));
-			t = 1;
+			iWochenZeile = 1;
 
 			iWochentageDeFT = 0;
 			iWerktageDeFT = 0;
@@ -327,20 +327,20 @@ namespace WelroZa.kalender.A4
 				dAktDatum = new DateTime(Convert.ToInt32(GetCurrentColumnValue("Jahr")), Convert.ToInt32(GetCurrentColumnValue("Monat")), iTag);
 				int iWT = KalenderProcs.GetWochenTag(dAktDatum);
 
-				this.tabMonat2.Rows[t].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
-				this.tabMonat2.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat2.Rows[iWochenZeile].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat2.Rows[iWochenZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
 
 				// Sa.
 				if (iWT == 6)
 				{
-					this.tabMonat2.Rows[t].Cells[6].StylePriority.UseFont = true;
-					this.tabMonat2.Rows[t].Cells[6].BackColor = Color.Gainsboro;
+					this.tabMonat2.Rows[iWochenZeile].Cells[6].StylePriority.UseFont = true;
+					this.tabMonat2.Rows[iWochenZeile].Cells[6].BackColor = Color.Gainsboro;
 				}
 				// So.
 				if (iWT == 7)
 				{
-					this.tabMonat2.Rows[t].Cells[7].StylePriority.UseFont = true;
-					this.tabMonat2.Rows[t].Cells[7].BackColor = Color.Silver;
+					this.tabMonat2.Rows[iWochenZeile].Cells[7].StylePriority.UseFont = true;
+					this.tabMonat2.Rows[iWochenZeile].Cells[7].BackColor = Color.Silver;
 				}
 
 				// Feiertage
@@ -349,28 +349,28 @@ namespace WelroZa.kalender.A4
 				if (this._bDeft)
 				{
 					// Each country is queried on its own for its own counters and notes.
-					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 						iWerktageDeFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageDeFT++;
 					}
 
 					if (bIstFeiertag)
 					{
-						// ATInfo collects the IstDeFeiertag entries, FTInfo those of IstAtFeiertag
+						// DEInfo collects the IstDeFeiertag entries, ATInfo those of IstAtFeiertag
 						// and CHInfo those of IstChFeiertag. Example: day 3 adds "3.Name ", and
-						// when the regional flag is false the land follows in parentheses.
-						ATInfo = string.Format("{0}{1}.{2} ", ATInfo, iTag, szName);
+						// when bBundesweit is false the land follows in parentheses.
+						DEInfo = string.Format("{0}{1}.{2} ", DEInfo, iTag, szName);
 
-						if (!bRegionalerFeiertag)
+						if (!bBundesweit)
 						{
-							ATInfo = ATInfo + " (" + szLand + ") ";
+							DEInfo = DEInfo + " (" + szLand + ") ";
 						}
 					}
 				}
@@ -378,25 +378,25 @@ namespace WelroZa.kalender.A4
 				if (this._bAtft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 						iWerktageAtFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageAtFT++;
 					}
 
 					if (bIstFeiertag)
 					{
-						FTInfo = string.Format("{0}{1}.{2} ", FTInfo, iTag, szName);
+						ATInfo = string.Format("{0}{1}.{2} ", ATInfo, iTag, szName);
 
-						if (!bRegionalerFeiertag)
+						if (!bBundesweit)
 						{
-							FTInfo = FTInfo + " (" + szLand + ") ";
+							ATInfo = ATInfo + " (" + szLand + ") ";
 						}
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
@@ -405,7 +405,7 @@ namespace WelroZa.kalender.A4
 				if (this._bChft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					// For this country only Monday to Friday are counted in the current month.
 					if (iWT < 6)
@@ -415,7 +415,7 @@ namespace WelroZa.kalender.A4
 							iWochentageChFT++;
 							iWerktageChFT++;
 						}
-						else if ((bIstFeiertag) && !bRegionalerFeiertag)
+						else if ((bIstFeiertag) && !bBundesweit)
 						{
 							iWochentageChFT++;
 						}
@@ -425,7 +425,7 @@ namespace WelroZa.kalender.A4
 					{
 						CHInfo = string.Format("{0}{1}.{2} ", CHInfo, iTag, szName);
 
-						if (!bRegionalerFeiertag)
+						if (!bBundesweit)
 						{
 							CHInfo = CHInfo + " (" + szLand + ") ";
 						}
@@ -435,22 +435,22 @@ namespace WelroZa.kalender.A4
 
 				if (bIstFeiertag)
 				{
-					this.tabMonat2.Rows[t].Cells[iWT].ForeColor = this._cColorFt;
-					this.tabMonat2.Rows[t].Cells[iWT].BackColor = Color.Silver;
-					this.tabMonat2.Rows[t].Cells[iWT].StylePriority.UseFont = false;
-					this.tabMonat2.Rows[t].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].ForeColor = this._cColorFt;
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].BackColor = Color.Silver;
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].StylePriority.UseFont = false;
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
 				}
 
 				if (this._bPft && Events.IsCustomFeiertag(this._szEventGruppe, iTag, iAktMonat))
 				{
-					this.tabMonat2.Rows[t].Cells[iWT].ForeColor = this._cColorEft;
-					this.tabMonat2.Rows[t].Cells[iWT].StylePriority.UseFont = false;
-					this.tabMonat2.Rows[t].Cells[iWT].Font = new Font(this._szFontEft, 14, FontStyle.Bold);
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].ForeColor = this._cColorEft;
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].StylePriority.UseFont = false;
+					this.tabMonat2.Rows[iWochenZeile].Cells[iWT].Font = new Font(this._szFontEft, 14, FontStyle.Bold);
 				}
 
 				if (iWT == 7)
 				{
-					t++;
+					iWochenZeile++;
 				}
 
 			}
@@ -467,7 +467,7 @@ namespace WelroZa.kalender.A4
 			if (this._bPfti)
 			{
 				// bMehrfach tells GetFeiertagsInfo that more than one country is enabled.
-				this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfach, ATInfo, FTInfo, CHInfo) + FTZusatzInfo;
+				this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfach, DEInfo, ATInfo, CHInfo) + FTZusatzInfo;
 			}
 
 			// 3. Monat(kommender Monat)
@@ -489,7 +489,7 @@ namespace WelroZa.kalender.A4
 				iFolgeJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 			}
 
-			t = 1;
+			iWochenZeile = 1;
 
 			iWochentageDeFT = 0;
 			iWerktageDeFT = 0;
@@ -503,20 +503,20 @@ namespace WelroZa.kalender.A4
 				dAktDatum = new DateTime(iFolgeJahr, iFolgeMonat, iTag);
 				int iWT = KalenderProcs.GetWochenTag(dAktDatum);
 
-				this.tabMonat3.Rows[t].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
-				this.tabMonat3.Rows[t].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat3.Rows[iWochenZeile].Cells[iWT].Text = (iTag).ToString(CultureInfo.InvariantCulture);
+				this.tabMonat3.Rows[iWochenZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dAktDatum).ToString(CultureInfo.InvariantCulture);
 
 				// Sa.
 				if (iWT == 6)
 				{
-					this.tabMonat3.Rows[t].Cells[6].StylePriority.UseFont = true;
-					this.tabMonat3.Rows[t].Cells[6].BackColor = Color.Gainsboro;
+					this.tabMonat3.Rows[iWochenZeile].Cells[6].StylePriority.UseFont = true;
+					this.tabMonat3.Rows[iWochenZeile].Cells[6].BackColor = Color.Gainsboro;
 				}
 				// So.
 				if (iWT == 7)
 				{
-					this.tabMonat3.Rows[t].Cells[7].StylePriority.UseFont = true;
-					this.tabMonat3.Rows[t].Cells[7].BackColor = Color.Silver;
+					this.tabMonat3.Rows[iWochenZeile].Cells[7].StylePriority.UseFont = true;
+					this.tabMonat3.Rows[iWochenZeile].Cells[7].BackColor = Color.Silver;
 				}
 
 				// Feiertage
@@ -524,14 +524,14 @@ namespace WelroZa.kalender.A4
 
 				if (this._bDeft)
 				{
-					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageDeFT++;
 						iWerktageDeFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageDeFT++;
 					}
@@ -540,14 +540,14 @@ namespace WelroZa.kalender.A4
 				if (this._bAtft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageAtFT++;
 						iWerktageAtFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageAtFT++;
 					}
@@ -557,14 +557,14 @@ namespace WelroZa.kalender.A4
 				if (this._bChft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bRegionalerFeiertag, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
 						iWochentageChFT++;
 						iWerktageChFT++;
 					}
-					else if ((bIstFeiertag) && !bRegionalerFeiertag && iWT < 6)
+					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
 						iWochentageChFT++;
 					}
@@ -573,22 +573,22 @@ namespace WelroZa.kalender.A4
 
 				if (bIstFeiertag)
 				{
-					this.tabMonat3.Rows[t].Cells[iWT].ForeColor = this._cColorFt;
-					this.tabMonat3.Rows[t].Cells[iWT].StylePriority.UseFont = false;
-					this.tabMonat3.Rows[t].Cells[iWT].BackColor = Color.Silver;
-					this.tabMonat3.Rows[t].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].ForeColor = this._cColorFt;
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].StylePriority.UseFont = false;
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].BackColor = Color.Silver;
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].Font = new Font(this._szFontFt, 14, FontStyle.Bold);
 				}
 
 				if (this._bPft && Events.IsCustomFeiertag(this._szEventGruppe, iTag, iFolgeMonat))
 				{
-					this.tabMonat3.Rows[t].Cells[iWT].ForeColor = this._cColorEft;
-					this.tabMonat3.Rows[t].Cells[iWT].StylePriority.UseFont = false;
-					this.tabMonat3.Rows[t].Cells[iWT].Font = new Font(this._szFontEft, 14, FontStyle.Bold);
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].ForeColor = this._cColorEft;
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].StylePriority.UseFont = false;
+					this.tabMonat3.Rows[iWochenZeile].Cells[iWT].Font = new Font(this._szFontEft, 14, FontStyle.Bold);
 				}
 
 				if (iWT == 7)
 				{
-					t++;
+					iWochenZeile++;
 				}
 
 			}

@@ -97,9 +97,9 @@ namespace WelroZa.kalender.A4
             // is cleared or filled.
             if (iMonat <= 0) return;
 
-            bool bFtSondertag = false;
+            bool bBundesweit = false;
             string szFt = "";
-            string szEft = "";
+            string szRegionen = "";
             string szDeFeiertage = "";
             string szAtFeiertage = "";
             string szChFeiertage = "";
@@ -188,14 +188,14 @@ namespace WelroZa.kalender.A4
 
                 if (_bDeft)
                 {
-                    bFreizeittag = KalenderProcs.IstDeFeiertag(dTag, out szFt, out bFtSondertag, out szEft, false);
+                    bFreizeittag = KalenderProcs.IstDeFeiertag(dTag, out szFt, out bBundesweit, out szRegionen, false);
                     
                     if (bFreizeittag)
                     {
-                        // For example, day 6 with the name "X" appends "6.X ". When bFtSondertag
-                        // is false, szEft follows in parentheses.
+                        // For example, day 6 with the name "X" appends "6.X ". When bBundesweit
+                        // is false, szRegionen follows in parentheses.
                         szDeFeiertage = String.Format("{0}{1}.{2} ", szDeFeiertage, i, szFt);
-                        if (!bFtSondertag) szDeFeiertage = szDeFeiertage + " (" + szEft + ") ";
+                        if (!bBundesweit) szDeFeiertage = szDeFeiertage + " (" + szRegionen + ") ";
                     }
                 }
                 if (_bAtft)
@@ -203,22 +203,22 @@ namespace WelroZa.kalender.A4
                     // Austria, and Switzerland after it, are looked up only while no earlier
                     // country matched. Once a day has matched, the name already in szFt is
                     // appended here as well.
-                    if (!bFreizeittag) bFreizeittag = KalenderProcs.IstAtFeiertag(dTag, out szFt, out bFtSondertag, out szEft, false);
+                    if (!bFreizeittag) bFreizeittag = KalenderProcs.IstAtFeiertag(dTag, out szFt, out bBundesweit, out szRegionen, false);
                     
                     if (bFreizeittag)
                     {
                         szAtFeiertage = String.Format("{0}{1}.{2} ", szAtFeiertage, i, szFt);
-                        if (!bFtSondertag) szAtFeiertage = szAtFeiertage + " (" + szEft + ") ";
+                        if (!bBundesweit) szAtFeiertage = szAtFeiertage + " (" + szRegionen + ") ";
                     }
                 }
                 if (_bChft)
                 {
-                    if (!bFreizeittag) bFreizeittag = KalenderProcs.IstChFeiertag(dTag, out szFt, out bFtSondertag, out szEft, false);
+                    if (!bFreizeittag) bFreizeittag = KalenderProcs.IstChFeiertag(dTag, out szFt, out bBundesweit, out szRegionen, false);
                     
                     if (bFreizeittag)
                     {
                         szChFeiertage = String.Format("{0}{1}.{2} ", szChFeiertage, i, szFt);
-                        if (!bFtSondertag) szChFeiertage = szChFeiertage + " (" + szEft + ") ";
+                        if (!bBundesweit) szChFeiertage = szChFeiertage + " (" + szRegionen + ") ";
                     }
                 }
 

@@ -222,11 +222,11 @@ namespace WelroZa.kalender.A4
                 return;
 
             int iArbeitstage = 0;
-            int iSAArbeitstage = 0;
+            int iArbeitstageOhneFt = 0;
             int iAtArbeitstage = 0;
-            int iAtSAArbeitstage = 0;
+            int iAtArbeitstageOhneFt = 0;
             int iChArbeitstage = 0;
-            int iChSAArbeitstage = 0;
+            int iChArbeitstageOhneFt = 0;
             bool bFeiertag;
 
             string szFtString = "";
@@ -236,7 +236,7 @@ namespace WelroZa.kalender.A4
             string szChFtString = "";
             string szEftString = "";
 
-            bool bDDH = false;
+            bool bBundesweit = false;
             bool bInfoDDH = false;
             int rowCounter = 1;
 
@@ -336,29 +336,29 @@ namespace WelroZa.kalender.A4
                     // The German check runs first. Its result in bFeiertag is kept for the cell
                     // styling below, while the Austrian and Swiss blocks run their own checks and
                     // count and list only their own holidays.
-                    bFeiertag = KalenderProcs.IstDeFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(sDate, out szFtString, out bBundesweit, out szFtInfo, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
                     {
                         iArbeitstage++;
-                        iSAArbeitstage++;
+                        iArbeitstageOhneFt++;
                     }
 
-                    else if (bFeiertag == true && bDDH == false && wDay < 6)
+                    else if (bFeiertag == true && bBundesweit == false && wDay < 6)
                     {
-                        // A holiday with bDDH false still counts toward iArbeitstage but not
-                        // iSAArbeitstage. This does not happen on a Saturday or Sunday.
+                        // A holiday with bBundesweit false still counts toward iArbeitstage but
+                        // not iArbeitstageOhneFt. This does not happen on a Saturday or Sunday.
                         iArbeitstage++;
                     }
 
                     if (bFeiertag)
                     {
-                        // Builds entries such as "3.Name " for a holiday on day 3. When bDDH is
-                        // false, " (info) " follows the entry.
+                        // Builds entries such as "3.Name " for a holiday on day 3. When bBundesweit
+                        // is false, " (info) " follows the entry.
                         szDeFtString = string.Format("{0}{1}.{2} ", szDeFtString, day, szFtString);
 
-                        if (!bDDH)
+                        if (!bBundesweit)
                         {
                             szDeFtString += " (" + szFtInfo + ") ";
                         }
@@ -370,16 +370,16 @@ namespace WelroZa.kalender.A4
                     // Austria is always checked on its own. An earlier holiday is kept in
                     // bVorFeiertag and merged back after this block for the cell styling.
                     bool bVorFeiertag = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bBundesweit, out szFtInfo, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
                     {
                         iAtArbeitstage++;
-                        iAtSAArbeitstage++;
+                        iAtArbeitstageOhneFt++;
                     }
 
-                    else if (bFeiertag == true && bDDH == false && wDay < 6)
+                    else if (bFeiertag == true && bBundesweit == false && wDay < 6)
                     {
                         iAtArbeitstage++;
                     }
@@ -388,7 +388,7 @@ namespace WelroZa.kalender.A4
                     {
                         szAtFtString = string.Format("{0}{1}.{2} ", szAtFtString, day, szFtString);
 
-                        if (!bDDH)
+                        if (!bBundesweit)
                         {
                             szAtFtString += " (" + szFtInfo + ") ";
                         }
@@ -401,19 +401,19 @@ namespace WelroZa.kalender.A4
                     // Same as above: Switzerland is always checked on its own, and an earlier
                     // holiday is merged back after this block for the cell styling.
                     bool bVorFeiertag = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bDDH, out szFtInfo, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bBundesweit, out szFtInfo, false);
 
                     // As in the German and Austrian blocks, the Swiss counts only ever move on
-                    // Monday to Friday. A weekend holiday with bDDH false adds nothing here.
+                    // Monday to Friday. A weekend holiday with bBundesweit false adds nothing here.
                     if (wDay < 6)
                     {
                         if (bFeiertag == false && wDay < 6)
                         {
                             iChArbeitstage++;
-                            iChSAArbeitstage++;
+                            iChArbeitstageOhneFt++;
                         }
 
-                        else if (bFeiertag == true && bDDH == false)
+                        else if (bFeiertag == true && bBundesweit == false)
                         {
                             iChArbeitstage++;
                         }
@@ -423,7 +423,7 @@ namespace WelroZa.kalender.A4
                     {
                         szChFtString = string.Format("{0}{1}.{2} ", szChFtString, day, szFtString);
 
-                        if (!bDDH)
+                        if (!bBundesweit)
                         {
                             szChFtString += " (" + szFtInfo + ") ";
                         }
@@ -462,7 +462,7 @@ namespace WelroZa.kalender.A4
             } // for
 
             // Counters for countries that are switched off stay 0.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iSAArbeitstage, iAtArbeitstage, iAtSAArbeitstage, iChArbeitstage, iChSAArbeitstage);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iArbeitstageOhneFt, iAtArbeitstage, iAtArbeitstageOhneFt, iChArbeitstage, iChArbeitstageOhneFt);
 
             if (_bPft == true)
             {

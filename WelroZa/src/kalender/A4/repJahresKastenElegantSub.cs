@@ -177,11 +177,11 @@ namespace WelroZa.kalender.A4 {
             // cells are cleared.
             if (iMonat <= 0) return;
             var iArbeitstage = 0;
-            var iArbeitstage2007 = 0;
+            var iArbeitstageOhneFt = 0;
             var iArbeitstageAt = 0;
-            var iArbeitstage2007At = 0;
+            var iArbeitstageAtOhneFt = 0;
             var iArbeitstageCH = 0;
-            var iArbeitstage2007Ch = 0;
+            var iArbeitstageChOhneFt = 0;
             var bArbeitstage = false;
             var szFeiertag = "";
             var szFeiertagOrt = "";
@@ -190,7 +190,7 @@ namespace WelroZa.kalender.A4 {
             var szFeiertagCH = "";
             var szEigeneFeiertage = "";
             
-            bool b2007Ft = false;
+            bool bBundesweit = false;
             int iRow = 1;
 
             // Fonts are rebuilt for every month from the chosen font names at fixed point sizes.
@@ -264,15 +264,15 @@ namespace WelroZa.kalender.A4 {
                 // when any of them found a holiday.
                 bool bF = false;
                 if (_bDeft) {
-                    bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
-                    // iArbeitstage2007 counts only weekdays that are no holiday. iArbeitstage also
-                    // counts weekday holidays reported with b2007Ft false, which are listed with
-                    // their place in parentheses.
+                    bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szFeiertagOrt, false);
+                    // iArbeitstageOhneFt counts only weekdays that are no holiday. iArbeitstage
+                    // also counts weekday holidays reported with bBundesweit false, which are
+                    // listed with their place in parentheses.
                     if (!bF && iWt < 6) {
                         iArbeitstage++;
-                        iArbeitstage2007++;
+                        iArbeitstageOhneFt++;
                     }
-                    else if (bF && !b2007Ft && iWt < 6) {
+                    else if (bF && !bBundesweit && iWt < 6) {
                         iArbeitstage++;
                     }
                     if (bF)
@@ -280,7 +280,7 @@ namespace WelroZa.kalender.A4 {
                             // For day 3 with holiday name N this appends "3.N ", and with a place
                             // P a further " (P) ".
                             szFeiertagDE = string.Format("{0}{1}.{2} ", szFeiertagDE, i, szFeiertag);
-                            if (!b2007Ft)
+                            if (!bBundesweit)
                             {
                                 szFeiertagDE = $"{szFeiertagDE} ({szFeiertagOrt}) ";
 
@@ -292,20 +292,20 @@ namespace WelroZa.kalender.A4 {
                 if (_bAtft)
                 {
                     var bVorFeiertag = bF;
-                    bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
+                    bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szFeiertagOrt, false);
                     if (!bF && iWt < 6)
                     {
                         iArbeitstageAt++;
-                        iArbeitstage2007At++;
+                        iArbeitstageAtOhneFt++;
                     }
-                    else if (bF && !b2007Ft && iWt < 6)
+                    else if (bF && !bBundesweit && iWt < 6)
                     {
                         iArbeitstageAt++;
                     }
                     if (bF)
                     {
                         szFeiertagAT = string.Format("{0}{1}.{2} ", szFeiertagAT, i, szFeiertag);
-                        if (!b2007Ft)
+                        if (!bBundesweit)
                         {
                             szFeiertagAT = szFeiertagAT + " (" + szFeiertagOrt + ") ";
             
@@ -317,7 +317,7 @@ namespace WelroZa.kalender.A4 {
                 if (_bChft)
                 {
                     var bVorFeiertag = bF;
-                    bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out b2007Ft, out szFeiertagOrt, false);
+                    bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szFeiertagOrt, false);
             
                     // Swiss days are counted only Monday to Friday, like the German and Austrian
                     // counts.
@@ -326,9 +326,9 @@ namespace WelroZa.kalender.A4 {
                             if (!bF && iWt < 6)
                             {
                                 iArbeitstageCH++;
-                                iArbeitstage2007Ch++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bF && !b2007Ft)
+                            else if (bF && !bBundesweit)
                             {
                                 iArbeitstageCH++;
                             }
@@ -337,7 +337,7 @@ namespace WelroZa.kalender.A4 {
                     if (bF)
                     {
                         szFeiertagCH = string.Format("{0}{1}.{2} ", szFeiertagCH, i, szFeiertag);
-                        if (!b2007Ft)
+                        if (!bBundesweit)
                         {
                             szFeiertagCH = szFeiertagCH + " (" + szFeiertagOrt + ") ";
             
@@ -374,7 +374,7 @@ namespace WelroZa.kalender.A4 {
                 }
 
             }
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iArbeitstage2007, iArbeitstageAt, iArbeitstage2007At, iArbeitstageCH, iArbeitstage2007Ch);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iArbeitstageOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCH, iArbeitstageChOhneFt);
 
             if (_bPft)
             {

@@ -266,12 +266,12 @@ namespace WelroZa.kalender.A4
             bool bFt;
             var bFrei = false;
 
-            var t1 = 0;
-            var t2 = 0;
-            var t3 = 0;
-            var t4 = 0;
-            var t5 = 0;
-            var t6 = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
 
             // Set on every month row, but labWMT sits in the page header and shares its spot with
             // labJahr.
@@ -379,29 +379,30 @@ namespace WelroZa.kalender.A4
                     var szftat = "";
                     var szftch = "";
 
-                    // Each country keeps two counters (DE t1/t2, AT t3/t4, CH t5/t6). The second
-                    // counts only non-holiday days with iWT < 6. The first also counts a holiday
-                    // whose bFrei is false, also only with iWT < 6. Example: 21 such weekdays plus
-                    // one weekday holiday with bFrei false gives t1 = 22 and t2 = 21.
+                    // Each country keeps two counters (iArbeitstageDe and iArbeitstageDeOhneFt,
+                    // likewise At and Ch). The OhneFt one counts only non-holiday days with
+                    // iWT < 6. The other also counts a holiday whose bFrei is false, also only
+                    // with iWT < 6. Example: 21 such weekdays plus one weekday holiday with bFrei
+                    // false gives iArbeitstageDe = 22 and iArbeitstageDeOhneFt = 21.
                     if (_bDeft)
                     {
                         bFt = KalenderProcs.IstDeFeiertag(dDatum, out szftde, out bFrei, out _, true);
 
                         if (!bFt)
-                            if (iWT < 6) { t1++; t2++; }
+                            if (iWT < 6) { iArbeitstageDe++; iArbeitstageDeOhneFt++; }
 
                         if (bFt)
-                            if (!bFrei && iWT < 6) t1++;
+                            if (!bFrei && iWT < 6) iArbeitstageDe++;
                     }
                     if (_bAtft)
                     {
                         var bAtFt = KalenderProcs.IstAtFeiertag(dDatum, out szftat, out bFrei, out _, true);
 
                         if (!bAtFt)
-                            if (iWT < 6) { t3++; t4++; }
+                            if (iWT < 6) { iArbeitstageAt++; iArbeitstageAtOhneFt++; }
 
                         if (bAtFt)
-                            if (!bFrei && iWT < 6) t3++;
+                            if (!bFrei && iWT < 6) iArbeitstageAt++;
 
                         bFt = bFt || bAtFt;
                     }
@@ -410,10 +411,10 @@ namespace WelroZa.kalender.A4
                         var bChFt = KalenderProcs.IstChFeiertag(dDatum, out szftch, out bFrei, out _, true);
 
                         if (!bChFt)
-                            if (iWT < 6) { t5++; t6++; }
+                            if (iWT < 6) { iArbeitstageCh++; iArbeitstageChOhneFt++; }
 
                         if (bChFt)
-                            if (!bFrei && iWT < 6) t5++;
+                            if (!bFrei && iWT < 6) iArbeitstageCh++;
 
                         bFt = bFt || bChFt;
                     }
@@ -477,7 +478,7 @@ namespace WelroZa.kalender.A4
 
             // Counters are zero for countries whose flag is off. The flags go along so the result
             // can tell which pairs apply.
-            ARBEITSTAGE.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, t1, t2, t3, t4, t5, t6);
+            ARBEITSTAGE.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
         }
 
         /// <summary>

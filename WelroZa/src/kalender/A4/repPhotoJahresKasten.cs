@@ -234,7 +234,7 @@ namespace WelroZa.kalender.A4
             int iArbeitstageAt = 0;
             int iWochentageAt = 0;
             
-            bool bHinweistext = false;
+            bool bBundesweit = false;
 
             string szFtText = "";
             string szKommentar = "";
@@ -349,17 +349,17 @@ namespace WelroZa.kalender.A4
                 bool bFeiertag = false;
 
                 // A weekday that is not a holiday raises both counters. A weekday holiday whose
-                // bHinweistext is false raises only the working-day count.
+                // bBundesweit is false raises only the working-day count.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dDate, out szFtText, out bBundesweit, out szKommentar, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
                         iArbeitstage++;
                         iWochentage++;
                     }
-                    else if (bFeiertag && !bHinweistext && iWochenTag < 6)
+                    else if (bFeiertag && !bBundesweit && iWochenTag < 6)
                     {
                         iArbeitstage++;
                     }
@@ -368,7 +368,7 @@ namespace WelroZa.kalender.A4
                     {
                         szFtCo = string.Format("{0}{1}.{2} ", szFtCo, iTag, szFtText);
 
-                        if (!bHinweistext)
+                        if (!bBundesweit)
                         {
                             szFtCo = szFtCo + @" (" + szKommentar + @") ";
                         }
@@ -380,14 +380,14 @@ namespace WelroZa.kalender.A4
                 if (_bAtft)
                 {
                     bool bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bBundesweit, out szKommentar, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
                         iWochentageAt++;
                     }
-                    else if (bFeiertag && !bHinweistext && iWochenTag < 6)
+                    else if (bFeiertag && !bBundesweit && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
                     }
@@ -396,7 +396,7 @@ namespace WelroZa.kalender.A4
                     {
                         szFtAtCo = string.Format("{0}{1}.{2} ", szFtAtCo, iTag, szFtText);
 
-                        if (!bHinweistext)
+                        if (!bBundesweit)
                         {
                             szFtAtCo = szFtAtCo + @" (" + szKommentar + @") ";
                         }
@@ -409,7 +409,7 @@ namespace WelroZa.kalender.A4
                 if (_bChft)
                 {
                     bool bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bHinweistext, out szKommentar, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bBundesweit, out szKommentar, false);
 
                     // Only Monday to Friday are counted here, as in the German and Austrian
                     // branches.
@@ -420,7 +420,7 @@ namespace WelroZa.kalender.A4
                             iArbeitstageCh++;
                             iWochentageCh++;
                         }
-                        else if (bFeiertag && !bHinweistext)
+                        else if (bFeiertag && !bBundesweit)
                         {
                             iArbeitstageCh++;
                         }
@@ -430,7 +430,7 @@ namespace WelroZa.kalender.A4
                     {
                         szFtChCo = string.Format("{0}{1}.{2} ", szFtChCo, iTag, szFtText);
 
-                        if (!bHinweistext)
+                        if (!bBundesweit)
                         {
                             szFtChCo = szFtChCo + @" (" + szKommentar + @") ";
                         }

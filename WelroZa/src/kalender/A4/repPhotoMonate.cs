@@ -124,12 +124,12 @@ namespace WelroZa.kalender.A4
             var iYear = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             var iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             var img = (Image)GetCurrentColumnValue("Photo");
-            var iTageMon = 0;
-            var iTageMonFt = 0;
-            var iTageDie = 0;
-            var iTageDieft = 0;
-            var iTageMit = 0;
-            var iTageMitFt = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
             var bMonEft = false;
             var szFtTx1 = "";
             var szFtTx2 = "";
@@ -138,7 +138,7 @@ namespace WelroZa.kalender.A4
             var szFtTxH2 = "";
             var szFtTxH3 = "";
             var bMultiEft = false;
-            var iArbeitsTage = 0;
+            var iAnzahlLaender = 0;
             var iZeile = 1;
             // Only the font families are configurable; the sizes are fixed here and rebuilt for
             // every row.
@@ -218,19 +218,19 @@ namespace WelroZa.kalender.A4
             {
                 if (_bDeft)
                 {
-                    iArbeitsTage++;
+                    iAnzahlLaender++;
                 }
                 if (_bAtft)
                 {
-                    iArbeitsTage++;
+                    iAnzahlLaender++;
                 }
                 if (_bChft)
                 {
-                    iArbeitsTage++;
+                    iAnzahlLaender++;
                 }
                 // More than one selected country switches GetFeiertagsInfo to the multi-country
                 // form.
-                if (iArbeitsTage > 1)
+                if (iAnzahlLaender > 1)
                 {
                     bMultiEft = true;
                 }
@@ -278,16 +278,16 @@ namespace WelroZa.kalender.A4
                     if (_bDeft)
                     {
                         bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
-                        // The first counter takes non-holiday weekdays plus weekday holidays whose
-                        // bMonEft is false; the Ft counter takes only non-holiday weekdays.
+                        // iArbeitstageDe takes non-holiday weekdays plus weekday holidays whose
+                        // bMonEft is false; iArbeitstageDeOhneFt takes only non-holiday weekdays.
                         if (!bDay && iWt < 6)
                         {
-                            iTageMon++;
-                            iTageMonFt++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
                         else if (bDay && !bMonEft && iWt < 6)
                         {
-                            iTageMon++;
+                            iArbeitstageDe++;
                         }
                         if (bDay)
                         {
@@ -310,12 +310,12 @@ namespace WelroZa.kalender.A4
                         bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
                         if (!bDay && iWt < 6)
                         {
-                            iTageDie++;
-                            iTageDieft++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
                         else if (bDay && !bMonEft && iWt < 6)
                         {
-                            iTageDie++;
+                            iArbeitstageAt++;
                         }
                         if (bDay)
                         {
@@ -334,17 +334,17 @@ namespace WelroZa.kalender.A4
                         bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
                         // As in the two blocks above, Swiss counting is limited to Monday to
                         // Friday, so a weekend holiday with bMonEft false adds nothing to
-                        // iTageMit.
+                        // iArbeitstageCh.
                         if (iWt < 6)
                         {
                             if (!bDay && iWt < 6)
                             {
-                                iTageMit++;
-                                iTageMitFt++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
                             else if (bDay && !bMonEft)
                             {
-                                iTageMit++;
+                                iArbeitstageCh++;
                             }
                         }
                         if (bDay)
@@ -382,7 +382,7 @@ namespace WelroZa.kalender.A4
                         iZeile++;
                     }
                 }
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iTageMon, iTageMonFt, iTageDie, iTageDieft, iTageMit, iTageMitFt);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 if (_bPft)
                 {
                     szFtTx3 = Events.GetCustomFeiertage(iMonat, _szEventGruppe);

@@ -221,12 +221,12 @@ namespace WelroZa.kalender.A4
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             Image imgBild = (Image)GetCurrentColumnValue("Photo");
-            int iFeiertageDE = 0;
-            int iFeiertageDENichtimMonat = 0;
-            int iFeiertageAT = 0;
-            int iFeiertageATNichtimMonat = 0;
-            int iFeiertageCH = 0;
-            int iFeiertageCHNichtimMonat = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bIstGesetzlicherFeiertag = false;
 
             //
@@ -445,14 +445,14 @@ namespace WelroZa.kalender.A4
                         {
                             // Werktag ohne Feiertag
                             // Arbeitstage erhöhen
-                            iFeiertageDE++;
-                            iFeiertageDENichtimMonat++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
                         else if (bIstFt && !bIstGesetzlicherFeiertag && (iWt < 6))
                         {
                             // Kein gesetzlicher Feiertag
                             // Arbeitstage erhöhen
-                            iFeiertageDE++;
+                            iArbeitstageDe++;
                         }
 
                         //
@@ -477,14 +477,14 @@ namespace WelroZa.kalender.A4
                         {
                             // Werktag ohne Feiertag
                             // Arbeitstage erhöhen
-                            iFeiertageAT++;
-                            iFeiertageATNichtimMonat++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
                         else if (bIstFt && !bIstGesetzlicherFeiertag && (iWt < 6))
                         {
                             // Kein gesetzlicher Feiertag
                             // Arbeitstage erhöhen
-                            iFeiertageAT++;
+                            iArbeitstageAt++;
                         }
 
                         //
@@ -512,14 +512,14 @@ namespace WelroZa.kalender.A4
                             {
                                 // Werktag ohne Feiertag
                                 // Arbeitstage erhöhen
-                                iFeiertageCH++;
-                                iFeiertageCHNichtimMonat++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
                             else if (bIstFt && !bIstGesetzlicherFeiertag)
                             {
                                 // Kein gesetzlicher Feiertag
                                 // Arbeitstage erhöhen
-                                iFeiertageCH++;
+                                iArbeitstageCh++;
                             }
                         }
 
@@ -565,12 +565,12 @@ namespace WelroZa.kalender.A4
                 labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft,
                                                                     _bAtft,
                                                                     _bChft,
-                                                                    iFeiertageDE,
-                                                                    iFeiertageDENichtimMonat,
-                                                                    iFeiertageAT,
-                                                                    iFeiertageATNichtimMonat,
-                                                                    iFeiertageCH,
-                                                                    iFeiertageCHNichtimMonat);
+                                                                    iArbeitstageDe,
+                                                                    iArbeitstageDeOhneFt,
+                                                                    iArbeitstageAt,
+                                                                    iArbeitstageAtOhneFt,
+                                                                    iArbeitstageCh,
+                                                                    iArbeitstageChOhneFt);
 
                 // Events für aktiven Kalendermonat ausgeben
                 if (_bPft)
@@ -623,10 +623,10 @@ namespace WelroZa.kalender.A4
             if (_imgBackground != null)
             {
                 // Hintergrund als Wasserzeichen einfügen
-                ((PageWatermark)Watermark).Image = _imgBackground;
-                ((PageWatermark)Watermark).ImageTiling = true;
-                ((PageWatermark)Watermark).ImageTransparency = 0;
-                ((PageWatermark)Watermark).ShowBehind = true;
+                Watermark.Image = _imgBackground;
+                Watermark.ImageTiling = true;
+                Watermark.ImageTransparency = 0;
+                Watermark.ShowBehind = true;
             }                
 
             //

@@ -87,25 +87,25 @@ namespace WelroZa.kalender.A4
 				int monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
 				Image photo = (Image)GetCurrentColumnValue("Photo");
 
-				int nArbeitsTage = 0;
 				int nArbeitsTageDEOhneFT = 0;
+				int nArbeitsTageDE = 0;
+				int nArbeitsTageAT = 0;
+				int nArbeitsTageCH = 0;
 				int nArbeitsTageATOhneFT = 0;
 				int nArbeitsTageCHOhneFT = 0;
-				int nArbeitsTageATOhneFTUndDE = 0;
-				int nArbeitsTageCHOhneFTUndDE = 0;
 
-				bool bMehrereFeiertage = false;
+				bool bMehrereLaender = false;
 
 				string szFeiertageDE = "";
 				string szFeiertageAT = "";
 				string szFeiertageCH = "";
 				string szEigeneFeiertage = "";
-				string szEigenerFeiertag = "";
+				string szFeiertag = "";
 				string szFeiertagsInfos = "";
 
-				bool bIsFt = false;
+				bool bBundesweit = false;
 				int nFeiertagsTypen = 0;
-				int nWochentagsBezeichnung = 1;
+				int nZeile = 1;
 
 				this.JahrStyle.Font = new Font(this._szFontDeckblatt,  120f, FontStyle.Bold);
 				this.DeckblattStyle.Font = new Font(this._szFontDeckblatt, 62f, FontStyle.Bold);
@@ -319,7 +319,7 @@ namespace WelroZa.kalender.A4
 				// Passed to GetFeiertagsInfo; true when two or more regions are enabled.
 				if (nFeiertagsTypen > 1)
 				{
-					bMehrereFeiertage = true;
+					bMehrereLaender = true;
 				}
 				int anzTageProMonat = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
 				// Needs monat 1 to 12 for the index monat - 1. The first index comes from the
@@ -342,7 +342,7 @@ namespace WelroZa.kalender.A4
 					this.labBildTitel.Text = "";
 				}
 
-				// nWochentagsBezeichnung moves to the next row after each Sunday. So GetWochenTag
+				// nZeile moves to the next row after each Sunday. So GetWochenTag
 				// must give 1 for Monday to 7 for Sunday, matching the columns. Six week rows are
 				// enough: a 31-day month starting on a Saturday fills rows 1 to 6 (1–2, 3–9,
 				// 10–16, 17–23, 24–30, 31). The row can reach 7 after a final Sunday, but nothing
@@ -351,48 +351,48 @@ namespace WelroZa.kalender.A4
 				{
 					DateTime tag = new DateTime(jahr, monat, i);
 					int wochenTag = KalenderProcs.GetWochenTag(tag);
-					this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
+					this.tabMonat.Rows[nZeile].Cells[wochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
 					// Every day of a row rewrites the week number, so the row shows the number for
 					// its last day in this month.
-					this.tabMonat.Rows[nWochentagsBezeichnung].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, monat, i)).ToString(CultureInfo.InvariantCulture);
+					this.tabMonat.Rows[nZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, monat, i)).ToString(CultureInfo.InvariantCulture);
 					bool isHoliday = false;
 					// Saturday and Sunday cells get their style font back only here, and only for
 					// cells that hold a day this month.
 					if (wochenTag == 6)
 					{
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[6].StylePriority.UseFont = true;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[6].BackColor = Color.Transparent;
+						this.tabMonat.Rows[nZeile].Cells[6].StylePriority.UseFont = true;
+						this.tabMonat.Rows[nZeile].Cells[6].BackColor = Color.Transparent;
 					}
 					if (wochenTag == 7)
 					{
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[7].StylePriority.UseFont = true;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[7].BackColor = Color.Transparent;
+						this.tabMonat.Rows[nZeile].Cells[7].StylePriority.UseFont = true;
+						this.tabMonat.Rows[nZeile].Cells[7].BackColor = Color.Transparent;
 					}
 					// Regions are checked in the order DE, AT, CH. Each enabled region is queried
 					// on its own and lists only its own holidays. isHoliday is set when any of
 					// them matched.
 					if (this._bDeft)
 					{
-						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
-						// nArbeitsTage counts Monday to Friday days that are no DE holiday.
-						// nArbeitsTageDEOhneFT also counts Monday to Friday days whose holiday
-						// has bIsFt false.
+						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szFeiertag, out bBundesweit, out szFeiertagsInfos, false);
+						// nArbeitsTageDEOhneFT counts Monday to Friday days that are no DE holiday.
+						// nArbeitsTageDE also counts Monday to Friday days whose holiday
+						// has bBundesweit false.
 						if (!isHoliday && wochenTag < 6)
 						{
+							nArbeitsTageDE++;
 							nArbeitsTageDEOhneFT++;
-							nArbeitsTage++;
 						}
-						else if (isHoliday && !bIsFt && wochenTag < 6)
+						else if (isHoliday && !bBundesweit && wochenTag < 6)
 						{
-							nArbeitsTageDEOhneFT++;
+							nArbeitsTageDE++;
 						}
 						if (isHoliday)
 						{
 							// Each entry is the day, a dot and the name, so day 3 named X appends
-							// "3.X ". Holidays with bIsFt false also get their info in
+							// "3.X ". Holidays with bBundesweit false also get their info in
 							// parentheses.
-							szFeiertageDE = string.Format("{0}{1}.{2} ", szFeiertageDE, i, szEigenerFeiertag);
-							if (!bIsFt)
+							szFeiertageDE = string.Format("{0}{1}.{2} ", szFeiertageDE, i, szFeiertag);
+							if (!bBundesweit)
 							{
 								szFeiertageDE = szFeiertageDE + " (" + szFeiertagsInfos + ") ";
 							}
@@ -400,22 +400,22 @@ namespace WelroZa.kalender.A4
 					}
 					if (this._bAtft)
 					{
-						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
-						// nArbeitsTageATOhneFTUndDE counts Monday to Friday days that are no AT
+						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szFeiertag, out bBundesweit, out szFeiertagsInfos, false);
+						// nArbeitsTageATOhneFT counts Monday to Friday days that are no AT
 						// holiday.
 						if (!isAtHoliday && wochenTag < 6)
 						{
+							nArbeitsTageAT++;
 							nArbeitsTageATOhneFT++;
-							nArbeitsTageATOhneFTUndDE++;
 						}
-						else if (isAtHoliday && !bIsFt && wochenTag < 6)
+						else if (isAtHoliday && !bBundesweit && wochenTag < 6)
 						{
-							nArbeitsTageATOhneFT++;
+							nArbeitsTageAT++;
 						}
 						if (isAtHoliday)
 						{
-							szFeiertageAT = string.Format("{0}{1}.{2} ", szFeiertageAT, i, szEigenerFeiertag);
-							if (!bIsFt)
+							szFeiertageAT = string.Format("{0}{1}.{2} ", szFeiertageAT, i, szFeiertag);
+							if (!bBundesweit)
 							{
 								szFeiertageAT = szFeiertageAT + " (" + szFeiertagsInfos + ") ";
 							}
@@ -424,25 +424,25 @@ namespace WelroZa.kalender.A4
 					}
 					if (this._bChft)
 					{
-						bool isChHoliday = KalenderProcs.IstChFeiertag(tag, out szEigenerFeiertag, out bIsFt, out szFeiertagsInfos, false);
+						bool isChHoliday = KalenderProcs.IstChFeiertag(tag, out szFeiertag, out bBundesweit, out szFeiertagsInfos, false);
 						// As in the DE and AT blocks, CH counting is limited to Monday to Friday.
-						// A Saturday or Sunday holiday with bIsFt false adds nothing here.
+						// A Saturday or Sunday holiday with bBundesweit false adds nothing here.
 						if (wochenTag < 6)
 						{
 							if (!isChHoliday && wochenTag < 6)
 							{
+								nArbeitsTageCH++;
 								nArbeitsTageCHOhneFT++;
-								nArbeitsTageCHOhneFTUndDE++;
 							}
-							else if (isChHoliday && !bIsFt)
+							else if (isChHoliday && !bBundesweit)
 							{
-								nArbeitsTageCHOhneFT++;
+								nArbeitsTageCH++;
 							}
 						}
 						if (isChHoliday)
 						{
-							szFeiertageCH = string.Format("{0}{1}.{2} ", szFeiertageCH, i, szEigenerFeiertag);
-							if (!bIsFt)
+							szFeiertageCH = string.Format("{0}{1}.{2} ", szFeiertageCH, i, szFeiertag);
+							if (!bBundesweit)
 							{
 								szFeiertageCH = szFeiertageCH + " (" + szFeiertagsInfos + ") ";
 							}
@@ -453,25 +453,25 @@ namespace WelroZa.kalender.A4
 					// holiday font shows.
 					if (isHoliday)
 					{
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].StylePriority.UseFont = false;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].BackColor = Color.Transparent;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].ForeColor = this._cColorFt;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].Font = new Font(this._szFontFt, 18f, FontStyle.Bold);
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].StylePriority.UseFont = false;
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].BackColor = Color.Transparent;
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].ForeColor = this._cColorFt;
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].Font = new Font(this._szFontFt, 18f, FontStyle.Bold);
 					}
 					// Runs after the holiday marking, so a custom event on a holiday shows the
 					// event colour and font. The lookup passes day and month only, not the year.
 					if (this._bPft && Events.IsCustomFeiertag(this._szEventGruppe, i, monat))
 					{
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].ForeColor = this._cColorEft;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].StylePriority.UseFont = false;
-						this.tabMonat.Rows[nWochentagsBezeichnung].Cells[wochenTag].Font = new Font(this._szFontEft, 18f, FontStyle.Bold);
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].ForeColor = this._cColorEft;
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].StylePriority.UseFont = false;
+						this.tabMonat.Rows[nZeile].Cells[wochenTag].Font = new Font(this._szFontEft, 18f, FontStyle.Bold);
 					}
 					if (wochenTag == 7)
 					{
-						nWochentagsBezeichnung++;
+						nZeile++;
 					}
 				}
-				this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, nArbeitsTageDEOhneFT, nArbeitsTage, nArbeitsTageATOhneFT, nArbeitsTageATOhneFTUndDE, nArbeitsTageCHOhneFT, nArbeitsTageCHOhneFTUndDE);
+				this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, nArbeitsTageDE, nArbeitsTageDEOhneFT, nArbeitsTageAT, nArbeitsTageATOhneFT, nArbeitsTageCH, nArbeitsTageCHOhneFT);
 				if (this._bPft)
 				{
 					szEigeneFeiertage = Events.GetCustomFeiertage(monat, this._szEventGruppe);
@@ -480,7 +480,7 @@ namespace WelroZa.kalender.A4
 				// holiday text.
 				if (this._bPfti)
 				{
-					this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereFeiertage, szFeiertageDE, szFeiertageAT, szFeiertageCH) + szEigeneFeiertage;
+					this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDE, szFeiertageAT, szFeiertageCH) + szEigeneFeiertage;
 				}
 			}
 

@@ -161,22 +161,22 @@ namespace WelroZa.kalender.A4
             var iMonth = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             var img = (Image) GetCurrentColumnValue("Photo");
 
-            var iWtGesamt = 0;
-            var iWtFT1 = 0;
-            var iAtGesamt = 0;
-            var iAtFT1 = 0;
-            var iChGesamt = 0;
-            var iChFT1 = 0;
-            var bFtFound = false;
-            var szFTList = "";
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
+            var bBundesweit = false;
+            var szFtName = "";
             var szATList = "";
-            var szFTList2 = "";
+            var szRegionen = "";
             var szEFTList = "";
             var szDeftList = "";
-            var szSoftList = "";
-            var bZeigeZweibuchstabigenFt = false;
-            var iAddTage = 0;
-            var iLowOffset = 1;
+            var szCHList = "";
+            var bMehrereLaender = false;
+            var iAnzahlLaender = 0;
+            var iZeile = 1;
 
             // Fonts are rebuilt from the chosen family names on every row. The point sizes here
             // override the sizes set in the designer.
@@ -260,12 +260,12 @@ namespace WelroZa.kalender.A4
             }
             else
             {
-                if (_bDeft) iAddTage++;
-                if (_bAtft) iAddTage++;
-                if (_bChft) iAddTage++;
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
 
-                if (iAddTage > 1)
-                    bZeigeZweibuchstabigenFt = true;
+                if (iAnzahlLaender > 1)
+                    bMehrereLaender = true;
 
                 var iDIM = KalenderProcs.GetAnzahlTagePerMonat(iMonth, iYear);
 
@@ -301,10 +301,10 @@ namespace WelroZa.kalender.A4
 
                     // The weekday value indexes the cell directly, so GetWochenTag must return 1
                     // for Monday through 7 for Sunday. Cell 0 is the week-number column.
-                    tabMonat.Rows[iLowOffset].Cells[iWotag].Text = iT.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iZeile].Cells[iWotag].Text = iT.ToString(CultureInfo.InvariantCulture);
                     // This is written for every day of the row, so the last day placed in that row
                     // decides the week number shown.
-                    tabMonat.Rows[iLowOffset].Cells[0].Text =
+                    tabMonat.Rows[iZeile].Cells[0].Text =
                         KalenderProcs.GetKalenderWoche(
                                 new DateTime(iYear, iMonth, iT))
                             .ToString(CultureInfo.InvariantCulture);
@@ -315,14 +315,14 @@ namespace WelroZa.kalender.A4
                     // override the Saturday background.
                     if (iWotag == 6)
                     {
-                        tabMonat.Rows[iLowOffset].Cells[6].StylePriority.UseFont = true;
-                        tabMonat.Rows[iLowOffset].Cells[6].BackColor = Color.Gainsboro;
+                        tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Gainsboro;
                     }
 
                     if (iWotag == 7)
                     {
-                        tabMonat.Rows[iLowOffset].Cells[7].StylePriority.UseFont = true;
-                        tabMonat.Rows[iLowOffset].Cells[7].BackColor = Color.Silver;
+                        tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Silver;
                     }
 
                     // Countries are checked in a fixed order: DE, then AT, then CH. Each country
@@ -330,51 +330,52 @@ namespace WelroZa.kalender.A4
                     // of any of them for the cell styling below.
                     if (_bDeft)
                     {
-                        bIsFeiertag = KalenderProcs.IstDeFeiertag(dtCurDate, out szFTList, out bFtFound,
-                            out szFTList2, false);
+                        bIsFeiertag = KalenderProcs.IstDeFeiertag(dtCurDate, out szFtName, out bBundesweit,
+                            out szRegionen, false);
 
-                        // FT1 counts only Monday to Friday days that are not holidays. Gesamt also
-                        // counts Monday to Friday holidays whose bFtFound is false. Any holiday
-                        // whose bFtFound is false gets szFTList2 appended in parentheses.
+                        // iArbeitstageDeOhneFt counts only Monday to Friday days that are not
+                        // holidays. iArbeitstageDe also counts Monday to Friday holidays whose
+                        // bBundesweit is false. Any holiday whose bBundesweit is false gets
+                        // szRegionen appended in parentheses.
                         if (!bIsFeiertag && iWotag < 6)
                         {
-                            ++iWtGesamt;
-                            ++iWtFT1;
+                            ++iArbeitstageDe;
+                            ++iArbeitstageDeOhneFt;
                         }
-                        else if (bIsFeiertag && !bFtFound && iWotag < 6)
+                        else if (bIsFeiertag && !bBundesweit && iWotag < 6)
                         {
-                            ++iWtGesamt;
+                            ++iArbeitstageDe;
                         }
 
                         if (bIsFeiertag)
                         {
-                            szDeftList = string.Format("{0}{1}.{2} ", szDeftList, iT, szFTList);
-                            if (!bFtFound)
-                                szDeftList = szDeftList + " (" + szFTList2 + ") ";
+                            szDeftList = string.Format("{0}{1}.{2} ", szDeftList, iT, szFtName);
+                            if (!bBundesweit)
+                                szDeftList = szDeftList + " (" + szRegionen + ") ";
                         }
                     }
 
                     if (_bAtft)
                     {
                         var bIsFeiertagVorher = bIsFeiertag;
-                        bIsFeiertag = KalenderProcs.IstAtFeiertag(dtCurDate, out szFTList, out bFtFound,
-                            out szFTList2, false);
+                        bIsFeiertag = KalenderProcs.IstAtFeiertag(dtCurDate, out szFtName, out bBundesweit,
+                            out szRegionen, false);
 
                         if (!bIsFeiertag && iWotag < 6)
                         {
-                            ++iAtGesamt;
-                            ++iAtFT1;
+                            ++iArbeitstageAt;
+                            ++iArbeitstageAtOhneFt;
                         }
-                        else if (bIsFeiertag && !bFtFound && iWotag < 6)
+                        else if (bIsFeiertag && !bBundesweit && iWotag < 6)
                         {
-                            ++iAtGesamt;
+                            ++iArbeitstageAt;
                         }
 
                         if (bIsFeiertag)
                         {
-                            szATList = string.Format("{0}{1}.{2} ", szATList, iT, szFTList);
-                            if (!bFtFound)
-                                szATList = szATList + " (" + szFTList2 + ") ";
+                            szATList = string.Format("{0}{1}.{2} ", szATList, iT, szFtName);
+                            if (!bBundesweit)
+                                szATList = szATList + " (" + szRegionen + ") ";
                         }
 
                         bIsFeiertag = bIsFeiertag || bIsFeiertagVorher;
@@ -384,29 +385,29 @@ namespace WelroZa.kalender.A4
                     {
                         var bIsFeiertagVorher = bIsFeiertag;
                         bIsFeiertag =
-                            KalenderProcs.IstChFeiertag(dtCurDate, out szFTList, out bFtFound, out szFTList2,
+                            KalenderProcs.IstChFeiertag(dtCurDate, out szFtName, out bBundesweit, out szRegionen,
                                 false);
 
                         // As in the DE and AT blocks, CH counts only Monday to Friday in both
-                        // totals, so a weekend holiday never adds to iChGesamt.
+                        // totals, so a weekend holiday never adds to iArbeitstageCh.
                         if (iWotag < 6)
                         {
                             if (!bIsFeiertag && iWotag < 6)
                             {
-                                ++iChGesamt;
-                                ++iChFT1;
+                                ++iArbeitstageCh;
+                                ++iArbeitstageChOhneFt;
                             }
-                            else if (bIsFeiertag && !bFtFound)
+                            else if (bIsFeiertag && !bBundesweit)
                             {
-                                ++iChGesamt;
+                                ++iArbeitstageCh;
                             }
                         }
 
                         if (bIsFeiertag)
                         {
-                            szSoftList = string.Format("{0}{1}.{2} ", szSoftList, iT, szFTList);
-                            if (!bFtFound)
-                                szSoftList = szSoftList + " (" + szFTList2 + ") ";
+                            szCHList = string.Format("{0}{1}.{2} ", szCHList, iT, szFtName);
+                            if (!bBundesweit)
+                                szCHList = szCHList + " (" + szRegionen + ") ";
                         }
 
                         bIsFeiertag = bIsFeiertag || bIsFeiertagVorher;
@@ -416,10 +417,10 @@ namespace WelroZa.kalender.A4
                     // named style. The Silver background overrides the Gainsboro Saturday shading.
                     if (bIsFeiertag)
                     {
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].StylePriority.UseFont = false;
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].BackColor = Color.Silver;
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].ForeColor = _cColorFt;
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].Font = new Font(_szFontFt, 20, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWotag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWotag].BackColor = Color.Silver;
+                        tabMonat.Rows[iZeile].Cells[iWotag].ForeColor = _cColorFt;
+                        tabMonat.Rows[iZeile].Cells[iWotag].Font = new Font(_szFontFt, 20, FontStyle.Bold);
                     }
 
                     // This runs after the holiday styling, so a custom event's color and font
@@ -427,21 +428,21 @@ namespace WelroZa.kalender.A4
                     if (_bPfti &&
                         Events.IsCustomFeiertag(_szEventGruppe, iT, iMonth))
                     {
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].ForeColor =
+                        tabMonat.Rows[iZeile].Cells[iWotag].ForeColor =
                             _cColorEft;
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].StylePriority.UseFont = false;
-                        tabMonat.Rows[iLowOffset].Cells[iWotag].Font = new Font(_szFontEft, 20, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWotag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWotag].Font = new Font(_szFontEft, 20, FontStyle.Bold);
                     }
 
                     // The grid moves to the next row after each Sunday. A 31-day month starting on
                     // a Sunday uses all six week rows: day 1 goes in row 1 and days 30 and 31 in
                     // row 6.
                     if (iWotag == 7)
-                        ++iLowOffset;
+                        ++iZeile;
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iWtGesamt, iWtFT1, iAtGesamt, iAtFT1,
-                    iChGesamt, iChFT1);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt,
+                    iArbeitstageCh, iArbeitstageChOhneFt);
 
                 // The event list text is only fetched when _bPft is set, but it is shown only when
                 // _bPfti is set.
@@ -449,8 +450,8 @@ namespace WelroZa.kalender.A4
                     szEFTList = Events.GetCustomFeiertage(iMonth, _szEventGruppe);
 
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bZeigeZweibuchstabigenFt, szDeftList, szATList,
-                                          szSoftList) + szEFTList;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeftList, szATList,
+                                          szCHList) + szEFTList;
             }
         }
 

@@ -241,7 +241,7 @@ namespace WelroZa.kalender.A4
             // Photo must be an Image or null; any other type throws here.
             Image photo = (Image)GetCurrentColumnValue("Photo");
 
-            int iZeilenZaehler = 1;
+            int iWoche = 1;
             int x = 0;
 
             string szFeiertage = "";
@@ -251,11 +251,11 @@ namespace WelroZa.kalender.A4
 
             bool bSAIstFeiertag = false;
 
-            int iSACounter = 0;
-            int iSACounter2 = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
 
-            int iSOCounter = 0;
-            int iSOCounter2 = 0;
+            int iArbeitstageAtCh = 0;
+            int iArbeitstageAtChOhneFt = 0;
 
             // Fonts are rebuilt for every record from the family names passed in. An unknown
             // family name does not throw; GDI+ substitutes a default family.
@@ -386,11 +386,11 @@ namespace WelroZa.kalender.A4
 
                     // Weeks 1 to 3 share table row 1 and weeks 4 to 6 share row 2. Each row holds
                     // three seven-cell weeks side by side.
-                    int iFaktor = iZeilenZaehler < 4 ? 1 : 2;
+                    int iTabZeile = iWoche < 4 ? 1 : 2;
 
                     // After week 3, x is 21. It must be zeroed before the cell write so that week
                     // 4 starts in the first block of row 2.
-                    if (iZeilenZaehler == 4)
+                    if (iWoche == 4)
                     {
                         x = 0;
                     }
@@ -399,32 +399,32 @@ namespace WelroZa.kalender.A4
                     // order MO to SO. Example: a Wednesday (3) in week 2 has x = 7, so it goes to
                     // row 1, cell 9. A Monday (1) in week 5 has x = 7 again, so it goes to row 2,
                     // cell 7.
-                    tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].Text = iTag.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].Text = iTag.ToString(CultureInfo.InvariantCulture);
 
                     bool bIstFeiertag = false;
-                    bool bKeinFeiertag = false;
+                    bool bBundesweit = false;
 
-                    string szFigName = "";
-                    string szFigName2 = "";
+                    string szFtName = "";
+                    string szRegionen = "";
                     if (_bDeft)
                     {
-                        bIstFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
+                        bIstFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         if (bIstFeiertag == false && iWochentag < 6)
                         {
-                            iSACounter++;
-                            iSACounter2++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bIstFeiertag && bKeinFeiertag == false)
+                        else if (bIstFeiertag && bBundesweit == false)
                         {
-                            iSACounter++;
+                            iArbeitstageDe++;
                         }
 
                         if (bIstFeiertag)
                         {
-                            szDeFeiertage = $"{szDeFeiertage}{iTag}.{szFigName} ";
-                            if (bKeinFeiertag == false)
+                            szDeFeiertage = $"{szDeFeiertage}{iTag}.{szFtName} ";
+                            if (bBundesweit == false)
                             {
-                                szDeFeiertage = $"{szDeFeiertage} ({szFigName2}) ";
+                                szDeFeiertage = $"{szDeFeiertage} ({szRegionen}) ";
                             }
                         }
                     }
@@ -434,24 +434,24 @@ namespace WelroZa.kalender.A4
                         // AT is looked up on its own, so the AT list records only AT holidays. A DE
                         // holiday is kept for the cell styling below.
                         bool bVorherFeiertag = bIstFeiertag;
-                        bIstFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
+                        bIstFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (bIstFeiertag == false && iWochentag < 6)
                         {
-                            iSOCounter++;
-                            iSOCounter2++;
+                            iArbeitstageAtCh++;
+                            iArbeitstageAtChOhneFt++;
                         }
-                        else if (bIstFeiertag && bKeinFeiertag == false)
+                        else if (bIstFeiertag && bBundesweit == false)
                         {
-                            iSOCounter++;
+                            iArbeitstageAtCh++;
                         }
 
                         if (bIstFeiertag)
                         {
-                            szAtFeiertage = $"{szAtFeiertage}{iTag}.{szFigName} ";
-                            if (bKeinFeiertag == false)
+                            szAtFeiertage = $"{szAtFeiertage}{iTag}.{szFtName} ";
+                            if (bBundesweit == false)
                             {
-                                szAtFeiertage = $"{szAtFeiertage} ({szFigName2}) ";
+                                szAtFeiertage = $"{szAtFeiertage} ({szRegionen}) ";
                             }
                         }
 
@@ -462,25 +462,25 @@ namespace WelroZa.kalender.A4
                     {
                         // CH is looked up on its own, like AT above.
                         bool bVorherFeiertag = bIstFeiertag;
-                        bIstFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szFigName, out bKeinFeiertag, out szFigName2, false);
+                        bIstFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         if (iWochentag < 6)
                         {
                             if (bIstFeiertag == false && iWochentag < 6)
                             {
-                                iSOCounter++;
-                                iSOCounter2++;
+                                iArbeitstageAtCh++;
+                                iArbeitstageAtChOhneFt++;
                             }
-                            else if (bIstFeiertag && bKeinFeiertag == false)
+                            else if (bIstFeiertag && bBundesweit == false)
                             {
-                                iSOCounter++;
+                                iArbeitstageAtCh++;
                             }
                         }
                         if (bIstFeiertag)
                         {
-                            szChFeiertage = $"{szChFeiertage}{iTag}.{szFigName} ";
-                            if (bKeinFeiertag == false)
+                            szChFeiertage = $"{szChFeiertage}{iTag}.{szFtName} ";
+                            if (bBundesweit == false)
                             {
-                                szChFeiertage = $"{szChFeiertage} ({szFigName2}) ";
+                                szChFeiertage = $"{szChFeiertage} ({szRegionen}) ";
                             }
                         }
 
@@ -490,9 +490,9 @@ namespace WelroZa.kalender.A4
                     // Setting UseFont to false lets the cell's own font override its style font.
                     if (bIstFeiertag)
                     {
-                        tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].ForeColor = _cColorFt;
-                        tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].StylePriority.UseFont = false;
-                        tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].Font = new Font(_szFontFt, 14, FontStyle.Bold);
+                        tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].ForeColor = _cColorFt;
+                        tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].StylePriority.UseFont = false;
+                        tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].Font = new Font(_szFontFt, 14, FontStyle.Bold);
                     }
 
                     // Event styling is applied after holiday styling, so a day that is both shows
@@ -501,9 +501,9 @@ namespace WelroZa.kalender.A4
                     {
                         if (Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat))
                         {
-                            tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].ForeColor = _cColorEft;
-                            tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].StylePriority.UseFont = false;
-                            tabMonat.Rows[iFaktor].Cells[iWochentag + x - 1].Font = new Font(_szFontEft, 14, FontStyle.Bold);
+                            tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].ForeColor = _cColorEft;
+                            tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].StylePriority.UseFont = false;
+                            tabMonat.Rows[iTabZeile].Cells[iWochentag + x - 1].Font = new Font(_szFontEft, 14, FontStyle.Bold);
                         }
                     }
 
@@ -513,7 +513,7 @@ namespace WelroZa.kalender.A4
                     // below and the index stays within the 21 cells.
                     if (iWochentag == 7)
                     {
-                        iZeilenZaehler++;
+                        iWoche++;
                         x = x + 7;
                     }
                 }

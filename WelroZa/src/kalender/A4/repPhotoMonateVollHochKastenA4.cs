@@ -249,22 +249,22 @@ namespace WelroZa.kalender.A4 {
 
 
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            var iPhoto = (Image)GetCurrentColumnValue("Photo");
-            int iWoTage = 0;
-            int iWeTage = 0;
-            int iFtTage = 0;
-            int iWoAt = 0;
-            int iWeAt = 0;
-            int iFtAt = 0;
+            var imgPhoto = (Image)GetCurrentColumnValue("Photo");
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bAll = false;
             string szFt = "";
             string szFEx = "";
-            string szFtWe = "";
+            string szFtDe = "";
             string szFtAt = "";
             string szFtCH = "";
             string szFtCustom = "";
-            bool bChAllFts = false;
-            int iFTs = 0;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
 
             // Styles are rebuilt from the configured font names on every record. Sizes are in
             // points.
@@ -388,7 +388,7 @@ namespace WelroZa.kalender.A4 {
             // working-day work. When BildTitel is null, the title keeps whatever text the label
             // already holds.
             if (iMonat == 0) {
-                picPhoto.Image = iPhoto;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
                 labMonatJahr.Visible = false;
@@ -410,19 +410,19 @@ namespace WelroZa.kalender.A4 {
                 return;
             }
 
-            // This counts how many holiday sets are on. Two or more set bChAllFts for
+            // This counts how many holiday sets are on. Two or more set bMehrereLaender for
             // GetFeiertagsInfo.
             if (_bDeft) {
-                iFTs += 1; // dt. bzw. orthodoxe Feiertage
+                iAnzahlLaender += 1; // dt. bzw. orthodoxe Feiertage
             }
             if (_bAtft) {
-                iFTs += 1; // stattliche österr. Feiertage
+                iAnzahlLaender += 1; // stattliche österr. Feiertage
             }
             if (_bChft) {
-                iFTs += 1; // stattliche Schweizerische Feiertage
+                iAnzahlLaender += 1; // stattliche Schweizerische Feiertage
             }
-            if (iFTs > 1) {
-                bChAllFts = true;
+            if (iAnzahlLaender > 1) {
+                bMehrereLaender = true;
             }
 
             int tage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
@@ -431,7 +431,7 @@ namespace WelroZa.kalender.A4 {
             // The country comes from the StandardLand setting, with 0 as the default.
             labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1] ?? "";
             labMonatJahr.Text = iJahr.ToString();
-            picPhoto.Image = iPhoto;
+            picPhoto.Image = imgPhoto;
 
             // A null title and an empty title both take the else branch, which gives the
             // background shape zero width.
@@ -458,12 +458,12 @@ namespace WelroZa.kalender.A4 {
             for (var tag = 1; tag <= tage; tag++) {
                 // The date is built directly from year, month and day, so it does not depend on
                 // the current culture. Example: day 3, month 10, year 2025 gives 3 October 2025.
-                DateTime tmp2 = new DateTime(iJahr, iMonat, tag);
-                int iTagImWoche = KalenderProcs.GetWochenTag(tmp2);
+                DateTime dtDatum = new DateTime(iJahr, iMonat, tag);
+                int iTagImWoche = KalenderProcs.GetWochenTag(dtDatum);
                 tabMonat.Rows[tagZeile].Cells[iTagImWoche].Text = tag.ToString(CultureInfo.InvariantCulture);
                 // This is rewritten for every day placed in the row. The value from the row's last
                 // day is the one that stays.
-                tabMonat.Rows[tagZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(tmp2).ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[tagZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dtDatum).ToString(CultureInfo.InvariantCulture);
 
                 // The reset loop above restores the style font only for cells 1 to 5. Weekend
                 // cells get it back here, before the holiday check below may switch it off again.
@@ -479,26 +479,27 @@ namespace WelroZa.kalender.A4 {
                 bool bFtTag = false;
 
                 // Each enabled set feeds its own pair of counters, handed to ShowArbeitsTage in
-                // this order. This set feeds iWoTage and iWeTage, the next iFtTage and iWoAt, and
-                // the last iWeAt and iFtAt. An unmarked Monday-to-Friday day counts in both
+                // this order. This set feeds iArbeitstageDe and iArbeitstageDeOhneFt, the next
+                // iArbeitstageAt and iArbeitstageAtOhneFt, and the last iArbeitstageCh and
+                // iArbeitstageChOhneFt. An unmarked Monday-to-Friday day counts in both
                 // counters of its pair. A marked Monday-to-Friday day whose bAll is false counts
                 // in the first counter only.
                 if (_bDeft) {
-                    bFtTag = KalenderProcs.IstDeFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
+                    bFtTag = KalenderProcs.IstDeFeiertag(dtDatum, out szFt, out bAll, out szFEx, false);
                     if (!bFtTag && iTagImWoche < 6) {
-                        iWoTage += 1;
-                        iWeTage += 1;
+                        iArbeitstageDe += 1;
+                        iArbeitstageDeOhneFt += 1;
                     }
                     else if (bFtTag && bAll == false && iTagImWoche < 6) {
-                        iWoTage += 1;
+                        iArbeitstageDe += 1;
                     }
                     if (bFtTag) {
                         // Entries read "day.name ", followed by the exception text in brackets
                         // when bAll is false. Day 3 with name "A" and exception "B" gives "3.A
                         // (B) ".
-                        szFtWe = string.Format("{0}{1}.{2} ", szFtWe, tag, szFt);
+                        szFtDe = string.Format("{0}{1}.{2} ", szFtDe, tag, szFt);
                         if (bAll == false) {
-                            szFtWe += $" ({szFEx}) ";
+                            szFtDe += $" ({szFEx}) ";
                         }
                     }
                 }
@@ -507,13 +508,13 @@ namespace WelroZa.kalender.A4 {
                 // the cell styling below.
                 if (_bAtft) {
                     bool bFtVorher = bFtTag;
-                    bFtTag = KalenderProcs.IstAtFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
+                    bFtTag = KalenderProcs.IstAtFeiertag(dtDatum, out szFt, out bAll, out szFEx, false);
                     if (!bFtTag && iTagImWoche < 6) {
-                        iFtTage += 1;
-                        iWoAt += 1;
+                        iArbeitstageAt += 1;
+                        iArbeitstageAtOhneFt += 1;
                     }
                     else if (bFtTag && bAll == false && iTagImWoche < 6) {
-                        iFtTage += 1;
+                        iArbeitstageAt += 1;
                     }
                     if (bFtTag) {
                         szFtAt = string.Format("{0}{1}.{2} ", szFtAt, tag, szFt);
@@ -525,17 +526,17 @@ namespace WelroZa.kalender.A4 {
                 }
                 if (_bChft) {
                     bool bFtVorher = bFtTag;
-                    bFtTag = KalenderProcs.IstChFeiertag(tmp2, out szFt, out bAll, out szFEx, false);
+                    bFtTag = KalenderProcs.IstChFeiertag(dtDatum, out szFt, out bAll, out szFEx, false);
                     // This set changes its counters only for Monday to Friday (cells 1 to 5).
                     // Weekend days never touch them.
                     if (iTagImWoche < 6) {
                         if (!bFtTag && iTagImWoche < 6) {
-                            iWeAt += 1;
-                            iFtAt += 1;
+                            iArbeitstageCh += 1;
+                            iArbeitstageChOhneFt += 1;
                         }
                         else {
                             if (bFtTag && bAll == false) {
-                                iWeAt += 1;
+                                iArbeitstageCh += 1;
                             }
                         }
                     }
@@ -572,15 +573,15 @@ namespace WelroZa.kalender.A4 {
                 }
             }
 
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iWoTage, iWeTage, iFtTage, iWoAt,
-                iWeAt, iFtAt);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt,
+                iArbeitstageCh, iArbeitstageChOhneFt);
             if (_bPft) {
                 szFtCustom = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
             }
 
             // With this option off, the label text is not touched here.
             if (_bPfti) {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bChAllFts, szFtWe, szFtAt, szFtCH) + szFtCustom;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtDe, szFtAt, szFtCH) + szFtCustom;
             }
         }
 

@@ -246,7 +246,7 @@ namespace WelroZa.kalender.A4
             shapeBildTitel.FillColor = _bildBgColor;
             labBildTitel.ForeColor = _bildColor;
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            var mPicture = (Image) GetCurrentColumnValue("Photo");
+            var imgPhoto = (Image) GetCurrentColumnValue("Photo");
 
             // These are per-country working-day counters. Min excludes every holiday; Max excludes
             // only nationwide ones.
@@ -389,7 +389,7 @@ namespace WelroZa.kalender.A4
             // labels and month shapes hidden.
             if (iMonat == 0)
             {
-                picPhoto.Image = mPicture;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labMonatJahr.Visible = false;
                 labFTInfos.Visible = false;
@@ -450,7 +450,7 @@ namespace WelroZa.kalender.A4
                 // 0.
                 labMonatJahr.Text = string.Format("{0}  {1}",LaenderInfos.monate[
                     WindowsRegistry.GetRegistry("System", "StandardLand", 0), (iMonat - 1)], iJahr);
-                picPhoto.Image = mPicture;
+                picPhoto.Image = imgPhoto;
 
                 if ((string) GetCurrentColumnValue("BildTitel") != "" &&
                     GetCurrentColumnValue("BildTitel") != null)
@@ -471,19 +471,19 @@ namespace WelroZa.kalender.A4
                     shapeBildTitel.SizeF = new SizeF(0, shapeBildTitel.Height);
                 }
 
-                for (int rowCounter = 1; rowCounter <= iAnzahl; rowCounter++)
+                for (int iTag = 1; iTag <= iAnzahl; iTag++)
                 {
                     // iAnzahl must not exceed the real length of the month, or this constructor
                     // throws.
-                    DateTime d = new DateTime(iJahr, iMonat, rowCounter);
+                    DateTime d = new DateTime(iJahr, iMonat, iTag);
                     // The result is used as the cell index, so it must lie in 1..7. Cells 6 and 7
                     // are the Saturday and Sunday columns.
                     int iWochenTag = KalenderProcs.GetWochenTag(d);
 
                     // Every day placed in this grid row rewrites the week number cell.
-                    tabMonat.Rows[tabRow].Cells[iWochenTag].Text= rowCounter.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[tabRow].Cells[iWochenTag].Text= iTag.ToString(CultureInfo.InvariantCulture);
                     tabMonat.Rows[tabRow].Cells[0].Text = KalenderProcs
-                        .GetKalenderWoche(new DateTime(iJahr, iMonat, rowCounter))
+                        .GetKalenderWoche(new DateTime(iJahr, iMonat, iTag))
                         .ToString(CultureInfo.InvariantCulture);
 
 
@@ -522,7 +522,7 @@ namespace WelroZa.kalender.A4
                         {
                             // Each holiday is appended as day, dot and name. When it is not
                             // nationwide, its regions follow in brackets.
-                            szDeInfo = szDeInfo + rowCounter + "." + szFeiertagName + " ";
+                            szDeInfo = szDeInfo + iTag + "." + szFeiertagName + " ";
                             if (bBundesweit == false)
                             {
                                 szDeInfo = szDeInfo + " (" + szRegionen + ") ";
@@ -550,7 +550,7 @@ namespace WelroZa.kalender.A4
 
                         if (bFT_aktiv)
                         {
-                            szAtInfo = szAtInfo + rowCounter + "." + szFeiertagName + " ";
+                            szAtInfo = szAtInfo + iTag + "." + szFeiertagName + " ";
                             if (bBundesweit == false)
                             {
                                 szAtInfo = szAtInfo + " (" + szRegionen + ") ";
@@ -584,7 +584,7 @@ namespace WelroZa.kalender.A4
 
                         if (bFT_aktiv)
                         {
-                            szChInfo = szChInfo + rowCounter + "." + szFeiertagName + " ";
+                            szChInfo = szChInfo + iTag + "." + szFeiertagName + " ";
                             if (bBundesweit == false)
                             {
                                 szChInfo = szChInfo + " (" + szRegionen + ") ";
@@ -606,7 +606,7 @@ namespace WelroZa.kalender.A4
 
                     // This is checked after the public holiday styling, so a custom holiday
                     // overrides its colour and font.
-                    if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, rowCounter, iMonat))
+                    if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat))
                     {
                         tabMonat.Rows[tabRow].Cells[iWochenTag].ForeColor = _cColorEft;
                         tabMonat.Rows[tabRow].Cells[iWochenTag].StylePriority.UseFont=false;

@@ -267,14 +267,14 @@ namespace WelroZa.kalender.A4
             int monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             Image photo = (Image)GetCurrentColumnValue("Photo");
 
-            int x = 0;
-            int y = 0;
-            int aq = 0;
-            int ar = 0;
-            int @as = 0;
-            int at = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
 
-            bool special = false;
+            bool bBundesweit = false;
             string szFeiertag = "";
             string szInfo = "";
 
@@ -284,7 +284,7 @@ namespace WelroZa.kalender.A4
             string szCF = "";
 
             bool bMv = false;
-            int i1 = 0;
+            int iAnzahlLaender = 0;
 
             int iWeek = 1;
 
@@ -379,12 +379,12 @@ namespace WelroZa.kalender.A4
             {
                 // bMv is set when more than one country is selected. It is passed to
                 // GetFeiertagsInfo.
-                if (_bDeft) i1 = i1 + 1;
-                if (_bAtft) i1 = i1 + 1;
-                if (_bChft) i1 = i1 + 1;
-                if (i1 > 1) bMv = true;
+                if (_bDeft) iAnzahlLaender = iAnzahlLaender + 1;
+                if (_bAtft) iAnzahlLaender = iAnzahlLaender + 1;
+                if (_bChft) iAnzahlLaender = iAnzahlLaender + 1;
+                if (iAnzahlLaender > 1) bMv = true;
 
-                int ATTage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
+                int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
 
                 // The month name comes from a registry-selected country row, indexed by monat - 1
                 // (1 to 12 become 0 to 11).
@@ -413,7 +413,7 @@ namespace WelroZa.kalender.A4
                 // the next row after each Sunday, so six rows are enough. For example, a 31-day
                 // month starting on a Saturday puts days 1 and 2 in row 1, the following weeks in
                 // rows 2 to 5, and day 31 in row 6.
-                for (int i = 1; i <= ATTage; i++)
+                for (int i = 1; i <= iAnzahlTage; i++)
                 {
                     // A monat outside 1 to 12 makes this constructor throw.
                     DateTime vdatum = new DateTime(jahr, monat, i);
@@ -442,24 +442,25 @@ namespace WelroZa.kalender.A4
 
                     if (_bDeft)
                     {
-                        // x counts weekdays that are not holidays plus every weekday holiday that is
-                        // not special, and y counts only weekdays that are not holidays.
-                        bFt = KalenderProcs.IstDeFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
+                        // iArbeitstageDe counts weekdays that are not holidays plus every weekday
+                        // holiday whose bBundesweit is false, and iArbeitstageDeOhneFt counts only
+                        // weekdays that are not holidays.
+                        bFt = KalenderProcs.IstDeFeiertag(vdatum, out szFeiertag, out bBundesweit, out szInfo, false);
 
                         if (!bFt && iWochentag < 6)
                         {
-                            x = x + 1;
-                            y = y + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
+                            iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
-                        else if (bFt && !special && iWochentag < 6)
+                        else if (bFt && !bBundesweit && iWochentag < 6)
                         {
-                            x = x + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
                         }
 
                         if (bFt)
                         {
                             szDE = $"{szDE}{i}.{szFeiertag} ";
-                            if (!special) szDE = szDE + " (" + szInfo + ") ";
+                            if (!bBundesweit) szDE = szDE + " (" + szInfo + ") ";
                         }
                     }
 
@@ -467,22 +468,22 @@ namespace WelroZa.kalender.A4
                     {
                         // The Austrian lookup always runs, so the counters and text here use
                         // only Austrian holidays.
-                        bool bAtFt = KalenderProcs.IstAtFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
+                        bool bAtFt = KalenderProcs.IstAtFeiertag(vdatum, out szFeiertag, out bBundesweit, out szInfo, false);
 
                         if (!bAtFt && iWochentag < 6)
                         {
-                            aq = aq + 1;
-                            ar = ar + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
+                            iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
-                        else if (bAtFt && !special && iWochentag < 6)
+                        else if (bAtFt && !bBundesweit && iWochentag < 6)
                         {
-                            aq = aq + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
                         }
 
                         if (bAtFt)
                         {
                             szAT = $"{szAT}{i}.{szFeiertag} ";
-                            if (!special) szAT = szAT + " (" + szInfo + ") ";
+                            if (!bBundesweit) szAT = szAT + " (" + szInfo + ") ";
                         }
 
                         bFt = bFt || bAtFt;
@@ -492,20 +493,20 @@ namespace WelroZa.kalender.A4
                     {
                         // The Swiss lookup always runs as well, so the counters and text here use
                         // only Swiss holidays.
-                        bool bChFt = KalenderProcs.IstChFeiertag(vdatum, out szFeiertag, out special, out szInfo, false);
+                        bool bChFt = KalenderProcs.IstChFeiertag(vdatum, out szFeiertag, out bBundesweit, out szInfo, false);
 
                         // As in the DE and AT branches, Swiss counting looks only at Monday to
-                        // Friday, so weekend holidays never reach @as.
+                        // Friday, so weekend holidays never reach iArbeitstageCh.
                         if (iWochentag < 6)
                         {
                             if (!bChFt && iWochentag < 6)
                             {
-                                @as = @as + 1;
-                                at = at + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
+                                iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
-                            else if (bChFt && !special)
+                            else if (bChFt && !bBundesweit)
                             {
-                                @as = @as + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
                             }
                         }
 
@@ -513,7 +514,7 @@ namespace WelroZa.kalender.A4
                         if (bChFt)
                         {
                             szCH = $"{szCH}{i}.{szFeiertag} ";
-                            if (!special) szCH = szCH + " (" + szInfo + ") ";
+                            if (!bBundesweit) szCH = szCH + " (" + szInfo + ") ";
                         }
 
                         bFt = bFt || bChFt;
@@ -547,7 +548,7 @@ namespace WelroZa.kalender.A4
                     }
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, x, y, aq, ar, @as, at);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 // The custom event list is built whenever events are enabled, but it is shown only
                 // together with the holiday info.
