@@ -238,7 +238,7 @@ namespace WelroZa.kalender.Andere
             int anzFth = 0, anzTage = 0;
             int anzFth2 = 0, anzTage2 = 0;
             int anzFth3 = 0, anzTage3 = 0;
-            bool isLandesweit = false;
+            bool isBundesweit = false;
             string ftName = "";
             string out_Info = "";
             string fttitel = "";
@@ -414,7 +414,7 @@ namespace WelroZa.kalender.Andere
 
                     if (this._mbdEft)
                     {
-                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out ftName, out isLandesweit, out out_Info, false);
+                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out ftName, out isBundesweit, out out_Info, false);
                         // Monday to Friday without a holiday counts in both anzFth and anzTage. A
                         // regional holiday from Monday to Friday counts only in anzFth. A
                         // nation-wide holiday counts in neither.
@@ -423,7 +423,7 @@ namespace WelroZa.kalender.Andere
                             anzFth = anzFth + 1;
                             anzTage = anzTage + 1;
                         }
-                        else if (isFtTag == true && isLandesweit == false && wTag < 6)
+                        else if (isFtTag == true && isBundesweit == false && wTag < 6)
                         {
                             anzFth = anzFth + 1;
                         }
@@ -433,7 +433,7 @@ namespace WelroZa.kalender.Andere
                             // Each holiday adds "day.name " to the text, and regional holidays
                             // also add " (info) ". For example, day 3 becomes "3.Name  (Info) ".
                             fttitel = fttitel + day + "." + ftName + " ";
-                            if (isLandesweit == false)
+                            if (isBundesweit == false)
                             {
                                 fttitel = fttitel + " (" + out_Info + ") ";
                             }
@@ -445,14 +445,14 @@ namespace WelroZa.kalender.Andere
                     // country reports a holiday.
                     if (this._bAtft)
                     {
-                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out ftName, out isLandesweit, out out_Info, false);
+                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out ftName, out isBundesweit, out out_Info, false);
 
                         if (isAtFtTag == false && wTag < 6)
                         {
                             anzFth2 = anzFth2 + 1;
                             anzTage2 = anzTage2 + 1;
                         }
-                        else if (isAtFtTag == true && isLandesweit == false && wTag < 6)
+                        else if (isAtFtTag == true && isBundesweit == false && wTag < 6)
                         {
                             anzFth2 = anzFth2 + 1;
                         }
@@ -460,7 +460,7 @@ namespace WelroZa.kalender.Andere
                         if (isAtFtTag == true)
                         {
                             fttitel2 = fttitel2 + day + "." + ftName + " ";
-                            if (isLandesweit == false)
+                            if (isBundesweit == false)
                             {
                                 fttitel2 = fttitel2 + " (" + out_Info + ") ";
                             }
@@ -470,7 +470,7 @@ namespace WelroZa.kalender.Andere
 
                     if (this._bChft)
                     {
-                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out ftName, out isLandesweit, out out_Info, false);
+                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out ftName, out isBundesweit, out out_Info, false);
 
                         // This country is counted only from Monday to Friday, so a regional
                         // holiday that falls on a weekend adds nothing to anzFth3.
@@ -481,7 +481,7 @@ namespace WelroZa.kalender.Andere
                                 anzFth3 = anzFth3 + 1;
                                 anzTage3 = anzTage3 + 1;
                             }
-                            else if (isChFtTag == true && isLandesweit == false)
+                            else if (isChFtTag == true && isBundesweit == false)
                             {
                                 anzFth3 = anzFth3 + 1;
                             }
@@ -490,7 +490,7 @@ namespace WelroZa.kalender.Andere
                         if (isChFtTag == true)
                         {
                             fttitel3 = fttitel3 + day + "." + ftName + " ";
-                            if (isLandesweit == false)
+                            if (isBundesweit == false)
                             {
                                 fttitel3 = fttitel3 + " (" + out_Info + ") ";
                             }

@@ -144,7 +144,7 @@ namespace WelroZa.kalender.Andere
             string szEigeneFeiertage = "";
             string szFeiertageCh = "";
             string szRegionen = "";
-            bool bLandesweit = false;
+            bool bBundesweit = false;
             int iFts = 0;
             int iZeile = 1;
 
@@ -336,17 +336,17 @@ namespace WelroZa.kalender.Andere
                 bool bIstFeiertag = false;
                 if (_bDeft)
                 {
-                    bIstFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFtNamen, out bLandesweit, out szRegionen, false);
+                    bIstFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFtNamen, out bBundesweit, out szRegionen, false);
 
                     // The first counter takes every Monday to Friday day that is not a holiday,
-                    // plus every Monday to Friday holiday whose bLandesweit is false. The second
+                    // plus every Monday to Friday holiday whose bBundesweit is false. The second
                     // counter takes only the non-holiday Monday to Friday days.
                     if (bIstFeiertag == false && wochentagszahl < 6)
                     {
                         iArbeitstageDeMax++;
                         iArbeitstageDeMin++;
                     }
-                    else if (bIstFeiertag && !bLandesweit && wochentagszahl < 6)
+                    else if (bIstFeiertag && !bBundesweit && wochentagszahl < 6)
                     {
                         iArbeitstageDeMax++;
                     }
@@ -354,10 +354,10 @@ namespace WelroZa.kalender.Andere
                     if (bIstFeiertag)
                     {
                         // Each holiday adds "day.name " to the notes, and for holidays with
-                        // bLandesweit false the regions follow in parentheses.
+                        // bBundesweit false the regions follow in parentheses.
                         szFeiertageDe = $"{szFeiertageDe}{i}.{szFtNamen} ";
 
-                        if (!bLandesweit)
+                        if (!bBundesweit)
                         {
                             szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                         }
@@ -368,14 +368,14 @@ namespace WelroZa.kalender.Andere
                 // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
                 if (_bAtft)
                 {
-                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFtNamen, out bLandesweit, out szRegionen, false);
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFtNamen, out bBundesweit, out szRegionen, false);
 
                     if (bIstAtFeiertag == false && wochentagszahl < 6)
                     {
                         iArbeitstageAtMax++;
                         iArbeitstageAtMin++;
                     }
-                    else if (bIstAtFeiertag && !bLandesweit && wochentagszahl < 6)
+                    else if (bIstAtFeiertag && !bBundesweit && wochentagszahl < 6)
                     {
                         iArbeitstageAtMax++;
                     }
@@ -384,7 +384,7 @@ namespace WelroZa.kalender.Andere
                     {
                         szFeiertageAt = $"{szFeiertageAt}{i}.{szFtNamen} ";
 
-                        if (!bLandesweit)
+                        if (!bBundesweit)
                         {
                             szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                         }
@@ -394,7 +394,7 @@ namespace WelroZa.kalender.Andere
 
                 if (_bChft)
                 {
-                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(datum, out szFtNamen, out bLandesweit, out szRegionen, false);
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(datum, out szFtNamen, out bBundesweit, out szRegionen, false);
                     // Both CH counters are limited to Monday to Friday, so a weekend holiday never
                     // counts here.
                     if (wochentagszahl < 6)
@@ -404,7 +404,7 @@ namespace WelroZa.kalender.Andere
                             iArbeitstageChMax++;
                             iArbeitstageChMin++;
                         }
-                        else if (bIstChFeiertag && !bLandesweit)
+                        else if (bIstChFeiertag && !bBundesweit)
                         {
                             iArbeitstageChMax++;
                         }
@@ -414,7 +414,7 @@ namespace WelroZa.kalender.Andere
                     {
                         szFeiertageCh = $"{szFeiertageCh}{i}.{szFtNamen} ";
 
-                        if (!bLandesweit)
+                        if (!bBundesweit)
                         {
                             szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                         }

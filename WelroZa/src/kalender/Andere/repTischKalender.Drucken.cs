@@ -35,7 +35,7 @@ namespace WelroZa.kalender.Andere
             labMonat.ForeColor = this._cColorMonat;
             labArbeitstage.ForeColor = this._cColorAtInfo;
             FTInfoStyle.ForeColor = _cColorFtInfo;
-            System.Boolean bLandesweit;
+            System.Boolean bBundesweit;
             System.String szFeiertag, szRegionen;
             System.Int32 iJahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             System.Int32 iKw = System.Convert.ToInt32(GetCurrentColumnValue("Woche"));
@@ -52,28 +52,28 @@ namespace WelroZa.kalender.Andere
             {
                 szFeiertag = "";
                 szRegionen = "";
-                bLandesweit = false;
+                bBundesweit = false;
                 bFeiertag = false;
                 // Countries are checked in the order DE, AT, CH, and a later country is consulted
                 // only while no holiday has been found. The first hit supplies the name and the
-                // bLandesweit flag.
+                // bBundesweit flag.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                 }
 
                 if (_bAtft && !bFeiertag)
                 {
-                    bFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                 }
 
                 if (_bChft && !bFeiertag)
                 {
-                    bFeiertag = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                 }
 
-                // The regions are appended only for holidays without the bLandesweit flag.
-                if (bFeiertag && !bLandesweit)
+                // The regions are appended only for holidays without the bBundesweit flag.
+                if (bFeiertag && !bBundesweit)
                 {
                     szFeiertag = szFeiertag + " (" + szRegionen + ")";
                 }
@@ -257,31 +257,31 @@ namespace WelroZa.kalender.Andere
                     tabMonat.Rows[iRow].Cells[7].BackColor = Color.Silver;
                 }
                 // There are two working-day counts per country. The plain counter counts Monday to
-                // Friday non-holidays plus Monday to Friday holidays without the bLandesweit flag.
+                // Friday non-holidays plus Monday to Friday holidays without the bBundesweit flag.
                 // The Eng counter counts only Monday to Friday non-holidays. Unlike the week loop,
                 // every enabled country is evaluated for each day.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iTag < 6)
                     {
                         iAnzWtAtFtDe++;
                         iAnzWtAtFtDeEng++;
                     }
-                    else if (bFeiertag && !bLandesweit && iTag < 6)
+                    else if (bFeiertag && !bBundesweit && iTag < 6)
                     {
                         iAnzWtAtFtDe++;
                     }
                 }
                 if (_bAtft)
                 {
-                    System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
+                    System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                     if (!bFeiertagAt && iTag < 6)
                     {
                         iAnzWtAtFtAt++;
                         iAnzWtAtFtAtEng++;
                     }
-                    else if (bFeiertagAt && !bLandesweit && iTag < 6)
+                    else if (bFeiertagAt && !bBundesweit && iTag < 6)
                     {
                         iAnzWtAtFtAt++;
                     }
@@ -289,7 +289,7 @@ namespace WelroZa.kalender.Andere
                 }
                 if (_bChft)
                 {
-                    System.Boolean bFeiertagCh = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bLandesweit, out szRegionen, false);
+                    System.Boolean bFeiertagCh = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                     if (iTag < 6)
                     {
                         if (!bFeiertagCh && iTag < 6)
@@ -297,7 +297,7 @@ namespace WelroZa.kalender.Andere
                             iAnzWtAtFtCh++;
                             iAnzWtAtFtChEng++;
                         }
-                        else if (bFeiertagCh && !bLandesweit)
+                        else if (bFeiertagCh && !bBundesweit)
                         {
                             iAnzWtAtFtCh++;
                         }

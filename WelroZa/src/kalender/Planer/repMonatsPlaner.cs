@@ -293,8 +293,8 @@ namespace WelroZa.kalender.Planer
 
                 if (_bDeft)
                 {
-                    bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bLandesweit, out string szFeiertagsInfo, false);
-                    // Example: 22 Monday–Friday days, one of them a holiday. If bLandesweit is
+                    bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szFeiertagsInfo, false);
+                    // Example: 22 Monday–Friday days, one of them a holiday. If bBundesweit is
                     // true, both counters end at 21. If it is false, the first ends at 22 and the
                     // second at 21. A holiday on a weekend adds to neither counter.
                     if (bIstFeiertag == false && iWochentag < 6)
@@ -302,7 +302,7 @@ namespace WelroZa.kalender.Planer
                         iCountAtftDeTage++;
                         iCountAtftDeFeiertage++;
                     }
-                    else if (bIstFeiertag && bLandesweit == false && iWochentag < 6)
+                    else if (bIstFeiertag && bBundesweit == false && iWochentag < 6)
                     {
                         iCountAtftDeTage++;
                     }
@@ -311,7 +311,7 @@ namespace WelroZa.kalender.Planer
                     {
                         szFeiertaegeDE = $"{szFeiertaegeDE}{iTag}.{szFeiertag} ";
 
-                        if (bLandesweit == false)
+                        if (bBundesweit == false)
                         {
                             szFeiertaegeDE = $"{szFeiertaegeDE} ({szFeiertagsInfo}) ";
                         }
@@ -322,13 +322,13 @@ namespace WelroZa.kalender.Planer
                 // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
                 if (_bAtft)
                 {
-                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bLandesweit, out string szFeiertagsInfo, false);
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szFeiertagsInfo, false);
                     if (bIstAtFeiertag == false && iWochentag < 6)
                     {
                         iCountAtftAtTage++;
                         iCountAtftAtFeiertage++;
                     }
-                    else if (bIstAtFeiertag && bLandesweit == false && iWochentag < 6)
+                    else if (bIstAtFeiertag && bBundesweit == false && iWochentag < 6)
                     {
                         iCountAtftAtTage++;
                     }
@@ -337,7 +337,7 @@ namespace WelroZa.kalender.Planer
                     {
                         szFeiertaegeAT = $"{szFeiertaegeAT}{iTag}.{szFeiertag} ";
 
-                        if (bLandesweit == false)
+                        if (bBundesweit == false)
                         {
                             szFeiertaegeAT = $"{szFeiertaegeAT} ({szFeiertagsInfo}) ";
                         }
@@ -348,9 +348,9 @@ namespace WelroZa.kalender.Planer
                 // CH Feiertag
                 if (_bChft)
                 {
-                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bLandesweit, out string szFeiertagsInfo, false);
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szFeiertagsInfo, false);
                     // This outer weekday check means a CH holiday on Saturday or Sunday never
-                    // changes either counter, even when bLandesweit is false.
+                    // changes either counter, even when bBundesweit is false.
                     if (iWochentag < 6)
                     {
                         if (bIstChFeiertag == false && iWochentag < 6)
@@ -358,7 +358,7 @@ namespace WelroZa.kalender.Planer
                             iCountAtftChTage++;
                             iCountAtftChFeiertage++;
                         }
-                        else if (bIstChFeiertag && bLandesweit == false)
+                        else if (bIstChFeiertag && bBundesweit == false)
                         {
                             iCountAtftChTage++;
                         }
@@ -368,7 +368,7 @@ namespace WelroZa.kalender.Planer
                     {
                         szFeiertaegeCH = $"{szFeiertaegeCH}{iTag}.{szFeiertag} ";
 
-                        if (bLandesweit == false)
+                        if (bBundesweit == false)
                         {
                             szFeiertaegeCH = $"{szFeiertaegeCH} ({szFeiertagsInfo}) ";
                         }

@@ -310,7 +310,7 @@ namespace WelroZa.kalender.Planer
                     isFt = false;
                     if (_bDeft)
                     {
-                        isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out _, out bool bLandesweit, out _, false);
+                        isFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out _, out bool bBundesweit, out _, false);
                         // A Monday to Friday day that is not a holiday raises both counters. A
                         // Monday to Friday holiday raises only the first counter, and only when it
                         // is not nation-wide.
@@ -319,7 +319,7 @@ namespace WelroZa.kalender.Planer
                             anzahlDe++;
                             anzahlWeDe++;
                         }
-                        else if (isFt && !bLandesweit && iWocheTag < 6)
+                        else if (isFt && !bBundesweit && iWocheTag < 6)
                         {
                             anzahlDe++;
                         }
@@ -329,13 +329,13 @@ namespace WelroZa.kalender.Planer
                     // not depend on a holiday already matched by Germany.
                     if (_bAtft)
                     {
-                        bool isAtFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out _, out bool bLandesweit, out _, false);
+                        bool isAtFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out _, out bool bBundesweit, out _, false);
                         if (!isAtFt && iWocheTag < 6)
                         {
                             anzahlAt++;
                             anzahlWeAt++;
                         }
-                        else if (isAtFt && !bLandesweit && iWocheTag < 6)
+                        else if (isAtFt && !bBundesweit && iWocheTag < 6)
                         {
                             anzahlAt++;
                         }
@@ -343,7 +343,7 @@ namespace WelroZa.kalender.Planer
                     }
                     if (_bChft)
                     {
-                        bool isChFt = KalenderProcs.IstChFeiertag(_dtAktTag, out _, out bool bLandesweit, out _, false);
+                        bool isChFt = KalenderProcs.IstChFeiertag(_dtAktTag, out _, out bool bBundesweit, out _, false);
                         if (iWocheTag < 6)
                         {
                             if (!isChFt && iWocheTag < 6)
@@ -351,7 +351,7 @@ namespace WelroZa.kalender.Planer
                                 anzahlCh++;
                                 anzahlWeCh++;
                             }
-                            else if (isChFt && !bLandesweit)
+                            else if (isChFt && !bBundesweit)
                             {
                                 anzahlCh++;
                             }
