@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,6 +13,8 @@ static class Hauptfenster
 {
 	public static FormMain Starte()
 	{
+		// Wie Program.Main: der Datenordner besteht, bevor das Hauptfenster ihn braucht.
+		Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "WelroZa"));
 		var frm = new FormMain { WindowState = FormWindowState.Normal, StartPosition = FormStartPosition.Manual, Location = new Point(-3000, -3000) };
 		frm.Show();
 		Application.DoEvents();
