@@ -429,7 +429,7 @@ namespace WelroZa
                 picPhoto.Image = imgPhoto;
 
                 // Set the picture subtitle
-                if (Convert.ToString(GetCurrentColumnValue("BildTitel")) != "" && GetCurrentColumnValue("BildTitel") != null)
+                if (Convert.ToString(GetCurrentColumnValue("BildTitel")) != "")
                 {
                     // Reached only with a non-empty, non-null title. Null and DBNull convert to an
                     // empty string, so null, DBNull and empty all take the else branch.

@@ -293,7 +293,7 @@ namespace WelroZa.kalender.Andere
 
             // Null and DBNull convert to an empty string, so null, DBNull and empty all fall into
             // the else branch.
-            if (Convert.ToString(GetCurrentColumnValue("BildTitel")) != "" && GetCurrentColumnValue("BildTitel") != null)
+            if (Convert.ToString(GetCurrentColumnValue("BildTitel")) != "")
             {
                 labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                 // The rounded shape is 50 wider than the measured caption text and is then
