@@ -181,6 +181,7 @@ namespace WelroZa
 		private void ClickOnKalender(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			textStandardKalender.Text = e.Item.Caption;
+			_bChanged = true;
 			try
 			{
 				// Item names are expected to be a 22-character prefix followed by the calendar
@@ -199,6 +200,7 @@ namespace WelroZa
 			// This changes only the in-memory choice; it reaches the registry on Save.
 			textStandardKalender.Text = textAktuellerKalender.Text;
 			_iStandardKalender = _iAktuellerKalender;
+			_bChanged = true;
 		}
 
 		protected override void Dispose(bool disposing)
