@@ -1,9 +1,11 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using WelroZa;
 using Xunit;
 
@@ -43,6 +45,43 @@ public class FormularTests
 			Assert.Equal("Strand", Hauptfenster.Feld<TextBox>(frm, "inpTitel").Text);
 			Assert.Equal("Urlaub", Hauptfenster.Feld<TextBox>(frm, "inpKategorie").Text);
 			Assert.NotNull(Hauptfenster.Feld<PictureBox>(frm, "picBild").Image);
+		}
+	}
+
+	/// <summary>Führt die Aktion aus und klickt im Meldungsfenster, das sie zeigt, den Knopf Nummer iKnopf.</summary>
+	static void MitAntwort(Form frm, int iKnopf, Action aktion)
+	{
+		EventHandler idle = (s, e) =>
+		{
+			Form frage = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Visible && f.DialogResult == DialogResult.None);
+			frage?.Controls.OfType<Button>().ElementAt(iKnopf).PerformClick();
+		};
+		Application.Idle += idle;
+		try { aktion(); }
+		finally { Application.Idle -= idle; }
+	}
+
+	[Fact]
+	public void OptionenFragenVorDemVerwerfenUndDerGespeicherteStandardkalenderGiltBeimNaechstenStart()
+	{
+		int iVorher = WindowsRegistry.GetRegistry("System", "StandardKalender", 1);
+		try
+		{
+			using (var frm = new FormOptionen(5))
+			{
+				frm.Show();
+				Hauptfenster.Feld<SimpleButton>(frm, "ButtonSetStandard").PerformClick();
+				// Schließen ohne Speichern fragt nach; Nein lässt den Dialog offen.
+				MitAntwort(frm, 1, () => Hauptfenster.Feld<SimpleButton>(frm, "btnClose").PerformClick());
+				Assert.True(frm.Visible);
+				MitAntwort(frm, 0, () => Hauptfenster.Feld<SimpleButton>(frm, "btnSave").PerformClick());
+			}
+			using (FormMain frmMain = Hauptfenster.Starte())
+				Assert.Equal(Defaults.kalenderNamen[4], frmMain.MdiChildren.Single().Text);
+		}
+		finally
+		{
+			WindowsRegistry.SetRegistry("System", "StandardKalender", iVorher.ToString());
 		}
 	}
 }
