@@ -221,25 +221,25 @@ namespace WelroZa
             // A null column value gives a null image. Any value that is not an Image makes the
             // cast throw InvalidCastException.
             Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
-            bool bBundesFeiertag = false;
-            string szText = "";
+            bool bBundesweit = false;
+            string szFeiertag = "";
             string szRegionen = "";
-            int iRows = 0;
+            int iAnzahlLaender = 0;
             // The week rows start at index 1 because row 0 holds the weekday names.
             int iZeile = 1;
-            string szFeiertagsName = "";
+            string szEigeneFeiertage = "";
             string szDEFT = "";
             string szATFT = "";
             string szCHFT = "";
-            bool bFTInfost = false;
+            bool bMehrereLaender = false;
 
             // Working day counters
-            int iFTPlusWe = 0; 
-            int iFT = 0;
-            int iFTPlusWeAt = 0;
-            int iFTAt = 0;
-            int iFTPlusWeCh = 0;
-            int iFTCh = 0;
+            int iArbeitstageDe = 0; 
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
 
             // Set fonts
             JahrStyle.Font = new Font(_szFontDeckblatt, 80, FontStyle.Italic | FontStyle.Bold);
@@ -398,24 +398,24 @@ namespace WelroZa
                 {
                     // Counts the enabled countries; only the total matters, through the check
                     // below.
-                    iRows++;
+                    iAnzahlLaender++;
                 }
 
                 if (_bAtft)
                 {
-                    iRows++;
+                    iAnzahlLaender++;
                 }
 
                 if (_bChft)
                 {
-                    iRows++;
+                    iAnzahlLaender++;
                 }
 
-                if (iRows > 1)
+                if (iAnzahlLaender > 1)
                 {
                     // This is true only when two or three countries are enabled. GetFeiertagsInfo
                     // receives it together with the three collected holiday strings.
-                    bFTInfost = true;
+                    bMehrereLaender = true;
                 }
 
                 // Get days in current month
@@ -490,26 +490,26 @@ namespace WelroZa
                     // Check for German holidays
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szText, out bBundesFeiertag, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
                         if (!bFeiertag && iWochenTag < 6)
                         {
-                            // For Germany, iFT counts Monday–Friday days that are not holidays.
-                            // iFTPlusWe counts those same days plus every regional holiday
-                            // from Monday to Friday.
-                            iFTPlusWe++;
-                            iFT++;
+                            // For Germany, iArbeitstageDeOhneFt counts Monday–Friday days that
+                            // are not holidays. iArbeitstageDe counts those same days plus every
+                            // regional holiday from Monday to Friday.
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
-                        else if (bFeiertag && !bBundesFeiertag && iWochenTag < 6)
+                        else if (bFeiertag && !bBundesweit && iWochenTag < 6)
                         {
-                            iFTPlusWe++;
+                            iArbeitstageDe++;
                         }
 
                         if (bFeiertag)
                         {
                             // Each holiday adds "day.name ", for example "3.Name ". A holiday that
                             // is not federal also gets " (regions) " appended.
-                            szDEFT = $"{szDEFT}{iTag}.{szText} ";
-                            if (!bBundesFeiertag)
+                            szDEFT = $"{szDEFT}{iTag}.{szFeiertag} ";
+                            if (!bBundesweit)
                             {
                                 szDEFT = szDEFT + " (" + szRegionen + ") ";
                             }
@@ -519,26 +519,26 @@ namespace WelroZa
                     // Check for Austrian holidays
                     if (_bAtft)
                     {
-                        string szTextAt;
-                        bool bBundesFeiertagAt;
+                        string szFeiertagAt;
+                        bool bBundesweitAt;
                         string szRegionenAt;
-                        bool bFeiertagAt = KalenderProcs.IstAtFeiertag(dtDatum, out szTextAt, out bBundesFeiertagAt, out szRegionenAt, false);
+                        bool bFeiertagAt = KalenderProcs.IstAtFeiertag(dtDatum, out szFeiertagAt, out bBundesweitAt, out szRegionenAt, false);
 
                         if (!bFeiertagAt && iWochenTag < 6)
                         {
                             // For Austria, the counters follow the same rule as for Germany.
-                            iFTPlusWeAt++;
-                            iFTAt++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
-                        else if (bFeiertagAt && !bBundesFeiertagAt && iWochenTag < 6)
+                        else if (bFeiertagAt && !bBundesweitAt && iWochenTag < 6)
                         {
-                            iFTPlusWeAt++;
+                            iArbeitstageAt++;
                         }
 
                         if (bFeiertagAt)
                         {
-                            szATFT = $"{szATFT}{iTag}.{szTextAt} ";
-                            if (!bBundesFeiertagAt)
+                            szATFT = $"{szATFT}{iTag}.{szFeiertagAt} ";
+                            if (!bBundesweitAt)
                             {
                                 szATFT = szATFT + " (" + szRegionenAt + ") ";
                             }
@@ -550,7 +550,7 @@ namespace WelroZa
                     // Check for Swiss holidays
                     if (_bChft)
                     {
-                        bool bFeiertagCh = KalenderProcs.IstChFeiertag(dtDatum, out szText, out bBundesFeiertag, out szRegionen, false);
+                        bool bFeiertagCh = KalenderProcs.IstChFeiertag(dtDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         // For Switzerland, both counters only count Monday to Friday, so a
                         // regional holiday on a weekend adds nothing here.
@@ -558,19 +558,19 @@ namespace WelroZa
                         {
                             if (!bFeiertagCh && iWochenTag < 6)
                             {
-                                iFTPlusWeCh++;
-                                iFTCh++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if (bFeiertagCh && !bBundesFeiertag)
+                            else if (bFeiertagCh && !bBundesweit)
                             {
-                                iFTPlusWeCh++;
+                                iArbeitstageCh++;
                             }
                         }
 
                         if (bFeiertagCh)
                         {
-                            szCHFT = $"{szCHFT}{iTag}.{szText} ";
-                            if (!bBundesFeiertag)
+                            szCHFT = $"{szCHFT}{iTag}.{szFeiertag} ";
+                            if (!bBundesweit)
                             {
                                 szCHFT = szCHFT + " (" + szRegionen + ") ";
                             }
@@ -615,21 +615,21 @@ namespace WelroZa
                 }
 
                 // Calculate and display working days
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iFTPlusWe, iFT, iFTPlusWeAt, iFTAt, iFTPlusWeCh, iFTCh);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 
                 // Custom holiday information
                 if (_bPft)
                 {
                     // This stays empty when custom events are off, so only the country text is
                     // shown below.
-                    szFeiertagsName = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 // Holiday information
                 if (_bPfti)
                 {
                     // The custom event names are appended after the country holiday text.
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFTInfost, szDEFT, szATFT, szCHFT) + szFeiertagsName;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDEFT, szATFT, szCHFT) + szEigeneFeiertage;
                 }
             }
         }
