@@ -426,9 +426,9 @@ namespace WelroZa
 		/// </summary>
 		public static long GetLastBackgroundNr(UniConnection hCustomItems)
 		{
-			const string szCritieria = "SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_BACKGROUNDS'";
+			const string szSql = "SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_BACKGROUNDS'";
 			long lRetVal = 0;
-			UniCommand hCommand = new UniCommand(szCritieria, hCustomItems);
+			UniCommand hCommand = new UniCommand(szSql, hCustomItems);
 			UniDataReader sqReader = hCommand.ExecuteReader();
 			try
 			{
@@ -621,9 +621,9 @@ namespace WelroZa
 
 		public static long GetLastSpezialDesignNr(UniConnection hCustomItems)
 		{
-			const string szCritieria = "SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_SPEZIALDESIGNS'";
+			const string szSql = "SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_SPEZIALDESIGNS'";
 			long lRetVal = 0;
-			UniCommand hCommand = new UniCommand(szCritieria, hCustomItems);
+			UniCommand hCommand = new UniCommand(szSql, hCustomItems);
 			UniDataReader sqReader = hCommand.ExecuteReader();
 			try
 			{
@@ -977,9 +977,9 @@ namespace WelroZa
 
 		public static long GetLastZahlenDesignNr(UniConnection hCustomItems)
 		{
-			const string szCritieria = "SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_ZAHLENDESIGNS'";
+			const string szSql = "SELECT seq FROM SQLITE_SEQUENCE WHERE name='T_ZAHLENDESIGNS'";
 			long lRetVal = 0;
-			UniCommand hCommand = new UniCommand(szCritieria, hCustomItems);
+			UniCommand hCommand = new UniCommand(szSql, hCustomItems);
 			UniDataReader sqReader = hCommand.ExecuteReader();
 			try
 			{

@@ -698,11 +698,11 @@ namespace WelroZa
 
             }
 
-            catch (Exception IxpException)
+            catch (Exception excep)
 
             {
 
-                Procs.WriteErrorLog(IxpException);
+                Procs.WriteErrorLog(excep);
 
                 return false;
 
@@ -750,11 +750,11 @@ namespace WelroZa
 
             }
 
-            catch (Exception IxpException)
+            catch (Exception excep)
 
             {
 
-                Procs.WriteErrorLog(IxpException);
+                Procs.WriteErrorLog(excep);
 
                 return false;
 
@@ -915,11 +915,11 @@ namespace WelroZa
 
             }
 
-            catch (Exception IxpException)
+            catch (Exception excep)
 
             {
 
-                Procs.WriteErrorLog(IxpException);
+                Procs.WriteErrorLog(excep);
 
                 return false;
 
@@ -1026,11 +1026,11 @@ namespace WelroZa
 
             }
 
-            catch (Exception IxpException)
+            catch (Exception excep)
 
             {
 
-                Procs.WriteErrorLog(IxpException);
+                Procs.WriteErrorLog(excep);
 
                 return false;
 

@@ -234,19 +234,19 @@ namespace WelroZa
 		/// <returns></returns>
 		protected Image GetImage(string szName)
 		{
-			Image imgFit = null;
+			Image img = null;
 			try
 			{
 				// The search is recursive because the picture controls sit inside layoutControl1,
 				// not directly on the form. A name with no match leaves Find with an empty array,
 				// and the [0] then throws. That exception, or a failed cast, ends in null.
-				imgFit = ((PictureEdit)this.Controls.Find(szName, true)[0]).Image;
+				img = ((PictureEdit)this.Controls.Find(szName, true)[0]).Image;
 			}
 			catch (Exception)
 			{
 				return null;
 			}
-			return imgFit;
+			return img;
 		}
 		/// <summary>
 		/// Übernimmt ein Image in eine als Parameter übergebene Picturebox (Name).

@@ -99,11 +99,11 @@ namespace WelroZa
             // places must change together.
             cmbKategorie.Properties.Items.Add("Alle Kategorien");
             long lRecCount = Bilder.CountKategorien(_hBilder);
-            var szKategorie = Bilder.GetKaterogien(_hBilder, lRecCount);
+            var tabKategorien = Bilder.GetKaterogien(_hBilder, lRecCount);
             // The same count sizes the fetched array and bounds this loop.
             for (int i = 0; i < lRecCount; i++)
             {
-                cmbKategorie.Properties.Items.Add(szKategorie[i]);
+                cmbKategorie.Properties.Items.Add(tabKategorien[i]);
             }
         }
 
@@ -155,7 +155,7 @@ namespace WelroZa
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            var blSaveReco = false;
+            var bGespeichert = false;
             Procs.WaitCursor(true);
             if (picBild.Image == null)
             {
@@ -174,16 +174,16 @@ namespace WelroZa
                 // value updates the record shown in the preview.
                 if (_lAktIndex == -1)
                 {
-                    blSaveReco = Bilder.InsertRecord(_hBilder);
-                    if (blSaveReco) _lAktIndex = Bilder.GetLastNr(_hBilder);
+                    bGespeichert = Bilder.InsertRecord(_hBilder);
+                    if (bGespeichert) _lAktIndex = Bilder.GetLastNr(_hBilder);
                 }
                 else
                 {
                     Bilder.lIndex = _lAktIndex;
-                    blSaveReco = Bilder.UpdateRecord(_hBilder);
+                    bGespeichert = Bilder.UpdateRecord(_hBilder);
                 }
 
-                if (blSaveReco)
+                if (bGespeichert)
                 {
                     Procs.ShowFehlerMessage("Bilddaten wurden erfolgreich gespeichert.");
                     CreateGallary();
@@ -214,22 +214,22 @@ namespace WelroZa
             }
             // A single filtered category needs one slot, so lRecCount stays 1. With "Alle
             // Kategorien" it grows to the number of stored categories.
-            var szKategorie = new string[lRecCount];
+            var tabKategorien = new string[lRecCount];
             if (cmbKategorie.Text == "Alle Kategorien")
             {
-                szKategorie = Bilder.GetKaterogien(_hBilder, lRecCount);
+                tabKategorien = Bilder.GetKaterogien(_hBilder, lRecCount);
             }
             else
             {
-                szKategorie[0] = cmbKategorie.Text;
+                tabKategorien[0] = cmbKategorie.Text;
             }
 
             for (int i = 0; i < lRecCount; i++)
             {
-                GalleryItemGroup group = CreateGroup(szKategorie[i]);
+                GalleryItemGroup group = CreateGroup(tabKategorien[i]);
                 gallaryBilder.Gallery.Groups.Add(group);
                 // Jetzt die Bilder laden
-                var szFilterKategorie = szKategorie[i]?.Replace("'", "''");
+                var szFilterKategorie = tabKategorien[i]?.Replace("'", "''");
                 // Apostrophes are doubled so a category name stays inside the SQL string literal.
                 // For example, Kinder's becomes 'Kinder''s'.
                 var hFound = Bilder.FilterTable(_hBilder, $"F_KATEGORIE='{szFilterKategorie}'"

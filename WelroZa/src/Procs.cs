@@ -309,11 +309,11 @@ namespace WelroZa
       var szAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
       // Both log writers use this same file. The WelroZa folder under local application data must
       // already exist, because CreateText does not create folders.
-      string szHabDatei =  szAppData + @"\WelroZa\GalverioKalDes.log";
+      string szLogDatei =  szAppData + @"\WelroZa\GalverioKalDes.log";
 
-      if(File.Exists(szHabDatei))
+      if(File.Exists(szLogDatei))
       {
-       var theWriter = File.AppendText(szHabDatei);
+       var theWriter = File.AppendText(szLogDatei);
 
        // Lines here end with '\n' only and carry no version, unlike WriteLogDatei. The timestamp
        // uses the current culture's format.
@@ -323,7 +323,7 @@ namespace WelroZa
       }
       else
       {
-       var theWriter = File.CreateText(szHabDatei);
+       var theWriter = File.CreateText(szLogDatei);
 
        theWriter.Write("{0} {1}\n", szText, System.DateTime.Now);
 
@@ -345,11 +345,11 @@ namespace WelroZa
     public static void WriteLogDatei(string szText)
     {
       var szAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-      string szHabDatei =  szAppData + @"\WelroZa\GalverioKalDes.log";
+      string szLogDatei =  szAppData + @"\WelroZa\GalverioKalDes.log";
 
-      if(File.Exists(szHabDatei))
+      if(File.Exists(szLogDatei))
       {
-       var theWriter = File.AppendText(szHabDatei);
+       var theWriter = File.AppendText(szLogDatei);
 
        // Each line holds the text, then the GetVersion string, then the local time, separated by "
        // - ".
@@ -359,7 +359,7 @@ namespace WelroZa
       }
       else
       {
-       var theWriter = File.CreateText(szHabDatei);
+       var theWriter = File.CreateText(szLogDatei);
 
        theWriter.WriteLine("{0} - {1} - {2}", szText, GetVersion(), System.DateTime.Now);
 
