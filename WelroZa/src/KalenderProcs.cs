@@ -709,66 +709,66 @@ namespace WelroZa
                 szTch = iTch1 == iTch2 ? string.Format("{0} ", iTch1) : string.Format("{0} ({1}) ", iTch1, iTch2);
             }
 
-            string szTag;
+            string szArbeitstage;
 
             if (bDeft & bAtft & bChft)
             {
                 if (iTde1 == iTat1 && iTde1 == iTch1)
                 {
-                    szTag = (iTde2 == iTat2 && iTde2 == iTch2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " AT " + szTat + " CH " + szTch;
+                    szArbeitstage = (iTde2 == iTat2 && iTde2 == iTch2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " AT " + szTat + " CH " + szTch;
                 }
                 else
                 {
-                    szTag = "Arbeitstage: DE " + szTde + " AT " + szTat + " CH " + szTch;
+                    szArbeitstage = "Arbeitstage: DE " + szTde + " AT " + szTat + " CH " + szTch;
                 }
             }
             else if (bDeft & bAtft)
             {
                 if (iTde1 == iTat1)
                 {
-                    szTag = (iTde2 == iTat2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " AT " + szTat;
+                    szArbeitstage = (iTde2 == iTat2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " AT " + szTat;
                 }
                 else
                 {
-                    szTag = "Arbeitstage: DE " + szTde + " AT " + szTat;
+                    szArbeitstage = "Arbeitstage: DE " + szTde + " AT " + szTat;
                 }
             }
             else if (bDeft & bChft)
             {
                 if (iTde1 == iTch1)
                 {
-                    szTag = (iTde2 == iTch2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " CH " + szTch;
+                    szArbeitstage = (iTde2 == iTch2) ? szTde + "Arbeitstage" : "Arbeitstage: DE " + szTde + " CH " + szTch;
                 }
                 else
                 {
-                    szTag = "Arbeitstage: DE " + szTde + " CH " + szTch;
+                    szArbeitstage = "Arbeitstage: DE " + szTde + " CH " + szTch;
                 }
             }
             else if (bChft & bAtft)
             {
                 if (iTat1 == iTch1)
                 {
-                    szTag = (iTat2 == iTch2) ? szTat + "Arbeitstage" : "Arbeitstage: AT " + szTat + " CH " + szTch;
+                    szArbeitstage = (iTat2 == iTch2) ? szTat + "Arbeitstage" : "Arbeitstage: AT " + szTat + " CH " + szTch;
                 }
                 else
                 {
-                    szTag = "Arbeitstage: AT " + szTat + " CH " + szTch;
+                    szArbeitstage = "Arbeitstage: AT " + szTat + " CH " + szTch;
                 }
             }
             else if (bAtft)
             {
-                szTag = szTat + "Arbeitstage";
+                szArbeitstage = szTat + "Arbeitstage";
             }
             else if (bChft)
             {
-                szTag = szTch + "Arbeitstage";
+                szArbeitstage = szTch + "Arbeitstage";
             }
             else
             {
                 // Reached when only DE or no country is enabled; the DE counts are used.
-                szTag = szTde + "Arbeitstage";
+                szArbeitstage = szTde + "Arbeitstage";
             }
-            return szTag;
+            return szArbeitstage;
         }
 
         /// <summary>
@@ -809,47 +809,47 @@ namespace WelroZa
         /// </summary>
         public static string GetStandardShortLaenderInfo(int iStandardLand, string szFeiertagDe, string szFeiertagAt, string szFeiertagCh, bool bDeft, bool bAtft, bool bChft)
         {
-            string szLaender;
+            string szFeiertag;
             if (!string.IsNullOrEmpty(szFeiertagDe) && !string.IsNullOrEmpty(szFeiertagAt) && !string.IsNullOrEmpty(szFeiertagCh))
             {
                 switch (iStandardLand)
                 {
                     case 1:
-                        szLaender = szFeiertagAt;
+                        szFeiertag = szFeiertagAt;
                         break;
                     case 2:
-                        szLaender = szFeiertagCh;
+                        szFeiertag = szFeiertagCh;
                         break;
                     default:
-                        szLaender = szFeiertagDe;
+                        szFeiertag = szFeiertagDe;
                         break;
                 }
             }
             else if (!string.IsNullOrEmpty(szFeiertagDe) && !string.IsNullOrEmpty(szFeiertagAt))
             {
-                szLaender = iStandardLand == 1 ? szFeiertagAt : szFeiertagDe;
+                szFeiertag = iStandardLand == 1 ? szFeiertagAt : szFeiertagDe;
             }
             else if (!string.IsNullOrEmpty(szFeiertagDe) && !string.IsNullOrEmpty(szFeiertagCh))
             {
-                szLaender = iStandardLand == 2 ? szFeiertagCh : szFeiertagDe;
+                szFeiertag = iStandardLand == 2 ? szFeiertagCh : szFeiertagDe;
             }
             else if (!string.IsNullOrEmpty(szFeiertagAt) && !string.IsNullOrEmpty(szFeiertagCh))
             {
-                szLaender = iStandardLand == 2 ? szFeiertagCh : szFeiertagAt;
+                szFeiertag = iStandardLand == 2 ? szFeiertagCh : szFeiertagAt;
             }
             else if (!string.IsNullOrEmpty(szFeiertagAt))
             {
-                szLaender = szFeiertagAt;
+                szFeiertag = szFeiertagAt;
             }
             else if (!string.IsNullOrEmpty(szFeiertagCh))
             {
-                szLaender = szFeiertagCh;
+                szFeiertag = szFeiertagCh;
             }
             else
             {
-                szLaender = szFeiertagDe;
+                szFeiertag = szFeiertagDe;
             }
-            return szLaender;
+            return szFeiertag;
         }
 
         /// <summary>
