@@ -1236,9 +1236,7 @@ namespace WelroZa
 
         {
 
-            string szQUERY = "select count(oid) from t_gruppe";
-
-            UniCommand cmd = new UniCommand(szQUERY, hEvent);
+            UniCommand cmd = new UniCommand("select count(oid) from t_gruppe", hEvent);
 
             return (long)cmd.ExecuteScalar();
 

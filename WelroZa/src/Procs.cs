@@ -268,9 +268,7 @@ namespace WelroZa
     {
         using (Graphics g = Graphics.FromHwnd(IntPtr.Zero))
         {
-            float dpiX = g.DpiX;
-
-            float scaleX = dpiX / 96f;
+            float scaleX = g.DpiX / 96f;
 
             SizeF s = g.MeasureString(text, font);
             // The measured width is multiplied by the screen dpi divided by 96, so at 120 dpi a
