@@ -110,18 +110,18 @@ namespace WelroZa
         {
             var cmonate = new RecordMixPhotoMonatsKalender[13];
 
-            var iNr = 0;
+            var iOffset = 0;
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
                 // Only record 0 gets a title. The others get an empty string, not null.
                 var szTitel = iLoop == 0 ? _tabTitel[0] : "";
-                // Each record takes three consecutive pictures. Because iNr is 2 * iLoop, the
+                // Each record takes three consecutive pictures. Because iOffset is 2 * iLoop, the
                 // first index is 3 * iLoop: record 0 uses 0, 1 and 2, and record 12 uses 36, 37
                 // and 38. _tabBilder must therefore hold at least 39 entries.
-                cmonate[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iNr],_tabBilder[iLoop+iNr+1],_tabBilder[iLoop+iNr+2],szTitel);
-                // iNr grows by 2 on each pass because iLoop already adds 1, which gives a stride
-                // of 3 pictures per record.
-                iNr = iNr + 2;
+                cmonate[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iOffset],_tabBilder[iLoop+iOffset+1],_tabBilder[iLoop+iOffset+2],szTitel);
+                // iOffset grows by 2 on each pass because iLoop already adds 1, which gives a
+                // stride of 3 pictures per record.
+                iOffset = iOffset + 2;
             }
 
             // This argument order differs from the one-picture reports: _szFontWoche follows
@@ -152,12 +152,12 @@ namespace WelroZa
         {
             var cmonate = new RecordMixPhotoMonatsKalender[13];
 
-            var iNr = 0;
+            var iOffset = 0;
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
                 var szTitel = iLoop == 0 ? _tabTitel[0] : "";
-                cmonate[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iNr],_tabBilder[iLoop+iNr+1],_tabBilder[iLoop+iNr+2],szTitel);
-                iNr = iNr + 2;
+                cmonate[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iOffset],_tabBilder[iLoop+iOffset+1],_tabBilder[iLoop+iOffset+2],szTitel);
+                iOffset = iOffset + 2;
             }
 
             // The arguments follow the order of rep3PhotoMonateA4, not the one-picture reports.

@@ -247,19 +247,19 @@ namespace WelroZa
             RecordMixPhotoMonatsKalender[] MixMonatsKalender = new RecordMixPhotoMonatsKalender[13];
 
             // Datensatz füllen
-            int anzBilder = 0;
+            int iOffset = 0;
             for (int i = 0; i < 13; i++)
             {
                 // Only record 0 gets a title (_tabTitel[0]); records 1 to 12 get an empty string.
                 string szTitel = i == 0 ? _tabTitel[0] : "";
 
-                // The offset i + anzBilder equals 3 * i here, so each record takes three
+                // The index i + iOffset equals 3 * i here, so each record takes three
                 // consecutive pictures: record 0 takes 0, 1, 2 and record 12 takes 36, 37, 38.
                 // _tabBilder must therefore hold at least 39 entries.
-                MixMonatsKalender[i] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder[i + anzBilder], _tabBilder[i + anzBilder + 1], _tabBilder[i + anzBilder + 2], szTitel);
+                MixMonatsKalender[i] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder[i + iOffset], _tabBilder[i + iOffset + 1], _tabBilder[i + iOffset + 2], szTitel);
                 // The offset is raised after the record is built, so at the next step it is
                 // already 2 * i.
-                anzBilder += 2;
+                iOffset += 2;
             }
 
             // Berichts-Instanz erzeugen
