@@ -17,11 +17,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_67()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             // This constructor takes neither _bCustomHintergrund nor _iBg. All arguments are
@@ -41,7 +41,7 @@ namespace WelroZa
 
             // Every call replaces _report with a new instance, so rows from an earlier layout
             // never carry over.
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -50,11 +50,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_68()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A3.repPhotoMonateQuerA3_3(_bDeft, _bAtft, _bChft, _bPft, _bPfti,_szEventGruppe,_szFontDeckblatt,
@@ -70,7 +70,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -79,11 +79,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_69()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A5.repFotoTischKalenderDina5_5(_bDeft, _bAtft, _bChft, _bPft, _bPfti,_szEventGruppe, _szFontDeckblatt,
@@ -99,7 +99,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_70()
         {
-            var cmonate = new RecordMixPhotoMonatsKalender[13];
+            var tabMonat = new RecordMixPhotoMonatsKalender[13];
 
             var iOffset = 0;
             for (var iLoop = 0; iLoop < 13; iLoop++)
@@ -118,7 +118,7 @@ namespace WelroZa
                 // Each record takes three consecutive pictures. Because iOffset is 2 * iLoop, the
                 // first index is 3 * iLoop: record 0 uses 0, 1 and 2, and record 12 uses 36, 37
                 // and 38. _tabBilder must therefore hold at least 39 entries.
-                cmonate[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iOffset],_tabBilder[iLoop+iOffset+1],_tabBilder[iLoop+iOffset+2],szTitel);
+                tabMonat[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iOffset],_tabBilder[iLoop+iOffset+1],_tabBilder[iLoop+iOffset+2],szTitel);
                 // iOffset grows by 2 on each pass because iLoop already adds 1, which gives a
                 // stride of 3 pictures per record.
                 iOffset = iOffset + 2;
@@ -141,7 +141,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -150,13 +150,13 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_71()
         {
-            var cmonate = new RecordMixPhotoMonatsKalender[13];
+            var tabMonat = new RecordMixPhotoMonatsKalender[13];
 
             var iOffset = 0;
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
                 var szTitel = iLoop == 0 ? _tabTitel[0] : "";
-                cmonate[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iOffset],_tabBilder[iLoop+iOffset+1],_tabBilder[iLoop+iOffset+2],szTitel);
+                tabMonat[iLoop] = new RecordMixPhotoMonatsKalender(_frm.JahrValue, iLoop,_tabBilder[iLoop+iOffset],_tabBilder[iLoop+iOffset+1],_tabBilder[iLoop+iOffset+2],szTitel);
                 iOffset = iOffset + 2;
             }
 
@@ -174,7 +174,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -183,11 +183,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_72()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A5.repFotoTischKalenderDina5_6(_bDeft, _bAtft, _bChft, _bPft, _bPfti,_szEventGruppe, _szFontDeckblatt,
@@ -203,7 +203,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -212,11 +212,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_73()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A4.repPhotoMonateVollHochKastenA4(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,_szFontDeckblatt,
@@ -232,7 +232,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -240,11 +240,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_74()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A3.repPhotoMonateVollHochKastenA3(_bDeft, _bAtft, _bChft, _bPft, _bPfti,_szEventGruppe, _szFontDeckblatt,
@@ -260,7 +260,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -268,11 +268,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_75()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             // Compared with the other reports: _szFontWoche follows _szFontMonat, _szFontAtInfos
@@ -291,7 +291,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -300,11 +300,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_76()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue, iLoop, _tabBilder[iLoop], _tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue, iLoop, _tabBilder[iLoop], _tabTitel[iLoop]);
             }
 
             _report = new kalender.A3.repPhotoMonateVollHochKastenD2A3(
@@ -321,7 +321,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz, _bCustomHintergrund, _iBg, _bCustomLink, _szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
 
         /// <summary>
@@ -330,11 +330,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_80()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue, iLoop, _tabBilder[iLoop], _tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue, iLoop, _tabBilder[iLoop], _tabTitel[iLoop]);
             }
 
             _report = new kalender.A3.repPhotoMonateVollHochKastenD3A3(
@@ -351,7 +351,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz, _bCustomHintergrund, _iBg, _bCustomLink, _szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -360,11 +360,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_77()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A4.repPhotoMonateVollHochKastenD2A4(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,_szFontDeckblatt,
@@ -380,7 +380,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -389,11 +389,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_78()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A3.repPhotoMonateHochQuadratA3(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe,_szFontDeckblatt,
@@ -409,7 +409,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -418,11 +418,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_79()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A3.repPhotoMonateHochQuadratA3N2(_bDeft, _bAtft, _bChft, _bPft, _bPfti,_szEventGruppe, _szFontDeckblatt,
@@ -438,7 +438,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         /// <summary>
@@ -447,11 +447,11 @@ namespace WelroZa
         /// </summary>
         private void CreateKalender_81()
         {
-            var cmonate = new recordPhotoMonatsKalender[13];
+            var tabMonat = new recordPhotoMonatsKalender[13];
 
             for (var iLoop = 0; iLoop < 13; iLoop++)
             {
-                cmonate[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
+                tabMonat[iLoop] = new recordPhotoMonatsKalender(_frm.JahrValue,iLoop,_tabBilder[iLoop],_tabTitel[iLoop]);
             }
 
             _report = new kalender.A5.repFotoTischKalenderDina5T6(_bDeft, _bAtft, _bChft, _bPft, _bPfti,_szEventGruppe, _szFontDeckblatt,
@@ -467,7 +467,7 @@ namespace WelroZa
                 _cColorDesignElement9, _cColorDesignElement10, _cColorDesignElement11, _cColorDesignElement12,
                 _cColorDesignElement13, _iDesignTransparenz,_bCustomHintergrund,_iBg ,_bCustomLink,_szLinkText);
 
-            _report.DataSource = cmonate;
+            _report.DataSource = tabMonat;
         }
         
         private void popupKopieren_ItemClick(object sender, ItemClickEventArgs e)

@@ -41,12 +41,12 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_2()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordMonatsKalender[12];
+        var tabMonat = new recordMonatsKalender[12];
         // Exactly twelve records, one per month of the chosen year.
         for (var i = 0; i < 12; i++)
         {
             // Month numbers are 1-based here: i = 0 gives month 1 and i = 11 gives month 12.
-            cmonate [i] = new recordMonatsKalender(_frm.JahrValue, i + 1);
+            tabMonat [i] = new recordMonatsKalender(_frm.JahrValue, i + 1);
         }
 
         // Bericht zuweisen
@@ -56,7 +56,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
         _report = report;
         // report and _report are the same instance, so setting the data source after the
         // assignment still binds the report held in _report.
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -66,7 +66,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_26()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         // Photo builders create 13 records, not 12. Each reads _tabBilder[i] and _tabTitel[i] for
         // i = 0 to 12, so both arrays need at least 13 entries or the loop throws
         // IndexOutOfRangeException.
@@ -74,7 +74,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
         {
             // The raw index i is passed, not i + 1 as in the month-only builder, so the 13 records
             // are numbered 0 to 12.
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -85,7 +85,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
         // The constructor arguments are positional, and each report has its own parameter list.
         // Values must follow that report's order, or a font or colour lands in the wrong slot
         // without a compile error whenever the types match.
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -95,10 +95,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_36()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -106,7 +106,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -116,10 +116,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_27()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -127,7 +127,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -136,10 +136,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_3()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -147,7 +147,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -157,10 +157,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_62()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -168,7 +168,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -178,10 +178,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_56()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -189,7 +189,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -198,10 +198,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_46()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -209,7 +209,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -218,10 +218,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_37()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -229,7 +229,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -239,10 +239,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_61()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -250,7 +250,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -260,10 +260,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_31()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -271,7 +271,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -280,10 +280,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_32()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -291,7 +291,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -301,10 +301,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_33()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -313,7 +313,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
         // the background choice and no data source of its own here.
         var subreport = new repSpezialDesignPhotoTischKalenderSub(_bDeft, _bAtft, _bChft, _bPft, _bPfti, _szEventGruppe, _szFontDeckblatt, _szFontMonat, _szFontWoche, _szFontKalendertage, _szFontAtInfos, _szFontTagenamen, _szFontFtInfos, _szFontSa, _szFontSo, _szFontFt, _szFontEft, _szBildFont, _cBildFarbe, _cBildHintergrund, _cColorDeckblatt, _cColorMonat, _cColorWoche, _cColorKalendertage, _cColorAtInfo, _cColorTagenamen, _cColorFtInfo, _cColorSa, _cColorSo, _cColorFt, _cColorEft, _bCustomHintergrund, _iBg, _bBildSize, _bCustomSpezialDesign, _iSpezialDesign, _bCustomLink, _szLinkText)
         {
-            DataSource = cmonate
+            DataSource = tabMonat
         };
 
         // kompletten Bericht erstellen
@@ -339,10 +339,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_28()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -350,7 +350,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -360,10 +360,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_21()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -371,7 +371,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -380,10 +380,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_39()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -391,7 +391,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -400,10 +400,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_22()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -411,7 +411,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -420,10 +420,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_40()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -431,7 +431,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -441,10 +441,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_13()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -452,7 +452,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -461,10 +461,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_12()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -472,7 +472,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -482,10 +482,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_57()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -493,7 +493,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -502,10 +502,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_47()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -513,7 +513,7 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 
     /// <summary>
@@ -522,10 +522,10 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
     private void CreateKalender_38()
     {
         // Kalenderdaten erzeugen
-        var cmonate = new recordPhotoMonatsKalender[13];
+        var tabMonat = new recordPhotoMonatsKalender[13];
         for (var i = 0; i < 13; i++)
         {
-            cmonate [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
+            tabMonat [i] = new recordPhotoMonatsKalender(_frm.JahrValue, i, _tabBilder [i], _tabTitel [i]);
         }
 
         // Bericht zuweisen
@@ -533,6 +533,6 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
 
         // Datenbindung herstellen
         _report = report;
-        report.DataSource = cmonate;
+        report.DataSource = tabMonat;
     }
 }
