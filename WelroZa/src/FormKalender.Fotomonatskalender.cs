@@ -323,10 +323,9 @@ public partial class FormKalender : DevExpress.XtraEditors.XtraForm
         _report = report;
 
         // für Standkalender
-        var report2 = new repTischStandDinA5Lang();
         // Among these builders, only this one fills _report2 and sets _iDuplex to 2, for the
         // two-sided stand part. The stand report is built with no settings and no data.
-        _report2 = report2;
+        _report2 = new repTischStandDinA5Lang();
 
         // beidseitig
         _iDuplex = 2;

@@ -226,9 +226,8 @@ namespace WelroZa
             _report = tischMain;
 
             // Standfüße
-            kalender.A5.repTischStandDinA5Lang tischStandfuss = new kalender.A5.repTischStandDinA5Lang();
             // _report2 holds the stand report, which gets no DataSource here.
-            _report2 = tischStandfuss;
+            _report2 = new kalender.A5.repTischStandDinA5Lang();
 
             // Duplexdrucker
             _iDuplex = 2;
@@ -271,8 +270,7 @@ namespace WelroZa
             _report = tischMix;
 
             // Standfüße
-            kalender.A5.repTischStandDinA5Lang tischStandfuss = new kalender.A5.repTischStandDinA5Lang();
-            _report2 = tischStandfuss;
+            _report2 = new kalender.A5.repTischStandDinA5Lang();
 
             // Duplexdrucker
             _iDuplex = 2;
