@@ -371,7 +371,7 @@ namespace WelroZa
 
 				for (int iTag = 1; iTag < iMaxTage + 1; iTag++)
 				{
-					// Zuf?llige Sprueche-ID ausw?hlen
+					// Zufällige Sprueche-ID auswählen
 					do
 					{
 						// Draws until CheckSpruch accepts the id. The loop has no upper bound, so
@@ -418,7 +418,7 @@ namespace WelroZa
 
 				for (int iTag = 1; iTag < iMaxTage + 1; iTag++)
 				{
-					// Zuf?llige Sprueche-ID ausw?hlen
+					// Zufällige Sprueche-ID auswählen
 					do
 					{
 						iZuf = Procs.GetZufallszahl(390) - 1;
