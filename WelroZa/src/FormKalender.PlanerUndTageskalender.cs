@@ -353,7 +353,7 @@ namespace WelroZa
 
 		private void CreateKalender_16()
 		{
-			int			iZuf = 0;
+			int			iSpruchNummer = 0;
 			bool		bOk = false;
 			// The quote file stays open and reset for the whole year. It is closed only after
 			// every day has drawn its quote, so all CheckSpruch calls use the same handle.
@@ -376,15 +376,15 @@ namespace WelroZa
 					{
 						// Draws until CheckSpruch accepts the id. The loop has no upper bound, so
 						// it ends only if CheckSpruch accepts some id for every day of the year.
-						iZuf = Procs.GetZufallszahl(390) - 1;
-						bOk = Sprueche.CheckSpruch(_hSprueche, iZuf);
+						iSpruchNummer = Procs.GetZufallszahl(390) - 1;
+						bOk = Sprueche.CheckSpruch(_hSprueche, iSpruchNummer);
 					} while (bOk == false);
 					// The do-while assigns bOk before testing it, so this reset has no effect on
 					// the next draw.
 					bOk = false;
 
 					// neuer TagesspruecheEintrag
-					tab[iCount] = new RecordTagesKalender(_frm.JahrValue, iMonat, iTag, iZuf);
+					tab[iCount] = new RecordTagesKalender(_frm.JahrValue, iMonat, iTag, iSpruchNummer);
 					iCount++;
 				}
 			}
@@ -403,7 +403,7 @@ namespace WelroZa
 
 		private void CreateKalender_20()
 		{
-			int			iZuf = 0;
+			int			iSpruchNummer = 0;
 			bool		bOk = false;
 			// Same quote drawing as CreateKalender_16, with the same unbounded retry per day.
 			_hSprueche = Sprueche.OpenSpruecheFile();
@@ -421,13 +421,13 @@ namespace WelroZa
 					// Zufällige Sprueche-ID auswählen
 					do
 					{
-						iZuf = Procs.GetZufallszahl(390) - 1;
-						bOk = Sprueche.CheckSpruch(_hSprueche, iZuf);
+						iSpruchNummer = Procs.GetZufallszahl(390) - 1;
+						bOk = Sprueche.CheckSpruch(_hSprueche, iSpruchNummer);
 					} while (bOk == false);
 					bOk = false;
 
 					// neuer TagesspruecheEintrag
-					tab[iCount] = new RecordTagesKalender(_frm.JahrValue, iMonat, iTag, iZuf);
+					tab[iCount] = new RecordTagesKalender(_frm.JahrValue, iMonat, iTag, iSpruchNummer);
 					iCount++;
 				}
 			}
