@@ -270,7 +270,7 @@ namespace WelroZa.kalender.A3
             int iArbeitsTageAtOhneFt = 0;
             int iArbeitsTageCh = 0;
             int iArbeitsTageChOhneFt = 0;
-            bool bAllFTs = false;
+            bool bBundesweit = false;
             string szFtDe = "";
             string szFtNameDe = "";
             string szFtFeDe = "";
@@ -479,12 +479,12 @@ namespace WelroZa.kalender.A3
                     }
 
                     // Counting rule: a weekday without a holiday raises both iArbeitsTageDe and
-                    // iArbeitsTageDeOhneFt. A holiday with bAllFTs false raises only
-                    // iArbeitsTageDe, and only on a weekday. A holiday with bAllFTs true, or a plain
+                    // iArbeitsTageDeOhneFt. A holiday with bBundesweit false raises only
+                    // iArbeitsTageDe, and only on a weekday. A holiday with bBundesweit true, or a plain
                     // weekend day, raises neither. The At block follows the same rule.
                     if (_bDeft)
                     {
-                        bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
+                        bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtDe, out bBundesweit, out szFtFeDe, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -492,7 +492,7 @@ namespace WelroZa.kalender.A3
                             iArbeitsTageDe++;
                             iArbeitsTageDeOhneFt++;
                         }
-                        else if (bFt && !bAllFTs && iWochentag < 6)
+                        else if (bFt && !bBundesweit && iWochentag < 6)
                         {
                             iArbeitsTageDe++;
                         }
@@ -503,7 +503,7 @@ namespace WelroZa.kalender.A3
                             // "3.Name  (Regions) ", with a double space before the parenthesis.
                             szFtNameDe = $"{szFtNameDe}{iTag}.{szFtDe} ";
 
-                            if (!bAllFTs)
+                            if (!bBundesweit)
                                 szFtNameDe = szFtNameDe + " (" + szFtFeDe + ") ";
                         }
                     }
@@ -514,7 +514,7 @@ namespace WelroZa.kalender.A3
                         // holidays. A holiday found by De is kept aside and merged back in after
                         // this block for the cell marking. The Ch block below works the same way.
                         bool bFtVor = bFt;
-                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
+                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bBundesweit, out szFtFeDe, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -522,7 +522,7 @@ namespace WelroZa.kalender.A3
                             iArbeitsTageAt++;
                             iArbeitsTageAtOhneFt++;
                         }
-                        else if (bFt && !bAllFTs && iWochentag < 6)
+                        else if (bFt && !bBundesweit && iWochentag < 6)
                         {
                             iArbeitsTageAt++;
                         }
@@ -531,7 +531,7 @@ namespace WelroZa.kalender.A3
                         {
                             szFtAt = $"{szFtAt}{iTag}.{szFtDe} ";
 
-                            if (!bAllFTs)
+                            if (!bBundesweit)
                                 szFtAt = szFtAt + " (" + szFtFeDe + ") ";
                         }
 
@@ -541,10 +541,10 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         bool bFtVor = bFt;
-                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bAllFTs, out szFtFeDe, false);
+                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bBundesweit, out szFtFeDe, false);
 
                         // Unlike the De and At blocks, the whole count sits inside this weekday
-                        // test. As there, a holiday with bAllFTs false that falls on a Saturday or
+                        // test. As there, a holiday with bBundesweit false that falls on a Saturday or
                         // Sunday adds nothing to the Ch totals.
                         if (iWochentag < 6)
                         {
@@ -555,7 +555,7 @@ namespace WelroZa.kalender.A3
                                 iArbeitsTageChOhneFt++;
                             }
                             // Fest und kein Wochenende UND nicht allFTs
-                            else if (bFt && !bAllFTs)
+                            else if (bFt && !bBundesweit)
                             {
                                 iArbeitsTageCh++;
                             }
@@ -565,7 +565,7 @@ namespace WelroZa.kalender.A3
                         {
                             szFtCh = $"{szFtCh}{iTag}.{szFtDe} ";
 
-                            if (!bAllFTs)
+                            if (!bBundesweit)
                                 szFtCh = szFtCh + " (" + szFtFeDe + ") ";
                         }
 

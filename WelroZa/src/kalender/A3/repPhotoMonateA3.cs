@@ -221,7 +221,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
       int iArbeitstageCh = 0;
       int iArbeitstageDeOhneFt = 0;
 
-      bool bFtr = false;
+      bool bBundesweit = false;
 
       string szFtr = "";
       string szFtrD = "";
@@ -373,16 +373,16 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           }
 
           // iArbeitstageDeOhneFt counts weekdays that are not holidays. iArbeitstageDe counts the
-          // same days plus every weekday holiday whose bFtr is false.
+          // same days plus every weekday holiday whose bBundesweit is false.
           if (_bDeft)
           {
-            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFD, out bFtr, out szFtrD, false);
+            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFD, out bBundesweit, out szFtrD, false);
             if (bFt == false && iWochentag < 6)
             {
               iArbeitstageDe += 1;
               iArbeitstageDeOhneFt += 1;
             }
-            else if (bFt == true && bFtr == false && iWochentag < 6)
+            else if (bFt == true && bBundesweit == false && iWochentag < 6)
             {
               iArbeitstageDe += 1;
             }
@@ -390,7 +390,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
             if (bFt == true)
             {
               szFtr = string.Format("{0}{1}.{2} ", szFtr, i, szFD);
-              if (bFtr == false)
+              if (bBundesweit == false)
               {
                 szFtr += " (" + szFtrD + ") ";
               }
@@ -401,20 +401,20 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bAtft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFD, out bFtr, out szFtrD, false);
+            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFD, out bBundesweit, out szFtrD, false);
             if (bFt == false && iWochentag < 6)
             {
               iArbeitstageAt += 1;
               iArbeitstageAtOhneFt += 1;
             }
-            else if (bFt == true && bFtr == false && iWochentag < 6)
+            else if (bFt == true && bBundesweit == false && iWochentag < 6)
             {
               iArbeitstageAt += 1;
             }
             if (bFt == true)
             {
               szFtrA = string.Format("{0}{1}.{2} ", szFtrA, i, szFD);
-              if (bFtr == false)
+              if (bBundesweit == false)
               {
                 szFtrA += " (" + szFtrD + ") ";
               }
@@ -424,7 +424,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bChft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFD, out bFtr, out szFtrD, false);
+            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFD, out bBundesweit, out szFtrD, false);
             // Like the two blocks above, this block only counts Monday to Friday, so a weekend
             // holiday never changes iArbeitstageCh.
             if (iWochentag < 6)
@@ -434,7 +434,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
                 iArbeitstageCh += 1;
                 iArbeitstageChOhneFt += 1;
               }
-              else if (bFt == true && bFtr == false)
+              else if (bFt == true && bBundesweit == false)
               {
                 iArbeitstageCh += 1;
               }
@@ -442,7 +442,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
             if (bFt == true)
             {
               szFC = string.Format("{0}{1}.{2} ", szFC, i, szFD);
-              if (bFtr == false)
+              if (bBundesweit == false)
               {
                 szFC += " (" + szFtrD + ") ";
               }

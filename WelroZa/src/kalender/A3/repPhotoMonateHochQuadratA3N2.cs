@@ -381,7 +381,7 @@ namespace WelroZa.kalender.A3
             var sChFeiertage = "";
             var sEigeneFeiertage = "";
 
-            var lBundesweit = false;
+            var bBundesweit = false;
 
             bool bVfti = false;
 
@@ -626,20 +626,20 @@ namespace WelroZa.kalender.A3
                         // lAktuell is merged back in after each of them for the cell marking.
                         lAktuell = KalenderProcs.IstDeFeiertag(dtDatum,
                             out sFeiertag,
-                            out lBundesweit,
+                            out bBundesweit,
                             out sRegionen,
                             false);
 
                         // iArbeitstageDe counts weekdays without a holiday, plus any weekday
-                        // holiday whose lBundesweit is false; iArbeitstageDeOhneFt counts only the
+                        // holiday whose bBundesweit is false; iArbeitstageDeOhneFt counts only the
                         // holiday-free weekdays. Example: 22 weekdays, one of them a holiday with
-                        // lBundesweit false, give iArbeitstageDe 22 and iArbeitstageDeOhneFt 21.
+                        // bBundesweit false, give iArbeitstageDe 22 and iArbeitstageDeOhneFt 21.
                         if (!lAktuell && iWt < 6)
                         {
                             iArbeitstageDe = iArbeitstageDe + 1;
                             iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
-                        else if (lAktuell && !lBundesweit && iWt < 6)
+                        else if (lAktuell && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageDe = iArbeitstageDe + 1;
                         }
@@ -647,11 +647,11 @@ namespace WelroZa.kalender.A3
                         if (lAktuell)
                         {
                             // Each entry is the day, a dot and sFeiertag; the holiday name follows
-                            // in brackets only when lBundesweit is false.
+                            // in brackets only when bBundesweit is false.
                             sDeFeiertage = string.Format("{0}{1}.{2} ", sDeFeiertage,
                                 iTag, sFeiertag);
 
-                            if (!lBundesweit)
+                            if (!bBundesweit)
                                 sDeFeiertage = sDeFeiertage + " (" + sRegionen + ") ";
                         }
                     }
@@ -661,7 +661,7 @@ namespace WelroZa.kalender.A3
                         var lVorher = lAktuell;
                         lAktuell = KalenderProcs.IstAtFeiertag(dtDatum,
                             out sFeiertag,
-                            out lBundesweit,
+                            out bBundesweit,
                             out sRegionen,
                             false);
 
@@ -670,7 +670,7 @@ namespace WelroZa.kalender.A3
                             iArbeitstageAt = iArbeitstageAt + 1;
                             iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
-                        else if (lAktuell && !lBundesweit && iWt < 6)
+                        else if (lAktuell && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageAt = iArbeitstageAt + 1;
                         }
@@ -679,7 +679,7 @@ namespace WelroZa.kalender.A3
                         {
                             sAtFeiertage = string.Format("{0}{1}.{2} ", sAtFeiertage,
                                 iTag, sFeiertag);
-                            if (!lBundesweit)
+                            if (!bBundesweit)
                                 sAtFeiertage = sAtFeiertage + " (" + sRegionen + ") ";
                         }
 
@@ -691,7 +691,7 @@ namespace WelroZa.kalender.A3
                         var lVorher = lAktuell;
                         lAktuell = KalenderProcs.IstChFeiertag(dtDatum,
                             out sFeiertag,
-                            out lBundesweit,
+                            out bBundesweit,
                             out sRegionen,
                             false);
 
@@ -705,7 +705,7 @@ namespace WelroZa.kalender.A3
                                 iArbeitstageCh = iArbeitstageCh + 1;
                                 iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
-                            else if (lAktuell && !lBundesweit)
+                            else if (lAktuell && !bBundesweit)
                             {
                                 iArbeitstageCh = iArbeitstageCh + 1;
                             }
@@ -715,7 +715,7 @@ namespace WelroZa.kalender.A3
                         {
                             sChFeiertage = string.Format("{0}{1}.{2} ", sChFeiertage,
                                 iTag, sFeiertag);
-                            if (!lBundesweit)
+                            if (!bBundesweit)
                                 sChFeiertage = sChFeiertage + " (" + sRegionen + ") ";
                         }
 

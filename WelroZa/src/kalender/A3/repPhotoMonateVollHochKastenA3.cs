@@ -181,7 +181,7 @@ namespace WelroZa.kalender.A3
             int iArbeitstageDeOhneFt = 0;
             int iArbeitstageChOhneFt = 0;
             bool bFeiertag = false;
-            bool bFreeDay = false;
+            bool bBundesweit = false;
             string szFtName = "";
             string szFtTitel = "";
             string szDeTitel = "";
@@ -411,9 +411,9 @@ namespace WelroZa.kalender.A3
                     bFeiertag = false;
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bFreeDay, out szFtTitel, false);
-                        // iArbeitstageDe counts working days, including holidays that are not free
-                        // days. A holiday that is not a free day counts only on Monday to Friday.
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szFtTitel, false);
+                        // iArbeitstageDe counts working days, including holidays that are not
+                        // nation-wide. Such a holiday counts only on Monday to Friday.
                         // iArbeitstageDeOhneFt counts only Monday to Friday days with no holiday at
                         // all.
                         if (!bFeiertag && iDayWeek < 6)
@@ -422,7 +422,7 @@ namespace WelroZa.kalender.A3
                             iArbeitstageDe++;
                             iArbeitstageDeOhneFt++;
                         }
-                        else if (bFeiertag && !bFreeDay && iDayWeek < 6)
+                        else if (bFeiertag && !bBundesweit && iDayWeek < 6)
                         {
                             // workingday
                             iArbeitstageDe++;
@@ -431,10 +431,10 @@ namespace WelroZa.kalender.A3
                         if (bFeiertag)
                         {
                             // This appends the day number, a dot, szFtName and a space, so day 3
-                            // adds "3." followed by szFtName. Holidays that are not free days
+                            // adds "3." followed by szFtName. Holidays that are not nation-wide
                             // also get their title in parentheses.
                             szDeTitel = string.Format("{0}{1}.{2} ", szDeTitel, i, szFtName);
-                            if (bFreeDay == false)
+                            if (bBundesweit == false)
                             {
                                 szDeTitel = szDeTitel + " (" + szFtTitel + ") ";
                             }
@@ -446,14 +446,14 @@ namespace WelroZa.kalender.A3
                         // and listed for it. A mark from an earlier selected country is merged
                         // back in after this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bFreeDay, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szFtTitel, false);
                         if (!bFeiertag && iDayWeek < 6)
                         {
                             // workingday
                             iArbeitstageAt++;
                             iArbeitstageAtOhneFt++;
                         }
-                        else if (bFeiertag && !bFreeDay && iDayWeek < 6)
+                        else if (bFeiertag && !bBundesweit && iDayWeek < 6)
                         {
                             // workingday
                             iArbeitstageAt++;
@@ -462,7 +462,7 @@ namespace WelroZa.kalender.A3
                         if (bFeiertag)
                         {
                             szAtTitel = string.Format("{0}{1}.{2} ", szAtTitel, i, szFtName);
-                            if (bFreeDay == false)
+                            if (bBundesweit == false)
                             {
                                 szAtTitel = szAtTitel + " (" + szFtTitel + ") ";
                             }
@@ -474,9 +474,9 @@ namespace WelroZa.kalender.A3
                         // Looked up on its own as above; an earlier mark is merged back in after
                         // this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bFreeDay, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szFtTitel, false);
                         // Like the other two countries, this count only looks at Monday to
-                        // Friday, so a holiday that is not a free day adds nothing when it falls
+                        // Friday, so a holiday that is not nation-wide adds nothing when it falls
                         // on a weekend.
                         if (iDayWeek < 6)
                         {
@@ -486,7 +486,7 @@ namespace WelroZa.kalender.A3
                                 iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
-                            else if (bFeiertag && !bFreeDay)
+                            else if (bFeiertag && !bBundesweit)
                             {
                                 // workingday
                                 iArbeitstageCh++;
@@ -495,7 +495,7 @@ namespace WelroZa.kalender.A3
                         if (bFeiertag)
                         {
                             szChTitel = string.Format("{0}{1}.{2} ", szChTitel, i, szFtName);
-                            if (bFreeDay == false)
+                            if (bBundesweit == false)
                             {
                                 szChTitel = szChTitel + " (" + szFtTitel + ") ";
                             }

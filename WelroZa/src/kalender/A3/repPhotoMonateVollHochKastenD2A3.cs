@@ -266,7 +266,7 @@ namespace WelroZa.kalender.A3
             int iArbeitstageAtOhneFt = 0;
             int iArbeitstageCh = 0;
             int iArbeitstageChOhneFt = 0;
-            bool bGesetzlich = false;
+            bool bBundesweit = false;
             bool bIstFeiertag;
             string szFeiertag = "";
             string szFeiertagZusatz = "";
@@ -509,9 +509,9 @@ namespace WelroZa.kalender.A3
                     if (_bDeft)
                     {
                         // deutsche Feiertage
-                        bIstFeiertag = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
+                        bIstFeiertag = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bBundesweit, out szFeiertagZusatz, false);
                         // iArbeitstageDe counts Monday-to-Friday days that are not holidays, plus
-                        // Monday-to-Friday days whose holiday is not statutory.
+                        // Monday-to-Friday days whose holiday is not nation-wide.
                         // iArbeitstageDeOhneFt counts only the Monday-to-Friday days that are not
                         // holidays.
                         if (bIstFeiertag == false)
@@ -524,7 +524,7 @@ namespace WelroZa.kalender.A3
                         }
                         else
                         {
-                            if ((bGesetzlich == false) && (iWochentag < 6))
+                            if ((bBundesweit == false) && (iWochentag < 6))
                             {
                                 iArbeitstageDe++;
                             }
@@ -533,9 +533,9 @@ namespace WelroZa.kalender.A3
                         if (bIstFeiertag)
                         {
                             // Each entry is appended as "day.name ". Holidays that are not
-                            // statutory also get " (extra) " appended.
+                            // nation-wide also get " (extra) " appended.
                             szFeiertageDe = $"{szFeiertageDe}{i}.{szFeiertag} ";
-                            if (bGesetzlich == false)
+                            if (bBundesweit == false)
                             {
                                 szFeiertageDe = szFeiertageDe + " (" + szFeiertagZusatz + ") ";
                             }
@@ -546,7 +546,7 @@ namespace WelroZa.kalender.A3
                     {
                         // sterreichische Feiertage
                         bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertag;
-                        bIstFeiertag = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
+                        bIstFeiertag = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bBundesweit, out szFeiertagZusatz, false);
 
                         if (bIstFeiertag == false)
                         {
@@ -558,7 +558,7 @@ namespace WelroZa.kalender.A3
                         }
                         else
                         {
-                            if ((bGesetzlich == false) && (iWochentag < 6))
+                            if ((bBundesweit == false) && (iWochentag < 6))
                             {
                                 iArbeitstageAt++;
                             }
@@ -567,7 +567,7 @@ namespace WelroZa.kalender.A3
                         if (bIstFeiertag)
                         {
                             szFeiertageAt = $"{szFeiertageAt}{i}.{szFeiertag} ";
-                            if (bGesetzlich == false)
+                            if (bBundesweit == false)
                             {
                                 szFeiertageAt = szFeiertageAt + " (" + szFeiertagZusatz + ") ";
                             }
@@ -579,10 +579,10 @@ namespace WelroZa.kalender.A3
                     {
                         // Schweizer Feiertage
                         bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertag;
-                        bIstFeiertag = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bGesetzlich, out szFeiertagZusatz, false);
+                        bIstFeiertag = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bBundesweit, out szFeiertagZusatz, false);
 
                         // Here both counters only ever count Monday to Friday, including for
-                        // holidays that are not statutory.
+                        // holidays that are not nation-wide.
                         if (iWochentag < 6)
                         {
                             if (bIstFeiertag == false)
@@ -592,7 +592,7 @@ namespace WelroZa.kalender.A3
                             }
                             else
                             {
-                                if (bGesetzlich == false)
+                                if (bBundesweit == false)
                                 {
                                     iArbeitstageCh++;
                                 }
@@ -602,7 +602,7 @@ namespace WelroZa.kalender.A3
                         if (bIstFeiertag)
                         {
                             szFeiertageCh = $"{szFeiertageCh}{i}.{szFeiertag} ";
-                            if (bGesetzlich == false)
+                            if (bBundesweit == false)
                             {
                                 szFeiertageCh = szFeiertageCh + " (" + szFeiertagZusatz + ") ";
                             }

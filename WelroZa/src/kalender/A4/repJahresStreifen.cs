@@ -264,7 +264,7 @@ namespace WelroZa.kalender.A4
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             var iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             bool bFt;
-            var bFrei = false;
+            var bBundesweit = false;
 
             var iArbeitstageDe = 0;
             var iArbeitstageDeOhneFt = 0;
@@ -381,40 +381,40 @@ namespace WelroZa.kalender.A4
 
                     // Each country keeps two counters (iArbeitstageDe and iArbeitstageDeOhneFt,
                     // likewise At and Ch). The OhneFt one counts only non-holiday days with
-                    // iWT < 6. The other also counts a holiday whose bFrei is false, also only
-                    // with iWT < 6. Example: 21 such weekdays plus one weekday holiday with bFrei
+                    // iWT < 6. The other also counts a holiday whose bBundesweit is false, also only
+                    // with iWT < 6. Example: 21 such weekdays plus one weekday holiday with bBundesweit
                     // false gives iArbeitstageDe = 22 and iArbeitstageDeOhneFt = 21.
                     if (_bDeft)
                     {
-                        bFt = KalenderProcs.IstDeFeiertag(dDatum, out szftde, out bFrei, out _, true);
+                        bFt = KalenderProcs.IstDeFeiertag(dDatum, out szftde, out bBundesweit, out _, true);
 
                         if (!bFt)
                             if (iWT < 6) { iArbeitstageDe++; iArbeitstageDeOhneFt++; }
 
                         if (bFt)
-                            if (!bFrei && iWT < 6) iArbeitstageDe++;
+                            if (!bBundesweit && iWT < 6) iArbeitstageDe++;
                     }
                     if (_bAtft)
                     {
-                        var bAtFt = KalenderProcs.IstAtFeiertag(dDatum, out szftat, out bFrei, out _, true);
+                        var bAtFt = KalenderProcs.IstAtFeiertag(dDatum, out szftat, out bBundesweit, out _, true);
 
                         if (!bAtFt)
                             if (iWT < 6) { iArbeitstageAt++; iArbeitstageAtOhneFt++; }
 
                         if (bAtFt)
-                            if (!bFrei && iWT < 6) iArbeitstageAt++;
+                            if (!bBundesweit && iWT < 6) iArbeitstageAt++;
 
                         bFt = bFt || bAtFt;
                     }
                     if (_bChft)
                     {
-                        var bChFt = KalenderProcs.IstChFeiertag(dDatum, out szftch, out bFrei, out _, true);
+                        var bChFt = KalenderProcs.IstChFeiertag(dDatum, out szftch, out bBundesweit, out _, true);
 
                         if (!bChFt)
                             if (iWT < 6) { iArbeitstageCh++; iArbeitstageChOhneFt++; }
 
                         if (bChFt)
-                            if (!bFrei && iWT < 6) iArbeitstageCh++;
+                            if (!bBundesweit && iWT < 6) iArbeitstageCh++;
 
                         bFt = bFt || bChFt;
                     }

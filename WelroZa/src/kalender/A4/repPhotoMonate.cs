@@ -130,7 +130,7 @@ namespace WelroZa.kalender.A4
             var iArbeitstageAtOhneFt = 0;
             var iArbeitstageCh = 0;
             var iArbeitstageChOhneFt = 0;
-            var bMonEft = false;
+            var bBundesweit = false;
             var szFtTx1 = "";
             var szFtTx2 = "";
             var szFtTx3 = "";
@@ -277,25 +277,25 @@ namespace WelroZa.kalender.A4
                     }
                     if (_bDeft)
                     {
-                        bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
+                        bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bBundesweit, out szFtTx2, false);
                         // iArbeitstageDe takes non-holiday weekdays plus weekday holidays whose
-                        // bMonEft is false; iArbeitstageDeOhneFt takes only non-holiday weekdays.
+                        // bBundesweit is false; iArbeitstageDeOhneFt takes only non-holiday weekdays.
                         if (!bDay && iWt < 6)
                         {
                             iArbeitstageDe++;
                             iArbeitstageDeOhneFt++;
                         }
-                        else if (bDay && !bMonEft && iWt < 6)
+                        else if (bDay && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageDe++;
                         }
                         if (bDay)
                         {
                             // Each holiday adds "day.name " to the note, for example day 3 with
-                            // name X gives "3.X "; when bMonEft is false the second text follows
+                            // name X gives "3.X "; when bBundesweit is false the second text follows
                             // in brackets.
                             szFtTxH1 = string.Format("{0}{1}.{2} ", szFtTxH1, i, szFtTx1);
-                            if (!bMonEft)
+                            if (!bBundesweit)
                             {
                                 szFtTxH1 = szFtTxH1 + " (" + szFtTx2 + ") ";
                             }
@@ -307,20 +307,20 @@ namespace WelroZa.kalender.A4
                     if (_bAtft)
                     {
                         bAnyDay |= bDay;
-                        bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
+                        bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bBundesweit, out szFtTx2, false);
                         if (!bDay && iWt < 6)
                         {
                             iArbeitstageAt++;
                             iArbeitstageAtOhneFt++;
                         }
-                        else if (bDay && !bMonEft && iWt < 6)
+                        else if (bDay && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageAt++;
                         }
                         if (bDay)
                         {
                             szFtTxH2 = string.Format("{0}{1}.{2} ", szFtTxH2, i, szFtTx1);
-                            if (!bMonEft)
+                            if (!bBundesweit)
                             {
                                 szFtTxH2 = szFtTxH2 + " (" + szFtTx2 + ") ";
                             }
@@ -331,9 +331,9 @@ namespace WelroZa.kalender.A4
                     if (_bChft)
                     {
                         bAnyDay |= bDay;
-                        bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bMonEft, out szFtTx2, false);
+                        bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bBundesweit, out szFtTx2, false);
                         // As in the two blocks above, Swiss counting is limited to Monday to
-                        // Friday, so a weekend holiday with bMonEft false adds nothing to
+                        // Friday, so a weekend holiday with bBundesweit false adds nothing to
                         // iArbeitstageCh.
                         if (iWt < 6)
                         {
@@ -342,7 +342,7 @@ namespace WelroZa.kalender.A4
                                 iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
-                            else if (bDay && !bMonEft)
+                            else if (bDay && !bBundesweit)
                             {
                                 iArbeitstageCh++;
                             }
@@ -350,7 +350,7 @@ namespace WelroZa.kalender.A4
                         if (bDay)
                         {
                             szFtTxH3 = string.Format("{0}{1}.{2} ", szFtTxH3, i, szFtTx1);
-                            if (!bMonEft)
+                            if (!bBundesweit)
                             {
                                 szFtTxH3 = szFtTxH3 + " (" + szFtTx2 + ") ";
                             }

@@ -256,7 +256,7 @@ namespace WelroZa.kalender.A4 {
             int iArbeitstageAtOhneFt = 0;
             int iArbeitstageCh = 0;
             int iArbeitstageChOhneFt = 0;
-            bool bAll = false;
+            bool bBundesweit = false;
             string szFt = "";
             string szFEx = "";
             string szFtDe = "";
@@ -482,23 +482,23 @@ namespace WelroZa.kalender.A4 {
                 // this order. This set feeds iArbeitstageDe and iArbeitstageDeOhneFt, the next
                 // iArbeitstageAt and iArbeitstageAtOhneFt, and the last iArbeitstageCh and
                 // iArbeitstageChOhneFt. An unmarked Monday-to-Friday day counts in both
-                // counters of its pair. A marked Monday-to-Friday day whose bAll is false counts
+                // counters of its pair. A marked Monday-to-Friday day whose bBundesweit is false counts
                 // in the first counter only.
                 if (_bDeft) {
-                    bFtTag = KalenderProcs.IstDeFeiertag(dtDatum, out szFt, out bAll, out szFEx, false);
+                    bFtTag = KalenderProcs.IstDeFeiertag(dtDatum, out szFt, out bBundesweit, out szFEx, false);
                     if (!bFtTag && iTagImWoche < 6) {
                         iArbeitstageDe += 1;
                         iArbeitstageDeOhneFt += 1;
                     }
-                    else if (bFtTag && bAll == false && iTagImWoche < 6) {
+                    else if (bFtTag && bBundesweit == false && iTagImWoche < 6) {
                         iArbeitstageDe += 1;
                     }
                     if (bFtTag) {
                         // Entries read "day.name ", followed by the exception text in brackets
-                        // when bAll is false. Day 3 with name "A" and exception "B" gives "3.A
+                        // when bBundesweit is false. Day 3 with name "A" and exception "B" gives "3.A
                         // (B) ".
                         szFtDe = string.Format("{0}{1}.{2} ", szFtDe, tag, szFt);
-                        if (bAll == false) {
+                        if (bBundesweit == false) {
                             szFtDe += $" ({szFEx}) ";
                         }
                     }
@@ -508,17 +508,17 @@ namespace WelroZa.kalender.A4 {
                 // the cell styling below.
                 if (_bAtft) {
                     bool bFtVorher = bFtTag;
-                    bFtTag = KalenderProcs.IstAtFeiertag(dtDatum, out szFt, out bAll, out szFEx, false);
+                    bFtTag = KalenderProcs.IstAtFeiertag(dtDatum, out szFt, out bBundesweit, out szFEx, false);
                     if (!bFtTag && iTagImWoche < 6) {
                         iArbeitstageAt += 1;
                         iArbeitstageAtOhneFt += 1;
                     }
-                    else if (bFtTag && bAll == false && iTagImWoche < 6) {
+                    else if (bFtTag && bBundesweit == false && iTagImWoche < 6) {
                         iArbeitstageAt += 1;
                     }
                     if (bFtTag) {
                         szFtAt = string.Format("{0}{1}.{2} ", szFtAt, tag, szFt);
-                        if (bAll == false) {
+                        if (bBundesweit == false) {
                             szFtAt += $" ({szFEx}) ";
                         }
                     }
@@ -526,7 +526,7 @@ namespace WelroZa.kalender.A4 {
                 }
                 if (_bChft) {
                     bool bFtVorher = bFtTag;
-                    bFtTag = KalenderProcs.IstChFeiertag(dtDatum, out szFt, out bAll, out szFEx, false);
+                    bFtTag = KalenderProcs.IstChFeiertag(dtDatum, out szFt, out bBundesweit, out szFEx, false);
                     // This set changes its counters only for Monday to Friday (cells 1 to 5).
                     // Weekend days never touch them.
                     if (iTagImWoche < 6) {
@@ -535,14 +535,14 @@ namespace WelroZa.kalender.A4 {
                             iArbeitstageChOhneFt += 1;
                         }
                         else {
-                            if (bFtTag && bAll == false) {
+                            if (bFtTag && bBundesweit == false) {
                                 iArbeitstageCh += 1;
                             }
                         }
                     }
                     if (bFtTag) {
                         szFtCH = string.Format("{0}{1}.{2} ", szFtCH, tag, szFt);
-                        if (bAll == false) {
+                        if (bBundesweit == false) {
                             szFtCH += $" ({szFEx}) ";
                         }
                     }
