@@ -273,7 +273,7 @@ namespace WelroZa.kalender.A3
             bool bBundesweit = false;
             string szFtDe = "";
             string szFtNameDe = "";
-            string szFtFeDe = "";
+            string szRegionen = "";
             string szFtAt = "";
             string szFtCh = "";
             string szCustomFt = "";
@@ -484,7 +484,7 @@ namespace WelroZa.kalender.A3
                     // weekend day, raises neither. The At block follows the same rule.
                     if (_bDeft)
                     {
-                        bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtDe, out bBundesweit, out szFtFeDe, false);
+                        bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtDe, out bBundesweit, out szRegionen, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -504,7 +504,7 @@ namespace WelroZa.kalender.A3
                             szFtNameDe = $"{szFtNameDe}{iTag}.{szFtDe} ";
 
                             if (!bBundesweit)
-                                szFtNameDe = szFtNameDe + " (" + szFtFeDe + ") ";
+                                szFtNameDe = szFtNameDe + " (" + szRegionen + ") ";
                         }
                     }
 
@@ -514,7 +514,7 @@ namespace WelroZa.kalender.A3
                         // holidays. A holiday found by De is kept aside and merged back in after
                         // this block for the cell marking. The Ch block below works the same way.
                         bool bFtVor = bFt;
-                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bBundesweit, out szFtFeDe, false);
+                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bBundesweit, out szRegionen, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -532,7 +532,7 @@ namespace WelroZa.kalender.A3
                             szFtAt = $"{szFtAt}{iTag}.{szFtDe} ";
 
                             if (!bBundesweit)
-                                szFtAt = szFtAt + " (" + szFtFeDe + ") ";
+                                szFtAt = szFtAt + " (" + szRegionen + ") ";
                         }
 
                         bFt = bFt || bFtVor;
@@ -541,7 +541,7 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         bool bFtVor = bFt;
-                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bBundesweit, out szFtFeDe, false);
+                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bBundesweit, out szRegionen, false);
 
                         // Unlike the De and At blocks, the whole count sits inside this weekday
                         // test. As there, a holiday with bBundesweit false that falls on a Saturday or
@@ -566,7 +566,7 @@ namespace WelroZa.kalender.A3
                             szFtCh = $"{szFtCh}{iTag}.{szFtDe} ";
 
                             if (!bBundesweit)
-                                szFtCh = szFtCh + " (" + szFtFeDe + ") ";
+                                szFtCh = szFtCh + " (" + szRegionen + ") ";
                         }
 
                         bFt = bFt || bFtVor;

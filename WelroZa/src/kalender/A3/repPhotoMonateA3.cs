@@ -224,7 +224,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
       bool bBundesweit = false;
 
       string szFtr = "";
-      string szFtrD = "";
+      string szRegionen = "";
       string szFtrA = "";
 
       string szFD = "";
@@ -376,7 +376,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           // same days plus every weekday holiday whose bBundesweit is false.
           if (_bDeft)
           {
-            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFD, out bBundesweit, out szFtrD, false);
+            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFD, out bBundesweit, out szRegionen, false);
             if (bFt == false && iWochentag < 6)
             {
               iArbeitstageDe += 1;
@@ -392,7 +392,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
               szFtr = string.Format("{0}{1}.{2} ", szFtr, i, szFD);
               if (bBundesweit == false)
               {
-                szFtr += " (" + szFtrD + ") ";
+                szFtr += " (" + szRegionen + ") ";
               }
             }
           }
@@ -401,7 +401,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bAtft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFD, out bBundesweit, out szFtrD, false);
+            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFD, out bBundesweit, out szRegionen, false);
             if (bFt == false && iWochentag < 6)
             {
               iArbeitstageAt += 1;
@@ -416,7 +416,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
               szFtrA = string.Format("{0}{1}.{2} ", szFtrA, i, szFD);
               if (bBundesweit == false)
               {
-                szFtrA += " (" + szFtrD + ") ";
+                szFtrA += " (" + szRegionen + ") ";
               }
             }
             bFt = bFt || bFtVor;
@@ -424,7 +424,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bChft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFD, out bBundesweit, out szFtrD, false);
+            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFD, out bBundesweit, out szRegionen, false);
             // Like the two blocks above, this block only counts Monday to Friday, so a weekend
             // holiday never changes iArbeitstageCh.
             if (iWochentag < 6)
@@ -444,7 +444,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
               szFC = string.Format("{0}{1}.{2} ", szFC, i, szFD);
               if (bBundesweit == false)
               {
-                szFC += " (" + szFtrD + ") ";
+                szFC += " (" + szRegionen + ") ";
               }
             }
             bFt = bFt || bFtVor;

@@ -162,7 +162,7 @@ namespace WelroZa.kalender.A3
             int iArbeitstageChOhneFt     = 0;
             bool bBundesweit = false;
             string szFtName    = "";
-            string szLocalInf    = "";
+            string szRegionen    = "";
             string szDEInfo = "";
             string szFTTage      = "";
             string szATInfo      = "";
@@ -337,7 +337,7 @@ namespace WelroZa.kalender.A3
                     // Feiertage
                     //
                     if (_bDeft) {
-                        bIsFt = KalenderProcs.IstDeFeiertag(oDatCheck, out szFtName, out bBundesweit, out szLocalInf, false);
+                        bIsFt = KalenderProcs.IstDeFeiertag(oDatCheck, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // iArbeitstageDeOhneFt counts Monday to Friday days that are not holidays.
                         // iArbeitstageDe counts those too, plus every Monday to Friday holiday
@@ -353,7 +353,7 @@ namespace WelroZa.kalender.A3
                         if (bIsFt) {
                             szDEInfo += $"{iTag}.{szFtName} ";
                             if (bBundesweit == false) {
-                                szDEInfo += $" ({szLocalInf}) ";
+                                szDEInfo += $" ({szRegionen}) ";
                             }
                         }
                     }
@@ -362,7 +362,7 @@ namespace WelroZa.kalender.A3
                         // AT is queried on its own, so only AT holidays are counted and appended
                         // to szATInfo. A DE match is merged back in after this block.
                         bool bIsFtVorher = bIsFt;
-                        bIsFt = KalenderProcs.IstAtFeiertag(oDatCheck, out szFtName, out bBundesweit, out szLocalInf, false);
+                        bIsFt = KalenderProcs.IstAtFeiertag(oDatCheck, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (!bIsFt && iWochenTag < 6) {
                             iArbeitstageAt++;
@@ -375,7 +375,7 @@ namespace WelroZa.kalender.A3
                         if (bIsFt) {
                             szATInfo += $"{iTag}.{szFtName} ";
                             if (bBundesweit == false) {
-                                szATInfo += $" ({szLocalInf}) ";
+                                szATInfo += $" ({szRegionen}) ";
                             }
                         }
                         bIsFt = bIsFt || bIsFtVorher;
@@ -386,7 +386,7 @@ namespace WelroZa.kalender.A3
                         // this block.
                         bool bIsFtVorher = bIsFt;
                         bIsFt = KalenderProcs.IstChFeiertag(
-                            oDatCheck, out szFtName, out bBundesweit, out szLocalInf, false);
+                            oDatCheck, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // As for DE and AT, only Monday to Friday feed the CH counters, so CH
                         // holidays at weekends never raise iArbeitstageCh.
@@ -403,7 +403,7 @@ namespace WelroZa.kalender.A3
                         if (bIsFt) {
                             szChInfo += $"{iTag}.{szFtName} ";
                             if (bBundesweit == false) {
-                                szChInfo += $" ({szLocalInf}) ";
+                                szChInfo += $" ({szRegionen}) ";
                             }
                         }
                         bIsFt = bIsFt || bIsFtVorher;

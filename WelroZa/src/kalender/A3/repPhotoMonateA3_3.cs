@@ -148,7 +148,7 @@ namespace WelroZa.kalender.A3
             int iArbeitstageDe = 0, iArbeitstageAt = 0, iArbeitstageCh = 0;
             int iArbeitstageDeOhneFt = 0, iArbeitstageAtOhneFt = 0, iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
-            string szBeschreibung = "", szLand = "", szFeiertageInfos = "", szAtInfos = "", szFtInfos = "", szChInfos = "", szEftInfos = "";
+            string szBeschreibung = "", szRegionen = "", szFeiertageInfos = "", szAtInfos = "", szFtInfos = "", szChInfos = "", szEftInfos = "";
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
             // Row 0 is the header row, so the first week goes into row 1.
@@ -399,7 +399,7 @@ namespace WelroZa.kalender.A3
                     // Feiertage abfragen
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szBeschreibung, out bBundesweit, out szLand, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szBeschreibung, out bBundesweit, out szRegionen, false);
                         // iArbeitstageDeOhneFt counts unmarked Monday-to-Friday days.
                         // iArbeitstageDe counts those plus every marked Monday-to-Friday day whose
                         // bBundesweit is false. Example: 22 weekdays, one of them marked with
@@ -423,7 +423,7 @@ namespace WelroZa.kalender.A3
                             szFtInfos = string.Format("{0}{1}.{2} ", szFtInfos, i, szBeschreibung);
                             if (!bBundesweit)
                             {
-                                szFtInfos += " (" + szLand + ") ";
+                                szFtInfos += " (" + szRegionen + ") ";
                             }
                         }
 
@@ -436,7 +436,7 @@ namespace WelroZa.kalender.A3
                         // counts and this set's info text. A mark from an earlier set is merged
                         // back in after this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bBundesweit, out szLand, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bBundesweit, out szRegionen, false);
 
                         if (!bFeiertag && (iWochentag < 6))
                         {
@@ -454,7 +454,7 @@ namespace WelroZa.kalender.A3
                             szAtInfos = string.Format("{0}{1}.{2} ", szAtInfos, i, szBeschreibung);
                             if (!bBundesweit)
                             {
-                                szAtInfos += " (" + szLand + ") ";
+                                szAtInfos += " (" + szRegionen + ") ";
                             }
                         }
                         bFeiertag = bFeiertag || bFeiertagVorher;
@@ -464,7 +464,7 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bBundesweit, out szLand, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bBundesweit, out szRegionen, false);
 
                         // As in the two blocks above, only Monday to Friday is counted here, so a
                         // marked Saturday or Sunday adds to neither CH counter.
@@ -487,7 +487,7 @@ namespace WelroZa.kalender.A3
                             szChInfos = string.Format("{0}{1}.{2} ", szChInfos, i, szBeschreibung);
                             if (!bBundesweit)
                             {
-                                szChInfos += " (" + szLand + ") ";
+                                szChInfos += " (" + szRegionen + ") ";
                             }
                         }
                         bFeiertag = bFeiertag || bFeiertagVorher;

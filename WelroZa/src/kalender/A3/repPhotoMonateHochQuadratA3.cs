@@ -182,7 +182,7 @@ namespace WelroZa.kalender.A3
             string szFeiertageListeAT = "";
             string szFeiertageListeCH = "";
             string szFtName = "";
-            string szFtKuerzel = "";
+            string szRegionen = "";
             bool bBundesweit = false;
 
             int iZaehler = 0;
@@ -437,7 +437,7 @@ namespace WelroZa.kalender.A3
                             KalenderProcs.IstDeFeiertag(date,
                                 out szFtName,
                                 out bBundesweit,
-                                out szFtKuerzel,
+                                out szRegionen,
                                 false);
 
                         // The first counter counts weekdays that are not holidays, plus weekday
@@ -462,7 +462,7 @@ namespace WelroZa.kalender.A3
                             szFeiertageListe += $"{i}.{szFtName} ";
                             if (!bBundesweit)
                             {
-                                szFeiertageListe = $"{szFeiertageListe} ({szFtKuerzel}) ";
+                                szFeiertageListe = $"{szFeiertageListe} ({szRegionen}) ";
                             }
                         }
                     }
@@ -474,7 +474,7 @@ namespace WelroZa.kalender.A3
                             KalenderProcs.IstAtFeiertag(date,
                                 out szFtName,
                                 out bBundesweit,
-                                out szFtKuerzel,
+                                out szRegionen,
                                 false);
 
                         if (bFeiertag == false && iWochenTag < 6)
@@ -495,7 +495,7 @@ namespace WelroZa.kalender.A3
                             szFeiertageListeAT = $"{szFeiertageListeAT}{i}.{szFtName} ";
                             if (!bBundesweit)
                             {
-                                szFeiertageListeAT = $"{szFeiertageListeAT} ({szFtKuerzel}) ";
+                                szFeiertageListeAT = $"{szFeiertageListeAT} ({szRegionen}) ";
                             }
                         }
 
@@ -509,7 +509,7 @@ namespace WelroZa.kalender.A3
                             KalenderProcs.IstChFeiertag(date,
                                 out szFtName,
                                 out bBundesweit,
-                                out szFtKuerzel,
+                                out szRegionen,
                                 false);
 
                         // Like DE and AT, the CH counters only look at Monday to Friday. A
@@ -537,7 +537,7 @@ namespace WelroZa.kalender.A3
                                 $"{szFeiertageListeCH}{i}.{szFtName} ";
                             if (!bBundesweit)
                             {
-                                szFeiertageListeCH = $"{szFeiertageListeCH} ({szFtKuerzel}) ";
+                                szFeiertageListeCH = $"{szFeiertageListeCH} ({szRegionen}) ";
                             }
                         }
 

@@ -374,7 +374,7 @@ namespace WelroZa.kalender.A3
             var iArbeitstageChOhneFt = 0;
 
             var sDeFeiertage = "";
-            var sRegionen = "";
+            var szRegionen = "";
 
             var sFeiertag = "";
             var sAtFeiertage = "";
@@ -627,7 +627,7 @@ namespace WelroZa.kalender.A3
                         lAktuell = KalenderProcs.IstDeFeiertag(dtDatum,
                             out sFeiertag,
                             out bBundesweit,
-                            out sRegionen,
+                            out szRegionen,
                             false);
 
                         // iArbeitstageDe counts weekdays without a holiday, plus any weekday
@@ -652,7 +652,7 @@ namespace WelroZa.kalender.A3
                                 iTag, sFeiertag);
 
                             if (!bBundesweit)
-                                sDeFeiertage = sDeFeiertage + " (" + sRegionen + ") ";
+                                sDeFeiertage = sDeFeiertage + " (" + szRegionen + ") ";
                         }
                     }
 
@@ -662,7 +662,7 @@ namespace WelroZa.kalender.A3
                         lAktuell = KalenderProcs.IstAtFeiertag(dtDatum,
                             out sFeiertag,
                             out bBundesweit,
-                            out sRegionen,
+                            out szRegionen,
                             false);
 
                         if (!lAktuell && iWt < 6)
@@ -680,7 +680,7 @@ namespace WelroZa.kalender.A3
                             sAtFeiertage = string.Format("{0}{1}.{2} ", sAtFeiertage,
                                 iTag, sFeiertag);
                             if (!bBundesweit)
-                                sAtFeiertage = sAtFeiertage + " (" + sRegionen + ") ";
+                                sAtFeiertage = sAtFeiertage + " (" + szRegionen + ") ";
                         }
 
                         lAktuell = lAktuell || lVorher;
@@ -692,7 +692,7 @@ namespace WelroZa.kalender.A3
                         lAktuell = KalenderProcs.IstChFeiertag(dtDatum,
                             out sFeiertag,
                             out bBundesweit,
-                            out sRegionen,
+                            out szRegionen,
                             false);
 
                         // Swiss counting sits wholly inside the weekday test, so a holiday on
@@ -716,7 +716,7 @@ namespace WelroZa.kalender.A3
                             sChFeiertage = string.Format("{0}{1}.{2} ", sChFeiertage,
                                 iTag, sFeiertag);
                             if (!bBundesweit)
-                                sChFeiertage = sChFeiertage + " (" + sRegionen + ") ";
+                                sChFeiertage = sChFeiertage + " (" + szRegionen + ") ";
                         }
 
                         lAktuell = lAktuell || lVorher;

@@ -313,7 +313,7 @@ namespace WelroZa.kalender.A3 {
 
     bool bBundesweit = false;
     string szFTName = "";
-    string szFTRecht = "";//Rechtsgrundlage
+    string szRegionen = "";
     int iAnzahlLaender = 0;
 
     //Style
@@ -555,7 +555,7 @@ namespace WelroZa.kalender.A3 {
 					// its own match. A mark from an earlier block is merged back in after each
 					// block, so the cell is coloured when any block marked the day.
 					if(_bDeft) {
-                        blFeiertagFarbig = KalenderProcs.IstDeFeiertag(datDate, out szFTName, out bBundesweit, out szFTRecht,false);
+                        blFeiertagFarbig = KalenderProcs.IstDeFeiertag(datDate, out szFTName, out bBundesweit, out szRegionen,false);
                         // iArbeitstageDe counts unmarked Monday to Friday days plus every marked
                         // Monday to Friday day whose bBundesweit is false. iArbeitstageDeOhneFt
                         // takes only unmarked Monday to Friday days.
@@ -569,14 +569,14 @@ namespace WelroZa.kalender.A3 {
                             // For example, day 3 named N with basis R adds "3.N  (R) ".
                             szFTDe = szFTDe + iTag + "." + szFTName + " ";
                                 if (!bBundesweit) {
-                                szFTDe =  szFTDe + " (" + szFTRecht + ") ";
+                                szFTDe =  szFTDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
 
 							if (_bAtft) {
 							  bool blFeiertagVorher = blFeiertagFarbig;
-							  blFeiertagFarbig = KalenderProcs.IstAtFeiertag(datDate, out szFTName, out bBundesweit, out szFTRecht,false);
+							  blFeiertagFarbig = KalenderProcs.IstAtFeiertag(datDate, out szFTName, out bBundesweit, out szRegionen,false);
 							  if (!blFeiertagFarbig && iWochenTag < 6) {
 									iArbeitstageAt++; iArbeitstageAtOhneFt++;
 							  } else if (blFeiertagFarbig && !bBundesweit && iWochenTag < 6) {
@@ -585,7 +585,7 @@ namespace WelroZa.kalender.A3 {
 							  if (blFeiertagFarbig) {
 									szFTAt = szFTAt + iTag + "." + szFTName + " ";
 									if (!bBundesweit) {
-										szFTAt = szFTAt + " (" + szFTRecht + ") ";
+										szFTAt = szFTAt + " (" + szRegionen + ") ";
 									}
 							  }
 							  blFeiertagFarbig = blFeiertagFarbig || blFeiertagVorher;
@@ -593,7 +593,7 @@ namespace WelroZa.kalender.A3 {
 
 							if (_bChft) {
 							  bool blFeiertagVorher = blFeiertagFarbig;
-							  blFeiertagFarbig = KalenderProcs.IstChFeiertag(datDate, out szFTName, out bBundesweit, out szFTRecht,false);
+							  blFeiertagFarbig = KalenderProcs.IstChFeiertag(datDate, out szFTName, out bBundesweit, out szRegionen,false);
 							  // As in the two blocks above, both counters here only grow on
 							  // Monday to Friday, even for a marked day whose bBundesweit is false.
 							  if (iWochenTag < 6) {
@@ -606,7 +606,7 @@ namespace WelroZa.kalender.A3 {
 							  if (blFeiertagFarbig) {
 									szFTCh = szFTCh + iTag + "." + szFTName + " ";
 									if (bBundesweit == false) {
-										szFTCh = szFTCh + " (" + szFTRecht + ") ";
+										szFTCh = szFTCh + " (" + szRegionen + ") ";
 									}
 							  }
 							  blFeiertagFarbig = blFeiertagFarbig || blFeiertagVorher;

@@ -183,7 +183,7 @@ namespace WelroZa.kalender.A3
             bool bFeiertag = false;
             bool bBundesweit = false;
             string szFtName = "";
-            string szFtTitel = "";
+            string szRegionen = "";
             string szDeTitel = "";
             string szAtTitel = "";
             string szChTitel = "";
@@ -411,7 +411,7 @@ namespace WelroZa.kalender.A3
                     bFeiertag = false;
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         // iArbeitstageDe counts working days, including holidays that are not
                         // nation-wide. Such a holiday counts only on Monday to Friday.
                         // iArbeitstageDeOhneFt counts only Monday to Friday days with no holiday at
@@ -432,11 +432,11 @@ namespace WelroZa.kalender.A3
                         {
                             // This appends the day number, a dot, szFtName and a space, so day 3
                             // adds "3." followed by szFtName. Holidays that are not nation-wide
-                            // also get their title in parentheses.
+                            // also get their regions in parentheses.
                             szDeTitel = string.Format("{0}{1}.{2} ", szDeTitel, i, szFtName);
                             if (bBundesweit == false)
                             {
-                                szDeTitel = szDeTitel + " (" + szFtTitel + ") ";
+                                szDeTitel = szDeTitel + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -446,7 +446,7 @@ namespace WelroZa.kalender.A3
                         // and listed for it. A mark from an earlier selected country is merged
                         // back in after this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         if (!bFeiertag && iDayWeek < 6)
                         {
                             // workingday
@@ -464,7 +464,7 @@ namespace WelroZa.kalender.A3
                             szAtTitel = string.Format("{0}{1}.{2} ", szAtTitel, i, szFtName);
                             if (bBundesweit == false)
                             {
-                                szAtTitel = szAtTitel + " (" + szFtTitel + ") ";
+                                szAtTitel = szAtTitel + " (" + szRegionen + ") ";
                             }
                         }
                         bFeiertag = bFeiertag || bFeiertagVorher;
@@ -474,7 +474,7 @@ namespace WelroZa.kalender.A3
                         // Looked up on its own as above; an earlier mark is merged back in after
                         // this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szFtTitel, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         // Like the other two countries, this count only looks at Monday to
                         // Friday, so a holiday that is not nation-wide adds nothing when it falls
                         // on a weekend.
@@ -497,7 +497,7 @@ namespace WelroZa.kalender.A3
                             szChTitel = string.Format("{0}{1}.{2} ", szChTitel, i, szFtName);
                             if (bBundesweit == false)
                             {
-                                szChTitel = szChTitel + " (" + szFtTitel + ") ";
+                                szChTitel = szChTitel + " (" + szRegionen + ") ";
                             }
                         }
                         bFeiertag = bFeiertag || bFeiertagVorher;

@@ -269,7 +269,7 @@ namespace WelroZa.kalender.A3
             bool bBundesweit = false;
             bool bIstFeiertag;
             string szFeiertag = "";
-            string szFeiertagZusatz = "";
+            string szRegionen = "";
             string szFeiertageDe = "";
             string szFeiertageAt = "";
             string szFeiertageCh = "";
@@ -509,7 +509,7 @@ namespace WelroZa.kalender.A3
                     if (_bDeft)
                     {
                         // deutsche Feiertage
-                        bIstFeiertag = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bBundesweit, out szFeiertagZusatz, false);
+                        bIstFeiertag = KalenderProcs.IstDeFeiertag(date, out szFeiertag, out bBundesweit, out szRegionen, false);
                         // iArbeitstageDe counts Monday-to-Friday days that are not holidays, plus
                         // Monday-to-Friday days whose holiday is not nation-wide.
                         // iArbeitstageDeOhneFt counts only the Monday-to-Friday days that are not
@@ -533,11 +533,11 @@ namespace WelroZa.kalender.A3
                         if (bIstFeiertag)
                         {
                             // Each entry is appended as "day.name ". Holidays that are not
-                            // nation-wide also get " (extra) " appended.
+                            // nation-wide also get " (regions) " appended.
                             szFeiertageDe = $"{szFeiertageDe}{i}.{szFeiertag} ";
                             if (bBundesweit == false)
                             {
-                                szFeiertageDe = szFeiertageDe + " (" + szFeiertagZusatz + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -546,7 +546,7 @@ namespace WelroZa.kalender.A3
                     {
                         // sterreichische Feiertage
                         bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertag;
-                        bIstFeiertag = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bBundesweit, out szFeiertagZusatz, false);
+                        bIstFeiertag = KalenderProcs.IstAtFeiertag(date, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         if (bIstFeiertag == false)
                         {
@@ -569,7 +569,7 @@ namespace WelroZa.kalender.A3
                             szFeiertageAt = $"{szFeiertageAt}{i}.{szFeiertag} ";
                             if (bBundesweit == false)
                             {
-                                szFeiertageAt = szFeiertageAt + " (" + szFeiertagZusatz + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -579,7 +579,7 @@ namespace WelroZa.kalender.A3
                     {
                         // Schweizer Feiertage
                         bIstFeiertagMarke = bIstFeiertagMarke || bIstFeiertag;
-                        bIstFeiertag = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bBundesweit, out szFeiertagZusatz, false);
+                        bIstFeiertag = KalenderProcs.IstChFeiertag(date, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         // Here both counters only ever count Monday to Friday, including for
                         // holidays that are not nation-wide.
@@ -604,7 +604,7 @@ namespace WelroZa.kalender.A3
                             szFeiertageCh = $"{szFeiertageCh}{i}.{szFeiertag} ";
                             if (bBundesweit == false)
                             {
-                                szFeiertageCh = szFeiertageCh + " (" + szFeiertagZusatz + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                             }
                         }
                     }

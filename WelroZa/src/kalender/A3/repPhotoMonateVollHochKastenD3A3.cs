@@ -172,7 +172,7 @@ namespace WelroZa.kalender.A3 {
             int iArbeitstageAtOhneFt = 0;
             bool bBundesweit = false;
             string sFeiertagsName = "";
-            string sRegionen = "";
+            string szRegionen = "";
             string sFtSummary = "";
             string sAtSummary = "";
             string sChFtSummary = "";
@@ -410,7 +410,7 @@ namespace WelroZa.kalender.A3 {
                 // bBundesweit is false and it falls on Monday to Friday.
                 // ShowArbeitsTage receives the counters by position.
                 if (_bDeft) {
-                    bHoliday = KalenderProcs.IstDeFeiertag(dTag, out sFeiertagsName, out bBundesweit, out sRegionen, false);
+                    bHoliday = KalenderProcs.IstDeFeiertag(dTag, out sFeiertagsName, out bBundesweit, out szRegionen, false);
                     if (bHoliday == false) {
                         if (iWochenTag < 6)
                         {
@@ -424,7 +424,7 @@ namespace WelroZa.kalender.A3 {
                         sFtSummary = $"{sFtSummary}{iDay}.{sFeiertagsName} ";
 
                         if (bBundesweit == false)
-                            sFtSummary = $"{sFtSummary} ({sRegionen}) ";
+                            sFtSummary = $"{sFtSummary} ({szRegionen}) ";
                     }
                 }
 
@@ -432,7 +432,7 @@ namespace WelroZa.kalender.A3 {
                 // with the Austrian one after this block for the cell format.
                 if (_bAtft) {
                     bool bFrueher = bHoliday;
-                    bHoliday = KalenderProcs.IstAtFeiertag(dTag, out sFeiertagsName, out bBundesweit, out sRegionen, false);
+                    bHoliday = KalenderProcs.IstAtFeiertag(dTag, out sFeiertagsName, out bBundesweit, out szRegionen, false);
                     if (bHoliday == false) {
                         if (iWochenTag < 6)
                         {
@@ -446,7 +446,7 @@ namespace WelroZa.kalender.A3 {
                         sAtSummary = $"{sAtSummary}{iDay}.{sFeiertagsName} ";
 
                         if (bBundesweit == false)
-                            sAtSummary = $"{sAtSummary} ({sRegionen}) ";
+                            sAtSummary = $"{sAtSummary} ({szRegionen}) ";
                     }
                     bHoliday = bHoliday || bFrueher;
                 }
@@ -454,7 +454,7 @@ namespace WelroZa.kalender.A3 {
                 // Checked on its own like Austria. The Swiss counters only change on Monday to Friday.
                 if (_bChft) {
                     bool bFrueher = bHoliday;
-                    bHoliday = KalenderProcs.IstChFeiertag(dTag, out sFeiertagsName, out bBundesweit, out sRegionen, false);
+                    bHoliday = KalenderProcs.IstChFeiertag(dTag, out sFeiertagsName, out bBundesweit, out szRegionen, false);
 
                     if (iWochenTag < 6) {
                         if (bHoliday == false) {
@@ -471,7 +471,7 @@ namespace WelroZa.kalender.A3 {
                         sChFtSummary = $"{sChFtSummary}{iDay}.{sFeiertagsName} ";
 
                         if (bBundesweit == false)
-                            sChFtSummary = $"{sChFtSummary} ({sRegionen}) ";
+                            sChFtSummary = $"{sChFtSummary} ({szRegionen}) ";
                     }
                     bHoliday = bHoliday || bFrueher;
                 }

@@ -296,7 +296,7 @@ namespace WelroZa.kalender.A4
             int iArbeitstageChOhneFt = 0;
             bool bShowFt = false;
             string szFtName = "";
-            string szFtDesc = "";
+            string szRegionen = "";
             string szCustomFt = "";
             string szFTInfoDe = "";
             string szFTInfoAt = "";
@@ -486,7 +486,7 @@ namespace WelroZa.kalender.A4
                     // its own counts and list. bft stays set when any of them found a holiday.
                     if (_bDeft)
                     {
-                        bft = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szFtDesc, false);
+                        bft = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         // A weekday that is not a holiday counts as a working day. A holiday with
                         // bBundesweit false is also counted when it falls on a weekday.
                         if (!bft && iWochTag < 6)
@@ -501,12 +501,12 @@ namespace WelroZa.kalender.A4
 
                         if (bft)
                         {
-                            // Each holiday adds "day.name ", plus " (description) " when
-                            // bBundesweit is false. Example: "3.Name  (Desc) ".
+                            // Each holiday adds "day.name ", plus " (regions) " when
+                            // bBundesweit is false. Example: "3.Name  (BY) ".
                             szFTInfoDe = $"{szFTInfoDe}{iTag}.{szFtName} ";
                             if (!bBundesweit)
                             {
-                                szFTInfoDe = szFTInfoDe + " (" + szFtDesc + ") ";
+                                szFTInfoDe = szFTInfoDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -514,7 +514,7 @@ namespace WelroZa.kalender.A4
                     if (_bAtft)
                     {
                         bool bVorFeiertag = bft;
-                        bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szFtDesc, false);
+                        bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (!bft && iWochTag < 6)
                         {
@@ -531,7 +531,7 @@ namespace WelroZa.kalender.A4
                             szFTInfoAt = $"{szFTInfoAt}{iTag}.{szFtName} ";
                             if (!bBundesweit)
                             {
-                                szFTInfoAt = szFTInfoAt + " (" + szFtDesc + ") ";
+                                szFTInfoAt = szFTInfoAt + " (" + szRegionen + ") ";
                             }
                         }
                         bft = bft || bVorFeiertag;
@@ -540,7 +540,7 @@ namespace WelroZa.kalender.A4
                     if (_bChft)
                     {
                         bool bVorFeiertag = bft;
-                        bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szFtDesc, false);
+                        bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // As in DE and AT, the CH counts cover only Monday to Friday in both
                         // cases.
@@ -562,7 +562,7 @@ namespace WelroZa.kalender.A4
                             szFTInfoCh = $"{szFTInfoCh}{iTag}.{szFtName} ";
                             if (!bBundesweit)
                             {
-                                szFTInfoCh = szFTInfoCh + " (" + szFtDesc + ") ";
+                                szFTInfoCh = szFTInfoCh + " (" + szRegionen + ") ";
                             }
                         }
                         bft = bft || bVorFeiertag;

@@ -36,7 +36,7 @@ namespace WelroZa.kalender.A4
 			DateTime dAktDatum;
 			bool bBundesweit = false;
 			string szName = "";
-			string szLand = "";
+			string szRegionen = "";
 			string DEInfo = "";
 			string ATInfo = "";
 			string CHInfo = "";
@@ -223,7 +223,7 @@ namespace WelroZa.kalender.A4
 
 				if (this._bDeft)
 				{
-					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					// A weekday that is not a holiday adds to both totals. A weekday holiday
 					// whose bBundesweit flag is false adds only to the first total.
@@ -243,7 +243,7 @@ namespace WelroZa.kalender.A4
 					// Each country is queried on its own for its own counters. bIstFeiertag
 					// stays set when any enabled country reports a holiday.
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -260,7 +260,7 @@ namespace WelroZa.kalender.A4
 				if (this._bChft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -349,7 +349,7 @@ namespace WelroZa.kalender.A4
 				if (this._bDeft)
 				{
 					// Each country is queried on its own for its own counters and notes.
-					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -365,12 +365,12 @@ namespace WelroZa.kalender.A4
 					{
 						// DEInfo collects the IstDeFeiertag entries, ATInfo those of IstAtFeiertag
 						// and CHInfo those of IstChFeiertag. Example: day 3 adds "3.Name ", and
-						// when bBundesweit is false the land follows in parentheses.
+						// when bBundesweit is false the regions follow in parentheses.
 						DEInfo = string.Format("{0}{1}.{2} ", DEInfo, iTag, szName);
 
 						if (!bBundesweit)
 						{
-							DEInfo = DEInfo + " (" + szLand + ") ";
+							DEInfo = DEInfo + " (" + szRegionen + ") ";
 						}
 					}
 				}
@@ -378,7 +378,7 @@ namespace WelroZa.kalender.A4
 				if (this._bAtft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -396,7 +396,7 @@ namespace WelroZa.kalender.A4
 
 						if (!bBundesweit)
 						{
-							ATInfo = ATInfo + " (" + szLand + ") ";
+							ATInfo = ATInfo + " (" + szRegionen + ") ";
 						}
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
@@ -405,7 +405,7 @@ namespace WelroZa.kalender.A4
 				if (this._bChft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					// For this country only Monday to Friday are counted in the current month.
 					if (iWT < 6)
@@ -427,7 +427,7 @@ namespace WelroZa.kalender.A4
 
 						if (!bBundesweit)
 						{
-							CHInfo = CHInfo + " (" + szLand + ") ";
+							CHInfo = CHInfo + " (" + szRegionen + ") ";
 						}
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
@@ -524,7 +524,7 @@ namespace WelroZa.kalender.A4
 
 				if (this._bDeft)
 				{
-					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstDeFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -540,7 +540,7 @@ namespace WelroZa.kalender.A4
 				if (this._bAtft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstAtFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{
@@ -557,7 +557,7 @@ namespace WelroZa.kalender.A4
 				if (this._bChft)
 				{
 					bool bVorFeiertag = bIstFeiertag;
-					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szLand, false);
+					bIstFeiertag = KalenderProcs.IstChFeiertag(dAktDatum, out szName, out bBundesweit, out szRegionen, false);
 
 					if (!bIstFeiertag && iWT < 6)
 					{

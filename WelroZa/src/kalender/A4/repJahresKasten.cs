@@ -230,7 +230,7 @@ namespace WelroZa.kalender.A4
             bool bFeiertag;
 
             string szFtString = "";
-            string szFtInfo = "";
+            string szRegionen = "";
             string szDeFtString = "";
             string szAtFtString = "";
             string szChFtString = "";
@@ -336,7 +336,7 @@ namespace WelroZa.kalender.A4
                     // The German check runs first. Its result in bFeiertag is kept for the cell
                     // styling below, while the Austrian and Swiss blocks run their own checks and
                     // count and list only their own holidays.
-                    bFeiertag = KalenderProcs.IstDeFeiertag(sDate, out szFtString, out bBundesweit, out szFtInfo, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(sDate, out szFtString, out bBundesweit, out szRegionen, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
@@ -355,12 +355,12 @@ namespace WelroZa.kalender.A4
                     if (bFeiertag)
                     {
                         // Builds entries such as "3.Name " for a holiday on day 3. When bBundesweit
-                        // is false, " (info) " follows the entry.
+                        // is false, " (regions) " follows the entry.
                         szDeFtString = string.Format("{0}{1}.{2} ", szDeFtString, day, szFtString);
 
                         if (!bBundesweit)
                         {
-                            szDeFtString += " (" + szFtInfo + ") ";
+                            szDeFtString += " (" + szRegionen + ") ";
                         }
                     }
                 }
@@ -370,7 +370,7 @@ namespace WelroZa.kalender.A4
                     // Austria is always checked on its own. An earlier holiday is kept in
                     // bVorFeiertag and merged back after this block for the cell styling.
                     bool bVorFeiertag = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bBundesweit, out szFtInfo, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bBundesweit, out szRegionen, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
@@ -390,7 +390,7 @@ namespace WelroZa.kalender.A4
 
                         if (!bBundesweit)
                         {
-                            szAtFtString += " (" + szFtInfo + ") ";
+                            szAtFtString += " (" + szRegionen + ") ";
                         }
                     }
                     bFeiertag = bFeiertag || bVorFeiertag;
@@ -401,7 +401,7 @@ namespace WelroZa.kalender.A4
                     // Same as above: Switzerland is always checked on its own, and an earlier
                     // holiday is merged back after this block for the cell styling.
                     bool bVorFeiertag = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bBundesweit, out szFtInfo, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bBundesweit, out szRegionen, false);
 
                     // As in the German and Austrian blocks, the Swiss counts only ever move on
                     // Monday to Friday. A weekend holiday with bBundesweit false adds nothing here.
@@ -425,7 +425,7 @@ namespace WelroZa.kalender.A4
 
                         if (!bBundesweit)
                         {
-                            szChFtString += " (" + szFtInfo + ") ";
+                            szChFtString += " (" + szRegionen + ") ";
                         }
                     }
                     bFeiertag = bFeiertag || bVorFeiertag;

@@ -184,7 +184,7 @@ namespace WelroZa.kalender.A4 {
             var iArbeitstageChOhneFt = 0;
             var bArbeitstage = false;
             var szFeiertag = "";
-            var szFeiertagOrt = "";
+            var szRegionen = "";
             var szFeiertagDE = "";
             var szFeiertagAT = "";
             var szFeiertagCH = "";
@@ -264,10 +264,10 @@ namespace WelroZa.kalender.A4 {
                 // when any of them found a holiday.
                 bool bF = false;
                 if (_bDeft) {
-                    bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szFeiertagOrt, false);
+                    bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
                     // iArbeitstageOhneFt counts only weekdays that are no holiday. iArbeitstage
                     // also counts weekday holidays reported with bBundesweit false, which are
-                    // listed with their place in parentheses.
+                    // listed with their regions in parentheses.
                     if (!bF && iWt < 6) {
                         iArbeitstage++;
                         iArbeitstageOhneFt++;
@@ -277,12 +277,12 @@ namespace WelroZa.kalender.A4 {
                     }
                     if (bF)
                         {
-                            // For day 3 with holiday name N this appends "3.N ", and with a place
-                            // P a further " (P) ".
+                            // For day 3 with holiday name N this appends "3.N ", and with regions
+                            // R a further " (R) ".
                             szFeiertagDE = string.Format("{0}{1}.{2} ", szFeiertagDE, i, szFeiertag);
                             if (!bBundesweit)
                             {
-                                szFeiertagDE = $"{szFeiertagDE} ({szFeiertagOrt}) ";
+                                szFeiertagDE = $"{szFeiertagDE} ({szRegionen}) ";
 
                             }
 
@@ -292,7 +292,7 @@ namespace WelroZa.kalender.A4 {
                 if (_bAtft)
                 {
                     var bVorFeiertag = bF;
-                    bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szFeiertagOrt, false);
+                    bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
                     if (!bF && iWt < 6)
                     {
                         iArbeitstageAt++;
@@ -307,7 +307,7 @@ namespace WelroZa.kalender.A4 {
                         szFeiertagAT = string.Format("{0}{1}.{2} ", szFeiertagAT, i, szFeiertag);
                         if (!bBundesweit)
                         {
-                            szFeiertagAT = szFeiertagAT + " (" + szFeiertagOrt + ") ";
+                            szFeiertagAT = szFeiertagAT + " (" + szRegionen + ") ";
             
                         }
 
@@ -317,7 +317,7 @@ namespace WelroZa.kalender.A4 {
                 if (_bChft)
                 {
                     var bVorFeiertag = bF;
-                    bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szFeiertagOrt, false);
+                    bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
             
                     // Swiss days are counted only Monday to Friday, like the German and Austrian
                     // counts.
@@ -339,7 +339,7 @@ namespace WelroZa.kalender.A4 {
                         szFeiertagCH = string.Format("{0}{1}.{2} ", szFeiertagCH, i, szFeiertag);
                         if (!bBundesweit)
                         {
-                            szFeiertagCH = szFeiertagCH + " (" + szFeiertagOrt + ") ";
+                            szFeiertagCH = szFeiertagCH + " (" + szRegionen + ") ";
             
                         }
             

@@ -237,7 +237,7 @@ namespace WelroZa.kalender.A4
             bool bBundesweit = false;
 
             string szFtText = "";
-            string szKommentar = "";
+            string szRegionen = "";
 
             string szFtCo = "";
             string szFtChCo = "";
@@ -352,7 +352,7 @@ namespace WelroZa.kalender.A4
                 // bBundesweit is false raises only the working-day count.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(dDate, out szFtText, out bBundesweit, out szKommentar, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dDate, out szFtText, out bBundesweit, out szRegionen, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
@@ -370,7 +370,7 @@ namespace WelroZa.kalender.A4
 
                         if (!bBundesweit)
                         {
-                            szFtCo = szFtCo + @" (" + szKommentar + @") ";
+                            szFtCo = szFtCo + @" (" + szRegionen + @") ";
                         }
                     }
                 }
@@ -380,7 +380,7 @@ namespace WelroZa.kalender.A4
                 if (_bAtft)
                 {
                     bool bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bBundesweit, out szKommentar, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bBundesweit, out szRegionen, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
@@ -398,7 +398,7 @@ namespace WelroZa.kalender.A4
 
                         if (!bBundesweit)
                         {
-                            szFtAtCo = szFtAtCo + @" (" + szKommentar + @") ";
+                            szFtAtCo = szFtAtCo + @" (" + szRegionen + @") ";
                         }
                     }
 
@@ -409,7 +409,7 @@ namespace WelroZa.kalender.A4
                 if (_bChft)
                 {
                     bool bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bBundesweit, out szKommentar, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bBundesweit, out szRegionen, false);
 
                     // Only Monday to Friday are counted here, as in the German and Austrian
                     // branches.
@@ -432,7 +432,7 @@ namespace WelroZa.kalender.A4
 
                         if (!bBundesweit)
                         {
-                            szFtChCo = szFtChCo + @" (" + szKommentar + @") ";
+                            szFtChCo = szFtChCo + @" (" + szRegionen + @") ";
                         }
                     }
 

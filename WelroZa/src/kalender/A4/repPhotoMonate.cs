@@ -132,7 +132,7 @@ namespace WelroZa.kalender.A4
             var iArbeitstageChOhneFt = 0;
             var bBundesweit = false;
             var szFtTx1 = "";
-            var szFtTx2 = "";
+            var szRegionen = "";
             var szFtTx3 = "";
             var szFtTxH1 = "";
             var szFtTxH2 = "";
@@ -277,7 +277,7 @@ namespace WelroZa.kalender.A4
                     }
                     if (_bDeft)
                     {
-                        bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bBundesweit, out szFtTx2, false);
+                        bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bBundesweit, out szRegionen, false);
                         // iArbeitstageDe takes non-holiday weekdays plus weekday holidays whose
                         // bBundesweit is false; iArbeitstageDeOhneFt takes only non-holiday weekdays.
                         if (!bDay && iWt < 6)
@@ -292,12 +292,12 @@ namespace WelroZa.kalender.A4
                         if (bDay)
                         {
                             // Each holiday adds "day.name " to the note, for example day 3 with
-                            // name X gives "3.X "; when bBundesweit is false the second text follows
+                            // name X gives "3.X "; when bBundesweit is false the regions follow
                             // in brackets.
                             szFtTxH1 = string.Format("{0}{1}.{2} ", szFtTxH1, i, szFtTx1);
                             if (!bBundesweit)
                             {
-                                szFtTxH1 = szFtTxH1 + " (" + szFtTx2 + ") ";
+                                szFtTxH1 = szFtTxH1 + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -307,7 +307,7 @@ namespace WelroZa.kalender.A4
                     if (_bAtft)
                     {
                         bAnyDay |= bDay;
-                        bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bBundesweit, out szFtTx2, false);
+                        bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bBundesweit, out szRegionen, false);
                         if (!bDay && iWt < 6)
                         {
                             iArbeitstageAt++;
@@ -322,7 +322,7 @@ namespace WelroZa.kalender.A4
                             szFtTxH2 = string.Format("{0}{1}.{2} ", szFtTxH2, i, szFtTx1);
                             if (!bBundesweit)
                             {
-                                szFtTxH2 = szFtTxH2 + " (" + szFtTx2 + ") ";
+                                szFtTxH2 = szFtTxH2 + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -331,7 +331,7 @@ namespace WelroZa.kalender.A4
                     if (_bChft)
                     {
                         bAnyDay |= bDay;
-                        bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bBundesweit, out szFtTx2, false);
+                        bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bBundesweit, out szRegionen, false);
                         // As in the two blocks above, Swiss counting is limited to Monday to
                         // Friday, so a weekend holiday with bBundesweit false adds nothing to
                         // iArbeitstageCh.
@@ -352,7 +352,7 @@ namespace WelroZa.kalender.A4
                             szFtTxH3 = string.Format("{0}{1}.{2} ", szFtTxH3, i, szFtTx1);
                             if (!bBundesweit)
                             {
-                                szFtTxH3 = szFtTxH3 + " (" + szFtTx2 + ") ";
+                                szFtTxH3 = szFtTxH3 + " (" + szRegionen + ") ";
                             }
                         }
                     }

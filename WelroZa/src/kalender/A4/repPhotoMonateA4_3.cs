@@ -101,7 +101,7 @@ namespace WelroZa.kalender.A4
 				string szFeiertageCH = "";
 				string szEigeneFeiertage = "";
 				string szFeiertag = "";
-				string szFeiertagsInfos = "";
+				string szRegionen = "";
 
 				bool bBundesweit = false;
 				int nFeiertagsTypen = 0;
@@ -373,7 +373,7 @@ namespace WelroZa.kalender.A4
 					// them matched.
 					if (this._bDeft)
 					{
-						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szFeiertag, out bBundesweit, out szFeiertagsInfos, false);
+						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
 						// nArbeitsTageDEOhneFT counts Monday to Friday days that are no DE holiday.
 						// nArbeitsTageDE also counts Monday to Friday days whose holiday
 						// has bBundesweit false.
@@ -389,18 +389,18 @@ namespace WelroZa.kalender.A4
 						if (isHoliday)
 						{
 							// Each entry is the day, a dot and the name, so day 3 named X appends
-							// "3.X ". Holidays with bBundesweit false also get their info in
+							// "3.X ". Holidays with bBundesweit false also get their regions in
 							// parentheses.
 							szFeiertageDE = string.Format("{0}{1}.{2} ", szFeiertageDE, i, szFeiertag);
 							if (!bBundesweit)
 							{
-								szFeiertageDE = szFeiertageDE + " (" + szFeiertagsInfos + ") ";
+								szFeiertageDE = szFeiertageDE + " (" + szRegionen + ") ";
 							}
 						}
 					}
 					if (this._bAtft)
 					{
-						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szFeiertag, out bBundesweit, out szFeiertagsInfos, false);
+						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
 						// nArbeitsTageATOhneFT counts Monday to Friday days that are no AT
 						// holiday.
 						if (!isAtHoliday && wochenTag < 6)
@@ -417,14 +417,14 @@ namespace WelroZa.kalender.A4
 							szFeiertageAT = string.Format("{0}{1}.{2} ", szFeiertageAT, i, szFeiertag);
 							if (!bBundesweit)
 							{
-								szFeiertageAT = szFeiertageAT + " (" + szFeiertagsInfos + ") ";
+								szFeiertageAT = szFeiertageAT + " (" + szRegionen + ") ";
 							}
 						}
 						isHoliday = isHoliday || isAtHoliday;
 					}
 					if (this._bChft)
 					{
-						bool isChHoliday = KalenderProcs.IstChFeiertag(tag, out szFeiertag, out bBundesweit, out szFeiertagsInfos, false);
+						bool isChHoliday = KalenderProcs.IstChFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
 						// As in the DE and AT blocks, CH counting is limited to Monday to Friday.
 						// A Saturday or Sunday holiday with bBundesweit false adds nothing here.
 						if (wochenTag < 6)
@@ -444,7 +444,7 @@ namespace WelroZa.kalender.A4
 							szFeiertageCH = string.Format("{0}{1}.{2} ", szFeiertageCH, i, szFeiertag);
 							if (!bBundesweit)
 							{
-								szFeiertageCH = szFeiertageCH + " (" + szFeiertagsInfos + ") ";
+								szFeiertageCH = szFeiertageCH + " (" + szRegionen + ") ";
 							}
 						}
 						isHoliday = isHoliday || isChHoliday;

@@ -258,7 +258,7 @@ namespace WelroZa.kalender.A4 {
             int iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
             string szFt = "";
-            string szFEx = "";
+            string szRegionen = "";
             string szFtDe = "";
             string szFtAt = "";
             string szFtCH = "";
@@ -485,7 +485,7 @@ namespace WelroZa.kalender.A4 {
                 // counters of its pair. A marked Monday-to-Friday day whose bBundesweit is false counts
                 // in the first counter only.
                 if (_bDeft) {
-                    bFtTag = KalenderProcs.IstDeFeiertag(dtDatum, out szFt, out bBundesweit, out szFEx, false);
+                    bFtTag = KalenderProcs.IstDeFeiertag(dtDatum, out szFt, out bBundesweit, out szRegionen, false);
                     if (!bFtTag && iTagImWoche < 6) {
                         iArbeitstageDe += 1;
                         iArbeitstageDeOhneFt += 1;
@@ -494,12 +494,12 @@ namespace WelroZa.kalender.A4 {
                         iArbeitstageDe += 1;
                     }
                     if (bFtTag) {
-                        // Entries read "day.name ", followed by the exception text in brackets
-                        // when bBundesweit is false. Day 3 with name "A" and exception "B" gives "3.A
+                        // Entries read "day.name ", followed by the regions in brackets
+                        // when bBundesweit is false. Day 3 with name "A" and regions "B" gives "3.A
                         // (B) ".
                         szFtDe = string.Format("{0}{1}.{2} ", szFtDe, tag, szFt);
                         if (bBundesweit == false) {
-                            szFtDe += $" ({szFEx}) ";
+                            szFtDe += $" ({szRegionen}) ";
                         }
                     }
                 }
@@ -508,7 +508,7 @@ namespace WelroZa.kalender.A4 {
                 // the cell styling below.
                 if (_bAtft) {
                     bool bFtVorher = bFtTag;
-                    bFtTag = KalenderProcs.IstAtFeiertag(dtDatum, out szFt, out bBundesweit, out szFEx, false);
+                    bFtTag = KalenderProcs.IstAtFeiertag(dtDatum, out szFt, out bBundesweit, out szRegionen, false);
                     if (!bFtTag && iTagImWoche < 6) {
                         iArbeitstageAt += 1;
                         iArbeitstageAtOhneFt += 1;
@@ -519,14 +519,14 @@ namespace WelroZa.kalender.A4 {
                     if (bFtTag) {
                         szFtAt = string.Format("{0}{1}.{2} ", szFtAt, tag, szFt);
                         if (bBundesweit == false) {
-                            szFtAt += $" ({szFEx}) ";
+                            szFtAt += $" ({szRegionen}) ";
                         }
                     }
                     bFtTag = bFtTag || bFtVorher;
                 }
                 if (_bChft) {
                     bool bFtVorher = bFtTag;
-                    bFtTag = KalenderProcs.IstChFeiertag(dtDatum, out szFt, out bBundesweit, out szFEx, false);
+                    bFtTag = KalenderProcs.IstChFeiertag(dtDatum, out szFt, out bBundesweit, out szRegionen, false);
                     // This set changes its counters only for Monday to Friday (cells 1 to 5).
                     // Weekend days never touch them.
                     if (iTagImWoche < 6) {
@@ -543,7 +543,7 @@ namespace WelroZa.kalender.A4 {
                     if (bFtTag) {
                         szFtCH = string.Format("{0}{1}.{2} ", szFtCH, tag, szFt);
                         if (bBundesweit == false) {
-                            szFtCH += $" ({szFEx}) ";
+                            szFtCH += $" ({szRegionen}) ";
                         }
                     }
                     bFtTag = bFtTag || bFtVorher;

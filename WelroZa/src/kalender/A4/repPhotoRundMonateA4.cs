@@ -276,7 +276,7 @@ namespace WelroZa.kalender.A4
 
             bool bBundesweit = false;
             string szFeiertag = "";
-            string szInfo = "";
+            string szRegionen = "";
 
             string szDE = "";
             string szAT = "";
@@ -445,7 +445,7 @@ namespace WelroZa.kalender.A4
                         // iArbeitstageDe counts weekdays that are not holidays plus every weekday
                         // holiday whose bBundesweit is false, and iArbeitstageDeOhneFt counts only
                         // weekdays that are not holidays.
-                        bFt = KalenderProcs.IstDeFeiertag(vdatum, out szFeiertag, out bBundesweit, out szInfo, false);
+                        bFt = KalenderProcs.IstDeFeiertag(vdatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         if (!bFt && iWochentag < 6)
                         {
@@ -460,7 +460,7 @@ namespace WelroZa.kalender.A4
                         if (bFt)
                         {
                             szDE = $"{szDE}{i}.{szFeiertag} ";
-                            if (!bBundesweit) szDE = szDE + " (" + szInfo + ") ";
+                            if (!bBundesweit) szDE = szDE + " (" + szRegionen + ") ";
                         }
                     }
 
@@ -468,7 +468,7 @@ namespace WelroZa.kalender.A4
                     {
                         // The Austrian lookup always runs, so the counters and text here use
                         // only Austrian holidays.
-                        bool bAtFt = KalenderProcs.IstAtFeiertag(vdatum, out szFeiertag, out bBundesweit, out szInfo, false);
+                        bool bAtFt = KalenderProcs.IstAtFeiertag(vdatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         if (!bAtFt && iWochentag < 6)
                         {
@@ -483,7 +483,7 @@ namespace WelroZa.kalender.A4
                         if (bAtFt)
                         {
                             szAT = $"{szAT}{i}.{szFeiertag} ";
-                            if (!bBundesweit) szAT = szAT + " (" + szInfo + ") ";
+                            if (!bBundesweit) szAT = szAT + " (" + szRegionen + ") ";
                         }
 
                         bFt = bFt || bAtFt;
@@ -493,7 +493,7 @@ namespace WelroZa.kalender.A4
                     {
                         // The Swiss lookup always runs as well, so the counters and text here use
                         // only Swiss holidays.
-                        bool bChFt = KalenderProcs.IstChFeiertag(vdatum, out szFeiertag, out bBundesweit, out szInfo, false);
+                        bool bChFt = KalenderProcs.IstChFeiertag(vdatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         // As in the DE and AT branches, Swiss counting looks only at Monday to
                         // Friday, so weekend holidays never reach iArbeitstageCh.
@@ -514,7 +514,7 @@ namespace WelroZa.kalender.A4
                         if (bChFt)
                         {
                             szCH = $"{szCH}{i}.{szFeiertag} ";
-                            if (!bBundesweit) szCH = szCH + " (" + szInfo + ") ";
+                            if (!bBundesweit) szCH = szCH + " (" + szRegionen + ") ";
                         }
 
                         bFt = bFt || bChFt;
