@@ -264,12 +264,12 @@ namespace WelroZa.kalender.A3
             Image imgPhoto1 = (Image)GetCurrentColumnValue("Photo1");
             Image imgPhoto2 = (Image)GetCurrentColumnValue("Photo2");
             Image imgPhoto3 = (Image)GetCurrentColumnValue("Photo3");
-            int iArbeitsTageDe = 0;
-            int iArbeitsTageDeOhneFt = 0;
-            int iArbeitsTageAt = 0;
-            int iArbeitsTageAtOhneFt = 0;
-            int iArbeitsTageCh = 0;
-            int iArbeitsTageChOhneFt = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
             string szFtDe = "";
             string szFtNameDe = "";
@@ -478,9 +478,9 @@ namespace WelroZa.kalender.A3
                         tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    // Counting rule: a weekday without a holiday raises both iArbeitsTageDe and
-                    // iArbeitsTageDeOhneFt. A holiday with bBundesweit false raises only
-                    // iArbeitsTageDe, and only on a weekday. A holiday with bBundesweit true, or a plain
+                    // Counting rule: a weekday without a holiday raises both iArbeitstageDe and
+                    // iArbeitstageDeOhneFt. A holiday with bBundesweit false raises only
+                    // iArbeitstageDe, and only on a weekday. A holiday with bBundesweit true, or a plain
                     // weekend day, raises neither. The At block follows the same rule.
                     if (_bDeft)
                     {
@@ -489,12 +489,12 @@ namespace WelroZa.kalender.A3
                         // kein Fest
                         if (!bFt && iWochentag < 6)
                         {
-                            iArbeitsTageDe++;
-                            iArbeitsTageDeOhneFt++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
                         else if (bFt && !bBundesweit && iWochentag < 6)
                         {
-                            iArbeitsTageDe++;
+                            iArbeitstageDe++;
                         }
 
                         if (bFt)
@@ -519,12 +519,12 @@ namespace WelroZa.kalender.A3
                         // kein Fest
                         if (!bFt && iWochentag < 6)
                         {
-                            iArbeitsTageAt++;
-                            iArbeitsTageAtOhneFt++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
                         else if (bFt && !bBundesweit && iWochentag < 6)
                         {
-                            iArbeitsTageAt++;
+                            iArbeitstageAt++;
                         }
 
                         if (bFt)
@@ -551,13 +551,13 @@ namespace WelroZa.kalender.A3
                             // kein Fest
                             if (!bFt && iWochentag < 6)
                             {
-                                iArbeitsTageCh++;
-                                iArbeitsTageChOhneFt++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
                             // Fest und kein Wochenende UND nicht allFTs
                             else if (bFt && !bBundesweit)
                             {
-                                iArbeitsTageCh++;
+                                iArbeitstageCh++;
                             }
                         }
 
@@ -595,7 +595,7 @@ namespace WelroZa.kalender.A3
                     if (iWochentag == 7) iZeile++;
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitsTageDe, iArbeitsTageDeOhneFt, iArbeitsTageAt, iArbeitsTageAtOhneFt, iArbeitsTageCh, iArbeitsTageChOhneFt);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 if (_bPft)
                 {

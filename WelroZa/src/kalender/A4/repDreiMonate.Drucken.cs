@@ -184,12 +184,12 @@ namespace WelroZa.kalender.A4
 				iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 			}
 
-			int iWochentageDeFT = 0;
-			int iWerktageDeFT = 0;
-			int iWochentageAtFT = 0;
-			int iWerktageAtFT = 0;
-			int iWochentageChFT = 0;
-			int iWerktageChFT = 0;
+			int iArbeitstageDe = 0;
+			int iArbeitstageDeOhneFt = 0;
+			int iArbeitstageAt = 0;
+			int iArbeitstageAtOhneFt = 0;
+			int iArbeitstageCh = 0;
+			int iArbeitstageChOhneFt = 0;
 
 			for (iTag = 1; iTag <= iAnzahl; iTag++)
 			{
@@ -229,12 +229,12 @@ namespace WelroZa.kalender.A4
 					// whose bBundesweit flag is false adds only to the first total.
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageDeFT++;
-						iWerktageDeFT++;
+						iArbeitstageDe++;
+						iArbeitstageDeOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageDeFT++;
+						iArbeitstageDe++;
 					}
 				}
 
@@ -247,12 +247,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageAtFT++;
-						iWerktageAtFT++;
+						iArbeitstageAt++;
+						iArbeitstageAtOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageAtFT++;
+						iArbeitstageAt++;
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
@@ -264,12 +264,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageChFT++;
-						iWerktageChFT++;
+						iArbeitstageCh++;
+						iArbeitstageChOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageChFT++;
+						iArbeitstageCh++;
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
@@ -304,7 +304,7 @@ namespace WelroZa.kalender.A4
 			}
 			// Both totals for each enabled country go to ShowArbeitsTage, which builds the
 			// working-day text.
-			this.labArbeitstageM1.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iWochentageDeFT, iWerktageDeFT, iWochentageAtFT, iWerktageAtFT, iWochentageChFT, iWerktageChFT);
+			this.labArbeitstageM1.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
 
 
@@ -315,12 +315,12 @@ namespace WelroZa.kalender.A4
 			iAnzahl = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), Convert.ToInt32(GetCurrentColumnValue("Jahr")));
 			iWochenZeile = 1;
 
-			iWochentageDeFT = 0;
-			iWerktageDeFT = 0;
-			iWochentageAtFT = 0;
-			iWerktageAtFT = 0;
-			iWochentageChFT = 0;
-			iWerktageChFT = 0;
+			iArbeitstageDe = 0;
+			iArbeitstageDeOhneFt = 0;
+			iArbeitstageAt = 0;
+			iArbeitstageAtOhneFt = 0;
+			iArbeitstageCh = 0;
+			iArbeitstageChOhneFt = 0;
 
 			for (iTag = 1; iTag <= iAnzahl; iTag++)
 			{
@@ -353,12 +353,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageDeFT++;
-						iWerktageDeFT++;
+						iArbeitstageDe++;
+						iArbeitstageDeOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageDeFT++;
+						iArbeitstageDe++;
 					}
 
 					if (bIstFeiertag)
@@ -382,12 +382,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageAtFT++;
-						iWerktageAtFT++;
+						iArbeitstageAt++;
+						iArbeitstageAtOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageAtFT++;
+						iArbeitstageAt++;
 					}
 
 					if (bIstFeiertag)
@@ -412,12 +412,12 @@ namespace WelroZa.kalender.A4
 					{
 						if (!bIstFeiertag && iWT < 6)
 						{
-							iWochentageChFT++;
-							iWerktageChFT++;
+							iArbeitstageCh++;
+							iArbeitstageChOhneFt++;
 						}
 						else if ((bIstFeiertag) && !bBundesweit)
 						{
-							iWochentageChFT++;
+							iArbeitstageCh++;
 						}
 					}
 
@@ -454,7 +454,7 @@ namespace WelroZa.kalender.A4
 				}
 
 			}
-			this.labArbeitstageM2.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iWochentageDeFT, iWerktageDeFT, iWochentageAtFT, iWerktageAtFT, iWochentageChFT, iWerktageChFT);
+			this.labArbeitstageM2.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
 			// Notes from the user's own holidays cover only the current month. They are appended
 			// after the country notes.
@@ -491,12 +491,12 @@ namespace WelroZa.kalender.A4
 
 			iWochenZeile = 1;
 
-			iWochentageDeFT = 0;
-			iWerktageDeFT = 0;
-			iWochentageAtFT = 0;
-			iWerktageAtFT = 0;
-			iWochentageChFT = 0;
-			iWerktageChFT = 0;
+			iArbeitstageDe = 0;
+			iArbeitstageDeOhneFt = 0;
+			iArbeitstageAt = 0;
+			iArbeitstageAtOhneFt = 0;
+			iArbeitstageCh = 0;
+			iArbeitstageChOhneFt = 0;
 
 			for (iTag = 1; iTag <= iAnzahl; iTag++)
 			{
@@ -528,12 +528,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageDeFT++;
-						iWerktageDeFT++;
+						iArbeitstageDe++;
+						iArbeitstageDeOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageDeFT++;
+						iArbeitstageDe++;
 					}
 				}
 
@@ -544,12 +544,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageAtFT++;
-						iWerktageAtFT++;
+						iArbeitstageAt++;
+						iArbeitstageAtOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageAtFT++;
+						iArbeitstageAt++;
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
@@ -561,12 +561,12 @@ namespace WelroZa.kalender.A4
 
 					if (!bIstFeiertag && iWT < 6)
 					{
-						iWochentageChFT++;
-						iWerktageChFT++;
+						iArbeitstageCh++;
+						iArbeitstageChOhneFt++;
 					}
 					else if ((bIstFeiertag) && !bBundesweit && iWT < 6)
 					{
-						iWochentageChFT++;
+						iArbeitstageCh++;
 					}
 					bIstFeiertag = bIstFeiertag || bVorFeiertag;
 				}
@@ -592,7 +592,7 @@ namespace WelroZa.kalender.A4
 				}
 
 			}
-			this.labArbeitstageM3.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iWochentageDeFT, iWerktageDeFT, iWochentageAtFT, iWerktageAtFT, iWochentageChFT, iWerktageChFT);
+			this.labArbeitstageM3.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 		}
 
 		/// <summary>

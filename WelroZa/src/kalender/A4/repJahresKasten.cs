@@ -221,12 +221,12 @@ namespace WelroZa.kalender.A4
             if (iMonth <= 0)
                 return;
 
-            int iArbeitstage = 0;
-            int iArbeitstageOhneFt = 0;
-            int iAtArbeitstage = 0;
-            int iAtArbeitstageOhneFt = 0;
-            int iChArbeitstage = 0;
-            int iChArbeitstageOhneFt = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bFeiertag;
 
             string szFtString = "";
@@ -341,15 +341,15 @@ namespace WelroZa.kalender.A4
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
                     {
-                        iArbeitstage++;
-                        iArbeitstageOhneFt++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
 
                     else if (bFeiertag == true && bBundesweit == false && wDay < 6)
                     {
-                        // A holiday with bBundesweit false still counts toward iArbeitstage but
-                        // not iArbeitstageOhneFt. This does not happen on a Saturday or Sunday.
-                        iArbeitstage++;
+                        // A holiday with bBundesweit false still counts toward iArbeitstageDe but
+                        // not iArbeitstageDeOhneFt. This does not happen on a Saturday or Sunday.
+                        iArbeitstageDe++;
                     }
 
                     if (bFeiertag)
@@ -375,13 +375,13 @@ namespace WelroZa.kalender.A4
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
                     {
-                        iAtArbeitstage++;
-                        iAtArbeitstageOhneFt++;
+                        iArbeitstageAt++;
+                        iArbeitstageAtOhneFt++;
                     }
 
                     else if (bFeiertag == true && bBundesweit == false && wDay < 6)
                     {
-                        iAtArbeitstage++;
+                        iArbeitstageAt++;
                     }
 
                     if (bFeiertag)
@@ -409,13 +409,13 @@ namespace WelroZa.kalender.A4
                     {
                         if (bFeiertag == false && wDay < 6)
                         {
-                            iChArbeitstage++;
-                            iChArbeitstageOhneFt++;
+                            iArbeitstageCh++;
+                            iArbeitstageChOhneFt++;
                         }
 
                         else if (bFeiertag == true && bBundesweit == false)
                         {
-                            iChArbeitstage++;
+                            iArbeitstageCh++;
                         }
                     }
 
@@ -462,7 +462,7 @@ namespace WelroZa.kalender.A4
             } // for
 
             // Counters for countries that are switched off stay 0.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iArbeitstageOhneFt, iAtArbeitstage, iAtArbeitstageOhneFt, iChArbeitstage, iChArbeitstageOhneFt);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
             if (_bPft == true)
             {

@@ -176,11 +176,11 @@ namespace WelroZa.kalender.A4 {
             // A month of zero or less stops after the label colours, before fonts are set and
             // cells are cleared.
             if (iMonat <= 0) return;
-            var iArbeitstage = 0;
-            var iArbeitstageOhneFt = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
             var iArbeitstageAt = 0;
             var iArbeitstageAtOhneFt = 0;
-            var iArbeitstageCH = 0;
+            var iArbeitstageCh = 0;
             var iArbeitstageChOhneFt = 0;
             var bArbeitstage = false;
             var szFeiertag = "";
@@ -265,15 +265,15 @@ namespace WelroZa.kalender.A4 {
                 bool bF = false;
                 if (_bDeft) {
                     bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
-                    // iArbeitstageOhneFt counts only weekdays that are no holiday. iArbeitstage
+                    // iArbeitstageDeOhneFt counts only weekdays that are no holiday. iArbeitstageDe
                     // also counts weekday holidays reported with bBundesweit false, which are
                     // listed with their regions in parentheses.
                     if (!bF && iWt < 6) {
-                        iArbeitstage++;
-                        iArbeitstageOhneFt++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
                     else if (bF && !bBundesweit && iWt < 6) {
-                        iArbeitstage++;
+                        iArbeitstageDe++;
                     }
                     if (bF)
                         {
@@ -325,12 +325,12 @@ namespace WelroZa.kalender.A4 {
                     {
                             if (!bF && iWt < 6)
                             {
-                                iArbeitstageCH++;
+                                iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
                             else if (bF && !bBundesweit)
                             {
-                                iArbeitstageCH++;
+                                iArbeitstageCh++;
                             }
                         }
                        
@@ -374,7 +374,7 @@ namespace WelroZa.kalender.A4 {
                 }
 
             }
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iArbeitstageOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCH, iArbeitstageChOhneFt);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
             if (_bPft)
             {

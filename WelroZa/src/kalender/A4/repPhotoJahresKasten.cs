@@ -225,14 +225,14 @@ namespace WelroZa.kalender.A4
 
             int iTageImMonat;
 
-            int iArbeitstage = 0;
-            int iWochentage = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
 
             int iArbeitstageCh = 0;
-            int iWochentageCh = 0;
+            int iArbeitstageChOhneFt = 0;
 
             int iArbeitstageAt = 0;
-            int iWochentageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
             
             bool bBundesweit = false;
 
@@ -356,12 +356,12 @@ namespace WelroZa.kalender.A4
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
-                        iArbeitstage++;
-                        iWochentage++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
                     else if (bFeiertag && !bBundesweit && iWochenTag < 6)
                     {
-                        iArbeitstage++;
+                        iArbeitstageDe++;
                     }
 
                     if (bFeiertag)
@@ -385,7 +385,7 @@ namespace WelroZa.kalender.A4
                     if (!bFeiertag && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
-                        iWochentageAt++;
+                        iArbeitstageAtOhneFt++;
                     }
                     else if (bFeiertag && !bBundesweit && iWochenTag < 6)
                     {
@@ -418,7 +418,7 @@ namespace WelroZa.kalender.A4
                         if (!bFeiertag && iWochenTag < 6)
                         {
                             iArbeitstageCh++;
-                            iWochentageCh++;
+                            iArbeitstageChOhneFt++;
                         }
                         else if (bFeiertag && !bBundesweit)
                         {
@@ -470,8 +470,8 @@ namespace WelroZa.kalender.A4
                 }
             }
 
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstage, iWochentage, iArbeitstageAt, 
-                iWochentageAt, iArbeitstageCh, iWochentageCh);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, 
+                iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
         }
 
         #endregion Private Methods

@@ -87,12 +87,12 @@ namespace WelroZa.kalender.A4
 				int monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
 				Image photo = (Image)GetCurrentColumnValue("Photo");
 
-				int nArbeitsTageDEOhneFT = 0;
-				int nArbeitsTageDE = 0;
-				int nArbeitsTageAT = 0;
-				int nArbeitsTageCH = 0;
-				int nArbeitsTageATOhneFT = 0;
-				int nArbeitsTageCHOhneFT = 0;
+				int iArbeitstageDeOhneFt = 0;
+				int iArbeitstageDe = 0;
+				int iArbeitstageAt = 0;
+				int iArbeitstageCh = 0;
+				int iArbeitstageAtOhneFt = 0;
+				int iArbeitstageChOhneFt = 0;
 
 				bool bMehrereLaender = false;
 
@@ -374,17 +374,17 @@ namespace WelroZa.kalender.A4
 					if (this._bDeft)
 					{
 						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
-						// nArbeitsTageDEOhneFT counts Monday to Friday days that are no DE holiday.
-						// nArbeitsTageDE also counts Monday to Friday days whose holiday
+						// iArbeitstageDeOhneFt counts Monday to Friday days that are no DE holiday.
+						// iArbeitstageDe also counts Monday to Friday days whose holiday
 						// has bBundesweit false.
 						if (!isHoliday && wochenTag < 6)
 						{
-							nArbeitsTageDE++;
-							nArbeitsTageDEOhneFT++;
+							iArbeitstageDe++;
+							iArbeitstageDeOhneFt++;
 						}
 						else if (isHoliday && !bBundesweit && wochenTag < 6)
 						{
-							nArbeitsTageDE++;
+							iArbeitstageDe++;
 						}
 						if (isHoliday)
 						{
@@ -401,16 +401,16 @@ namespace WelroZa.kalender.A4
 					if (this._bAtft)
 					{
 						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
-						// nArbeitsTageATOhneFT counts Monday to Friday days that are no AT
+						// iArbeitstageAtOhneFt counts Monday to Friday days that are no AT
 						// holiday.
 						if (!isAtHoliday && wochenTag < 6)
 						{
-							nArbeitsTageAT++;
-							nArbeitsTageATOhneFT++;
+							iArbeitstageAt++;
+							iArbeitstageAtOhneFt++;
 						}
 						else if (isAtHoliday && !bBundesweit && wochenTag < 6)
 						{
-							nArbeitsTageAT++;
+							iArbeitstageAt++;
 						}
 						if (isAtHoliday)
 						{
@@ -431,12 +431,12 @@ namespace WelroZa.kalender.A4
 						{
 							if (!isChHoliday && wochenTag < 6)
 							{
-								nArbeitsTageCH++;
-								nArbeitsTageCHOhneFT++;
+								iArbeitstageCh++;
+								iArbeitstageChOhneFt++;
 							}
 							else if (isChHoliday && !bBundesweit)
 							{
-								nArbeitsTageCH++;
+								iArbeitstageCh++;
 							}
 						}
 						if (isChHoliday)
@@ -471,7 +471,7 @@ namespace WelroZa.kalender.A4
 						nZeile++;
 					}
 				}
-				this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, nArbeitsTageDE, nArbeitsTageDEOhneFT, nArbeitsTageAT, nArbeitsTageATOhneFT, nArbeitsTageCH, nArbeitsTageCHOhneFT);
+				this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 				if (this._bPft)
 				{
 					szEigeneFeiertage = Events.GetCustomFeiertage(monat, this._szEventGruppe);

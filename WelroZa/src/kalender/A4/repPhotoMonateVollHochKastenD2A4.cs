@@ -248,14 +248,14 @@ namespace WelroZa.kalender.A4
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             var imgPhoto = (Image) GetCurrentColumnValue("Photo");
 
-            // These are per-country working-day counters. Min excludes every holiday; Max excludes
-            // only nationwide ones.
-            int deArbeitstageMax = 0;
-            int deArbeitstageMin = 0;
-            int atArbeitstageMax = 0;
-            int atArbeitstageMin = 0;
-            int chArbeitstageMax = 0;
-            int chArbeitstageMin = 0;
+            // These are per-country working-day counters. ...OhneFt excludes every holiday; the
+            // plain one excludes only nationwide ones.
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
             string szFeiertagName = "";
             string szRegionen = "";
@@ -501,21 +501,21 @@ namespace WelroZa.kalender.A4
 
                     var bFT_aktiv = false;
 
-                    // Min counts Monday-to-Friday days that are not holidays. Max also counts such
-                    // days with a holiday that is not nationwide, which gives the range shown.
-                    // Example: 22 weekdays with one nationwide and one regional holiday give min 20
-                    // and max 21.
+                    // ...OhneFt counts Monday-to-Friday days that are not holidays. The plain
+                    // counter also counts such days with a holiday that is not nationwide, which
+                    // gives the range shown. Example: 22 weekdays with one nationwide and one
+                    // regional holiday give 20 without and 21 with the regional one.
                     if (_bDeft)
                     {
                         bFT_aktiv = KalenderProcs.IstDeFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
                         if (bFT_aktiv == false && iWochenTag < 6)
                         {
-                            deArbeitstageMax = deArbeitstageMax + 1;
-                            deArbeitstageMin = deArbeitstageMin + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
+                            iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
                         else if (bFT_aktiv && bBundesweit == false && iWochenTag < 6)
                         {
-                            deArbeitstageMax = deArbeitstageMax + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
                         }
 
                         if (bFT_aktiv)
@@ -540,12 +540,12 @@ namespace WelroZa.kalender.A4
 
                         if (bFT_aktiv == false && iWochenTag < 6)
                         {
-                            atArbeitstageMax = atArbeitstageMax + 1;
-                            atArbeitstageMin = atArbeitstageMin + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
+                            iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
                         else if (bFT_aktiv && bBundesweit == false && iWochenTag < 6)
                         {
-                            atArbeitstageMax = atArbeitstageMax + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
                         }
 
                         if (bFT_aktiv)
@@ -573,12 +573,12 @@ namespace WelroZa.kalender.A4
                         {
                             if (bFT_aktiv == false && iWochenTag < 6)
                             {
-                                chArbeitstageMax = chArbeitstageMax + 1;
-                                chArbeitstageMin = chArbeitstageMin + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
+                                iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
                             else if (bFT_aktiv && bBundesweit == false)
                             {
-                                chArbeitstageMax = chArbeitstageMax + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
                             }
                         }
 
@@ -622,9 +622,9 @@ namespace WelroZa.kalender.A4
                     }
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, deArbeitstageMax,
-                    deArbeitstageMin, atArbeitstageMax, atArbeitstageMin,
-                    chArbeitstageMax, chArbeitstageMin);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe,
+                    iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt,
+                    iArbeitstageCh, iArbeitstageChOhneFt);
 
 
                 // Custom holidays are looked up only when enabled; otherwise an empty string is
