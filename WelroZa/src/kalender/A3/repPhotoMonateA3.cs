@@ -230,7 +230,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
       string szFD = "";
       string szFC = "";
 
-      bool bFts = false;
+      bool bMehrereLaender = false;
       int iAnzahlLaender = 0;
       int iR = 1;
 
@@ -313,12 +313,12 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
       {
 
 
-        // bFts is true only when two or more holiday sets are enabled.
+        // bMehrereLaender is true only when two or more holiday sets are enabled.
         if (_bDeft) { iAnzahlLaender += 1; }
         if (_bAtft) { iAnzahlLaender += 1; }
         if (_bChft) { iAnzahlLaender += 1; }
 
-        if (iAnzahlLaender > 1) { bFts = true; }
+        if (iAnzahlLaender > 1) { bMehrereLaender = true; }
 
         int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
 
@@ -486,7 +486,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
         if (_bPfti)
         {
           // Notes for custom events are appended after the country holiday notes.
-          labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFts, szFtr, szFtrA, szFC) + szETag;
+          labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtr, szFtrA, szFC) + szETag;
         }
       }
     }

@@ -176,7 +176,7 @@ namespace WelroZa.kalender.A3
             int iArbeitstageAtOhneFt = 0;
             int iArbeitstageCh = 0;
             int iArbeitstageChOhneFt = 0;
-            bool bKombiFeiertag = false;
+            bool bMehrereLaender = false;
             string szFeiertageListe = "";
             string szEigeneFeiertage = "";
             string szFeiertageListeAT = "";
@@ -368,7 +368,7 @@ namespace WelroZa.kalender.A3
                 // More than one selected country switches GetFeiertagsInfo to its combined form.
                 if (iAnzahlLaender > 1)
                 {
-                    bKombiFeiertag = true;
+                    bMehrereLaender = true;
                 }
 
                 int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
@@ -595,7 +595,7 @@ namespace WelroZa.kalender.A3
                 if (_bPfti)
                 {
                     labFTInfos.Text =
-                        KalenderProcs.GetFeiertagsInfo(bKombiFeiertag, szFeiertageListe, szFeiertageListeAT,
+                        KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageListe, szFeiertageListeAT,
                             szFeiertageListeCH) + szEigeneFeiertage;
                 }
             }

@@ -383,7 +383,7 @@ namespace WelroZa.kalender.A3
 
             var bBundesweit = false;
 
-            bool bVfti = false;
+            bool bMehrereLaender = false;
 
             MonatStyle.Font = new Font(_szFontMonat, 40, FontStyle.Bold);
             TableHeader.Font = new Font(_szFontTagenamen, 18, FontStyle.Bold);
@@ -544,7 +544,7 @@ namespace WelroZa.kalender.A3
             {
                 var iAnzahlLaender = 0;
 
-                // bVfti is set when at least two regions are active and is passed to
+                // bMehrereLaender is set when at least two regions are active and is passed to
                 // GetFeiertagsInfo with the three lists.
                 if (_bDeft)
                     iAnzahlLaender = iAnzahlLaender + 1;
@@ -553,7 +553,7 @@ namespace WelroZa.kalender.A3
                 if (_bChft)
                     iAnzahlLaender = iAnzahlLaender + 1;
                 if (iAnzahlLaender > 1)
-                    bVfti = true;
+                    bMehrereLaender = true;
 
                 var iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(
                     Convert.ToInt32(GetCurrentColumnValue("Monat")),
@@ -768,7 +768,7 @@ namespace WelroZa.kalender.A3
 
                 // When _bPfti is false, the label text is not assigned here.
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bVfti,
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender,
                         sDeFeiertage,
                         sAtFeiertage,
                         sChFeiertage) + sEigeneFeiertage;

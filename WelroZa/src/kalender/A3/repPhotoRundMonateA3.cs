@@ -235,7 +235,7 @@ namespace WelroZa.kalender.A3 {
 			string szAtFT = "";
 			string szChFT = "";
 			string szCustomFT = "";
-			bool bMehrereFT = false;
+			bool bMehrereLaender = false;
 			// iZeile is the grid row for the current week. It starts at 1 because row 0 holds the
 			// weekday names, and it moves down after each Sunday. Six rows cover every month: a
 			// 31-day month that starts on a Sunday uses rows 1 to 6.
@@ -328,10 +328,10 @@ namespace WelroZa.kalender.A3 {
 					iAnzahlLaender++;
 				}
 
-				// With more than one country enabled, bMehrereFT tells GetFeiertagsInfo that
+				// With more than one country enabled, bMehrereLaender tells GetFeiertagsInfo that
 				// several lists are combined.
 				if (iAnzahlLaender > 1) {
-					bMehrereFT = true;
+					bMehrereLaender = true;
 				}
 
 				int AnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
@@ -501,7 +501,7 @@ namespace WelroZa.kalender.A3 {
 
 				// FTI anzeigen
 				if (_bPfti == true) {
-					labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereFT, szDeFT, szAtFT, szChFT) + szCustomFT;
+					labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFT, szAtFT, szChFT) + szCustomFT;
 				}
 			}
 		}

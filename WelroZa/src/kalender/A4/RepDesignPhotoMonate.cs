@@ -225,7 +225,7 @@ namespace WelroZa.kalender.A4
             string szHfCh = "";
             string szHfDe = "";
             string szEventfinalInfo = "";
-            bool bFti = false;
+            bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
             int rowCounter = 1;
 
@@ -409,11 +409,11 @@ namespace WelroZa.kalender.A4
                     iAnzahlLaender++;
                 }
 
-                // bFti is true only when at least two countries are enabled, for example Germany
+                // bMehrereLaender is true only when at least two countries are enabled, for example Germany
                 // plus Switzerland.
                 if (iAnzahlLaender > 1)
                 {
-                    bFti = true;
+                    bMehrereLaender = true;
                 }
 
 
@@ -617,7 +617,7 @@ namespace WelroZa.kalender.A4
                 }
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFti, szHfDe, szHfAt, szHfCh) +
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szHfDe, szHfAt, szHfCh) +
                                       szEventfinalInfo;
                 }
             }

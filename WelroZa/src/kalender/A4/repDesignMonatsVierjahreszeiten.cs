@@ -294,7 +294,7 @@ namespace WelroZa.kalender.A4
             int iArbeitstageDeOhneFt = 0;
             int iArbeitstageAtOhneFt = 0;
             int iArbeitstageChOhneFt = 0;
-            bool bShowFt = false;
+            bool bMehrereLaender = false;
             string szFtName = "";
             string szRegionen = "";
             string szCustomFt = "";
@@ -435,7 +435,7 @@ namespace WelroZa.kalender.A4
                 // selected.
                 if (iAnzahlLaender > 1)
                 {
-                    bShowFt = true;
+                    bMehrereLaender = true;
                 }
 
                 int iAnzTageImMonat = KalenderProcs.GetAnzahlTagePerMonat(_iMonat, i32Jahr);
@@ -605,7 +605,7 @@ namespace WelroZa.kalender.A4
                 }
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bShowFt, szFTInfoDe, szFTInfoAt, szFTInfoCh) + szCustomFt;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFTInfoDe, szFTInfoAt, szFTInfoCh) + szCustomFt;
                 }
             }
         }

@@ -41,7 +41,7 @@ namespace WelroZa.kalender.A4
 			string ATInfo = "";
 			string CHInfo = "";
 			string FTZusatzInfo = "";
-			bool bMehrfach = false;
+			bool bMehrereLaender = false;
 			int iAnzahl = 0;
 
 			if (this._bCustomLink)
@@ -82,10 +82,10 @@ namespace WelroZa.kalender.A4
 			}
 
 			// iAnzahl counts the enabled countries only up to here. From the previous month onward
-			// it holds the number of days, so bMehrfach must be set first.
+			// it holds the number of days, so bMehrereLaender must be set first.
 			if (iAnzahl > 1)
 			{
-				bMehrfach = true;
+				bMehrereLaender = true;
 			}
 
 			// Wochentage
@@ -466,8 +466,8 @@ namespace WelroZa.kalender.A4
 			// When _bPfti is off, the label text is not set here.
 			if (this._bPfti)
 			{
-				// bMehrfach tells GetFeiertagsInfo that more than one country is enabled.
-				this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfach, DEInfo, ATInfo, CHInfo) + FTZusatzInfo;
+				// bMehrereLaender tells GetFeiertagsInfo that more than one country is enabled.
+				this.labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, DEInfo, ATInfo, CHInfo) + FTZusatzInfo;
 			}
 
 			// 3. Monat(kommender Monat)

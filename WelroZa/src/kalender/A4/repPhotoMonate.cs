@@ -137,7 +137,7 @@ namespace WelroZa.kalender.A4
             var szFtTxH1 = "";
             var szFtTxH2 = "";
             var szFtTxH3 = "";
-            var bMultiEft = false;
+            var bMehrereLaender = false;
             var iAnzahlLaender = 0;
             var iZeile = 1;
             // Only the font families are configurable; the sizes are fixed here and rebuilt for
@@ -232,7 +232,7 @@ namespace WelroZa.kalender.A4
                 // form.
                 if (iAnzahlLaender > 1)
                 {
-                    bMultiEft = true;
+                    bMehrereLaender = true;
                 }
                 int iEndDay = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iYear);
                 // The month name is looked up by country index and a zero-based month, hence
@@ -389,7 +389,7 @@ namespace WelroZa.kalender.A4
                 }
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMultiEft, szFtTxH1, szFtTxH2, szFtTxH3) +
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtTxH1, szFtTxH2, szFtTxH3) +
                                       szFtTx3;
                 }
             }

@@ -283,7 +283,7 @@ namespace WelroZa.kalender.A4
             string szCH = "";
             string szCF = "";
 
-            bool bMv = false;
+            bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
 
             int iWeek = 1;
@@ -377,12 +377,12 @@ namespace WelroZa.kalender.A4
             }
             else
             {
-                // bMv is set when more than one country is selected. It is passed to
+                // bMehrereLaender is set when more than one country is selected. It is passed to
                 // GetFeiertagsInfo.
                 if (_bDeft) iAnzahlLaender = iAnzahlLaender + 1;
                 if (_bAtft) iAnzahlLaender = iAnzahlLaender + 1;
                 if (_bChft) iAnzahlLaender = iAnzahlLaender + 1;
-                if (iAnzahlLaender > 1) bMv = true;
+                if (iAnzahlLaender > 1) bMehrereLaender = true;
 
                 int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
 
@@ -559,7 +559,7 @@ namespace WelroZa.kalender.A4
 
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMv, szDE, szAT, szCH) + szCF;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDE, szAT, szCH) + szCF;
                 }
             }
         }
