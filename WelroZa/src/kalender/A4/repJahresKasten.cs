@@ -237,7 +237,6 @@ namespace WelroZa.kalender.A4
             string szEftString = "";
 
             bool bBundesweit = false;
-            bool bInfoDDH = false;
             int rowCounter = 1;
 
             // Fonteinstellungen
@@ -474,7 +473,7 @@ namespace WelroZa.kalender.A4
             {
                 // Custom event text reaches the label only when both _bPft and _bPfti are set.
                 // Otherwise szEftString stays empty or is not shown.
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bInfoDDH, szDeFtString, szAtFtString, szChFtString) + szEftString;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(false, szDeFtString, szAtFtString, szChFtString) + szEftString;
             }
         }
 

@@ -182,7 +182,6 @@ namespace WelroZa.kalender.A4 {
             var iArbeitstageAtOhneFt = 0;
             var iArbeitstageCh = 0;
             var iArbeitstageChOhneFt = 0;
-            var bArbeitstage = false;
             var szFeiertag = "";
             var szRegionen = "";
             var szFeiertagDE = "";
@@ -384,7 +383,7 @@ namespace WelroZa.kalender.A4 {
             // The holiday list is built only when pfti is set. Custom entries are empty unless
             // bPft is set.
             if (_bPfti) {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bArbeitstage, szFeiertagDE, szFeiertagAT, szFeiertagCH) + szEigeneFeiertage;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(false, szFeiertagDE, szFeiertagAT, szFeiertagCH) + szEigeneFeiertage;
             }
         }
 

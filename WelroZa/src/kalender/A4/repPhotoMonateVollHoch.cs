@@ -249,8 +249,6 @@ namespace WelroZa.kalender.A4
             string szAtFeiertage = "";
             string szChFeiertage = "";
 
-            bool bSAIstFeiertag = false;
-
             int iArbeitstageDe = 0;
             int iArbeitstageDeOhneFt = 0;
 
@@ -527,7 +525,7 @@ namespace WelroZa.kalender.A4
                 // _bPft is set.
                 if (_bPfti)
                 {
-                    labFTInfo.Text = KalenderProcs.GetFeiertagsInfo(bSAIstFeiertag, szDeFeiertage, szAtFeiertage, szChFeiertage) + szFeiertage;
+                    labFTInfo.Text = KalenderProcs.GetFeiertagsInfo(false, szDeFeiertage, szAtFeiertage, szChFeiertage) + szFeiertage;
                 }
             }
         }
