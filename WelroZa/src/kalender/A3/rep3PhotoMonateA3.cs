@@ -271,11 +271,11 @@ namespace WelroZa.kalender.A3
             int iArbeitstageCh = 0;
             int iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
-            string szFtDe = "";
-            string szFtNameDe = "";
+            string szFtName = "";
+            string szFeiertageDe = "";
             string szRegionen = "";
-            string szFtAt = "";
-            string szFtCh = "";
+            string szFeiertageAt = "";
+            string szFeiertageCh = "";
             string szCustomFt = "";
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
@@ -484,7 +484,7 @@ namespace WelroZa.kalender.A3
                     // weekend day, raises neither. The At block follows the same rule.
                     if (_bDeft)
                     {
-                        bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtDe, out bBundesweit, out szRegionen, false);
+                        bFt = KalenderProcs.IstDeFeiertag(tDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -501,10 +501,10 @@ namespace WelroZa.kalender.A3
                         {
                             // Entries are appended as "day.name ". With region text, day 3 gives
                             // "3.Name  (Regions) ", with a double space before the parenthesis.
-                            szFtNameDe = $"{szFtNameDe}{iTag}.{szFtDe} ";
+                            szFeiertageDe = $"{szFeiertageDe}{iTag}.{szFtName} ";
 
                             if (!bBundesweit)
-                                szFtNameDe = szFtNameDe + " (" + szRegionen + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                         }
                     }
 
@@ -514,7 +514,7 @@ namespace WelroZa.kalender.A3
                         // holidays. A holiday found by De is kept aside and merged back in after
                         // this block for the cell marking. The Ch block below works the same way.
                         bool bFtVor = bFt;
-                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtDe, out bBundesweit, out szRegionen, false);
+                        bFt = KalenderProcs.IstAtFeiertag(tDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // kein Fest
                         if (!bFt && iWochentag < 6)
@@ -529,10 +529,10 @@ namespace WelroZa.kalender.A3
 
                         if (bFt)
                         {
-                            szFtAt = $"{szFtAt}{iTag}.{szFtDe} ";
+                            szFeiertageAt = $"{szFeiertageAt}{iTag}.{szFtName} ";
 
                             if (!bBundesweit)
-                                szFtAt = szFtAt + " (" + szRegionen + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                         }
 
                         bFt = bFt || bFtVor;
@@ -541,7 +541,7 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         bool bFtVor = bFt;
-                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtDe, out bBundesweit, out szRegionen, false);
+                        bFt = KalenderProcs.IstChFeiertag(tDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // Unlike the De and At blocks, the whole count sits inside this weekday
                         // test. As there, a holiday with bBundesweit false that falls on a Saturday or
@@ -563,10 +563,10 @@ namespace WelroZa.kalender.A3
 
                         if (bFt)
                         {
-                            szFtCh = $"{szFtCh}{iTag}.{szFtDe} ";
+                            szFeiertageCh = $"{szFeiertageCh}{iTag}.{szFtName} ";
 
                             if (!bBundesweit)
-                                szFtCh = szFtCh + " (" + szRegionen + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                         }
 
                         bFt = bFt || bFtVor;
@@ -604,7 +604,7 @@ namespace WelroZa.kalender.A3
                 // When _bPfti is false the label text is not set here and keeps whatever it
                 // already holds.
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtNameDe, szFtAt, szFtCh) + szCustomFt;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szCustomFt;
 
             }
         }

@@ -342,7 +342,7 @@ namespace WelroZa.kalender.A3 {
             var iArbeitstageDeOhneFt = 0;
             var iArbeitstageAt = 0;
             var bBundesweit = false;
-            var szFtType = "";
+            var szFtName = "";
             var szRegionen = "";
             var szFtInfoDeft = "";
             var szFtInfoAtft = "";
@@ -480,7 +480,7 @@ namespace WelroZa.kalender.A3 {
                 }
                 // DE-Feiertage
                 if (this._bDeft)  {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(sDat, out szFtType, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(sDat, out szFtName, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iWochenTag < 6) {
                         iArbeitstageDe++;
                         iArbeitstageDeOhneFt++;
@@ -489,7 +489,7 @@ namespace WelroZa.kalender.A3 {
                         iArbeitstageDe++;
                     }
                     if (bFeiertag) {
-                        szFtInfoDeft = string.Format("{0}{1}.{2} ", szFtInfoDeft, iDay, szFtType);
+                        szFtInfoDeft = string.Format("{0}{1}.{2} ", szFtInfoDeft, iDay, szFtName);
                         if (!bBundesweit) {
                             szFtInfoDeft += (" (" + szRegionen + ") ");
                         }
@@ -501,7 +501,7 @@ namespace WelroZa.kalender.A3 {
                     // is kept aside and merged back in after this branch, so it still marks the
                     // cell but does not enter this country's info text or counters.
                     var bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtType, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtName, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iWochenTag < 6) {
                         iArbeitstageAt++;
                         iArbeitstageAtOhneFt++;
@@ -510,7 +510,7 @@ namespace WelroZa.kalender.A3 {
                         iArbeitstageAt++;
                     }
                     if (bFeiertag) {
-                        szFtInfoAtft = string.Format("{0}{1}.{2} ", szFtInfoAtft, iDay, szFtType);
+                        szFtInfoAtft = string.Format("{0}{1}.{2} ", szFtInfoAtft, iDay, szFtName);
                         if (!bBundesweit) {
                             szFtInfoAtft += (" (" + szRegionen + ") ");
                         }
@@ -522,7 +522,7 @@ namespace WelroZa.kalender.A3 {
                     // Same as the AT branch: checked on its own, and a holiday found for DE or AT
                     // is merged back in after this branch.
                     var bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtType, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtName, out bBundesweit, out szRegionen, false);
                     // The CH counters only ever move on Monday to Friday. The DE and AT branches
                     // have no such outer guard.
                     if (iWochenTag < 6) {
@@ -535,7 +535,7 @@ namespace WelroZa.kalender.A3 {
                         }
                     }
                     if (bFeiertag) {
-                        szFtInfoChft = string.Format("{0}{1}.{2} ", szFtInfoChft, iDay, szFtType);
+                        szFtInfoChft = string.Format("{0}{1}.{2} ", szFtInfoChft, iDay, szFtName);
                         if (!bBundesweit) {
                             szFtInfoChft += (" (" + szRegionen + ") ");
                         }

@@ -223,16 +223,16 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
 
       bool bBundesweit = false;
 
-      string szFtr = "";
+      string szFeiertageDe = "";
       string szRegionen = "";
-      string szFtrA = "";
+      string szFeiertageAt = "";
 
-      string szFD = "";
-      string szFC = "";
+      string szFtName = "";
+      string szFeiertageCh = "";
 
       bool bMehrereLaender = false;
       int iAnzahlLaender = 0;
-      int iR = 1;
+      int iZeile = 1;
 
       // Fonts are rebuilt on every row from the configured family names. Only the sizes are fixed
       // here.
@@ -343,7 +343,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
         }
 
 
-        // iR starts at row 1, below the header, and moves down after each Sunday. A 31-day month
+        // iZeile starts at row 1, below the header, and moves down after each Sunday. A 31-day month
         // starting on Sunday needs all six rows: day 1 in row 1, 2–8, 9–15, 16–22, 23–29, then
         // 30–31 in row 6.
         for (int i = 1; i <= iAnzahlTage; i++)
@@ -354,29 +354,29 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           // The result is used directly as the column index, so it must be 1 to 7, matching the
           // header cells Mon to Son. 6 is Saturday and 7 is Sunday.
           int iWochentag = KalenderProcs.GetWochenTag(dDatum);
-          tabMonat.Rows[iR].Cells[iWochentag].Text = i.ToString();
+          tabMonat.Rows[iZeile].Cells[iWochentag].Text = i.ToString();
           // This is rewritten for every day in the row, so the row shows the week number of its
           // last day.
-          tabMonat.Rows[iR].Cells[0].Text =
+          tabMonat.Rows[iZeile].Cells[0].Text =
             KalenderProcs.GetKalenderWoche(new DateTime(iJahr, iMonat, i)).ToString();
 
           bool bFt = false;
           if (iWochentag == 6)
           {
-            tabMonat.Rows[iR].Cells[6].StylePriority.UseFont = true;
-            tabMonat.Rows[iR].Cells[6].BackColor = Color.Gainsboro;
+            tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+            tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Gainsboro;
           }
           if (iWochentag == 7)
           {
-            tabMonat.Rows[iR].Cells[7].StylePriority.UseFont = true;
-            tabMonat.Rows[iR].Cells[7].BackColor = Color.Silver;
+            tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+            tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Silver;
           }
 
           // iArbeitstageDeOhneFt counts weekdays that are not holidays. iArbeitstageDe counts the
           // same days plus every weekday holiday whose bBundesweit is false.
           if (_bDeft)
           {
-            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFD, out bBundesweit, out szRegionen, false);
+            bFt = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
             if (bFt == false && iWochentag < 6)
             {
               iArbeitstageDe += 1;
@@ -389,10 +389,10 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
 
             if (bFt == true)
             {
-              szFtr = string.Format("{0}{1}.{2} ", szFtr, i, szFD);
+              szFeiertageDe = string.Format("{0}{1}.{2} ", szFeiertageDe, i, szFtName);
               if (bBundesweit == false)
               {
-                szFtr += " (" + szRegionen + ") ";
+                szFeiertageDe += " (" + szRegionen + ") ";
               }
             }
           }
@@ -401,7 +401,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bAtft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFD, out bBundesweit, out szRegionen, false);
+            bFt = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
             if (bFt == false && iWochentag < 6)
             {
               iArbeitstageAt += 1;
@@ -413,10 +413,10 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
             }
             if (bFt == true)
             {
-              szFtrA = string.Format("{0}{1}.{2} ", szFtrA, i, szFD);
+              szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, i, szFtName);
               if (bBundesweit == false)
               {
-                szFtrA += " (" + szRegionen + ") ";
+                szFeiertageAt += " (" + szRegionen + ") ";
               }
             }
             bFt = bFt || bFtVor;
@@ -424,7 +424,7 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bChft)
           {
             bool bFtVor = bFt;
-            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFD, out bBundesweit, out szRegionen, false);
+            bFt = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
             // Like the two blocks above, this block only counts Monday to Friday, so a weekend
             // holiday never changes iArbeitstageCh.
             if (iWochentag < 6)
@@ -441,10 +441,10 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
             }
             if (bFt == true)
             {
-              szFC = string.Format("{0}{1}.{2} ", szFC, i, szFD);
+              szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, i, szFtName);
               if (bBundesweit == false)
               {
-                szFC += " (" + szRegionen + ") ";
+                szFeiertageCh += " (" + szRegionen + ") ";
               }
             }
             bFt = bFt || bFtVor;
@@ -453,10 +453,10 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           // replaces the Saturday Gainsboro.
           if (bFt == true)
           {
-            tabMonat.Rows[iR].Cells[iWochentag].StylePriority.UseFont = false;
-            tabMonat.Rows[iR].Cells[iWochentag].BackColor = Color.Silver;
-            tabMonat.Rows[iR].Cells[iWochentag].ForeColor = _cColorFt;
-            tabMonat.Rows[iR].Cells[iWochentag].Font = new Font(_szFontFt, 25, FontStyle.Bold);
+            tabMonat.Rows[iZeile].Cells[iWochentag].StylePriority.UseFont = false;
+            tabMonat.Rows[iZeile].Cells[iWochentag].BackColor = Color.Silver;
+            tabMonat.Rows[iZeile].Cells[iWochentag].ForeColor = _cColorFt;
+            tabMonat.Rows[iZeile].Cells[iWochentag].Font = new Font(_szFontFt, 25, FontStyle.Bold);
 
           }
           // This runs after the holiday styling, so on a day that is both, the event colour and
@@ -464,29 +464,29 @@ public class repPhotoMonateA3 : DevExpress.XtraReports.UI.XtraReport
           if (_bPft &&
               Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
           {
-            tabMonat.Rows[iR].Cells[iWochentag].ForeColor = _cColorEft;
-            tabMonat.Rows[iR].Cells[iWochentag].StylePriority.UseFont = false;
-            tabMonat.Rows[iR].Cells[iWochentag].Font = new Font(_szFontEft, 25, FontStyle.Bold);
+            tabMonat.Rows[iZeile].Cells[iWochentag].ForeColor = _cColorEft;
+            tabMonat.Rows[iZeile].Cells[iWochentag].StylePriority.UseFont = false;
+            tabMonat.Rows[iZeile].Cells[iWochentag].Font = new Font(_szFontEft, 25, FontStyle.Bold);
           }
 
           if (iWochentag == 7)
           {
-            iR += 1;
+            iZeile += 1;
           }
         }
 
         labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft,
           iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
-        string szETag = "";
+        string szEigeneFeiertage = "";
         if (_bPft)
         {
-          szETag = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+          szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
         }
 
         if (_bPfti)
         {
           // Notes for custom events are appended after the country holiday notes.
-          labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtr, szFtrA, szFC) + szETag;
+          labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
         }
       }
     }

@@ -148,7 +148,7 @@ namespace WelroZa.kalender.A3
             int iArbeitstageDe = 0, iArbeitstageAt = 0, iArbeitstageCh = 0;
             int iArbeitstageDeOhneFt = 0, iArbeitstageAtOhneFt = 0, iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
-            string szBeschreibung = "", szRegionen = "", szFeiertageInfos = "", szAtInfos = "", szFtInfos = "", szChInfos = "", szEftInfos = "";
+            string szFtName = "", szRegionen = "", szFeiertageInfos = "", szAtInfos = "", szFtInfos = "", szChInfos = "", szEftInfos = "";
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
             // Row 0 is the header row, so the first week goes into row 1.
@@ -399,7 +399,7 @@ namespace WelroZa.kalender.A3
                     // Feiertage abfragen
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szBeschreibung, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szFtName, out bBundesweit, out szRegionen, false);
                         // iArbeitstageDeOhneFt counts unmarked Monday-to-Friday days.
                         // iArbeitstageDe counts those plus every marked Monday-to-Friday day whose
                         // bBundesweit is false. Example: 22 weekdays, one of them marked with
@@ -417,10 +417,10 @@ namespace WelroZa.kalender.A3
 
                         if (bFeiertag)
                         {
-                            // Appends "<day>.<description> ", so day 6 with description X gives
+                            // Appends "<day>.<name> ", so day 6 with name X gives
                             // "6.X ". A marked day with bBundesweit false also gets " (<region>)
                             // ".
-                            szFtInfos = string.Format("{0}{1}.{2} ", szFtInfos, i, szBeschreibung);
+                            szFtInfos = string.Format("{0}{1}.{2} ", szFtInfos, i, szFtName);
                             if (!bBundesweit)
                             {
                                 szFtInfos += " (" + szRegionen + ") ";
@@ -436,7 +436,7 @@ namespace WelroZa.kalender.A3
                         // counts and this set's info text. A mark from an earlier set is merged
                         // back in after this block.
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szBeschreibung, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szFtName, out bBundesweit, out szRegionen, false);
 
                         if (!bFeiertag && (iWochentag < 6))
                         {
@@ -451,7 +451,7 @@ namespace WelroZa.kalender.A3
 
                         if (bFeiertag)
                         {
-                            szAtInfos = string.Format("{0}{1}.{2} ", szAtInfos, i, szBeschreibung);
+                            szAtInfos = string.Format("{0}{1}.{2} ", szAtInfos, i, szFtName);
                             if (!bBundesweit)
                             {
                                 szAtInfos += " (" + szRegionen + ") ";
@@ -464,7 +464,7 @@ namespace WelroZa.kalender.A3
                     if (_bChft)
                     {
                         bool bFeiertagVorher = bFeiertag;
-                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szBeschreibung, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dt, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // As in the two blocks above, only Monday to Friday is counted here, so a
                         // marked Saturday or Sunday adds to neither CH counter.
@@ -484,7 +484,7 @@ namespace WelroZa.kalender.A3
 
                         if (bFeiertag)
                         {
-                            szChInfos = string.Format("{0}{1}.{2} ", szChInfos, i, szBeschreibung);
+                            szChInfos = string.Format("{0}{1}.{2} ", szChInfos, i, szFtName);
                             if (!bBundesweit)
                             {
                                 szChInfos += " (" + szRegionen + ") ";

@@ -184,10 +184,10 @@ namespace WelroZa.kalender.A3
             bool bBundesweit = false;
             string szFtName = "";
             string szRegionen = "";
-            string szDeTitel = "";
-            string szAtTitel = "";
-            string szChTitel = "";
-            string szPfti = "";
+            string szFeiertageDe = "";
+            string szFeiertageAt = "";
+            string szFeiertageCh = "";
+            string szEigeneFeiertage = "";
 
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
@@ -433,10 +433,10 @@ namespace WelroZa.kalender.A3
                             // This appends the day number, a dot, szFtName and a space, so day 3
                             // adds "3." followed by szFtName. Holidays that are not nation-wide
                             // also get their regions in parentheses.
-                            szDeTitel = string.Format("{0}{1}.{2} ", szDeTitel, i, szFtName);
+                            szFeiertageDe = string.Format("{0}{1}.{2} ", szFeiertageDe, i, szFtName);
                             if (bBundesweit == false)
                             {
-                                szDeTitel = szDeTitel + " (" + szRegionen + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -461,10 +461,10 @@ namespace WelroZa.kalender.A3
 
                         if (bFeiertag)
                         {
-                            szAtTitel = string.Format("{0}{1}.{2} ", szAtTitel, i, szFtName);
+                            szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, i, szFtName);
                             if (bBundesweit == false)
                             {
-                                szAtTitel = szAtTitel + " (" + szRegionen + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                             }
                         }
                         bFeiertag = bFeiertag || bFeiertagVorher;
@@ -494,10 +494,10 @@ namespace WelroZa.kalender.A3
                         }
                         if (bFeiertag)
                         {
-                            szChTitel = string.Format("{0}{1}.{2} ", szChTitel, i, szFtName);
+                            szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, i, szFtName);
                             if (bBundesweit == false)
                             {
-                                szChTitel = szChTitel + " (" + szRegionen + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                             }
                         }
                         bFeiertag = bFeiertag || bFeiertagVorher;
@@ -536,13 +536,13 @@ namespace WelroZa.kalender.A3
 
                 if (_bPft)
                 {
-                    szPfti = Events.GetCustomFeiertage(iAktuellerMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iAktuellerMonat, _szEventGruppe);
                 }
                 if (_bPfti)
                 {
                     // labFTInfos is only written when _bPfti is set. Custom event text is appended
                     // only when _bPft is also set.
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeTitel, szAtTitel, szChTitel) + szPfti;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
                 }
             }
         }

@@ -221,9 +221,9 @@ namespace WelroZa.kalender.A4
             bool bBundesweit = false;
             string szFtName = "";
             string szRegionen = "";
-            string szHfAt = "";
-            string szHfCh = "";
-            string szHfDe = "";
+            string szFeiertageAt = "";
+            string szFeiertageCh = "";
+            string szFeiertageDe = "";
             string szEventfinalInfo = "";
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
@@ -504,10 +504,10 @@ namespace WelroZa.kalender.A4
                             // This appends the day number, a dot and the holiday name, then a
                             // space. Day 6 with name "Name" becomes "6.Name ", and when bBundesweit
                             // is false it becomes "6.Name  (info) " with szRegionen in the brackets.
-                            szHfDe = string.Format("{0}{1}.{2} ", szHfDe, d, szFtName);
+                            szFeiertageDe = string.Format("{0}{1}.{2} ", szFeiertageDe, d, szFtName);
                             if (bBundesweit == false)
                             {
-                                szHfDe = szHfDe + " (" + szRegionen + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -533,10 +533,10 @@ namespace WelroZa.kalender.A4
 
                         if (bAndererFeiertag)
                         {
-                            szHfAt = string.Format("{0}{1}.{2} ", szHfAt, d, szFtName);
+                            szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, d, szFtName);
                             if (bBundesweit == false)
                             {
-                                szHfAt = szHfAt + " (" + szRegionen + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -568,10 +568,10 @@ namespace WelroZa.kalender.A4
 
                         if (bAndererFeiertag)
                         {
-                            szHfCh = string.Format("{0}{1}.{2} ", szHfCh, d, szFtName);
+                            szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, d, szFtName);
                             if (bBundesweit == false)
                             {
-                                szHfCh = szHfCh + " (" + szRegionen + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -617,7 +617,7 @@ namespace WelroZa.kalender.A4
                 }
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szHfDe, szHfAt, szHfCh) +
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) +
                                       szEventfinalInfo;
                 }
             }

@@ -236,12 +236,12 @@ namespace WelroZa.kalender.A4
             
             bool bBundesweit = false;
 
-            string szFtText = "";
+            string szFtName = "";
             string szRegionen = "";
 
-            string szFtCo = "";
-            string szFtChCo = "";
-            string szFtAtCo = "";
+            string szFeiertageDe = "";
+            string szFeiertageCh = "";
+            string szFeiertageAt = "";
 
             int iWoche = 1;
 
@@ -352,7 +352,7 @@ namespace WelroZa.kalender.A4
                 // bBundesweit is false raises only the working-day count.
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(dDate, out szFtText, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dDate, out szFtName, out bBundesweit, out szRegionen, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
@@ -366,11 +366,11 @@ namespace WelroZa.kalender.A4
 
                     if (bFeiertag)
                     {
-                        szFtCo = string.Format("{0}{1}.{2} ", szFtCo, iTag, szFtText);
+                        szFeiertageDe = string.Format("{0}{1}.{2} ", szFeiertageDe, iTag, szFtName);
 
                         if (!bBundesweit)
                         {
-                            szFtCo = szFtCo + @" (" + szRegionen + @") ";
+                            szFeiertageDe = szFeiertageDe + @" (" + szRegionen + @") ";
                         }
                     }
                 }
@@ -380,7 +380,7 @@ namespace WelroZa.kalender.A4
                 if (_bAtft)
                 {
                     bool bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtText, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dDate, out szFtName, out bBundesweit, out szRegionen, false);
 
                     if (!bFeiertag && iWochenTag < 6)
                     {
@@ -394,11 +394,11 @@ namespace WelroZa.kalender.A4
 
                     if (bFeiertag)
                     {
-                        szFtAtCo = string.Format("{0}{1}.{2} ", szFtAtCo, iTag, szFtText);
+                        szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, iTag, szFtName);
 
                         if (!bBundesweit)
                         {
-                            szFtAtCo = szFtAtCo + @" (" + szRegionen + @") ";
+                            szFeiertageAt = szFeiertageAt + @" (" + szRegionen + @") ";
                         }
                     }
 
@@ -409,7 +409,7 @@ namespace WelroZa.kalender.A4
                 if (_bChft)
                 {
                     bool bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtText, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(dDate, out szFtName, out bBundesweit, out szRegionen, false);
 
                     // Only Monday to Friday are counted here, as in the German and Austrian
                     // branches.
@@ -428,11 +428,11 @@ namespace WelroZa.kalender.A4
 
                     if (bFeiertag)
                     {
-                        szFtChCo = string.Format("{0}{1}.{2} ", szFtChCo, iTag, szFtText);
+                        szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, iTag, szFtName);
 
                         if (!bBundesweit)
                         {
-                            szFtChCo = szFtChCo + @" (" + szRegionen + @") ";
+                            szFeiertageCh = szFeiertageCh + @" (" + szRegionen + @") ";
                         }
                     }
 

@@ -131,12 +131,12 @@ namespace WelroZa.kalender.A4
             var iArbeitstageCh = 0;
             var iArbeitstageChOhneFt = 0;
             var bBundesweit = false;
-            var szFtTx1 = "";
+            var szFtName = "";
             var szRegionen = "";
-            var szFtTx3 = "";
-            var szFtTxH1 = "";
-            var szFtTxH2 = "";
-            var szFtTxH3 = "";
+            var szEigeneFeiertage = "";
+            var szFeiertageDe = "";
+            var szFeiertageAt = "";
+            var szFeiertageCh = "";
             var bMehrereLaender = false;
             var iAnzahlLaender = 0;
             var iZeile = 1;
@@ -263,8 +263,8 @@ namespace WelroZa.kalender.A4
                     // Each day of the row overwrites the week number, so the last day written in
                     // the row decides it.
                     tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(iYear, iMonat, i)).ToString(CultureInfo.InvariantCulture);
-                    bool bDay = false;
-                    var bAnyDay = false;
+                    bool bFeiertag = false;
+                    var bFeiertagVorher = false;
                     if (iWt == 6)
                     {
                         tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
@@ -277,87 +277,87 @@ namespace WelroZa.kalender.A4
                     }
                     if (_bDeft)
                     {
-                        bDay = KalenderProcs.IstDeFeiertag(dtDay, out szFtTx1, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDay, out szFtName, out bBundesweit, out szRegionen, false);
                         // iArbeitstageDe takes non-holiday weekdays plus weekday holidays whose
                         // bBundesweit is false; iArbeitstageDeOhneFt takes only non-holiday weekdays.
-                        if (!bDay && iWt < 6)
+                        if (!bFeiertag && iWt < 6)
                         {
                             iArbeitstageDe++;
                             iArbeitstageDeOhneFt++;
                         }
-                        else if (bDay && !bBundesweit && iWt < 6)
+                        else if (bFeiertag && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageDe++;
                         }
-                        if (bDay)
+                        if (bFeiertag)
                         {
                             // Each holiday adds "day.name " to the note, for example day 3 with
                             // name X gives "3.X "; when bBundesweit is false the regions follow
                             // in brackets.
-                            szFtTxH1 = string.Format("{0}{1}.{2} ", szFtTxH1, i, szFtTx1);
+                            szFeiertageDe = string.Format("{0}{1}.{2} ", szFeiertageDe, i, szFtName);
                             if (!bBundesweit)
                             {
-                                szFtTxH1 = szFtTxH1 + " (" + szRegionen + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
-                    // The Austrian lookup always runs on its own; bAnyDay keeps whether an earlier
+                    // The Austrian lookup always runs on its own; bFeiertagVorher keeps whether an earlier
                     // check flagged the day, so this block counts and lists only the Austrian
                     // holiday's values.
                     if (_bAtft)
                     {
-                        bAnyDay |= bDay;
-                        bDay = KalenderProcs.IstAtFeiertag(dtDay, out szFtTx1, out bBundesweit, out szRegionen, false);
-                        if (!bDay && iWt < 6)
+                        bFeiertagVorher |= bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dtDay, out szFtName, out bBundesweit, out szRegionen, false);
+                        if (!bFeiertag && iWt < 6)
                         {
                             iArbeitstageAt++;
                             iArbeitstageAtOhneFt++;
                         }
-                        else if (bDay && !bBundesweit && iWt < 6)
+                        else if (bFeiertag && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageAt++;
                         }
-                        if (bDay)
+                        if (bFeiertag)
                         {
-                            szFtTxH2 = string.Format("{0}{1}.{2} ", szFtTxH2, i, szFtTx1);
+                            szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, i, szFtName);
                             if (!bBundesweit)
                             {
-                                szFtTxH2 = szFtTxH2 + " (" + szRegionen + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                             }
                         }
                     }
                     // Same as above: the Swiss lookup runs on its own and earlier results are
-                    // kept in bAnyDay.
+                    // kept in bFeiertagVorher.
                     if (_bChft)
                     {
-                        bAnyDay |= bDay;
-                        bDay = KalenderProcs.IstChFeiertag(dtDay, out szFtTx1, out bBundesweit, out szRegionen, false);
+                        bFeiertagVorher |= bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dtDay, out szFtName, out bBundesweit, out szRegionen, false);
                         // As in the two blocks above, Swiss counting is limited to Monday to
                         // Friday, so a weekend holiday with bBundesweit false adds nothing to
                         // iArbeitstageCh.
                         if (iWt < 6)
                         {
-                            if (!bDay && iWt < 6)
+                            if (!bFeiertag && iWt < 6)
                             {
                                 iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
-                            else if (bDay && !bBundesweit)
+                            else if (bFeiertag && !bBundesweit)
                             {
                                 iArbeitstageCh++;
                             }
                         }
-                        if (bDay)
+                        if (bFeiertag)
                         {
-                            szFtTxH3 = string.Format("{0}{1}.{2} ", szFtTxH3, i, szFtTx1);
+                            szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, i, szFtName);
                             if (!bBundesweit)
                             {
-                                szFtTxH3 = szFtTxH3 + " (" + szRegionen + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                             }
                         }
                     }
-                    bDay |= bAnyDay;
-                    if (bDay)
+                    bFeiertag |= bFeiertagVorher;
+                    if (bFeiertag)
                     {
                         // UseFont false lets the cell's own Font override TageStyle, SaStyle or
                         // SoStyle.
@@ -385,12 +385,12 @@ namespace WelroZa.kalender.A4
                 labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 if (_bPft)
                 {
-                    szFtTx3 = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtTxH1, szFtTxH2, szFtTxH3) +
-                                      szFtTx3;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) +
+                                      szEigeneFeiertage;
                 }
             }
         }

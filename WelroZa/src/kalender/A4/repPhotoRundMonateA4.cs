@@ -281,7 +281,7 @@ namespace WelroZa.kalender.A4
             string szDE = "";
             string szAT = "";
             string szCH = "";
-            string szCF = "";
+            string szEigeneFeiertage = "";
 
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
@@ -554,12 +554,12 @@ namespace WelroZa.kalender.A4
                 // together with the holiday info.
                 if (_bPft)
                 {
-                    szCF = Events.GetCustomFeiertage(monat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(monat, _szEventGruppe);
                 }
 
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDE, szAT, szCH) + szCF;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDE, szAT, szCH) + szEigeneFeiertage;
                 }
             }
         }
