@@ -456,10 +456,10 @@ namespace WelroZa.kalender.A3 {
             
             for (var iDay = 1; iDay <= iAnzTage; iDay++) {
                 // Datum erstellen
-                var sDat = new DateTime(iYear, iMonth, iDay);
+                var dDatum = new DateTime(iYear, iMonth, iDay);
                 // Wochentag ermitteln
                 // Montag=1, Sonntag=7 ermittelt 'GetWochentag(DateTime)'
-                var iWochenTag = KalenderProcs.GetWochenTag(sDat);
+                var iWochenTag = KalenderProcs.GetWochenTag(dDatum);
                 // Kalendertage einsetzen
                 this.tabMonat.Rows[iZeilenNr].Cells[iWochenTag].Text = iDay.ToString(CultureInfo.InvariantCulture);
                 // KW einsetzen
@@ -480,7 +480,7 @@ namespace WelroZa.kalender.A3 {
                 }
                 // DE-Feiertage
                 if (this._bDeft)  {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(sDat, out szFtName, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iWochenTag < 6) {
                         iArbeitstageDe++;
                         iArbeitstageDeOhneFt++;
@@ -501,7 +501,7 @@ namespace WelroZa.kalender.A3 {
                     // is kept aside and merged back in after this branch, so it still marks the
                     // cell but does not enter this country's info text or counters.
                     var bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(sDat, out szFtName, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iWochenTag < 6) {
                         iArbeitstageAt++;
                         iArbeitstageAtOhneFt++;
@@ -522,7 +522,7 @@ namespace WelroZa.kalender.A3 {
                     // Same as the AT branch: checked on its own, and a holiday found for DE or AT
                     // is merged back in after this branch.
                     var bFeiertagVorher = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(sDat, out szFtName, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                     // The CH counters only ever move on Monday to Friday. The DE and AT branches
                     // have no such outer guard.
                     if (iWochenTag < 6) {

@@ -152,7 +152,7 @@ namespace WelroZa.kalender.A3
             bool bMehrereLaender = false;
             int iAnzahlLaender = 0;
             // Row 0 is the header row, so the first week goes into row 1.
-            int cZeile = 1;
+            int iZeile = 1;
 
             JahrStyle.Font = new Font(_szFontDeckblatt, 180f, FontStyle.Bold);
 
@@ -378,22 +378,22 @@ namespace WelroZa.kalender.A3
                     // Column 0 holds the week number and columns 1 to 7 run Monday to Sunday, as
                     // the header row shows. iWochentag must therefore be 1 to 7, with 6 and 7
                     // treated as Saturday and Sunday and iWochentag < 6 as a weekday.
-                    tabMonat.Rows[cZeile].Cells[iWochentag].Text = i.ToString();
+                    tabMonat.Rows[iZeile].Cells[iWochentag].Text = i.ToString();
 
                     // Every day of a row rewrites this cell, so the value from the row's last day
                     // in this month is the one that stays.
-                    tabMonat.Rows[cZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString();
+                    tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dt).ToString();
 
                     bool bFeiertag = false;
                     if (iWochentag == 6)
                     {
-                        tabMonat.Rows[cZeile].Cells[6].StylePriority.UseFont = true;
-                        tabMonat.Rows[cZeile].Cells[6].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Transparent;
                     }
                     if (iWochentag == 7)
                     {
-                        tabMonat.Rows[cZeile].Cells[7].StylePriority.UseFont = true;
-                        tabMonat.Rows[cZeile].Cells[7].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+                        tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
                     // Feiertage abfragen
@@ -499,24 +499,24 @@ namespace WelroZa.kalender.A3
                     // apply.
                     if (bFeiertag)
                     {
-                        tabMonat.Rows[cZeile].Cells[iWochentag].StylePriority.UseFont = false;
-                        tabMonat.Rows[cZeile].Cells[iWochentag].BackColor = Color.Transparent;
-                        tabMonat.Rows[cZeile].Cells[iWochentag].ForeColor = _cColorFt;
-                        tabMonat.Rows[cZeile].Cells[iWochentag].Font = new Font(_szFontFt, 25f, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWochentag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWochentag].BackColor = Color.Transparent;
+                        tabMonat.Rows[iZeile].Cells[iWochentag].ForeColor = _cColorFt;
+                        tabMonat.Rows[iZeile].Cells[iWochentag].Font = new Font(_szFontFt, 25f, FontStyle.Bold);
                     }
 
                     // Eigene Feiertage
                     if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, i, iMonat))
                     {
-                        tabMonat.Rows[cZeile].Cells[iWochentag].ForeColor = _cColorEft;
-                        tabMonat.Rows[cZeile].Cells[iWochentag].StylePriority.UseFont = false;
-                        tabMonat.Rows[cZeile].Cells[iWochentag].Font = new Font(_szFontEft, 25f, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iWochentag].ForeColor = _cColorEft;
+                        tabMonat.Rows[iZeile].Cells[iWochentag].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iWochentag].Font = new Font(_szFontEft, 25f, FontStyle.Bold);
                     }
 
                     // A new grid row starts after each Sunday, and rows 1 to 6 hold the weeks. A
                     // 31-day month starting on a Sunday puts day 1 in row 1, days 2 to 29 in rows
                     // 2 to 5, and days 30 and 31 in row 6, the last row the table has.
-                    if (iWochentag == 7) cZeile++;
+                    if (iWochentag == 7) iZeile++;
                 }
 
                 labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh,

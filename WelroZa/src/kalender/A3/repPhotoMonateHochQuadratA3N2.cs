@@ -412,13 +412,13 @@ namespace WelroZa.kalender.A3
             ShapeMonatBlack.Visible = true;
             labDeckblattShadow.Visible = false;
 
-            var iMt = Convert.ToInt32(GetCurrentColumnValue("Monat"));
+            var iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
 
             Color cMColor;
 
             // Monat 0 is the cover and takes design colour 1. Monat m from 1 to 11 takes colour
             // m+1, and Monat 12, like any other value, takes colour 13.
-            switch (iMt)
+            switch (iMonat)
             {
                 case 0:
                     // FromArgb uses _iDesignTransparenz as alpha, so it must lie in 0 to 255 or an
@@ -511,7 +511,7 @@ namespace WelroZa.kalender.A3
                 }
             }
 
-            if (iMt == 0)
+            if (iMonat == 0)
             {
                 picPhoto.Image = imgPhoto;
 
@@ -560,10 +560,10 @@ namespace WelroZa.kalender.A3
                     iJahr);
 
                 // The month name is taken from the row given by the StandardLand registry value (0
-                // if absent) and column iMt-1, since pages 1 to 12 map to indices 0 to 11. The
+                // if absent) and column iMonat-1, since pages 1 to 12 map to indices 0 to 11. The
                 // newline puts name and year on separate lines of the rotated label.
                 labMonatJahr.Text = string.Format("{0} {1} {2}",
-                    LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMt - 1],
+                    LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1],
                     Environment.NewLine,
                     iJahr);
 
@@ -591,7 +591,7 @@ namespace WelroZa.kalender.A3
                 {
                     // The date is built from year, month and day, so it does not depend on the
                     // current culture.
-                    var dtDatum = new DateTime(iJahr, iMt, iTag);
+                    var dtDatum = new DateTime(iJahr, iMonat, iTag);
                     var iWt = KalenderProcs.GetWochenTag(dtDatum);
 
                     tabMonat.Rows[iZeile].Cells[iWt].Text = iTag.ToString(CultureInfo.InvariantCulture);
@@ -737,7 +737,7 @@ namespace WelroZa.kalender.A3
                     // matches that date in every year.
                     if (_bPft)
                     {
-                        if (Events.IsCustomFeiertag(_szEventGruppe, iTag, iMt))
+                        if (Events.IsCustomFeiertag(_szEventGruppe, iTag, iMonat))
                         {
                             tabMonat.Rows[iZeile].Cells[iWt].ForeColor = _cColorEft;
                             tabMonat.Rows[iZeile].Cells[iWt].StylePriority.UseFont = false;
@@ -763,7 +763,7 @@ namespace WelroZa.kalender.A3
                     iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 if (_bPft)
                 {
-                    sEigeneFeiertage = Events.GetCustomFeiertage(iMt, _szEventGruppe);
+                    sEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 // When _bPfti is false, the label text is not assigned here.

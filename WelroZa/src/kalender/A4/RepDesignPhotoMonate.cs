@@ -452,16 +452,16 @@ namespace WelroZa.kalender.A4
                 for (int d = 1; d <= iMTage; d++)
                 {
                     // Jetzt alle einzelne Tage in die Tabelle schreiben
-                    var dV = new DateTime(iJahr, iMonat, d);
+                    var dDatum = new DateTime(iJahr, iMonat, d);
                     // Weekday 1 to 7 is used directly as the column index. Column 0 holds the week
                     // number, and the header runs "Mon" in cell 1 to "Son" in cell 7.
-                    int iWtag = KalenderProcs.GetWochenTag(dV);
+                    int iWtag = KalenderProcs.GetWochenTag(dDatum);
                     tabMonat.Rows[rowCounter].Cells[iWtag].Text = d.ToString(System.Globalization.CultureInfo.InvariantCulture); //Tage werden geschrieben
                     // Kalenderwoche sagt Zeile 1 geht in KW
-                    tabMonat.Rows[rowCounter].Cells[0].Text = KalenderProcs.GetKalenderWoche(dV).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    tabMonat.Rows[rowCounter].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                     // Da es im Monat 30 oder 31 Tage gibt, muss auch nur so viele Zeilen gedruckt werden
-                    bool bAndererFeiertag = false;
+                    bool bFeiertag = false;
                     bool bIrgendeinFeiertag = false;
 
                     // Weekend backgrounds are set only for cells that actually receive a day. A
@@ -482,24 +482,24 @@ namespace WelroZa.kalender.A4
                     // Pruefe Deutsche Feiertage
                     if (_bDeft)
                     {
-                        bAndererFeiertag = KalenderProcs.IstDeFeiertag(dV, out szFtName, out bBundesweit,
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit,
                                                                        out szRegionen, false);
 
                         // A plain weekday raises both iArbeitstageDe and iArbeitstageDeOhneFt. A
                         // holiday raises only iArbeitstageDe, and only when bBundesweit is false
                         // and it falls on a weekday.
-                        if (!bAndererFeiertag && iWtag < 6)
+                        if (!bFeiertag && iWtag < 6)
                             //Iwtag<6 bedeutet keine Wochenendtage
                         {
                             iArbeitstageDe++;
                             iArbeitstageDeOhneFt++;
                         }
-                        else if (bAndererFeiertag && bBundesweit == false && iWtag < 6)
+                        else if (bFeiertag && bBundesweit == false && iWtag < 6)
                         {
                             iArbeitstageDe++;
                         }
 
-                        if (bAndererFeiertag)
+                        if (bFeiertag)
                         {
                             // This appends the day number, a dot and the holiday name, then a
                             // space. Day 6 with name "Name" becomes "6.Name ", and when bBundesweit
@@ -517,21 +517,21 @@ namespace WelroZa.kalender.A4
                     {
                         // Austria is queried on its own. An earlier country's hit is kept in
                         // bIrgendeinFeiertag for the cell colouring.
-                        bIrgendeinFeiertag = bIrgendeinFeiertag || bAndererFeiertag;
-                        bAndererFeiertag = KalenderProcs.IstAtFeiertag(dV, out szFtName, out bBundesweit,
+                        bIrgendeinFeiertag = bIrgendeinFeiertag || bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit,
                                                                        out szRegionen, false);
-                        if (!bAndererFeiertag && iWtag < 6)
+                        if (!bFeiertag && iWtag < 6)
                             //Iwtag<6 bedeutet keine Wochenendtage
                         {
                             iArbeitstageAt++;
                             iArbeitstageAtOhneFt++;
                         }
-                        else if (bAndererFeiertag && bBundesweit == false && iWtag < 6)
+                        else if (bFeiertag && bBundesweit == false && iWtag < 6)
                         {
                             iArbeitstageAt++;
                         }
 
-                        if (bAndererFeiertag)
+                        if (bFeiertag)
                         {
                             szFeiertageAt = string.Format("{0}{1}.{2} ", szFeiertageAt, d, szFtName);
                             if (bBundesweit == false)
@@ -546,27 +546,27 @@ namespace WelroZa.kalender.A4
                     {
                         // Switzerland is queried on its own. An earlier country's hit is kept in
                         // bIrgendeinFeiertag for the cell colouring.
-                        bIrgendeinFeiertag = bIrgendeinFeiertag || bAndererFeiertag;
-                        bAndererFeiertag = KalenderProcs.IstChFeiertag(dV, out szFtName, out bBundesweit,
+                        bIrgendeinFeiertag = bIrgendeinFeiertag || bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit,
                                                                        out szRegionen, false);
 
                         // Swiss counters only look at Monday to Friday, like the German and
                         // Austrian ones.
                         if (iWtag < 6)
                         {
-                            if (!bAndererFeiertag && iWtag < 6)
+                            if (!bFeiertag && iWtag < 6)
                                 //Iwtag<6 bedeutet keine Wochenendtage
                             {
                                 iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
-                            else if (bAndererFeiertag && bBundesweit == false)
+                            else if (bFeiertag && bBundesweit == false)
                             {
                                 iArbeitstageCh++;
                             }
                         }
 
-                        if (bAndererFeiertag)
+                        if (bFeiertag)
                         {
                             szFeiertageCh = string.Format("{0}{1}.{2} ", szFeiertageCh, d, szFtName);
                             if (bBundesweit == false)
@@ -577,7 +577,7 @@ namespace WelroZa.kalender.A4
                     }
 
                     // Wenn ein Feiertag vorhanden, dann färbe den Tag entsprechend
-                    if (bAndererFeiertag || bIrgendeinFeiertag)
+                    if (bFeiertag || bIrgendeinFeiertag)
                     {
                         // UseFont false lets the explicit holiday font win over the cell's style.
                         // The reset loop and the weekend branches set it back to true, because

@@ -191,7 +191,7 @@ namespace WelroZa.kalender.A4
 				return;
 			}
 			string szFeiertage = "";
-			int iZ = 1;
+			int iZeile = 1;
 			MonatStyle.Font = new Font(_szFontMonat, 9F, FontStyle.Bold);
 			TableHeader.Font = new Font(_szFontTagenamen, 7F, FontStyle.Bold);
 			TageStyle.Font = new Font(_szFontKalendertage, 8F, FontStyle.Bold);
@@ -245,21 +245,21 @@ namespace WelroZa.kalender.A4
 				// iWochentag is used directly as the column index, so it must be 1 to 7 in header
 				// order (1 = Mon, 7 = Son).
 				int iWochentag = KalenderProcs.GetWochenTag(dDate);
-				tabMonat.Rows[iZ].Cells[iWochentag].Text = j.ToString(CultureInfo.InvariantCulture);
+				tabMonat.Rows[iZeile].Cells[iWochentag].Text = j.ToString(CultureInfo.InvariantCulture);
 				// Each day in a row rewrites the same week cell; the value from the last day
 				// written stays.
-				tabMonat.Rows[iZ].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(iYear, iMonth, j)).ToString(CultureInfo.InvariantCulture);
+				tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(iYear, iMonth, j)).ToString(CultureInfo.InvariantCulture);
 				if (iWochentag == 6)
 				{
-					tabMonat.Rows[iZ].Cells[6].StylePriority.UseFont = true;
-					tabMonat.Rows[iZ].Cells[6].BackColor = Color.Gainsboro;
+					tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+					tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Gainsboro;
 				}
 				// Weekend shading is applied first so that the holiday styling below can override
 				// it.
 				if (iWochentag == 7)
 				{
-					tabMonat.Rows[iZ].Cells[7].StylePriority.UseFont = true;
-					tabMonat.Rows[iZ].Cells[7].BackColor = Color.Silver;
+					tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+					tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Silver;
 				}
 				bool bHasFt = false;
 				bool bBundesweit;
@@ -290,25 +290,25 @@ namespace WelroZa.kalender.A4
 				if (bHasFt)
 				{
 					// UseFont = false lets the cell's own Font win over its style.
-					tabMonat.Rows[iZ].Cells[iWochentag].StylePriority.UseFont = false;
-					tabMonat.Rows[iZ].Cells[iWochentag].BackColor = Color.Silver;
-					tabMonat.Rows[iZ].Cells[iWochentag].ForeColor = _cColorFt;
-					tabMonat.Rows[iZ].Cells[iWochentag].Font = new Font(_szFontFt, 8F, FontStyle.Bold);
+					tabMonat.Rows[iZeile].Cells[iWochentag].StylePriority.UseFont = false;
+					tabMonat.Rows[iZeile].Cells[iWochentag].BackColor = Color.Silver;
+					tabMonat.Rows[iZeile].Cells[iWochentag].ForeColor = _cColorFt;
+					tabMonat.Rows[iZeile].Cells[iWochentag].Font = new Font(_szFontFt, 8F, FontStyle.Bold);
 				}
 				// Custom holidays are checked even when a public holiday was found. They override
 				// the fore colour and font but keep the background already set.
 				if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, j, iMonth))
 				{
-					tabMonat.Rows[iZ].Cells[iWochentag].ForeColor = _cColorEft;
-					tabMonat.Rows[iZ].Cells[iWochentag].StylePriority.UseFont = false;
-					tabMonat.Rows[iZ].Cells[iWochentag].Font = new Font(_szFontEft, 8F, FontStyle.Bold);
+					tabMonat.Rows[iZeile].Cells[iWochentag].ForeColor = _cColorEft;
+					tabMonat.Rows[iZeile].Cells[iWochentag].StylePriority.UseFont = false;
+					tabMonat.Rows[iZeile].Cells[iWochentag].Font = new Font(_szFontEft, 8F, FontStyle.Bold);
 				}
 				// Column 7 ends a week, so the next day moves to the next row. Example: a 31-day
 				// month starting on a Sunday fills row 1 with day 1, rows 2 to 5 with days 2 to
 				// 29, and row 6 with days 30 and 31. This is why six week rows are needed.
 				if (iWochentag == 7)
 				{
-					iZ++;
+					iZeile++;
 				}
 			}
 		}

@@ -272,7 +272,7 @@ namespace WelroZa.kalender.A4
 
             // Convert.ToInt32 turns a null column value into 0, so a row without Monat prints as
             // the cover page.
-            var i32Jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
+            var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             _iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             var imgPhoto = (Image)GetCurrentColumnValue("Photo");
 
@@ -337,7 +337,7 @@ namespace WelroZa.kalender.A4
                     
                     shapeJahr.FillColor = Color.FromArgb(100, Color.SteelBlue);
                     shapeKalenderTitel.FillColor = Color.FromArgb(100, Color.SteelBlue);
-                    labJahr.Text = i32Jahr.ToString(CultureInfo.InvariantCulture);
+                    labJahr.Text = iJahr.ToString(CultureInfo.InvariantCulture);
                     if (GetCurrentColumnValue("BildTitel") != null)
                     {
                         labDeckblattTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
@@ -438,11 +438,11 @@ namespace WelroZa.kalender.A4
                     bMehrereLaender = true;
                 }
 
-                int iAnzTageImMonat = KalenderProcs.GetAnzahlTagePerMonat(_iMonat, i32Jahr);
+                int iAnzTageImMonat = KalenderProcs.GetAnzahlTagePerMonat(_iMonat, iJahr);
 
                 // The month-name table is indexed by the country from the registry and by month
                 // minus 1, so January uses index 0.
-                labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), _iMonat - 1]} {i32Jahr}";
+                labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), _iMonat - 1]} {iJahr}";
                 // An empty or missing title also hides the rounded background shape behind it.
                 if ((string)GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null)
                 {
@@ -462,7 +462,7 @@ namespace WelroZa.kalender.A4
                 {
                     // The date is built from year, month and day, e.g. (2024, 3, 3) for 3
                     // March 2024.
-                    var dDatum = new DateTime(i32Jahr, _iMonat, iTag);
+                    var dDatum = new DateTime(iJahr, _iMonat, iTag);
                     int iWochTag = KalenderProcs.GetWochenTag(dDatum);
 
                     tabMonat.Rows[row].Cells[iWochTag].Text = iTag.ToString(CultureInfo.InvariantCulture);
@@ -470,7 +470,7 @@ namespace WelroZa.kalender.A4
                     // placed day.
                     tabMonat.Rows[row].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(CultureInfo.InvariantCulture);
 
-                    bool bft = false;
+                    bool bFeiertag = false;
 
                     if (iWochTag == 6)
                     {
@@ -483,23 +483,23 @@ namespace WelroZa.kalender.A4
                     }
 
                     // The country checks run in order DE, AT, CH, each with its own lookup for
-                    // its own counts and list. bft stays set when any of them found a holiday.
+                    // its own counts and list. bFeiertag stays set when any of them found a holiday.
                     if (_bDeft)
                     {
-                        bft = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
                         // A weekday that is not a holiday counts as a working day. A holiday with
                         // bBundesweit false is also counted when it falls on a weekday.
-                        if (!bft && iWochTag < 6)
+                        if (!bFeiertag && iWochTag < 6)
                         {
                             iArbeitstageDe++;
                             iArbeitstageDeOhneFt++;
                         }
-                        else if (bft && bBundesweit == false && iWochTag < 6)
+                        else if (bFeiertag && bBundesweit == false && iWochTag < 6)
                         {
                             iArbeitstageDe++;
                         }
 
-                        if (bft)
+                        if (bFeiertag)
                         {
                             // Each holiday adds "day.name ", plus " (regions) " when
                             // bBundesweit is false. Example: "3.Name  (BY) ".
@@ -513,20 +513,20 @@ namespace WelroZa.kalender.A4
 
                     if (_bAtft)
                     {
-                        bool bVorFeiertag = bft;
-                        bft = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
+                        bool bVorFeiertag = bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
-                        if (!bft && iWochTag < 6)
+                        if (!bFeiertag && iWochTag < 6)
                         {
                             iArbeitstageAt++;
                             iArbeitstageAtOhneFt++;
                         }
-                        else if (bft && bBundesweit == false && iWochTag < 6)
+                        else if (bFeiertag && bBundesweit == false && iWochTag < 6)
                         {
                             iArbeitstageAt++;
                         }
 
-                        if (bft)
+                        if (bFeiertag)
                         {
                             szFTInfoAt = $"{szFTInfoAt}{iTag}.{szFtName} ";
                             if (!bBundesweit)
@@ -534,30 +534,30 @@ namespace WelroZa.kalender.A4
                                 szFTInfoAt = szFTInfoAt + " (" + szRegionen + ") ";
                             }
                         }
-                        bft = bft || bVorFeiertag;
+                        bFeiertag = bFeiertag || bVorFeiertag;
                     }
 
                     if (_bChft)
                     {
-                        bool bVorFeiertag = bft;
-                        bft = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
+                        bool bVorFeiertag = bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
                         // As in DE and AT, the CH counts cover only Monday to Friday in both
                         // cases.
                         if (iWochTag < 6)
                         {
-                            if (!bft && iWochTag < 6)
+                            if (!bFeiertag && iWochTag < 6)
                             {
                                 iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
-                            else if (bft && bBundesweit == false)
+                            else if (bFeiertag && bBundesweit == false)
                             {
                                 iArbeitstageCh++;
                             }
                         }
 
-                        if (bft)
+                        if (bFeiertag)
                         {
                             szFTInfoCh = $"{szFTInfoCh}{iTag}.{szFtName} ";
                             if (!bBundesweit)
@@ -565,12 +565,12 @@ namespace WelroZa.kalender.A4
                                 szFTInfoCh = szFTInfoCh + " (" + szRegionen + ") ";
                             }
                         }
-                        bft = bft || bVorFeiertag;
+                        bFeiertag = bFeiertag || bVorFeiertag;
                     }
 
                     // Turning off StylePriority.UseFont lets this cell's own font beat TageStyle,
                     // SaStyle and SoStyle. The reset at the top of the next page turns it back on.
-                    if (bft)
+                    if (bFeiertag)
                     {
                         tabMonat.Rows[row].Cells[iWochTag].StylePriority.UseFont = false;
                         tabMonat.Rows[row].Cells[iWochTag].ForeColor = _cColorFt;

@@ -307,8 +307,8 @@ namespace WelroZa.kalender.A4
             // days 1, 2-8, 9-15, 16-22, 23-29 and 30-31.
             for (int day = 1; day <= iDaysInMonth; day++)
             {
-                DateTime sDate = new DateTime(iYear, iMonth, day);
-                int wDay = KalenderProcs.GetWochenTag(sDate);
+                DateTime dDatum = new DateTime(iYear, iMonth, day);
+                int wDay = KalenderProcs.GetWochenTag(dDatum);
                 // wDay is used directly as the cell index, so GetWochenTag must give 1 for Monday
                 // to 7 for Sunday to match the header columns. Cell 0 holds the week number.
                 tabMonat.Rows[rowCounter].Cells[wDay].Text = day.ToString(CultureInfo.InvariantCulture);
@@ -335,7 +335,7 @@ namespace WelroZa.kalender.A4
                     // The German check runs first. Its result in bFeiertag is kept for the cell
                     // styling below, while the Austrian and Swiss blocks run their own checks and
                     // count and list only their own holidays.
-                    bFeiertag = KalenderProcs.IstDeFeiertag(sDate, out szFtString, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFtString, out bBundesweit, out szRegionen, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
@@ -369,7 +369,7 @@ namespace WelroZa.kalender.A4
                     // Austria is always checked on its own. An earlier holiday is kept in
                     // bVorFeiertag and merged back after this block for the cell styling.
                     bool bVorFeiertag = bFeiertag;
-                    bFeiertag = KalenderProcs.IstAtFeiertag(sDate, out szFtString, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFtString, out bBundesweit, out szRegionen, false);
 
                     // Kein Feiertag / kein Wochenende
                     if (bFeiertag == false && wDay < 6)
@@ -400,7 +400,7 @@ namespace WelroZa.kalender.A4
                     // Same as above: Switzerland is always checked on its own, and an earlier
                     // holiday is merged back after this block for the cell styling.
                     bool bVorFeiertag = bFeiertag;
-                    bFeiertag = KalenderProcs.IstChFeiertag(sDate, out szFtString, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFtString, out bBundesweit, out szRegionen, false);
 
                     // As in the German and Austrian blocks, the Swiss counts only ever move on
                     // Monday to Friday. A weekend holiday with bBundesweit false adds nothing here.

@@ -259,22 +259,22 @@ namespace WelroZa.kalender.A4 {
                     tabMonat.Rows[iRow].Cells[7].StylePriority.UseFont = true;
                     tabMonat.Rows[iRow].Cells[7].BackColor = Color.Silver;
                 }
-                // Each country does its own lookup for its own counts and list; bF stays set
+                // Each country does its own lookup for its own counts and list; bFeiertag stays set
                 // when any of them found a holiday.
-                bool bF = false;
+                bool bFeiertag = false;
                 if (_bDeft) {
-                    bF = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
                     // iArbeitstageDeOhneFt counts only weekdays that are no holiday. iArbeitstageDe
                     // also counts weekday holidays reported with bBundesweit false, which are
                     // listed with their regions in parentheses.
-                    if (!bF && iWt < 6) {
+                    if (!bFeiertag && iWt < 6) {
                         iArbeitstageDe++;
                         iArbeitstageDeOhneFt++;
                     }
-                    else if (bF && !bBundesweit && iWt < 6) {
+                    else if (bFeiertag && !bBundesweit && iWt < 6) {
                         iArbeitstageDe++;
                     }
-                    if (bF)
+                    if (bFeiertag)
                         {
                             // For day 3 with holiday name N this appends "3.N ", and with regions
                             // R a further " (R) ".
@@ -290,18 +290,18 @@ namespace WelroZa.kalender.A4 {
                 }
                 if (_bAtft)
                 {
-                    var bVorFeiertag = bF;
-                    bF = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
-                    if (!bF && iWt < 6)
+                    var bVorFeiertag = bFeiertag;
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
+                    if (!bFeiertag && iWt < 6)
                     {
                         iArbeitstageAt++;
                         iArbeitstageAtOhneFt++;
                     }
-                    else if (bF && !bBundesweit && iWt < 6)
+                    else if (bFeiertag && !bBundesweit && iWt < 6)
                     {
                         iArbeitstageAt++;
                     }
-                    if (bF)
+                    if (bFeiertag)
                     {
                         szFeiertagAT = string.Format("{0}{1}.{2} ", szFeiertagAT, i, szFeiertag);
                         if (!bBundesweit)
@@ -311,29 +311,29 @@ namespace WelroZa.kalender.A4 {
                         }
 
                     }
-                    bF = bF || bVorFeiertag;
+                    bFeiertag = bFeiertag || bVorFeiertag;
                 }
                 if (_bChft)
                 {
-                    var bVorFeiertag = bF;
-                    bF = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
+                    var bVorFeiertag = bFeiertag;
+                    bFeiertag = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
             
                     // Swiss days are counted only Monday to Friday, like the German and Austrian
                     // counts.
                     if (iWt < 6)
                     {
-                            if (!bF && iWt < 6)
+                            if (!bFeiertag && iWt < 6)
                             {
                                 iArbeitstageCh++;
                                 iArbeitstageChOhneFt++;
                             }
-                            else if (bF && !bBundesweit)
+                            else if (bFeiertag && !bBundesweit)
                             {
                                 iArbeitstageCh++;
                             }
                         }
                        
-                    if (bF)
+                    if (bFeiertag)
                     {
                         szFeiertagCH = string.Format("{0}{1}.{2} ", szFeiertagCH, i, szFeiertag);
                         if (!bBundesweit)
@@ -343,12 +343,12 @@ namespace WelroZa.kalender.A4 {
                         }
             
                     }
-                    bF = bF || bVorFeiertag;
+                    bFeiertag = bFeiertag || bVorFeiertag;
                 }
                 // This runs after the weekend shading, so a holiday on a Saturday or Sunday gets
                 // Silver and the holiday colour and font. UseFont false makes the cell's own Font
                 // win over the style.
-                if (bF) {
+                if (bFeiertag) {
                     tabMonat.Rows[iRow].Cells[iWt].StylePriority.UseFont = false;
                     tabMonat.Rows[iRow].Cells[iWt].BackColor = Color.Silver;
                     tabMonat.Rows[iRow].Cells[iWt].ForeColor = _cColorFt;

@@ -267,7 +267,7 @@ namespace WelroZa.kalender.A4
                 if (iAnzahlLaender > 1)
                     bMehrereLaender = true;
 
-                var iDIM = KalenderProcs.GetAnzahlTagePerMonat(iMonth, iYear);
+                var iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonth, iYear);
 
                 // The month names are indexed from zero, so iMonth must be 1 to 12. The country
                 // row comes from the registry value "StandardLand", which defaults to 0.
@@ -292,7 +292,7 @@ namespace WelroZa.kalender.A4
                 shapeBildTitel.LocationFloat = new PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width),
                     shapeBildTitel.Location.Y);
 
-                for (var iT = 1; iT <= iDIM; iT++)
+                for (var iT = 1; iT <= iAnzahlTage; iT++)
                 {
                     // DateTime throws if iYear or iMonth is out of range, so the data must hold a
                     // valid year and a month of 1 to 12 here.

@@ -425,7 +425,7 @@ namespace WelroZa.kalender.A4 {
                 bMehrereLaender = true;
             }
 
-            int tage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
+            int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
 
             // Month names are indexed by country and zero-based month, so month 1 reads column 0.
             // The country comes from the StandardLand setting, with 0 as the default.
@@ -455,7 +455,7 @@ namespace WelroZa.kalender.A4 {
             // row 1, days 2 to 8 in row 2, and so on up to days 30 and 31 in row 6.
             var tagZeile = 1;
 
-            for (var tag = 1; tag <= tage; tag++) {
+            for (var tag = 1; tag <= iAnzahlTage; tag++) {
                 // The date is built directly from year, month and day, so it does not depend on
                 // the current culture. Example: day 3, month 10, year 2025 gives 3 October 2025.
                 DateTime dtDatum = new DateTime(iJahr, iMonat, tag);

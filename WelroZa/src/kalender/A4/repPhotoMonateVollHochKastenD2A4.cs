@@ -475,10 +475,10 @@ namespace WelroZa.kalender.A4
                 {
                     // iAnzahl must not exceed the real length of the month, or this constructor
                     // throws.
-                    DateTime d = new DateTime(iJahr, iMonat, iTag);
+                    DateTime dDatum = new DateTime(iJahr, iMonat, iTag);
                     // The result is used as the cell index, so it must lie in 1..7. Cells 6 and 7
                     // are the Saturday and Sunday columns.
-                    int iWochenTag = KalenderProcs.GetWochenTag(d);
+                    int iWochenTag = KalenderProcs.GetWochenTag(dDatum);
 
                     // Every day placed in this grid row rewrites the week number cell.
                     tabMonat.Rows[tabRow].Cells[iWochenTag].Text= iTag.ToString(CultureInfo.InvariantCulture);
@@ -499,7 +499,7 @@ namespace WelroZa.kalender.A4
                         tabMonat.Rows[tabRow].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    var bFT_aktiv = false;
+                    var bFeiertag = false;
 
                     // ...OhneFt counts Monday-to-Friday days that are not holidays. The plain
                     // counter also counts such days with a holiday that is not nationwide, which
@@ -507,18 +507,18 @@ namespace WelroZa.kalender.A4
                     // regional holiday give 20 without and 21 with the regional one.
                     if (_bDeft)
                     {
-                        bFT_aktiv = KalenderProcs.IstDeFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
-                        if (bFT_aktiv == false && iWochenTag < 6)
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDatum, out szFeiertagName, out bBundesweit, out szRegionen, false);
+                        if (bFeiertag == false && iWochenTag < 6)
                         {
                             iArbeitstageDe = iArbeitstageDe + 1;
                             iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
-                        else if (bFT_aktiv && bBundesweit == false && iWochenTag < 6)
+                        else if (bFeiertag && bBundesweit == false && iWochenTag < 6)
                         {
                             iArbeitstageDe = iArbeitstageDe + 1;
                         }
 
-                        if (bFT_aktiv)
+                        if (bFeiertag)
                         {
                             // Each holiday is appended as day, dot and name. When it is not
                             // nationwide, its regions follow in brackets.
@@ -535,20 +535,20 @@ namespace WelroZa.kalender.A4
                     // notes.
                     if (_bAtft)
                     {
-                        var bFtVorher = bFT_aktiv;
-                        bFT_aktiv = KalenderProcs.IstAtFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
+                        var bFtVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDatum, out szFeiertagName, out bBundesweit, out szRegionen, false);
 
-                        if (bFT_aktiv == false && iWochenTag < 6)
+                        if (bFeiertag == false && iWochenTag < 6)
                         {
                             iArbeitstageAt = iArbeitstageAt + 1;
                             iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
-                        else if (bFT_aktiv && bBundesweit == false && iWochenTag < 6)
+                        else if (bFeiertag && bBundesweit == false && iWochenTag < 6)
                         {
                             iArbeitstageAt = iArbeitstageAt + 1;
                         }
 
-                        if (bFT_aktiv)
+                        if (bFeiertag)
                         {
                             szAtInfo = szAtInfo + iTag + "." + szFeiertagName + " ";
                             if (bBundesweit == false)
@@ -557,7 +557,7 @@ namespace WelroZa.kalender.A4
                             }
                         }
 
-                        bFT_aktiv = bFT_aktiv || bFtVorher;
+                        bFeiertag = bFeiertag || bFtVorher;
                     }
 
                     // The Swiss lookup likewise runs for every day; a match from Germany or
@@ -566,23 +566,23 @@ namespace WelroZa.kalender.A4
                     // Friday.
                     if (_bChft)
                     {
-                        var bFtVorher = bFT_aktiv;
-                        bFT_aktiv = KalenderProcs.IstChFeiertag(d, out szFeiertagName, out bBundesweit, out szRegionen, false);
+                        var bFtVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDatum, out szFeiertagName, out bBundesweit, out szRegionen, false);
 
                         if (iWochenTag < 6)
                         {
-                            if (bFT_aktiv == false && iWochenTag < 6)
+                            if (bFeiertag == false && iWochenTag < 6)
                             {
                                 iArbeitstageCh = iArbeitstageCh + 1;
                                 iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
-                            else if (bFT_aktiv && bBundesweit == false)
+                            else if (bFeiertag && bBundesweit == false)
                             {
                                 iArbeitstageCh = iArbeitstageCh + 1;
                             }
                         }
 
-                        if (bFT_aktiv)
+                        if (bFeiertag)
                         {
                             szChInfo = szChInfo + iTag + "." + szFeiertagName + " ";
                             if (bBundesweit == false)
@@ -591,10 +591,10 @@ namespace WelroZa.kalender.A4
                             }
                         }
 
-                        bFT_aktiv = bFT_aktiv || bFtVorher;
+                        bFeiertag = bFeiertag || bFtVorher;
                     }
 
-                    if (bFT_aktiv)
+                    if (bFeiertag)
                     {
                         // With UseFont false, the font set on the cell takes precedence over its
                         // style.
