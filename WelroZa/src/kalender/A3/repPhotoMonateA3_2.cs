@@ -164,7 +164,7 @@ namespace WelroZa.kalender.A3
             string szFtName    = "";
             string szRegionen    = "";
             string szDEInfo = "";
-            string szFTTage      = "";
+            string szEigeneFeiertage = "";
             string szATInfo      = "";
             string szChInfo      = "";
             bool bMehrereLaender = false;
@@ -442,13 +442,13 @@ namespace WelroZa.kalender.A3
                 // Custom Feiertage holen, wenn gesetzt
                 if (_bPft) {
                     // Custom holiday text is appended after the public holiday info.
-                    szFTTage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 }
 
                 // Anzeige der Feiertage
                 if (_bPfti) {
                     labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDEInfo, szATInfo,
-                                                  szChInfo) + szFTTage;
+                                                  szChInfo) + szEigeneFeiertage;
                 }
             }
         }

@@ -616,15 +616,15 @@ namespace WelroZa.kalender.A3
                         tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    var lAktuell = false;
+                    var bFeiertag = false;
 
                     if (_bDeft)
                     {
                         // The Austrian and Swiss checks below make their own lookups, so a day
                         // found here is neither listed in sAtFeiertage and sChFeiertage nor counted
                         // there.
-                        // lAktuell is merged back in after each of them for the cell marking.
-                        lAktuell = KalenderProcs.IstDeFeiertag(dtDatum,
+                        // bFeiertag is merged back in after each of them for the cell marking.
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum,
                             out sFeiertag,
                             out bBundesweit,
                             out szRegionen,
@@ -634,17 +634,17 @@ namespace WelroZa.kalender.A3
                         // holiday whose bBundesweit is false; iArbeitstageDeOhneFt counts only the
                         // holiday-free weekdays. Example: 22 weekdays, one of them a holiday with
                         // bBundesweit false, give iArbeitstageDe 22 and iArbeitstageDeOhneFt 21.
-                        if (!lAktuell && iWt < 6)
+                        if (!bFeiertag && iWt < 6)
                         {
                             iArbeitstageDe = iArbeitstageDe + 1;
                             iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
-                        else if (lAktuell && !bBundesweit && iWt < 6)
+                        else if (bFeiertag && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageDe = iArbeitstageDe + 1;
                         }
 
-                        if (lAktuell)
+                        if (bFeiertag)
                         {
                             // Each entry is the day, a dot and sFeiertag; the holiday name follows
                             // in brackets only when bBundesweit is false.
@@ -658,24 +658,24 @@ namespace WelroZa.kalender.A3
 
                     if (_bAtft)
                     {
-                        var lVorher = lAktuell;
-                        lAktuell = KalenderProcs.IstAtFeiertag(dtDatum,
+                        var bFeiertagVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dtDatum,
                             out sFeiertag,
                             out bBundesweit,
                             out szRegionen,
                             false);
 
-                        if (!lAktuell && iWt < 6)
+                        if (!bFeiertag && iWt < 6)
                         {
                             iArbeitstageAt = iArbeitstageAt + 1;
                             iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
-                        else if (lAktuell && !bBundesweit && iWt < 6)
+                        else if (bFeiertag && !bBundesweit && iWt < 6)
                         {
                             iArbeitstageAt = iArbeitstageAt + 1;
                         }
 
-                        if (lAktuell)
+                        if (bFeiertag)
                         {
                             sAtFeiertage = string.Format("{0}{1}.{2} ", sAtFeiertage,
                                 iTag, sFeiertag);
@@ -683,13 +683,13 @@ namespace WelroZa.kalender.A3
                                 sAtFeiertage = sAtFeiertage + " (" + szRegionen + ") ";
                         }
 
-                        lAktuell = lAktuell || lVorher;
+                        bFeiertag = bFeiertag || bFeiertagVorher;
                     }
 
                     if (_bChft)
                     {
-                        var lVorher = lAktuell;
-                        lAktuell = KalenderProcs.IstChFeiertag(dtDatum,
+                        var bFeiertagVorher = bFeiertag;
+                        bFeiertag = KalenderProcs.IstChFeiertag(dtDatum,
                             out sFeiertag,
                             out bBundesweit,
                             out szRegionen,
@@ -700,18 +700,18 @@ namespace WelroZa.kalender.A3
                         // iArbeitstageAt, likewise, do not count such a holiday.
                         if (iWt < 6)
                         {
-                            if (!lAktuell && iWt < 6)
+                            if (!bFeiertag && iWt < 6)
                             {
                                 iArbeitstageCh = iArbeitstageCh + 1;
                                 iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
-                            else if (lAktuell && !bBundesweit)
+                            else if (bFeiertag && !bBundesweit)
                             {
                                 iArbeitstageCh = iArbeitstageCh + 1;
                             }
                         }
 
-                        if (lAktuell)
+                        if (bFeiertag)
                         {
                             sChFeiertage = string.Format("{0}{1}.{2} ", sChFeiertage,
                                 iTag, sFeiertag);
@@ -719,10 +719,10 @@ namespace WelroZa.kalender.A3
                                 sChFeiertage = sChFeiertage + " (" + szRegionen + ") ";
                         }
 
-                        lAktuell = lAktuell || lVorher;
+                        bFeiertag = bFeiertag || bFeiertagVorher;
                     }
 
-                    if (lAktuell)
+                    if (bFeiertag)
                     {
                         // UseFont false makes the cell's own Font win over TageStyle, SaStyle or
                         // SoStyle.

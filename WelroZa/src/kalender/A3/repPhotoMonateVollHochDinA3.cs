@@ -269,7 +269,7 @@ namespace WelroZa.kalender.A3
 
             // Week counter starting at 1. Weeks 1 to 3 go into day row 1, weeks 4 to 6 into day
             // row 2.
-            int iWe = 1;
+            int iWoche = 1;
             // Column offset of the current week inside its row: 0, 7 or 14.
             int iSpace = 0;
 
@@ -435,16 +435,16 @@ namespace WelroZa.kalender.A3
                 //create calendar
                 for (int iDay = 1; iDay <= iDays; iDay++)
                 {
-                    bool bDefeiertag = false;
+                    bool bFeiertag = false;
                     // Throws ArgumentOutOfRangeException if iMonat is above 12 or iYear is outside
                     // the DateTime range.
                     DateTime dDay = new DateTime(iYear, iMonat, iDay);
                     int iDayOfWeek = KalenderProcs.GetWochenTag(dDay);
-                    int iRowCount = (iWe < 4 ? 1 : 2);
+                    int iZeile = (iWoche < 4 ? 1 : 2);
 
                     // From week 4 on, days go into the second day row, so the column offset starts
                     // again at 0. On later days of week 4 the offset is already 0.
-                    if (iWe == 4)
+                    if (iWoche == 4)
                     {
                         iSpace = 0;
                     }
@@ -453,15 +453,15 @@ namespace WelroZa.kalender.A3
                     // starting on Wednesday, day 1 goes to row 1 cell 2, and after Sunday the 5th,
                     // day 6 goes to cell 7. A 31-day month starting on Sunday ends at row 2 cell
                     // 15, within the 21 cells.
-                    tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].Text = iDay.ToString(CultureInfo.InvariantCulture);
+                    tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].Text = iDay.ToString(CultureInfo.InvariantCulture);
 
                     #region deFett
                     if (_bDeft)
                     {
                         //berechne Feiertag
-                        bDefeiertag = KalenderProcs.IstDeFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
 
-                        if (bDefeiertag)
+                        if (bFeiertag)
                         {
                             // Adds day, dot and text, e.g. day 6 with text "X" adds "6.X ".
                             szFtDe = String.Format("{0}{1}.{2} ", szFtDe, iDay, szFtName);
@@ -482,11 +482,11 @@ namespace WelroZa.kalender.A3
                         // Every day is checked on its own here, so only this country's holidays
                         // enter this list. A day found by an earlier lookup is merged back in
                         // after this block for the cell marking.
-                        bool bVorher = bDefeiertag;
+                        bool bFeiertagVorher = bFeiertag;
                         //ist es feiertag?
-                        bDefeiertag = KalenderProcs.IstAtFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstAtFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
 
-                        if (bDefeiertag)
+                        if (bFeiertag)
                         {
                             szFtAt = String.Format("{0}{1}.{2} ", szFtAt, iDay, szFtName);
 
@@ -495,18 +495,18 @@ namespace WelroZa.kalender.A3
                                 szFtAt = szFtAt + " (" + szRegionen + ") ";
                             }
                         }
-                        bDefeiertag = bDefeiertag || bVorher;
+                        bFeiertag = bFeiertag || bFeiertagVorher;
                     }
                     #endregion
 
                     #region chFett
                     if (_bChft)
                     {
-                        bool bVorher = bDefeiertag;
+                        bool bFeiertagVorher = bFeiertag;
                         //ist es feiertag?
-                        bDefeiertag = KalenderProcs.IstChFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstChFeiertag(dDay, out szFtName, out bBundesweit, out szRegionen, false);
 
-                        if (bDefeiertag)
+                        if (bFeiertag)
                         {
                             szCh = String.Format("{0}{1}.{2} ", szCh, iDay, szFtName);
 
@@ -515,16 +515,16 @@ namespace WelroZa.kalender.A3
                                 szCh = szCh + " (" + szRegionen + ") ";
                             }
                         }
-                        bDefeiertag = bDefeiertag || bVorher;
+                        bFeiertag = bFeiertag || bFeiertagVorher;
                     }
                     #endregion
 
                     // UseFont must be false so the cell's own font replaces the font of its style.
-                    if (bDefeiertag)
+                    if (bFeiertag)
                     {
-                        tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].ForeColor = this._cColorFt;
-                        tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].StylePriority.UseFont = false;
-                        tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].Font = new Font(this._szFontFt, 25, FontStyle.Bold);
+                        tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].ForeColor = this._cColorFt;
+                        tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].StylePriority.UseFont = false;
+                        tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].Font = new Font(this._szFontFt, 25, FontStyle.Bold);
                     }
 
                     // Checked after the national holidays, so a custom holiday's colour and font
@@ -533,16 +533,16 @@ namespace WelroZa.kalender.A3
                     {
                         if (Events.IsCustomFeiertag(_szEventGruppe, iDay, iMonat))
                         {
-                            tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].ForeColor = this._cColorEft;
-                            tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].StylePriority.UseFont = false;
-                            tabMonat.Rows[iRowCount].Cells[iDayOfWeek + iSpace - 1].Font = new Font(this._szFontEft, 25, FontStyle.Bold);
+                            tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].ForeColor = this._cColorEft;
+                            tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].StylePriority.UseFont = false;
+                            tabMonat.Rows[iZeile].Cells[iDayOfWeek + iSpace - 1].Font = new Font(this._szFontEft, 25, FontStyle.Bold);
                         }
                     }
 
                     // Sunday ends the week: the next day moves one week block to the right.
                     if (iDayOfWeek == 7)
                     {
-                        iWe++;
+                        iWoche++;
                         iSpace = iSpace + 7;
                     }
                 }

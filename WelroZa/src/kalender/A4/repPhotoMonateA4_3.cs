@@ -104,8 +104,8 @@ namespace WelroZa.kalender.A4
 				string szRegionen = "";
 
 				bool bBundesweit = false;
-				int nFeiertagsTypen = 0;
-				int nZeile = 1;
+				int iAnzahlLaender = 0;
+				int iZeile = 1;
 
 				this.JahrStyle.Font = new Font(this._szFontDeckblatt,  120f, FontStyle.Bold);
 				this.DeckblattStyle.Font = new Font(this._szFontDeckblatt, 62f, FontStyle.Bold);
@@ -306,18 +306,18 @@ namespace WelroZa.kalender.A4
 				}
 				if (this._bDeft)
 				{
-					nFeiertagsTypen++;
+					iAnzahlLaender++;
 				}
 				if (this._bAtft)
 				{
-					nFeiertagsTypen++;
+					iAnzahlLaender++;
 				}
 				if (this._bChft)
 				{
-					nFeiertagsTypen++;
+					iAnzahlLaender++;
 				}
 				// Passed to GetFeiertagsInfo; true when two or more regions are enabled.
-				if (nFeiertagsTypen > 1)
+				if (iAnzahlLaender > 1)
 				{
 					bMehrereLaender = true;
 				}
@@ -342,7 +342,7 @@ namespace WelroZa.kalender.A4
 					this.labBildTitel.Text = "";
 				}
 
-				// nZeile moves to the next row after each Sunday. So GetWochenTag
+				// iZeile moves to the next row after each Sunday. So GetWochenTag
 				// must give 1 for Monday to 7 for Sunday, matching the columns. Six week rows are
 				// enough: a 31-day month starting on a Saturday fills rows 1 to 6 (1–2, 3–9,
 				// 10–16, 17–23, 24–30, 31). The row can reach 7 after a final Sunday, but nothing
@@ -351,22 +351,22 @@ namespace WelroZa.kalender.A4
 				{
 					DateTime tag = new DateTime(jahr, monat, i);
 					int wochenTag = KalenderProcs.GetWochenTag(tag);
-					this.tabMonat.Rows[nZeile].Cells[wochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
+					this.tabMonat.Rows[iZeile].Cells[wochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
 					// Every day of a row rewrites the week number, so the row shows the number for
 					// its last day in this month.
-					this.tabMonat.Rows[nZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, monat, i)).ToString(CultureInfo.InvariantCulture);
+					this.tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, monat, i)).ToString(CultureInfo.InvariantCulture);
 					bool isHoliday = false;
 					// Saturday and Sunday cells get their style font back only here, and only for
 					// cells that hold a day this month.
 					if (wochenTag == 6)
 					{
-						this.tabMonat.Rows[nZeile].Cells[6].StylePriority.UseFont = true;
-						this.tabMonat.Rows[nZeile].Cells[6].BackColor = Color.Transparent;
+						this.tabMonat.Rows[iZeile].Cells[6].StylePriority.UseFont = true;
+						this.tabMonat.Rows[iZeile].Cells[6].BackColor = Color.Transparent;
 					}
 					if (wochenTag == 7)
 					{
-						this.tabMonat.Rows[nZeile].Cells[7].StylePriority.UseFont = true;
-						this.tabMonat.Rows[nZeile].Cells[7].BackColor = Color.Transparent;
+						this.tabMonat.Rows[iZeile].Cells[7].StylePriority.UseFont = true;
+						this.tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
 					}
 					// Regions are checked in the order DE, AT, CH. Each enabled region is queried
 					// on its own and lists only its own holidays. isHoliday is set when any of
@@ -453,22 +453,22 @@ namespace WelroZa.kalender.A4
 					// holiday font shows.
 					if (isHoliday)
 					{
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].StylePriority.UseFont = false;
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].BackColor = Color.Transparent;
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].ForeColor = this._cColorFt;
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].Font = new Font(this._szFontFt, 18f, FontStyle.Bold);
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].StylePriority.UseFont = false;
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].BackColor = Color.Transparent;
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].ForeColor = this._cColorFt;
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].Font = new Font(this._szFontFt, 18f, FontStyle.Bold);
 					}
 					// Runs after the holiday marking, so a custom event on a holiday shows the
 					// event colour and font. The lookup passes day and month only, not the year.
 					if (this._bPft && Events.IsCustomFeiertag(this._szEventGruppe, i, monat))
 					{
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].ForeColor = this._cColorEft;
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].StylePriority.UseFont = false;
-						this.tabMonat.Rows[nZeile].Cells[wochenTag].Font = new Font(this._szFontEft, 18f, FontStyle.Bold);
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].ForeColor = this._cColorEft;
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].StylePriority.UseFont = false;
+						this.tabMonat.Rows[iZeile].Cells[wochenTag].Font = new Font(this._szFontEft, 18f, FontStyle.Bold);
 					}
 					if (wochenTag == 7)
 					{
-						nZeile++;
+						iZeile++;
 					}
 				}
 				this.labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(this._bDeft, this._bAtft, this._bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);

@@ -443,7 +443,7 @@ namespace WelroZa.kalender.A4
                 }
 
 
-                var iAnzahl = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
+                var iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
                     iJahr);
 
                 // Month names are indexed from zero, per country setting, so month 1 reads index
@@ -471,9 +471,9 @@ namespace WelroZa.kalender.A4
                     shapeBildTitel.SizeF = new SizeF(0, shapeBildTitel.Height);
                 }
 
-                for (int iTag = 1; iTag <= iAnzahl; iTag++)
+                for (int iTag = 1; iTag <= iAnzahlTage; iTag++)
                 {
-                    // iAnzahl must not exceed the real length of the month, or this constructor
+                    // iAnzahlTage must not exceed the real length of the month, or this constructor
                     // throws.
                     DateTime dDatum = new DateTime(iJahr, iMonat, iTag);
                     // The result is used as the cell index, so it must lie in 1..7. Cells 6 and 7
