@@ -503,7 +503,7 @@ namespace WelroZa.kalender.A3 {
 
                     // The pill is 50 units wider than the measured title text.
                     shapeBildTitel.SizeF =
-                        new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(), BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
+                        new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
 
                     // The pill is centred on x = 3177, about the middle of labBildTitel as laid
                     // out (2546 + 1260 / 2 = 3176). A 600-wide pill therefore starts at 2877.
