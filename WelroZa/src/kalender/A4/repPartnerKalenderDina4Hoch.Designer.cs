@@ -80,7 +80,7 @@ namespace WelroZa.kalender.A4
                 }
                 tabMonat.Rows[i].Cells[2].Text = sWoche;
                 tabMonat.Rows[i].Cells[1].Text = LaenderInfos.tageKurz[iTagNr - 1];
-                bool ist_ft = false;
+                bool bFeiertag = false;
                 if (iTagNr == 6)
                 {
                     tabMonat.Rows[i].Cells[1].StylePriority.UseFont = false;
@@ -99,17 +99,17 @@ namespace WelroZa.kalender.A4
                 }
                 if (_bDeft)
                 {
-                    ist_ft = KalenderProcs.IstDeFeiertag(dtDatum, out _szFeiertag, out _bNationWide, out _szBl, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out _, out _, out _, false);
                 }
-                if (_bAtft && !ist_ft)
+                if (_bAtft && !bFeiertag)
                 {
-                    ist_ft = KalenderProcs.IstAtFeiertag(dtDatum, out _szFeiertag, out _bNationWide, out _szBl, false);
+                    bFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out _, out _, out _, false);
                 }
-                if (_bChft && !ist_ft)
+                if (_bChft && !bFeiertag)
                 {
-                    ist_ft = KalenderProcs.IstChFeiertag(dtDatum, out _szFeiertag, out _bNationWide, out _szBl, false);
+                    bFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out _, out _, out _, false);
                 }
-                if (ist_ft)
+                if (bFeiertag)
                 {
                     tabMonat.Rows[i].Cells[1].StylePriority.UseFont = false;
                     tabMonat.Rows[i].Cells[1].Font = new System.Drawing.Font(_szFontFt, 18, System.Drawing.FontStyle.Bold);

@@ -50,11 +50,6 @@ namespace WelroZa.kalender.A4
         private readonly bool _bCustomLink;
         private readonly string _szLinkText;
 
-        // Filled by the holiday lookups for each day.
-        private string _szFeiertag;
-        private bool _bNationWide;
-        private string _szBl;
-
         private readonly System.Resources.ResourceManager _mResourceManager =
             new System.Resources.ResourceManager("calvitec.backgrounds.images",
                  System.Reflection.Assembly.GetAssembly(typeof(calvitec.backgrounds.CalvitecBackgrounds)));
