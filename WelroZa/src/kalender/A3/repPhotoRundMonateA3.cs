@@ -334,7 +334,7 @@ namespace WelroZa.kalender.A3 {
 					bMehrereLaender = true;
 				}
 
-				int AnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
+				int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
 				labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1], iJahr);
 
 				// Image
@@ -350,17 +350,17 @@ namespace WelroZa.kalender.A3 {
 					shapeBildTitel.SizeF = new System.Drawing.SizeF(0, shapeBildTitel.Height);
 				}
 
-				for (int iTag = 1; iTag <= AnzTage; iTag++) {
+				for (int iTag = 1; iTag <= iAnzahlTage; iTag++) {
 					// Wochentag berechnen
-					DateTime Anzeigedat = new DateTime(iJahr, iMonat, iTag);
+					DateTime dDatum = new DateTime(iJahr, iMonat, iTag);
 					// iWoTag is used directly as the cell index, so it must be 1 = Monday through
 					// 7 = Sunday to line up with the header cells. Cell 0 holds the week number.
-					int iWoTag = KalenderProcs.GetWochenTag(Anzeigedat);
+					int iWoTag = KalenderProcs.GetWochenTag(dDatum);
 
 					tabMonat.Rows[iZeile].Cells[iWoTag].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 					// Calculate calender week
-					tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(Anzeigedat).ToString(System.Globalization.CultureInfo.InvariantCulture);
+					tabMonat.Rows[iZeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dDatum).ToString(System.Globalization.CultureInfo.InvariantCulture);
 					// The day starts as no holiday. Each enabled country is checked on its own,
 					// in the order DE, AT, CH, and counts and lists only its own holidays. A day
 					// found by an earlier country is merged back into bFT for the cell styling.
@@ -379,7 +379,7 @@ namespace WelroZa.kalender.A3 {
 					// Prüfroutinen
 					if (_bDeft) {
 						// Berechne DE Feiertage
-						bFT = KalenderProcs.IstDeFeiertag(Anzeigedat, out szFtName, out bBundesweit, out szRegionen, false);
+						bFT = KalenderProcs.IstDeFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
 						// A weekday (iWoTag below 6) with no holiday counts as a working day. A
 						// holiday whose bBundesweit flag is false is also counted on such a weekday,
@@ -408,7 +408,7 @@ namespace WelroZa.kalender.A3 {
 					if (_bAtft) {
 						// Berechne AT Feiertage
 						bool bFTVorher = bFT;
-						bFT = KalenderProcs.IstAtFeiertag(Anzeigedat, out szFtName, out bBundesweit, out szRegionen, false);
+						bFT = KalenderProcs.IstAtFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
 						if (bFT == false && iWoTag < 6) {
 							iArbeitstageAt++;
@@ -433,7 +433,7 @@ namespace WelroZa.kalender.A3 {
 					if (_bChft) {
 						// Berechne CH Feiertage
 						bool bFTVorher = bFT;
-						bFT = KalenderProcs.IstChFeiertag(Anzeigedat, out szFtName, out bBundesweit, out szRegionen, false);
+						bFT = KalenderProcs.IstChFeiertag(dDatum, out szFtName, out bBundesweit, out szRegionen, false);
 
 
 						// For CH, counting only happens Monday to Friday. A flagged holiday that

@@ -349,8 +349,8 @@ namespace WelroZa.kalender.A4
 				// is written after the last day.
 				for (int i = 1; i <= anzTageProMonat; i++)
 				{
-					DateTime tag = new DateTime(jahr, monat, i);
-					int wochenTag = KalenderProcs.GetWochenTag(tag);
+					DateTime dDatum = new DateTime(jahr, monat, i);
+					int wochenTag = KalenderProcs.GetWochenTag(dDatum);
 					this.tabMonat.Rows[iZeile].Cells[wochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
 					// Every day of a row rewrites the week number, so the row shows the number for
 					// its last day in this month.
@@ -373,7 +373,7 @@ namespace WelroZa.kalender.A4
 					// them matched.
 					if (this._bDeft)
 					{
-						isHoliday = KalenderProcs.IstDeFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
+						isHoliday = KalenderProcs.IstDeFeiertag(dDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 						// iArbeitstageDeOhneFt counts Monday to Friday days that are no DE holiday.
 						// iArbeitstageDe also counts Monday to Friday days whose holiday
 						// has bBundesweit false.
@@ -400,7 +400,7 @@ namespace WelroZa.kalender.A4
 					}
 					if (this._bAtft)
 					{
-						bool isAtHoliday = KalenderProcs.IstAtFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
+						bool isAtHoliday = KalenderProcs.IstAtFeiertag(dDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 						// iArbeitstageAtOhneFt counts Monday to Friday days that are no AT
 						// holiday.
 						if (!isAtHoliday && wochenTag < 6)
@@ -424,7 +424,7 @@ namespace WelroZa.kalender.A4
 					}
 					if (this._bChft)
 					{
-						bool isChHoliday = KalenderProcs.IstChFeiertag(tag, out szFeiertag, out bBundesweit, out szRegionen, false);
+						bool isChHoliday = KalenderProcs.IstChFeiertag(dDatum, out szFeiertag, out bBundesweit, out szRegionen, false);
 						// As in the DE and AT blocks, CH counting is limited to Monday to Friday.
 						// A Saturday or Sunday holiday with bBundesweit false adds nothing here.
 						if (wochenTag < 6)
