@@ -362,15 +362,15 @@ namespace WelroZa.kalender.A5 {
             // null, or the cast throws.
             int jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image photo = (Image) GetCurrentColumnValue("Photo");
-            int deArbeitstageMax = 0;
-            int deArbeitstageMin = 0;
-            int atArbeitstageMax = 0;
-            int atArbeitstageMin = 0;
-            int chArbeitstageMax = 0;
-            int chArbeitstageMin = 0;
-            bool bundesweit = false;
+            int iArbeitstageDeMax = 0;
+            int iArbeitstageDeMin = 0;
+            int iArbeitstageAtMax = 0;
+            int iArbeitstageAtMin = 0;
+            int iArbeitstageChMax = 0;
+            int iArbeitstageChMin = 0;
+            bool bBundesweit = false;
             string feiertagName = "";
-            string regionen = "";
+            string szRegionen = "";
             string feiertageDe = "";
             string feiertageAt = "";
             string feiertageCh = "";
@@ -634,26 +634,26 @@ namespace WelroZa.kalender.A5 {
                 bool istFeiertag = false;
 
                 // Working days are counted per country. A non-holiday weekday raises both
-                // counters; a weekday holiday with bundesweit false raises only the first counter.
+                // counters; a weekday holiday with bBundesweit false raises only the first counter.
                 if (_bDeft)
                 {
-                    istFeiertag = KalenderProcs.IstDeFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+                    istFeiertag = KalenderProcs.IstDeFeiertag(datum, out feiertagName, out bBundesweit, out szRegionen, false);
                     if (!istFeiertag && wochenTag < 6)
                     {
-                        deArbeitstageMax++;
-                        deArbeitstageMin++;
+                        iArbeitstageDeMax++;
+                        iArbeitstageDeMin++;
                     }
-                    else if (istFeiertag && !bundesweit && wochenTag < 6)
+                    else if (istFeiertag && !bBundesweit && wochenTag < 6)
                     {
-                        deArbeitstageMax++;
+                        iArbeitstageDeMax++;
                     }
                     if (istFeiertag)
                     {
-                        // Each hit appends "<day>.<feiertagName> " and, when bundesweit is false, " (<regionen>) ".
+                        // Each hit appends "<day>.<feiertagName> " and, when bBundesweit is false, " (<szRegionen>) ".
                         feiertageDe = string.Format("{0}{1}.{2} ", feiertageDe, iTag, feiertagName);
-                        if (!bundesweit)
+                        if (!bBundesweit)
                         {
-                            feiertageDe = feiertageDe + " (" + regionen + ") ";
+                            feiertageDe = feiertageDe + " (" + szRegionen + ") ";
                         }
                     }
                 }
@@ -661,22 +661,22 @@ namespace WelroZa.kalender.A5 {
                 // result. istFeiertag stays true when any enabled country found a holiday.
                 if (_bAtft)
                 {
-                    bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+                    bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bBundesweit, out szRegionen, false);
                     if (!istAtFeiertag && wochenTag < 6)
                     {
-                        atArbeitstageMax++;
-                        atArbeitstageMin++;
+                        iArbeitstageAtMax++;
+                        iArbeitstageAtMin++;
                     }
-                    else if (istAtFeiertag && !bundesweit && wochenTag < 6)
+                    else if (istAtFeiertag && !bBundesweit && wochenTag < 6)
                     {
-                        atArbeitstageMax++;
+                        iArbeitstageAtMax++;
                     }
                     if (istAtFeiertag)
                     {
                         feiertageAt = string.Format("{0}{1}.{2} ", feiertageAt, iTag, feiertagName);
-                        if (!bundesweit)
+                        if (!bBundesweit)
                         {
-                            feiertageAt = feiertageAt + " (" + regionen + ") ";
+                            feiertageAt = feiertageAt + " (" + szRegionen + ") ";
                         }
                     }
                     istFeiertag = istFeiertag || istAtFeiertag;
@@ -685,25 +685,25 @@ namespace WelroZa.kalender.A5 {
                 // Monday..Friday (wochenTag < 6).
                 if (_bChft)
                 {
-                    bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+                    bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bBundesweit, out szRegionen, false);
                     if (wochenTag < 6)
                     {
                         if (!istChFeiertag && wochenTag < 6)
                         {
-                            chArbeitstageMax++;
-                            chArbeitstageMin++;
+                            iArbeitstageChMax++;
+                            iArbeitstageChMin++;
                         }
-                        else if (istChFeiertag && !bundesweit)
+                        else if (istChFeiertag && !bBundesweit)
                         {
-                            chArbeitstageMax++;
+                            iArbeitstageChMax++;
                         }
                     }
                     if (istChFeiertag)
                     {
                         feiertageCh = string.Format("{0}{1}.{2} ", feiertageCh, iTag, feiertagName);
-                        if (!bundesweit)
+                        if (!bBundesweit)
                         {
-                            feiertageCh = feiertageCh + " (" + regionen + ") ";
+                            feiertageCh = feiertageCh + " (" + szRegionen + ") ";
                         }
                     }
                     istFeiertag = istFeiertag || istChFeiertag;
@@ -731,9 +731,9 @@ namespace WelroZa.kalender.A5 {
             }
             // All six counters go to ShowArbeitsTage even when the matching country is off; those
             // then stay 0.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, deArbeitstageMax,
-                deArbeitstageMin, atArbeitstageMax, atArbeitstageMin, chArbeitstageMax,
-                chArbeitstageMin);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax,
+                iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax,
+                iArbeitstageChMin);
             if (_bPft)
             {
                 eigeneFeiertage = Events.GetCustomFeiertage(monat, _szEventGruppe);

@@ -227,21 +227,21 @@ namespace WelroZa.kalender.A5 {
          int jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
          Image im = (Image) GetCurrentColumnValue("Photo");
 
-         int deArbeitstageMax = 0;
-         int deArbeitstageMin = 0;
-         int atArbeitstageMax = 0;
-         int atArbeitstageMin = 0;
-         int chArbeitstageMax = 0;
-         int chArbeitstageMin = 0;
+         int iArbeitstageDeMax = 0;
+         int iArbeitstageDeMin = 0;
+         int iArbeitstageAtMax = 0;
+         int iArbeitstageAtMin = 0;
+         int iArbeitstageChMax = 0;
+         int iArbeitstageChMin = 0;
 
          bool mehrereArten = false;
          string feiertagName = "";
-         string feiertagZusatz = "";
+         string szRegionen = "";
          string monatDeft = "";
          string monatAtft = "";
          string monatChft = "";
          string monatPft = "";
-         bool bundesweit = false;
+         bool bBundesweit = false;
          int iAnzahlArten = 0;
          int calRow = 1;
 
@@ -395,24 +395,24 @@ namespace WelroZa.kalender.A5 {
 
                if (_bDeft) {
                   // standard feiertag? 
-                  istFeiertag = KalenderProcs.IstDeFeiertag(dtTemp, out feiertagName, out bundesweit, out feiertagZusatz, false);
+                  istFeiertag = KalenderProcs.IstDeFeiertag(dtTemp, out feiertagName, out bBundesweit, out szRegionen, false);
 
-                  // Both counters rise for each non-holiday Monday to Friday. Only deArbeitstageMax also
-                  // rises for a holiday on Monday to Friday whose bundesweit flag is false.
+                  // Both counters rise for each non-holiday Monday to Friday. Only iArbeitstageDeMax also
+                  // rises for a holiday on Monday to Friday whose bBundesweit flag is false.
                   if (istFeiertag == false && iWochenTag < 6) {
-                     deArbeitstageMax++;
-                     deArbeitstageMin++;
-                  } else if (istFeiertag == true && bundesweit == false && iWochenTag < 6) {
-                     deArbeitstageMax++;
+                     iArbeitstageDeMax++;
+                     iArbeitstageDeMin++;
+                  } else if (istFeiertag == true && bBundesweit == false && iWochenTag < 6) {
+                     iArbeitstageDeMax++;
                   }
 
                   if (istFeiertag) {
                      // An entry reads as the day, a dot and the holiday name. The extra text in
-                     // brackets is added only when the bundesweit flag is false.
+                     // brackets is added only when the bBundesweit flag is false.
                      monatDeft = monatDeft + k + @"." + feiertagName + @" ";
 
-                     if (bundesweit == false) {
-                        monatDeft = monatDeft + " (" + feiertagZusatz + ") ";
+                     if (bBundesweit == false) {
+                        monatDeft = monatDeft + " (" + szRegionen + ") ";
                      }
                   }
                }
@@ -423,21 +423,21 @@ namespace WelroZa.kalender.A5 {
                   // standard feiertag? 
                   string atName;
                   bool atBundesweit;
-                  string atZusatz;
-                  bool atFeiertag = KalenderProcs.IstAtFeiertag(dtTemp, out atName, out atBundesweit, out atZusatz, false);
+                  string atRegionen;
+                  bool atFeiertag = KalenderProcs.IstAtFeiertag(dtTemp, out atName, out atBundesweit, out atRegionen, false);
 
                   if (atFeiertag == false && iWochenTag < 6) {
-                     atArbeitstageMax++;
-                     atArbeitstageMin++;
+                     iArbeitstageAtMax++;
+                     iArbeitstageAtMin++;
                   } else if (atFeiertag == true && atBundesweit == false && iWochenTag < 6) {
-                     atArbeitstageMax++;
+                     iArbeitstageAtMax++;
                   }
 
                   if (atFeiertag) {
                      monatAtft = monatAtft + k + @"." + atName + @" ";
 
                      if (atBundesweit == false) {
-                        monatAtft = monatAtft + " (" + atZusatz + ") ";
+                        monatAtft = monatAtft + " (" + atRegionen + ") ";
                      }
                   }
 
@@ -446,25 +446,25 @@ namespace WelroZa.kalender.A5 {
 
                if (_bChft) {
                   // standard feiertag? 
-                  bool chFeiertag = KalenderProcs.IstChFeiertag(dtTemp, out feiertagName, out bundesweit, out feiertagZusatz, false);
+                  bool chFeiertag = KalenderProcs.IstChFeiertag(dtTemp, out feiertagName, out bBundesweit, out szRegionen, false);
 
                   // As in the German and Austrian branches, the Swiss counters only change on
                   // Monday to Friday. A Swiss holiday on Saturday or Sunday never raises
-                  // chArbeitstageMax.
+                  // iArbeitstageChMax.
                   if (iWochenTag < 6) {
                      if (chFeiertag == false && iWochenTag < 6) {
-                        chArbeitstageMax++;
-                        chArbeitstageMin++;
-                     } else if (chFeiertag == true && bundesweit == false) {
-                        chArbeitstageMax++;
+                        iArbeitstageChMax++;
+                        iArbeitstageChMin++;
+                     } else if (chFeiertag == true && bBundesweit == false) {
+                        iArbeitstageChMax++;
                      }
                   }
 
                   if (chFeiertag) {
                      monatChft = monatChft + k + @"." + feiertagName + @" ";
 
-                     if (bundesweit == false) {
-                        monatChft = monatChft + " (" + feiertagZusatz + ") ";
+                     if (bBundesweit == false) {
+                        monatChft = monatChft + " (" + szRegionen + ") ";
                      }
                   }
 
@@ -498,7 +498,7 @@ namespace WelroZa.kalender.A5 {
                }
             }
 
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, deArbeitstageMax, deArbeitstageMin, atArbeitstageMax, atArbeitstageMin, chArbeitstageMax, chArbeitstageMin);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 
             // Custom holidays are appended after the public-holiday text, and only when holiday
             // info is shown at all.

@@ -289,15 +289,15 @@ namespace WelroZa.kalender.A5
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image oPhoto = (Image)GetCurrentColumnValue("Photo");
 
-            int iTageDe = 0;
-            int iArbeitstageDe = 0;
-            int iTageAt = 0;
-            int iArbeitstageAt = 0;
-            int iTageCh = 0;
-            int iArbeitstageCh = 0;
+            int iArbeitstageDeMax = 0;
+            int iArbeitstageDeMin = 0;
+            int iArbeitstageAtMax = 0;
+            int iArbeitstageAtMin = 0;
+            int iArbeitstageChMax = 0;
+            int iArbeitstageChMin = 0;
             bool bMehrfach = false;
             string szFeiertag = "";
-            string szFtBg = "";
+            string szRegionen = "";
 
             string szDe = "";
             string szAt = "";
@@ -545,26 +545,26 @@ namespace WelroZa.kalender.A5
                     //DE
                     if (_bDeft)
                     {
-                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDate, out szFeiertag, out bBundesweit, out szFtBg, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dtDate, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         // DE and AT are counted the same way. An ordinary Monday to Friday adds to
                         // both counters, while a Saturday or Sunday adds to neither. A holiday on
-                        // Monday to Friday adds to the day counter only, and not at all when
-                        // bBundesweit is set. Example: 22 weekdays, one of them a holiday, give 22
-                        // days and 21 working days.
+                        // Monday to Friday adds to the Max counter only, and not at all when
+                        // bBundesweit is set. Example: 22 weekdays, one of them a holiday, give Max
+                        // 22 and Min 21.
                         if (!bFeiertag)
                         {
                             if (iWochenTag < 6)
                             {
-                                iTageDe++;
-                                iArbeitstageDe++;
+                                iArbeitstageDeMax++;
+                                iArbeitstageDeMin++;
                             }
                         }
                         else
                         {
                             if (!bBundesweit && iWochenTag < 6)
                             {
-                                iTageDe++;
+                                iArbeitstageDeMax++;
                             }
                         }
 
@@ -574,28 +574,28 @@ namespace WelroZa.kalender.A5
                             // in brackets unless bBundesweit is set.
                             szDe = $"{szDe}{iTag}.{szFeiertag} ";
 
-                            if (!bBundesweit) szDe = $"{szDe} ({szFtBg}) ";
+                            if (!bBundesweit) szDe = $"{szDe} ({szRegionen}) ";
                         }
                     }
 
                     //AT
                     if (_bAtft)
                     {
-                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDate, out szFeiertag, out bBundesweit, out szFtBg, false);
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDate, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         if (!bAtFeiertag)
                         {
                             if (iWochenTag < 6)
                             {
-                                iTageAt++;
-                                iArbeitstageAt++;
+                                iArbeitstageAtMax++;
+                                iArbeitstageAtMin++;
                             }
                         }
                         else
                         {
                             if (!bBundesweit && iWochenTag < 6)
                             {
-                                iTageAt++;
+                                iArbeitstageAtMax++;
                             }
                         }
 
@@ -603,7 +603,7 @@ namespace WelroZa.kalender.A5
                         {
                             szAt = $"{szAt}{iTag}.{szFeiertag} ";
 
-                            if (!bBundesweit) szAt = $"{szAt} ({szFtBg}) ";
+                            if (!bBundesweit) szAt = $"{szAt} ({szRegionen}) ";
                         }
 
                         bFeiertag = bFeiertag || bAtFeiertag;
@@ -612,7 +612,7 @@ namespace WelroZa.kalender.A5
                     //CH
                     if (_bChft)
                     {
-                        bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDate, out szFeiertag, out bBundesweit, out szFtBg, false);
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDate, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         // Like DE and AT, CH counts only Monday to Friday, so a holiday on a
                         // weekend adds nothing.
@@ -622,15 +622,15 @@ namespace WelroZa.kalender.A5
                             {
                                 if (iWochenTag < 6)
                                 {
-                                    iTageCh++;
-                                    iArbeitstageCh++;
+                                    iArbeitstageChMax++;
+                                    iArbeitstageChMin++;
                                 }
                             }
                             else
                             {
                                 if (!bBundesweit)
                                 {
-                                    iTageCh++;
+                                    iArbeitstageChMax++;
                                 }
                             }
                         }
@@ -639,7 +639,7 @@ namespace WelroZa.kalender.A5
                         {
                             szCh = $"{szCh}{iTag}.{szFeiertag} ";
 
-                            if (!bBundesweit) szCh = $"{szCh} ({szFtBg}) ";
+                            if (!bBundesweit) szCh = $"{szCh} ({szRegionen}) ";
                         }
 
                         bFeiertag = bFeiertag || bChFeiertag;
@@ -673,7 +673,7 @@ namespace WelroZa.kalender.A5
                     }
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iTageDe, iArbeitstageDe, iTageAt, iArbeitstageAt, iTageCh, iArbeitstageCh);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
                 // Custom events are appended after the national notes, and only when _bPft is set.
                 // The notes label is filled only when _bPfti is set.
                 if (_bPft) szEventInfo = Events.GetCustomFeiertage(iMonat, _szEventGruppe);

@@ -240,16 +240,16 @@ namespace WelroZa.kalender.A5
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image img = (Image)GetCurrentColumnValue("Photo");
 
-            int iDeftAnzahlArbeitstage = 0;
-            int iDeftAnzahlArbeitstageMin = 0;
-            int iAtftAnzahlArbeitstage = 0;
-            int iAtftAnzahlArbeitstageMin = 0;
-            int iChftAnzahlArbeitstage = 0;
-            int iChftAnzahlArbeitstageMin = 0;
+            int iArbeitstageDeMax = 0;
+            int iArbeitstageDeMin = 0;
+            int iArbeitstageAtMax = 0;
+            int iArbeitstageAtMin = 0;
+            int iArbeitstageChMax = 0;
+            int iArbeitstageChMin = 0;
             bool bMehrereAktiv = false;
             String szName = "";
             String szdeUrlaub = "";
-            String szHinweis = "";
+            String szRegionen = "";
             String szAtUrlaub = "";
             String szChUrlaub = "";
             String szEigeneFeiertage = "";
@@ -489,29 +489,29 @@ namespace WelroZa.kalender.A5
                     bool bFtag = false;
                     if (_bDeft)
                     {
-                        bFtag = KalenderProcs.IstDeFeiertag(dt, out szName, out bBundesweit, out szHinweis, false);
+                        bFtag = KalenderProcs.IstDeFeiertag(dt, out szName, out bBundesweit, out szRegionen, false);
                         // With the German list on, a plain weekday (columns 1 to 5) raises both
                         // counters. A flagged weekday that is not a full holiday raises only the
-                        // working-day counter. A full holiday or any weekend day raises neither.
+                        // Max counter. A full holiday or any weekend day raises neither.
                         if (!bFtag && (iWochenTag < 6))
                         {
-                            iDeftAnzahlArbeitstage++;
-                            iDeftAnzahlArbeitstageMin++;
+                            iArbeitstageDeMax++;
+                            iArbeitstageDeMin++;
                         }
                         else if (bFtag && !bBundesweit && (iWochenTag < 6))
                         {
-                            iDeftAnzahlArbeitstage++;
+                            iArbeitstageDeMax++;
                         }
 
                         if (bFtag)
                         {
                             // Each flagged day appends "day.name " to the list. A day that is not
-                            // a full holiday also gets its hint: day 6 named N with hint H adds
-                            // "6.N  (H) ".
+                            // a full holiday also gets its regions: day 6 named N with regions R
+                            // adds "6.N  (R) ".
                             szdeUrlaub = string.Format("{0}{1}.{2} ", szdeUrlaub, i, szName);
                             if (!bBundesweit)
                             {
-                                szdeUrlaub = szdeUrlaub + " (" + szHinweis + ") ";
+                                szdeUrlaub = szdeUrlaub + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -520,16 +520,16 @@ namespace WelroZa.kalender.A5
                     {
                         // Austria is always asked on its own, so the Austrian count and list use
                         // only the Austrian result. The day is marked if any country flags it.
-                        bool bAtTag = KalenderProcs.IstAtFeiertag(dt, out szName, out bBundesweit, out szHinweis, false);
+                        bool bAtTag = KalenderProcs.IstAtFeiertag(dt, out szName, out bBundesweit, out szRegionen, false);
 
                         if (!bAtTag && (iWochenTag < 6))
                         {
-                            iAtftAnzahlArbeitstage++;
-                            iAtftAnzahlArbeitstageMin++;
+                            iArbeitstageAtMax++;
+                            iArbeitstageAtMin++;
                         }
                         else if (bAtTag && !bBundesweit && (iWochenTag < 6))
                         {
-                            iAtftAnzahlArbeitstage++;
+                            iArbeitstageAtMax++;
                         }
 
                         if (bAtTag)
@@ -537,7 +537,7 @@ namespace WelroZa.kalender.A5
                             szAtUrlaub = string.Format("{0}{1}.{2} ", szAtUrlaub, i, szName);
                             if (!bBundesweit)
                             {
-                                szAtUrlaub = szAtUrlaub + " (" + szHinweis + ") ";
+                                szAtUrlaub = szAtUrlaub + " (" + szRegionen + ") ";
                             }
                         }
 
@@ -548,7 +548,7 @@ namespace WelroZa.kalender.A5
                     {
                         // As with Austria, Switzerland is asked on its own, so its count and list
                         // use only the Swiss result.
-                        bool bChTag = KalenderProcs.IstChFeiertag(dt, out szName, out bBundesweit, out szHinweis, false);
+                        bool bChTag = KalenderProcs.IstChFeiertag(dt, out szName, out bBundesweit, out szRegionen, false);
 
                         // As in the two blocks above, the Swiss counters move only from Monday to
                         // Friday, so a flagged day on a weekend never counts here.
@@ -556,12 +556,12 @@ namespace WelroZa.kalender.A5
                         {
                             if (!bChTag && (iWochenTag < 6))
                             {
-                                iChftAnzahlArbeitstage++;
-                                iChftAnzahlArbeitstageMin++;
+                                iArbeitstageChMax++;
+                                iArbeitstageChMin++;
                             }
                             else if (bChTag && !bBundesweit)
                             {
-                                iChftAnzahlArbeitstage++;
+                                iArbeitstageChMax++;
                             }
                         }
 
@@ -570,7 +570,7 @@ namespace WelroZa.kalender.A5
                             szChUrlaub = string.Format("{0}{1}.{2} ", szChUrlaub, i, szName);
                             if (!bBundesweit)
                             {
-                                szChUrlaub = szChUrlaub + " (" + szHinweis + ") ";
+                                szChUrlaub = szChUrlaub + " (" + szRegionen + ") ";
                             }
                         }
 
@@ -610,8 +610,8 @@ namespace WelroZa.kalender.A5
 
                 // Passes both counters for each country. The counters stay 0 for a country that is
                 // switched off.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iDeftAnzahlArbeitstage, iDeftAnzahlArbeitstageMin, iAtftAnzahlArbeitstage,
-                    iAtftAnzahlArbeitstageMin, iChftAnzahlArbeitstage, iChftAnzahlArbeitstageMin);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax,
+                    iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 
                 if (_bPft)
                 {

@@ -319,12 +319,12 @@ namespace WelroZa.kalender.A5
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 
             Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
-            var iDeWerktage = 0;
-            var iAtWerktage = 0;
-            var iChWerktage = 0;
-            int iDeWerktageMin = 0;
-            int iAtWerktageMin = 0;
-            int iChWerktageMin = 0;
+            var iArbeitstageDeMax = 0;
+            var iArbeitstageAtMax = 0;
+            var iArbeitstageChMax = 0;
+            int iArbeitstageDeMin = 0;
+            int iArbeitstageAtMin = 0;
+            int iArbeitstageChMin = 0;
             var bBundesweit = false;
 
             var szDe = "";
@@ -602,16 +602,16 @@ namespace WelroZa.kalender.A5
                         bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen,false);
                         if (!bFeiertag && iWochenTag < 6)
                         {
-                            iDeWerktage++;
-                            iDeWerktageMin++;
+                            iArbeitstageDeMax++;
+                            iArbeitstageDeMin++;
                         }
                         else
                         {
                             // A holiday on Monday to Friday whose bBundesweit flag is false still counts
-                            // as a working day in the first total but not in iDeWerktageMin. Its szRegionen text
+                            // as a working day in the first total but not in iArbeitstageDeMin. Its szRegionen text
                             // is added in brackets to the holiday list.
                             if (bFeiertag && !bBundesweit && iWochenTag < 6)
-                                iDeWerktage++;
+                                iArbeitstageDeMax++;
                         }
                         if (bFeiertag)
                         {
@@ -630,15 +630,15 @@ namespace WelroZa.kalender.A5
                         var bAt = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen,false);
                         if (!bAt && iWochenTag < 6)
                         {
-                            iAtWerktage++;
-                            iAtWerktageMin++;
+                            iArbeitstageAtMax++;
+                            iArbeitstageAtMin++;
 
                         }
                         else
                         {
                             if (bAt && !bBundesweit && iWochenTag < 6)
                             {
-                                iAtWerktage++;
+                                iArbeitstageAtMax++;
                             }
                         }
 
@@ -663,14 +663,14 @@ namespace WelroZa.kalender.A5
                         {
                             if (!bCh && iWochenTag < 6)
                             {
-                                iChWerktage++;
-                                iChWerktageMin++;
+                                iArbeitstageChMax++;
+                                iArbeitstageChMin++;
                             }
                             else
                             {
                                 if (bCh && !bBundesweit)
                                 {
-                                    iChWerktage++;
+                                    iArbeitstageChMax++;
                                 }
                             }
                         }
@@ -719,9 +719,9 @@ namespace WelroZa.kalender.A5
                         iZeile++;
                 }
                 // Each country gets two totals: one that also counts holidays with bBundesweit false, and
-                // one (iDeWerktageMin, iAtWerktageMin, iChWerktageMin) with non-holiday Monday-to-Friday days only.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iDeWerktage, iDeWerktageMin,
-                                                                            iAtWerktage, iAtWerktageMin, iChWerktage, iChWerktageMin);
+                // one (iArbeitstageDeMin, iArbeitstageAtMin, iArbeitstageChMin) with non-holiday Monday-to-Friday days only.
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin,
+                                                                            iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
                 if (_bPft)
                     szEigeneFeiertage = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 if (_bPfti)

@@ -340,16 +340,16 @@ public class repPhotoMonateA5_2 : XtraReport
 		int jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 		int monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
 		Image photo = (Image)GetCurrentColumnValue("Photo");
-		int deArbeitstageMax = 0;
-		int deArbeitstageMin = 0;
-		int atArbeitstageMax = 0;
-		int atArbeitstageMin = 0;
-		int chArbeitstageMax = 0;
-		int chArbeitstageMin = 0;
-		bool bundesweit = false;
+		int iArbeitstageDeMax = 0;
+		int iArbeitstageDeMin = 0;
+		int iArbeitstageAtMax = 0;
+		int iArbeitstageAtMin = 0;
+		int iArbeitstageChMax = 0;
+		int iArbeitstageChMin = 0;
+		bool bBundesweit = false;
 		string feiertagName = "";
 		string customFeiertage = "";
-		string regionen = "";
+		string szRegionen = "";
 		string deFeiertage = "";
 		string atFeiertage = "";
 		string chFeiertage = "";
@@ -492,23 +492,23 @@ public class repPhotoMonateA5_2 : XtraReport
 				// Min counts Mon–Fri days that are not holidays. Max also counts regional
 				// holidays. For example, 22 weekdays with one nationwide and one regional weekday
 				// holiday give min 20 and max 21.
-				istFeiertag = KalenderProcs.IstDeFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+				istFeiertag = KalenderProcs.IstDeFeiertag(datum, out feiertagName, out bBundesweit, out szRegionen, false);
 				if (!istFeiertag && wochenTag < 6)
 				{
-					deArbeitstageMax++;
-					deArbeitstageMin++;
+					iArbeitstageDeMax++;
+					iArbeitstageDeMin++;
 				}
-				else if (istFeiertag && !bundesweit && wochenTag < 6)
+				else if (istFeiertag && !bBundesweit && wochenTag < 6)
 				{
-					deArbeitstageMax++;
+					iArbeitstageDeMax++;
 				}
 				if (istFeiertag)
 				{
 					// Adds entries like "3.Name ". Regional holidays also get " (regions) ".
 					deFeiertage = deFeiertage + tag + "." + feiertagName + " ";
-					if (!bundesweit)
+					if (!bBundesweit)
 					{
-						deFeiertage = deFeiertage + " (" + regionen + ") ";
+						deFeiertage = deFeiertage + " (" + szRegionen + ") ";
 					}
 				}
 			}
@@ -516,48 +516,48 @@ public class repPhotoMonateA5_2 : XtraReport
 			{
 				// Looked up on its own, so the counts and text use only the Austrian result.
 				// istFeiertag stays true when any enabled country matched.
-				bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+				bool istAtFeiertag = KalenderProcs.IstAtFeiertag(datum, out feiertagName, out bBundesweit, out szRegionen, false);
 				if (!istAtFeiertag && wochenTag < 6)
 				{
-					atArbeitstageMax++;
-					atArbeitstageMin++;
+					iArbeitstageAtMax++;
+					iArbeitstageAtMin++;
 				}
-				else if (istAtFeiertag && !bundesweit && wochenTag < 6)
+				else if (istAtFeiertag && !bBundesweit && wochenTag < 6)
 				{
-					atArbeitstageMax++;
+					iArbeitstageAtMax++;
 				}
 				if (istAtFeiertag)
 				{
 					atFeiertage = atFeiertage + tag + "." + feiertagName + " ";
-					if (!bundesweit)
+					if (!bBundesweit)
 					{
-						atFeiertage = atFeiertage + " (" + regionen + ") ";
+						atFeiertage = atFeiertage + " (" + szRegionen + ") ";
 					}
 				}
 				istFeiertag = istFeiertag || istAtFeiertag;
 			}
 			if (_bChft)
 			{
-				bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bundesweit, out regionen, false);
+				bool istChFeiertag = KalenderProcs.IstChFeiertag(datum, out feiertagName, out bBundesweit, out szRegionen, false);
 				// Only Mon–Fri days touch the Swiss counts.
 				if (wochenTag < 6)
 				{
 					if (!istChFeiertag && wochenTag < 6)
 					{
-						chArbeitstageMax++;
-						chArbeitstageMin++;
+						iArbeitstageChMax++;
+						iArbeitstageChMin++;
 					}
-					else if (istChFeiertag && !bundesweit)
+					else if (istChFeiertag && !bBundesweit)
 					{
-						chArbeitstageMax++;
+						iArbeitstageChMax++;
 					}
 				}
 				if (istChFeiertag)
 				{
 					chFeiertage = chFeiertage + tag + "." + feiertagName + " ";
-					if (!bundesweit)
+					if (!bBundesweit)
 					{
-						chFeiertage = chFeiertage + " (" + regionen + ") ";
+						chFeiertage = chFeiertage + " (" + szRegionen + ") ";
 					}
 				}
 				istFeiertag = istFeiertag || istChFeiertag;
@@ -585,7 +585,7 @@ public class repPhotoMonateA5_2 : XtraReport
 			}
 		}
 		
-		labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, deArbeitstageMax, deArbeitstageMin, atArbeitstageMax, atArbeitstageMin, chArbeitstageMax, chArbeitstageMin);
+		labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 		if (_bPft)
 		{
 			customFeiertage = Events.GetCustomFeiertage(monat, _szEventGruppe);

@@ -164,9 +164,9 @@ namespace WelroZa.kalender.A5
             int iArbeitstageChMax = 0;
             int iArbeitstageChMin = 0;
             bool bIstFeiertag = false;
-            bool bStandFeiertag = false;
+            bool bBundesweit = false;
             string szMerker = "";
-            string szMerkerS = "";
+            string szRegionen = "";
             string szFtInfos = "";
             string szAtInfos = "";
             string szChInfos = "";
@@ -322,20 +322,20 @@ namespace WelroZa.kalender.A5
                     bIstFeiertag = false;
                     if (_bDeft)
                     {
-                        bIstFeiertag = KalenderProcs.IstDeFeiertag(datTag, out szMerker, out bStandFeiertag, out szMerkerS);
+                        bIstFeiertag = KalenderProcs.IstDeFeiertag(datTag, out szMerker, out bBundesweit, out szRegionen);
                         // DE counters: a Monday to Friday that is not a holiday counts in iArbeitstageDeMax
-                        // and iArbeitstageDeMin. A Monday to Friday holiday whose bStandFeiertag is false
+                        // and iArbeitstageDeMin. A Monday to Friday holiday whose bBundesweit is false
                         // still adds to iArbeitstageDeMax.
                         if (bIstFeiertag == false && iWochentag < 6)
                         {
                             iArbeitstageDeMax++;
                             iArbeitstageDeMin++;
                         }
-                        else if (bIstFeiertag == true && bStandFeiertag == false && iWochentag < 6) iArbeitstageDeMax++;
+                        else if (bIstFeiertag == true && bBundesweit == false && iWochentag < 6) iArbeitstageDeMax++;
                         if (bIstFeiertag)
                         {
                             szFtInfos = $"{szFtInfos}{iTag}.{szMerker} ";
-                            if (bStandFeiertag == false) szFtInfos = $"{szFtInfos} ({szMerkerS}) ";
+                            if (bBundesweit == false) szFtInfos = $"{szFtInfos} ({szRegionen}) ";
                         }
                     }
                     if (_bAtft)
@@ -343,18 +343,18 @@ namespace WelroZa.kalender.A5
                         // This lookup runs on its own, so these counters and szAtInfos use only
                         // the Austrian result. bIstFeiertag stays true when any country marked
                         // the day.
-                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(datTag, out szMerker, out bStandFeiertag,
-                                                              out szMerkerS);
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(datTag, out szMerker, out bBundesweit,
+                                                              out szRegionen);
                         if (bAtFeiertag == false && iWochentag < 6)
                         {
                             iArbeitstageAtMax++;
                             iArbeitstageAtMin++;
                         }
-                        else if (bAtFeiertag == true && bStandFeiertag == false && iWochentag < 6) iArbeitstageAtMax++;
+                        else if (bAtFeiertag == true && bBundesweit == false && iWochentag < 6) iArbeitstageAtMax++;
                         if (bAtFeiertag)
                         {
                             szAtInfos = $"{szAtInfos}{iTag}.{szMerker} ";
-                            if (bStandFeiertag == false) szAtInfos = $"{szAtInfos} ({szMerkerS}) ";
+                            if (bBundesweit == false) szAtInfos = $"{szAtInfos} ({szRegionen}) ";
                         }
                         bIstFeiertag = bIstFeiertag || bAtFeiertag;
                     }
@@ -362,8 +362,8 @@ namespace WelroZa.kalender.A5
                     {
                         // The Swiss lookup runs on its own as well. For the CH counters, only Monday
                         // to Friday (iWochentag below 6) is ever counted.
-                        bool bChFeiertag = KalenderProcs.IstChFeiertag(datTag, out szMerker, out bStandFeiertag,
-                                                              out szMerkerS);
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(datTag, out szMerker, out bBundesweit,
+                                                              out szRegionen);
                         if (iWochentag < 6)
                         {
                             if (bChFeiertag == false && iWochentag < 6)
@@ -371,12 +371,12 @@ namespace WelroZa.kalender.A5
                                 iArbeitstageChMax++;
                                 iArbeitstageChMin++;
                             }
-                            else if (bChFeiertag == true && bStandFeiertag == false) iArbeitstageChMax++;
+                            else if (bChFeiertag == true && bBundesweit == false) iArbeitstageChMax++;
                         }
                         if (bChFeiertag)
                         {
                             szChInfos = $"{szChInfos}{iTag}.{szMerker} ";
-                            if (bStandFeiertag == false) szChInfos = $"{szChInfos} ({szMerkerS}) ";
+                            if (bBundesweit == false) szChInfos = $"{szChInfos} ({szRegionen}) ";
                         }
                         bIstFeiertag = bIstFeiertag || bChFeiertag;
                     }

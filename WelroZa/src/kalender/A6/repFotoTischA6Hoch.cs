@@ -272,23 +272,23 @@ namespace WelroZa.kalender.A6
             var jahr = Convert.ToInt32(this.GetCurrentColumnValue("Jahr"));
             var bild = ((System.Drawing.Image)this.GetCurrentColumnValue("Photo"));
 
-            var iDeArbeitstage = 0;
+            var iArbeitstageDeMax = 0;
 
-            var iDeWerktage = 0;
+            var iArbeitstageDeMin = 0;
 
-            var iAtArbeitstage = 0;
+            var iArbeitstageAtMax = 0;
 
-            var iAtWerktage = 0;
+            var iArbeitstageAtMin = 0;
 
-            var iChArbeitstage = 0;
+            var iArbeitstageChMax = 0;
 
-            var iChWerktage = 0;
+            var iArbeitstageChMin = 0;
 
             var bBundesweit = false;
 
             var feiertagName = "";
 
-            var feiertagHinweis = "";
+            var szRegionen = "";
 
             var szFTInfos = "";
 
@@ -450,29 +450,29 @@ namespace WelroZa.kalender.A6
                 
                 if (bDeft)
                 {
-                    // A weekday that is not a hit counts as both an Arbeitstag and a Werktag. A
-                    // weekday hit whose bBundesweit is false counts as an Arbeitstag only. A full
+                    // A weekday that is not a hit counts in both the Max and the Min counter. A
+                    // weekday hit whose bBundesweit is false counts in the Max counter only. A full
                     // holiday or a weekend day counts toward neither.
-                    bFT = KalenderProcs.IstDeFeiertag(date, out feiertagName, out bBundesweit, out feiertagHinweis, false);
+                    bFT = KalenderProcs.IstDeFeiertag(date, out feiertagName, out bBundesweit, out szRegionen, false);
                     if (!bFT && tag < 6)
                     {
-                        iDeArbeitstage++;
-                        iDeWerktage++;
+                        iArbeitstageDeMax++;
+                        iArbeitstageDeMin++;
                     }
                     else if (bFT && !bBundesweit && tag < 6)
                     {
-                        iDeArbeitstage++;
+                        iArbeitstageDeMax++;
                     }
 
                     if (bFT)
                     {
-                        // Appends entries such as "3.Name ". The hint in parentheses is added only
+                        // Appends entries such as "3.Name ". The regions in parentheses are added only
                         // when the day is not a full holiday.
                         szFTInfos = string.Format("{0}{1}.{2} ", szFTInfos, z, feiertagName);
 
                         if (!bBundesweit)
                         {
-                            szFTInfos += " (" + feiertagHinweis + ") ";
+                            szFTInfos += " (" + szRegionen + ") ";
                         }
                     }
                 }
@@ -480,15 +480,15 @@ namespace WelroZa.kalender.A6
                 if (bAtft)
                 {
                     var bFTBisher = bFT;
-                    bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bBundesweit, out feiertagHinweis, false);
+                    bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bBundesweit, out szRegionen, false);
                     if (!bFT && tag < 6)
                     {
-                        iAtArbeitstage++;
-                        iAtWerktage++;
+                        iArbeitstageAtMax++;
+                        iArbeitstageAtMin++;
                     }
                     else if (bFT && !bBundesweit && tag < 6)
                     {
-                        iAtArbeitstage++;
+                        iArbeitstageAtMax++;
                     }
 
                     if (bFT)
@@ -497,7 +497,7 @@ namespace WelroZa.kalender.A6
 
                         if (!bBundesweit)
                         {
-                            szFTInfosAt += " (" + feiertagHinweis + ") ";
+                            szFTInfosAt += " (" + szRegionen + ") ";
                         }
                     }
                     bFT = bFT || bFTBisher;
@@ -506,7 +506,7 @@ namespace WelroZa.kalender.A6
                 if (bChft)
                 {
                     var bFTBisher = bFT;
-                    bFT = KalenderProcs.IstChFeiertag(date, out feiertagName, out bBundesweit, out feiertagHinweis, false);
+                    bFT = KalenderProcs.IstChFeiertag(date, out feiertagName, out bBundesweit, out szRegionen, false);
 
                     // For this country only Monday to Friday are counted, so a note-only hit on a
                     // weekend adds nothing.
@@ -514,12 +514,12 @@ namespace WelroZa.kalender.A6
                     {
                         if (!bFT && tag < 6)
                         {
-                            iChArbeitstage++;
-                            iChWerktage++;
+                            iArbeitstageChMax++;
+                            iArbeitstageChMin++;
                         }
                         else if (bFT && !bBundesweit)
                         {
-                            iChArbeitstage++;
+                            iArbeitstageChMax++;
                         }
                     }
                     if (bFT)
@@ -528,7 +528,7 @@ namespace WelroZa.kalender.A6
 
                         if (!bBundesweit)
                         {
-                            szFTInfosCh += " (" + feiertagHinweis + ") ";
+                            szFTInfosCh += " (" + szRegionen + ") ";
                         }
                     }
                     bFT = bFT || bFTBisher;
@@ -559,7 +559,7 @@ namespace WelroZa.kalender.A6
                 }
             }
 
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(bDeft, bAtft, bChft, iDeArbeitstage, iDeWerktage, iAtArbeitstage, iAtWerktage, iChArbeitstage, iChWerktage);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(bDeft, bAtft, bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 
             if (bPft)
             {

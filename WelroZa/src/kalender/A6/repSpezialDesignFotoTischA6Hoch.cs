@@ -264,9 +264,9 @@ namespace WelroZa.kalender.A6
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 
             //Variablen initialisieren
-            int arbeitstageDeMax = 0, arbeitstageDeMin = 0, anzahlLaender = 0, arbeitstageAtMax = 0, arbeitstageAtMin = 0, arbeitstageChMax = 0, arbeitstageChMin = 0;
-            bool bundesweit = false;
-            string feiertagbeschreibung = "", regionen = "", beschreibungDe = "", beschreibungAt = "", beschreibungCh = "", beschreibungEvent = "";
+            int iArbeitstageDeMax = 0, iArbeitstageDeMin = 0, anzahlLaender = 0, iArbeitstageAtMax = 0, iArbeitstageAtMin = 0, iArbeitstageChMax = 0, iArbeitstageChMin = 0;
+            bool bBundesweit = false;
+            string feiertagbeschreibung = "", szRegionen = "", beschreibungDe = "", beschreibungAt = "", beschreibungCh = "", beschreibungEvent = "";
             bool mehrereLaender = false;
 
             var imgMonat = (Image) GetCurrentColumnValue("Photo");
@@ -458,29 +458,29 @@ namespace WelroZa.kalender.A6
 
                 if (_bDeft)
                 {
-                    bFeiertag = KalenderProcs.IstDeFeiertag(dt, out feiertagbeschreibung, out bundesweit, out regionen, false);
+                    bFeiertag = KalenderProcs.IstDeFeiertag(dt, out feiertagbeschreibung, out bBundesweit, out szRegionen, false);
 
-                    // arbeitstageDeMax counts non-holiday weekdays plus every weekday holiday whose
-                    // bundesweit is false. arbeitstageDeMin counts non-holiday weekdays only.
+                    // iArbeitstageDeMax counts non-holiday weekdays plus every weekday holiday whose
+                    // bBundesweit is false. iArbeitstageDeMin counts non-holiday weekdays only.
                     if (!bFeiertag && wochenTag < 6)
                     {
-                        arbeitstageDeMax += 1;
-                        arbeitstageDeMin += 1;
+                        iArbeitstageDeMax += 1;
+                        iArbeitstageDeMin += 1;
                     }
-                    else if (bFeiertag && !bundesweit && wochenTag < 6)
+                    else if (bFeiertag && !bBundesweit && wochenTag < 6)
                     {
-                        arbeitstageDeMax += 1;
+                        iArbeitstageDeMax += 1;
                     }
 
                     if (bFeiertag)
                     {
-                        // Each holiday is appended as day, dot and name, followed by its regionen
-                        // value in brackets unless bundesweit is set.
+                        // Each holiday is appended as day, dot and name, followed by its szRegionen
+                        // value in brackets unless bBundesweit is set.
                         beschreibungDe = $"{beschreibungDe}{ix}.{feiertagbeschreibung} ";
 
-                        if (!bundesweit)
+                        if (!bBundesweit)
                         {
-                            beschreibungDe = $"{beschreibungDe} ({regionen}) ";
+                            beschreibungDe = $"{beschreibungDe} ({szRegionen}) ";
                         }
                     }
                 }
@@ -491,22 +491,22 @@ namespace WelroZa.kalender.A6
                 {
                     // Each country is queried on its own; the day is coloured if any country marks
                     // it.
-                    bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dt, out feiertagbeschreibung, out bundesweit, out regionen, false);
+                    bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dt, out feiertagbeschreibung, out bBundesweit, out szRegionen, false);
 
                     if (!bAtFeiertag && wochenTag < 6)
                     {
-                        arbeitstageAtMax += 1;
-                        arbeitstageAtMin += 1;
+                        iArbeitstageAtMax += 1;
+                        iArbeitstageAtMin += 1;
                     }
-                    else if (bAtFeiertag && !bundesweit && wochenTag < 6)
+                    else if (bAtFeiertag && !bBundesweit && wochenTag < 6)
                     {
-                        arbeitstageAtMax += 1;
+                        iArbeitstageAtMax += 1;
                     }
 
                     if (bAtFeiertag)
                     {
                         beschreibungAt = $"{beschreibungAt}{ix}.{feiertagbeschreibung} ";
-                        if (!bundesweit) beschreibungAt = $"{beschreibungAt} ({regionen}) ";
+                        if (!bBundesweit) beschreibungAt = $"{beschreibungAt} ({szRegionen}) ";
                     }
 
                     bFeiertag |= bAtFeiertag;
@@ -515,7 +515,7 @@ namespace WelroZa.kalender.A6
                 //CH-Feiertage
                 if (_bChft)
                 {
-                    bool bChFeiertag = KalenderProcs.IstChFeiertag(dt, out feiertagbeschreibung, out bundesweit, out regionen, false);
+                    bool bChFeiertag = KalenderProcs.IstChFeiertag(dt, out feiertagbeschreibung, out bBundesweit, out szRegionen, false);
 
                     // As in the DE and AT branches, the Swiss sums only change on Monday to
                     // Friday.
@@ -523,19 +523,19 @@ namespace WelroZa.kalender.A6
                     {
                         if (!bChFeiertag && wochenTag < 6)
                         {
-                            arbeitstageChMax += 1;
-                            arbeitstageChMin += 1;
+                            iArbeitstageChMax += 1;
+                            iArbeitstageChMin += 1;
                         }
-                        else if (bChFeiertag && !bundesweit)
+                        else if (bChFeiertag && !bBundesweit)
                         {
-                            arbeitstageChMax += 1;
+                            iArbeitstageChMax += 1;
                         }
                     }
 
                     if (bChFeiertag)
                     {
                         beschreibungCh = $"{beschreibungCh}{ix}.{feiertagbeschreibung} ";
-                        if (!bundesweit) beschreibungCh = $"{beschreibungCh} ({regionen}) ";
+                        if (!bBundesweit) beschreibungCh = $"{beschreibungCh} ({szRegionen}) ";
                     }
 
                     bFeiertag |= bChFeiertag;
@@ -568,7 +568,7 @@ namespace WelroZa.kalender.A6
             }
 
             // Arbeitstagsinfo schreiben
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, arbeitstageDeMax, arbeitstageDeMin, arbeitstageAtMax, arbeitstageAtMin, arbeitstageChMax, arbeitstageChMin);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
 
             if (_bPft)
             {
