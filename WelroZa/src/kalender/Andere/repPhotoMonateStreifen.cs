@@ -217,7 +217,7 @@ namespace WelroZa.kalender.Andere
         /// </summary>
         private void Detail_BeforePrint(object sender, PrintEventArgs e)
         {
-            string szFtMessage, szFtInfo, szAtMessage, szAtInfo, szChMessage, szChInfo;
+            string szFtMessage, szDeRegionen, szAtMessage, szAtRegionen, szChMessage, szChRegionen;
 
             labJahr.ForeColor = _cJahr;
             labMonat.ForeColor = _cFarbeMonat;
@@ -227,8 +227,8 @@ namespace WelroZa.kalender.Andere
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             Image picImage = (Image)GetCurrentColumnValue("Photo");
-            int iArbeitstageDe = 0, iFeiertageDe = 0, iArbeitstageAt = 0, iFeiertageAt = 0, iArbeitstageCh = 0, iFeiertageCh = 0;
-            bool bFt = false;
+            int iArbeitstageDe = 0, iArbeitstageDeOhneFt = 0, iArbeitstageAt = 0, iArbeitstageAtOhneFt = 0, iArbeitstageCh = 0, iArbeitstageChOhneFt = 0;
+            bool bBundesweit = false;
             // The country index defaults to 0 when the registry has no value. It selects how the
             // holiday short text is formatted at 390.
             int iStandardLand = WindowsRegistry.GetRegistry("System", "StandardLand", 0);
@@ -369,19 +369,19 @@ namespace WelroZa.kalender.Andere
 
                         if (_bDeft)
                         {
-                            bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szFtMessage, out bFt, out szFtInfo, true);
+                            bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szFtMessage, out bBundesweit, out szDeRegionen, true);
 
-                            // Counters per country: iArbeitstage counts weekdays (6 and 7
-                            // excluded) that are not holidays, plus any holiday whose bFt is
-                            // false, on any weekday. iFeiertage counts only the non-holiday
+                            // Counters per country: iArbeitstageDe counts weekdays (6 and 7
+                            // excluded) that are not holidays, plus any holiday whose bBundesweit is
+                            // false, on any weekday. iArbeitstageDeOhneFt counts only the non-holiday
                             // weekdays. Example: 22 weekdays with one holiday on a Tuesday give 21
-                            // and 21 if bFt is true, or 22 and 21 if bFt is false.
+                            // and 21 if bBundesweit is true, or 22 and 21 if bBundesweit is false.
                             if ((bFeiertag == false) && (iWochenTag < 6))
                             {
                                 iArbeitstageDe++;
-                                iFeiertageDe++;
+                                iArbeitstageDeOhneFt++;
                             }
-                            else if ((bFeiertag) && (bFt == false))
+                            else if ((bFeiertag) && (bBundesweit == false))
                             {
                                 iArbeitstageDe++;
                             }
@@ -391,30 +391,30 @@ namespace WelroZa.kalender.Andere
                             // Each country is checked on its own, so its counters and message
                             // depend only on its own holidays. bFeiertag is set if any country
                             // has a holiday on this day.
-                            bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szAtMessage, out bFt, out szAtInfo, true);
+                            bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dtDatum, out szAtMessage, out bBundesweit, out szAtRegionen, true);
                             bFeiertag = bFeiertag || bAtFeiertag;
 
                             if ((bAtFeiertag == false) && (iWochenTag < 6))
                             {
                                 iArbeitstageAt++;
-                                iFeiertageAt++;
+                                iArbeitstageAtOhneFt++;
                             }
-                            else if ((bAtFeiertag) && (bFt == false))
+                            else if ((bAtFeiertag) && (bBundesweit == false))
                             {
                                 iArbeitstageAt++;
                             }
                         }
                         if (_bChft)
                         {
-                            bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szChMessage, out bFt, out szChInfo, true);
+                            bool bChFeiertag = KalenderProcs.IstChFeiertag(dtDatum, out szChMessage, out bBundesweit, out szChRegionen, true);
                             bFeiertag = bFeiertag || bChFeiertag;
 
                             if ((bChFeiertag == false) && (iWochenTag < 6))
                             {
                                 iArbeitstageCh++;
-                                iFeiertageCh++;
+                                iArbeitstageChOhneFt++;
                             }
-                            else if ((bChFeiertag) && (bFt == false))
+                            else if ((bChFeiertag) && (bBundesweit == false))
                             {
                                 iArbeitstageCh++;
                             }
@@ -450,7 +450,7 @@ namespace WelroZa.kalender.Andere
                     }
                 }
 
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iFeiertageDe, iArbeitstageAt, iFeiertageAt, iArbeitstageCh, iFeiertageCh);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
                 // The summary row below the day list gets no bottom border.
                 tabMonate.Rows[31].Cells[0].Borders = DevExpress.XtraPrinting.BorderSide.None;
             }

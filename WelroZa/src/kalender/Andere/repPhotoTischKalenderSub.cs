@@ -235,12 +235,12 @@ namespace WelroZa.kalender.Andere
             int anzLaender = 0;
             int tageImMonat;
             //Anz. der Ft/At im Kalender
-            int anzFth = 0, anzTage = 0;
-            int anzFth2 = 0, anzTage2 = 0;
-            int anzFth3 = 0, anzTage3 = 0;
-            bool isBundesweit = false;
+            int iArbeitstageDe = 0, iArbeitstageDeOhneFt = 0;
+            int iArbeitstageAt = 0, iArbeitstageAtOhneFt = 0;
+            int iArbeitstageCh = 0, iArbeitstageChOhneFt = 0;
+            bool bBundesweit = false;
             string ftName = "";
-            string out_Info = "";
+            string szRegionen = "";
             string fttitel = "";
             string fttitel2 = "";
             string fttitel3 = "";
@@ -414,18 +414,18 @@ namespace WelroZa.kalender.Andere
 
                     if (this._mbdEft)
                     {
-                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out ftName, out isBundesweit, out out_Info, false);
-                        // Monday to Friday without a holiday counts in both anzFth and anzTage. A
-                        // regional holiday from Monday to Friday counts only in anzFth. A
-                        // nation-wide holiday counts in neither.
+                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out ftName, out bBundesweit, out szRegionen, false);
+                        // Monday to Friday without a holiday counts in both iArbeitstageDe and
+                        // iArbeitstageDeOhneFt. A regional holiday from Monday to Friday counts only
+                        // in iArbeitstageDe. A nation-wide holiday counts in neither.
                         if (isFtTag == false && wTag < 6)
                         {
-                            anzFth = anzFth + 1;
-                            anzTage = anzTage + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
+                            iArbeitstageDeOhneFt = iArbeitstageDeOhneFt + 1;
                         }
-                        else if (isFtTag == true && isBundesweit == false && wTag < 6)
+                        else if (isFtTag == true && bBundesweit == false && wTag < 6)
                         {
-                            anzFth = anzFth + 1;
+                            iArbeitstageDe = iArbeitstageDe + 1;
                         }
 
                         if (isFtTag == true)
@@ -433,9 +433,9 @@ namespace WelroZa.kalender.Andere
                             // Each holiday adds "day.name " to the text, and regional holidays
                             // also add " (info) ". For example, day 3 becomes "3.Name  (Info) ".
                             fttitel = fttitel + day + "." + ftName + " ";
-                            if (isBundesweit == false)
+                            if (bBundesweit == false)
                             {
-                                fttitel = fttitel + " (" + out_Info + ") ";
+                                fttitel = fttitel + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -445,24 +445,24 @@ namespace WelroZa.kalender.Andere
                     // country reports a holiday.
                     if (this._bAtft)
                     {
-                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out ftName, out isBundesweit, out out_Info, false);
+                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out ftName, out bBundesweit, out szRegionen, false);
 
                         if (isAtFtTag == false && wTag < 6)
                         {
-                            anzFth2 = anzFth2 + 1;
-                            anzTage2 = anzTage2 + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
+                            iArbeitstageAtOhneFt = iArbeitstageAtOhneFt + 1;
                         }
-                        else if (isAtFtTag == true && isBundesweit == false && wTag < 6)
+                        else if (isAtFtTag == true && bBundesweit == false && wTag < 6)
                         {
-                            anzFth2 = anzFth2 + 1;
+                            iArbeitstageAt = iArbeitstageAt + 1;
                         }
 
                         if (isAtFtTag == true)
                         {
                             fttitel2 = fttitel2 + day + "." + ftName + " ";
-                            if (isBundesweit == false)
+                            if (bBundesweit == false)
                             {
-                                fttitel2 = fttitel2 + " (" + out_Info + ") ";
+                                fttitel2 = fttitel2 + " (" + szRegionen + ") ";
                             }
                         }
                         isFtTag = isFtTag || isAtFtTag;
@@ -470,29 +470,29 @@ namespace WelroZa.kalender.Andere
 
                     if (this._bChft)
                     {
-                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out ftName, out isBundesweit, out out_Info, false);
+                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out ftName, out bBundesweit, out szRegionen, false);
 
                         // This country is counted only from Monday to Friday, so a regional
-                        // holiday that falls on a weekend adds nothing to anzFth3.
+                        // holiday that falls on a weekend adds nothing to iArbeitstageCh.
                         if (wTag < 6)
                         {
                             if (isChFtTag == false && wTag < 6)
                             {
-                                anzFth3 = anzFth3 + 1;
-                                anzTage3 = anzTage3 + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
+                                iArbeitstageChOhneFt = iArbeitstageChOhneFt + 1;
                             }
-                            else if (isChFtTag == true && isBundesweit == false)
+                            else if (isChFtTag == true && bBundesweit == false)
                             {
-                                anzFth3 = anzFth3 + 1;
+                                iArbeitstageCh = iArbeitstageCh + 1;
                             }
                         }
 
                         if (isChFtTag == true)
                         {
                             fttitel3 = fttitel3 + day + "." + ftName + " ";
-                            if (isBundesweit == false)
+                            if (bBundesweit == false)
                             {
-                                fttitel3 = fttitel3 + " (" + out_Info + ") ";
+                                fttitel3 = fttitel3 + " (" + szRegionen + ") ";
                             }
                         }
                         isFtTag = isFtTag || isChFtTag;
@@ -528,7 +528,7 @@ namespace WelroZa.kalender.Andere
                 }
 
                 // Countries that are switched off pass their counters as 0.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_mbdEft, _bAtft, _bChft, anzFth, anzTage, anzFth2, anzTage2, anzFth3, anzTage3);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_mbdEft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 if (this._bPft)
                 {

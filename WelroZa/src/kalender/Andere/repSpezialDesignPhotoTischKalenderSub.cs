@@ -131,12 +131,12 @@ namespace WelroZa.kalender.Andere
 
             var jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             var photo = (Image)GetCurrentColumnValue("Photo");
-            var iArbeitstageDeMax = 0;
-            var iArbeitstageDeMin = 0;
-            var iArbeitstageAtMax = 0;
-            var iArbeitstageAtMin = 0;
-            var iArbeitstageChMax = 0;
-            var iArbeitstageChMin = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
             bool bMehrfeiertage = false;
             string szFtNamen = "";
             string szFeiertageDe = "";
@@ -343,12 +343,12 @@ namespace WelroZa.kalender.Andere
                     // counter takes only the non-holiday Monday to Friday days.
                     if (bIstFeiertag == false && wochentagszahl < 6)
                     {
-                        iArbeitstageDeMax++;
-                        iArbeitstageDeMin++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
                     else if (bIstFeiertag && !bBundesweit && wochentagszahl < 6)
                     {
-                        iArbeitstageDeMax++;
+                        iArbeitstageDe++;
                     }
 
                     if (bIstFeiertag)
@@ -372,12 +372,12 @@ namespace WelroZa.kalender.Andere
 
                     if (bIstAtFeiertag == false && wochentagszahl < 6)
                     {
-                        iArbeitstageAtMax++;
-                        iArbeitstageAtMin++;
+                        iArbeitstageAt++;
+                        iArbeitstageAtOhneFt++;
                     }
                     else if (bIstAtFeiertag && !bBundesweit && wochentagszahl < 6)
                     {
-                        iArbeitstageAtMax++;
+                        iArbeitstageAt++;
                     }
 
                     if (bIstAtFeiertag)
@@ -401,12 +401,12 @@ namespace WelroZa.kalender.Andere
                     {
                         if (bIstChFeiertag == false && wochentagszahl < 6)
                         {
-                            iArbeitstageChMax++;
-                            iArbeitstageChMin++;
+                            iArbeitstageCh++;
+                            iArbeitstageChOhneFt++;
                         }
                         else if (bIstChFeiertag && !bBundesweit)
                         {
-                            iArbeitstageChMax++;
+                            iArbeitstageCh++;
                         }
                     }
 
@@ -453,7 +453,7 @@ namespace WelroZa.kalender.Andere
                     iZeile = iZeile + 1;
                 }
             }
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDeMax, iArbeitstageDeMin, iArbeitstageAtMax, iArbeitstageAtMin, iArbeitstageChMax, iArbeitstageChMin);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
             // szEigeneFeiertage carries the custom holiday text and is appended after the regional
             // notes. It stays empty when custom holidays are off.

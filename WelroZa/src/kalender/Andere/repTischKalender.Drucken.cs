@@ -227,12 +227,12 @@ namespace WelroZa.kalender.Andere
             // 1, rows 2..5 for days 2..29, and row 6 for days 30 and 31.
             System.Int32 iRow = 1;
             System.Int32 iAnzTage = KalenderProcs.GetAnzahlTagePerMonat(iMon, iMonJahr);
-            System.Int32 iAnzWtAtFtDe = 0;
-            System.Int32 iAnzWtAtFtAt = 0;
-            System.Int32 iAnzWtAtFtCh = 0;
-            System.Int32 iAnzWtAtFtDeEng = 0;
-            System.Int32 iAnzWtAtFtAtEng = 0;
-            System.Int32 iAnzWtAtFtChEng = 0;
+            System.Int32 iArbeitstageDe = 0;
+            System.Int32 iArbeitstageAt = 0;
+            System.Int32 iArbeitstageCh = 0;
+            System.Int32 iArbeitstageDeOhneFt = 0;
+            System.Int32 iArbeitstageAtOhneFt = 0;
+            System.Int32 iArbeitstageChOhneFt = 0;
             for (System.Int32 i = 1; i <= iAnzTage; i++)
             {
                 bFeiertag = false;
@@ -258,19 +258,19 @@ namespace WelroZa.kalender.Andere
                 }
                 // There are two working-day counts per country. The plain counter counts Monday to
                 // Friday non-holidays plus Monday to Friday holidays without the bBundesweit flag.
-                // The Eng counter counts only Monday to Friday non-holidays. Unlike the week loop,
+                // The OhneFt counter counts only Monday to Friday non-holidays. Unlike the week loop,
                 // every enabled country is evaluated for each day.
                 if (_bDeft)
                 {
                     bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                     if (!bFeiertag && iTag < 6)
                     {
-                        iAnzWtAtFtDe++;
-                        iAnzWtAtFtDeEng++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
                     else if (bFeiertag && !bBundesweit && iTag < 6)
                     {
-                        iAnzWtAtFtDe++;
+                        iArbeitstageDe++;
                     }
                 }
                 if (_bAtft)
@@ -278,12 +278,12 @@ namespace WelroZa.kalender.Andere
                     System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
                     if (!bFeiertagAt && iTag < 6)
                     {
-                        iAnzWtAtFtAt++;
-                        iAnzWtAtFtAtEng++;
+                        iArbeitstageAt++;
+                        iArbeitstageAtOhneFt++;
                     }
                     else if (bFeiertagAt && !bBundesweit && iTag < 6)
                     {
-                        iAnzWtAtFtAt++;
+                        iArbeitstageAt++;
                     }
                     bFeiertag = bFeiertag || bFeiertagAt;
                 }
@@ -294,12 +294,12 @@ namespace WelroZa.kalender.Andere
                     {
                         if (!bFeiertagCh && iTag < 6)
                         {
-                            iAnzWtAtFtCh++;
-                            iAnzWtAtFtChEng++;
+                            iArbeitstageCh++;
+                            iArbeitstageChOhneFt++;
                         }
                         else if (bFeiertagCh && !bBundesweit)
                         {
-                            iAnzWtAtFtCh++;
+                            iArbeitstageCh++;
                         }
                     }
                     bFeiertag = bFeiertag || bFeiertagCh;
@@ -329,7 +329,7 @@ namespace WelroZa.kalender.Andere
 
             // All six counters are passed along even for countries that are switched off. Those
             // counters stay zero.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iAnzWtAtFtDe, iAnzWtAtFtDeEng, iAnzWtAtFtAt, iAnzWtAtFtAtEng, iAnzWtAtFtCh, iAnzWtAtFtChEng);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
         }
 
         /// <summary>

@@ -223,14 +223,14 @@ namespace WelroZa.kalender.Planer
         {
             bool bIstFeiertag = false;
 
-            int iCountAtftDeTage = 0;
-            int iCountAtftDeFeiertage = 0;
+            int iArbeitstageDe = 0;
+            int iArbeitstageDeOhneFt = 0;
 
-            int iCountAtftAtTage = 0;
-            int iCountAtftAtFeiertage = 0;
+            int iArbeitstageAt = 0;
+            int iArbeitstageAtOhneFt = 0;
 
-            int iCountAtftChTage = 0;
-            int iCountAtftChFeiertage = 0;
+            int iArbeitstageCh = 0;
+            int iArbeitstageChOhneFt = 0;
 
             int iAktJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iAktMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
@@ -293,18 +293,18 @@ namespace WelroZa.kalender.Planer
 
                 if (_bDeft)
                 {
-                    bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szFeiertagsInfo, false);
+                    bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szRegionen, false);
                     // Example: 22 Monday–Friday days, one of them a holiday. If bBundesweit is
                     // true, both counters end at 21. If it is false, the first ends at 22 and the
                     // second at 21. A holiday on a weekend adds to neither counter.
                     if (bIstFeiertag == false && iWochentag < 6)
                     {
-                        iCountAtftDeTage++;
-                        iCountAtftDeFeiertage++;
+                        iArbeitstageDe++;
+                        iArbeitstageDeOhneFt++;
                     }
                     else if (bIstFeiertag && bBundesweit == false && iWochentag < 6)
                     {
-                        iCountAtftDeTage++;
+                        iArbeitstageDe++;
                     }
 
                     if (bIstFeiertag)
@@ -313,7 +313,7 @@ namespace WelroZa.kalender.Planer
 
                         if (bBundesweit == false)
                         {
-                            szFeiertaegeDE = $"{szFeiertaegeDE} ({szFeiertagsInfo}) ";
+                            szFeiertaegeDE = $"{szFeiertaegeDE} ({szRegionen}) ";
                         }
                     }
                 }
@@ -322,15 +322,15 @@ namespace WelroZa.kalender.Planer
                 // own holidays. bIstFeiertag stays set when any enabled country has a holiday.
                 if (_bAtft)
                 {
-                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szFeiertagsInfo, false);
+                    bool bIstAtFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szRegionen, false);
                     if (bIstAtFeiertag == false && iWochentag < 6)
                     {
-                        iCountAtftAtTage++;
-                        iCountAtftAtFeiertage++;
+                        iArbeitstageAt++;
+                        iArbeitstageAtOhneFt++;
                     }
                     else if (bIstAtFeiertag && bBundesweit == false && iWochentag < 6)
                     {
-                        iCountAtftAtTage++;
+                        iArbeitstageAt++;
                     }
 
                     if (bIstAtFeiertag)
@@ -339,7 +339,7 @@ namespace WelroZa.kalender.Planer
 
                         if (bBundesweit == false)
                         {
-                            szFeiertaegeAT = $"{szFeiertaegeAT} ({szFeiertagsInfo}) ";
+                            szFeiertaegeAT = $"{szFeiertaegeAT} ({szRegionen}) ";
                         }
                     }
                     bIstFeiertag = bIstFeiertag || bIstAtFeiertag;
@@ -348,19 +348,19 @@ namespace WelroZa.kalender.Planer
                 // CH Feiertag
                 if (_bChft)
                 {
-                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szFeiertagsInfo, false);
+                    bool bIstChFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out string szFeiertag, out bool bBundesweit, out string szRegionen, false);
                     // This outer weekday check means a CH holiday on Saturday or Sunday never
                     // changes either counter, even when bBundesweit is false.
                     if (iWochentag < 6)
                     {
                         if (bIstChFeiertag == false && iWochentag < 6)
                         {
-                            iCountAtftChTage++;
-                            iCountAtftChFeiertage++;
+                            iArbeitstageCh++;
+                            iArbeitstageChOhneFt++;
                         }
                         else if (bIstChFeiertag && bBundesweit == false)
                         {
-                            iCountAtftChTage++;
+                            iArbeitstageCh++;
                         }
                     }
 
@@ -370,7 +370,7 @@ namespace WelroZa.kalender.Planer
 
                         if (bBundesweit == false)
                         {
-                            szFeiertaegeCH = $"{szFeiertaegeCH} ({szFeiertagsInfo}) ";
+                            szFeiertaegeCH = $"{szFeiertaegeCH} ({szRegionen}) ";
                         }
                     }
                     bIstFeiertag = bIstFeiertag || bIstChFeiertag;
@@ -431,7 +431,7 @@ namespace WelroZa.kalender.Planer
             // setting and month minus one. A missing entry shows as an empty label.
             labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iAktMonat - 1] ?? "";
             labJahr.Text = iAktJahr.ToString();
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iCountAtftDeTage, iCountAtftDeFeiertage, iCountAtftAtTage, iCountAtftAtFeiertage, iCountAtftChTage, iCountAtftChFeiertage);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
             if (_bPft)
             {

@@ -101,12 +101,12 @@ namespace WelroZa.kalender.Planer
             var chFt = "";
             var bShowLk = false;
             string ftInfo = "";
-            var anzahlDe = 0;
-            var anzahlWeDe = 0;
-            var anzahlAt = 0;
-            var anzahlWeAt = 0;
-            var anzahlCh = 0;
-            var anzahlWeCh = 0;
+            var iArbeitstageDe = 0;
+            var iArbeitstageDeOhneFt = 0;
+            var iArbeitstageAt = 0;
+            var iArbeitstageAtOhneFt = 0;
+            var iArbeitstageCh = 0;
+            var iArbeitstageChOhneFt = 0;
 
             // Jahr, Monat und Tag aus der Abfrage ermitteln.
             int iYear = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
@@ -316,12 +316,12 @@ namespace WelroZa.kalender.Planer
                         // is not nation-wide.
                         if (!isFt && iWocheTag < 6)
                         {
-                            anzahlDe++;
-                            anzahlWeDe++;
+                            iArbeitstageDe++;
+                            iArbeitstageDeOhneFt++;
                         }
                         else if (isFt && !bBundesweit && iWocheTag < 6)
                         {
-                            anzahlDe++;
+                            iArbeitstageDe++;
                         }
                     }
 
@@ -332,12 +332,12 @@ namespace WelroZa.kalender.Planer
                         bool isAtFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out _, out bool bBundesweit, out _, false);
                         if (!isAtFt && iWocheTag < 6)
                         {
-                            anzahlAt++;
-                            anzahlWeAt++;
+                            iArbeitstageAt++;
+                            iArbeitstageAtOhneFt++;
                         }
                         else if (isAtFt && !bBundesweit && iWocheTag < 6)
                         {
-                            anzahlAt++;
+                            iArbeitstageAt++;
                         }
                         isFt = isFt || isAtFt;
                     }
@@ -348,12 +348,12 @@ namespace WelroZa.kalender.Planer
                         {
                             if (!isChFt && iWocheTag < 6)
                             {
-                                anzahlCh++;
-                                anzahlWeCh++;
+                                iArbeitstageCh++;
+                                iArbeitstageChOhneFt++;
                             }
                             else if (isChFt && !bBundesweit)
                             {
-                                anzahlCh++;
+                                iArbeitstageCh++;
                             }
                         }
                         isFt = isFt || isChFt;
@@ -390,7 +390,7 @@ namespace WelroZa.kalender.Planer
 
             // The text is built from all six counters. Counters for countries that are switched
             // off stay at 0.
-            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, anzahlDe, anzahlWeDe, anzahlAt, anzahlWeAt, anzahlCh, anzahlWeCh);
+            labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
         }
 
         /// <summary>
