@@ -170,23 +170,23 @@ namespace WelroZa.kalender.A5 {
             String szAtFtInfo = "";
             String szChFtInfo = "";
 
-            int iLaender = 0;
+            int iAnzahlLaender = 0;
 
             string szCustomFtInfo = "";
             if (this._bDeft) {
-                iLaender += 1;
+                iAnzahlLaender += 1;
             }
             if (this._bAtft) {
-                iLaender += 1;
+                iAnzahlLaender += 1;
             }
             if (this._bChft) {
-                iLaender += 1;
+                iAnzahlLaender += 1;
             }
 
             // True only when at least two of the three countries are enabled.
-            bool bMultiLaender = false;
-            if (iLaender > 1) {
-                bMultiLaender = true;
+            bool bMehrereLaender = false;
+            if (iAnzahlLaender > 1) {
+                bMehrereLaender = true;
             }
 
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
@@ -295,7 +295,7 @@ namespace WelroZa.kalender.A5 {
 
             // Feiertags-Infos
             if (this._bPfti) {
-                labFTInfos.Text = bIstFeiertag ? KalenderProcs.GetFeiertagsInfo(bMultiLaender, szDeFtInfo, szAtFtInfo, szChFtInfo) : "";
+                labFTInfos.Text = bIstFeiertag ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFtInfo, szAtFtInfo, szChFtInfo) : "";
                 labFTInfos.Text += szCustomFtInfo;
             }
 

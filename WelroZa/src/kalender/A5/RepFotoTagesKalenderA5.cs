@@ -124,19 +124,19 @@ namespace WelroZa.kalender.A5
             var ftinfoD = "";
             var ftinfoAt = "";
             var ftinfoCh = "";
-            var count = 0;
-            var uebergreifend = false;
+            var iAnzahlLaender = 0;
+            var bMehrereLaender = false;
             var ftSymb = "";
 
-            if (_bDeft) count++;
+            if (_bDeft) iAnzahlLaender++;
 
-            if (_bAtft) count++;
+            if (_bAtft) iAnzahlLaender++;
 
-            if (_bChft) count++;
+            if (_bChft) iAnzahlLaender++;
 
             // With more than one country selected, GetFeiertagsInfo is told the holiday text is
             // cross-border.
-            if (count > 1) uebergreifend = true;
+            if (iAnzahlLaender > 1) bMehrereLaender = true;
 
             var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             var iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
@@ -234,7 +234,7 @@ namespace WelroZa.kalender.A5
             {
                 // A day that is not a holiday gets an empty string here, so an event name can
                 // still stand alone.
-                labFTInfos.Text = bFt ? KalenderProcs.GetFeiertagsInfo(uebergreifend, ftinfoD, ftinfoAt, ftinfoCh) : "";
+                labFTInfos.Text = bFt ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, ftinfoD, ftinfoAt, ftinfoCh) : "";
                 labFTInfos.Text += ftSymb;
             }
 

@@ -375,8 +375,8 @@ namespace WelroZa.kalender.A5 {
             string feiertageAt = "";
             string feiertageCh = "";
             string eigeneFeiertage = "";
-            bool showAll = false;
-            int laenderAnzahl = 0, rowCount = 1;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0, rowCount = 1;
             MonatStyle.Font = new Font(_szFontMonat, 32f, FontStyle.Bold);
             TableHeader.Font = new Font(_szFontTagenamen, 13f, FontStyle.Bold);
             TageStyle.Font = new Font(_szFontKalendertage, 20f, FontStyle.Bold);
@@ -567,20 +567,20 @@ namespace WelroZa.kalender.A5 {
             }
             if (_bDeft)
             {
-                laenderAnzahl++;
+                iAnzahlLaender++;
             }
             if (_bAtft)
             {
-                laenderAnzahl++;
+                iAnzahlLaender++;
             }
             if (_bChft)
             {
-                laenderAnzahl++;
+                iAnzahlLaender++;
             }
-            // showAll is true only when two or three countries are selected.
-            if (laenderAnzahl > 1)
+            // bMehrereLaender is true only when two or three countries are selected.
+            if (iAnzahlLaender > 1)
             {
-                showAll = true;
+                bMehrereLaender = true;
             }
             // Monat here is 1..12, since 0 already returned.
             int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
@@ -745,7 +745,7 @@ namespace WelroZa.kalender.A5 {
                 return;
             }
             labFTInfos.Text =
-                KalenderProcs.GetFeiertagsInfo(showAll, feiertageDe, feiertageAt, feiertageCh) + eigeneFeiertage;
+                KalenderProcs.GetFeiertagsInfo(bMehrereLaender, feiertageDe, feiertageAt, feiertageCh) + eigeneFeiertage;
         }
 
         /// <summary>

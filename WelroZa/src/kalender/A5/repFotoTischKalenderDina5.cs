@@ -234,7 +234,7 @@ namespace WelroZa.kalender.A5 {
          int iArbeitstageChMax = 0;
          int iArbeitstageChMin = 0;
 
-         bool mehrereArten = false;
+         bool bMehrereLaender = false;
          string feiertagName = "";
          string szRegionen = "";
          string monatDeft = "";
@@ -242,7 +242,7 @@ namespace WelroZa.kalender.A5 {
          string monatChft = "";
          string monatPft = "";
          bool bBundesweit = false;
-         int iAnzahlArten = 0;
+         int iAnzahlLaender = 0;
          int calRow = 1;
 
          // Fonts are rebuilt from the configured names on every data row, so the styles always
@@ -326,21 +326,21 @@ namespace WelroZa.kalender.A5 {
          } else {
 
             if (_bDeft) {
-               iAnzahlArten++;
+               iAnzahlLaender++;
             }
 
             if (_bAtft) {
-               iAnzahlArten++;
+               iAnzahlLaender++;
             }
 
             if (_bChft) {
-               iAnzahlArten++;
+               iAnzahlLaender++;
             }
 
             // The holiday list groups entries by country only when more than one country is
             // enabled.
-            if (iAnzahlArten > 1) {
-               mehrereArten = true;
+            if (iAnzahlLaender > 1) {
+               bMehrereLaender = true;
             }
 
             // ****************************************************************
@@ -507,7 +507,7 @@ namespace WelroZa.kalender.A5 {
             }
 
             if (_bPfti) {
-               labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehrereArten, monatDeft, monatAtft, monatChft) + monatPft;
+               labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, monatDeft, monatAtft, monatChft) + monatPft;
             }
          }
       }

@@ -295,7 +295,7 @@ namespace WelroZa.kalender.A5
             int iArbeitstageAtMin = 0;
             int iArbeitstageChMax = 0;
             int iArbeitstageChMin = 0;
-            bool bMehrfach = false;
+            bool bMehrereLaender = false;
             string szFeiertag = "";
             string szRegionen = "";
 
@@ -469,7 +469,7 @@ namespace WelroZa.kalender.A5
 
                 // With more than one country selected, the holiday notes are built in the
                 // multi-country form.
-                if (iAnzahlLaender > 1) bMehrfach = true;
+                if (iAnzahlLaender > 1) bMehrereLaender = true;
 
                 int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
                 // Month names are indexed by the language read from the registry (default 0) and
@@ -678,7 +678,7 @@ namespace WelroZa.kalender.A5
                 // The notes label is filled only when _bPfti is set.
                 if (_bPft) szEventInfo = Events.GetCustomFeiertage(iMonat, _szEventGruppe);
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfach, szDe, szAt, szCh) + szEventInfo;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDe, szAt, szCh) + szEventInfo;
 
             }
         }

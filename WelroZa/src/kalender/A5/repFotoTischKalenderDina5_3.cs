@@ -246,7 +246,7 @@ namespace WelroZa.kalender.A5
             int iArbeitstageAtMin = 0;
             int iArbeitstageChMax = 0;
             int iArbeitstageChMin = 0;
-            bool bMehrereAktiv = false;
+            bool bMehrereLaender = false;
             String szName = "";
             String szdeUrlaub = "";
             String szRegionen = "";
@@ -254,7 +254,7 @@ namespace WelroZa.kalender.A5
             String szChUrlaub = "";
             String szEigeneFeiertage = "";
             bool bBundesweit = false;
-            int iCountAktiv = 0;
+            int iAnzahlLaender = 0;
             int iZeile = 1;
 
             MonatStyle.Font = new Font(_szFontMonat, 20, FontStyle.Bold);
@@ -420,24 +420,24 @@ namespace WelroZa.kalender.A5
             {
                 if (_bDeft)
                 {
-                    iCountAktiv++;
+                    iAnzahlLaender++;
                 }
 
                 if (_bAtft)
                 {
-                    iCountAktiv++;
+                    iAnzahlLaender++;
                 }
 
                 if (_bChft)
                 {
-                    iCountAktiv++;
+                    iAnzahlLaender++;
                 }
 
                 // When more than one country is on, this flag is passed to the holiday text
                 // builder.
-                if (iCountAktiv > 1)
+                if (iAnzahlLaender > 1)
                 {
-                    bMehrereAktiv = true;
+                    bMehrereLaender = true;
                 }
 
                 int iTageMonat = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
@@ -623,7 +623,7 @@ namespace WelroZa.kalender.A5
                 // text on any page.
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereAktiv, szdeUrlaub, szAtUrlaub, szChUrlaub) + szEigeneFeiertage;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szdeUrlaub, szAtUrlaub, szChUrlaub) + szEigeneFeiertage;
                 }
             }
         }

@@ -542,13 +542,13 @@ namespace WelroZa.kalender.A5
             else
             {
 
-                int iLaender = 0;
-                if (_bDeft) iLaender++;
-                if (_bAtft) iLaender++;
-                if (_bChft) iLaender++;
+                int iAnzahlLaender = 0;
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
                 // With more than one country selected, bMehrereLaender is passed to GetFeiertagsInfo
                 // together with the per-country texts.
-                if (iLaender > 1) bMehrereLaender = true;
+                if (iAnzahlLaender > 1) bMehrereLaender = true;
 
                 var iTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
                 // The month table is indexed by the StandardLand registry value (0 when not set)

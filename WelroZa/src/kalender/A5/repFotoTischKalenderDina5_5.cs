@@ -283,8 +283,8 @@ namespace WelroZa.kalender.A5
             string szEigeneFeiertage = "";
             string szChFt = "";
 
-            bool bMultiFt = false;
-            int iMultiFt = 0;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
             int iZeile = 1;
 
             // Fonts are rebuilt for each row from the configured family names. The point sizes
@@ -454,13 +454,13 @@ namespace WelroZa.kalender.A5
             }
             else
             {
-                // bMultiFt is true only when more than one country is enabled. It is passed to
+                // bMehrereLaender is true only when more than one country is enabled. It is passed to
                 // GetFeiertagsInfo together with the three per-country texts.
-                if (_bDeft) iMultiFt++;
-                if (_bAtft) iMultiFt++;
-                if (_bChft) iMultiFt++;
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
 
-                if (iMultiFt > 1) bMultiFt = true;
+                if (iAnzahlLaender > 1) bMehrereLaender = true;
 
                 int iDaysInMonth = KalenderProcs.GetAnzahlTagePerMonat(iMonatID, iJahr);
 
@@ -653,7 +653,7 @@ namespace WelroZa.kalender.A5
                 if (_bPfti)
                 {
                    
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMultiFt, szDeFt, szAtFt, szChFt) + szEigeneFeiertage;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFt, szAtFt, szChFt) + szEigeneFeiertage;
                    
                 }
 

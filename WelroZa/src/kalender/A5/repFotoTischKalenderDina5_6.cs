@@ -154,7 +154,7 @@ namespace WelroZa.kalender.A5
             var iArbeitstageAtMin = 0;
             var iArbeitstageChMax = 0;
             var iArbeitstageChMin = 0;
-            var bHas2Different = false;
+            var bMehrereLaender = false;
             string szName = "";
             string szNameDeft = "";
             string szNameAtft = "";
@@ -162,7 +162,7 @@ namespace WelroZa.kalender.A5
             string szEigeneFeiertage = "";
             string szRegionen = "";
             bool bBundesweit = false;
-            var iAnzahlF = 0;
+            var iAnzahlLaender = 0;
 
             // Day rows start at 1 because row 0 is the header.
             var iZeile = 1;
@@ -320,22 +320,22 @@ namespace WelroZa.kalender.A5
             {
                 if (_bDeft)
                 {
-                    iAnzahlF += 1;
+                    iAnzahlLaender += 1;
                 }
                 if (_bAtft)
                 {
-                    iAnzahlF += 1;
+                    iAnzahlLaender += 1;
                 }
                 if (_bChft)
                 {
-                    iAnzahlF += 1;
+                    iAnzahlLaender += 1;
                 }
 
-                // bHas2Different is set when more than one country is enabled. It is passed on to
+                // bMehrereLaender is set when more than one country is enabled. It is passed on to
                 // the holiday info text.
-                if (iAnzahlF > 1)
+                if (iAnzahlLaender > 1)
                 {
-                    bHas2Different = true;
+                    bMehrereLaender = true;
                 }
 
                 var iTageProMonat = KalenderProcs.GetAnzahlTagePerMonat(System.Convert.ToInt32(GetCurrentColumnValue("Monat")), jahr);
@@ -509,7 +509,7 @@ namespace WelroZa.kalender.A5
                 }
 
                 if (_bPfti)
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bHas2Different, szNameDeft, szNameAtft, szNameChft) + szEigeneFeiertage;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szNameDeft, szNameAtft, szNameChft) + szEigeneFeiertage;
             }
         }
 

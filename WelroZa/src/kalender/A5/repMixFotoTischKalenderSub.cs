@@ -339,7 +339,7 @@ public class repMixFotoTischKalenderSub : XtraReport
 		int iArbeitstageAtMin = 0;
 		int iArbeitstageChMax = 0;
 		int iArbeitstageChMin = 0;
-		bool title = false;
+		bool bMehrereLaender = false;
 		string szFeiertag = "";
 		string szFeiertageDe = "";
 		string szRegionen = "";
@@ -462,7 +462,7 @@ public class repMixFotoTischKalenderSub : XtraReport
 		// Holiday info gets titles only when more than one country is enabled.
 		if (iAnzahlLaender > 1)
 		{
-			title = true;
+			bMehrereLaender = true;
 		}
 		int anzahlTagePerMonat = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
 		// Indexes month names by the StandardLand registry value (default 0) and Monat - 1, so
@@ -601,7 +601,7 @@ public class repMixFotoTischKalenderSub : XtraReport
 		// When holiday info is off, the label keeps its earlier text.
 		if (_bPfti)
 		{
-			labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(title, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
+			labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
 		}
 	}
 

@@ -353,8 +353,8 @@ public class repPhotoMonateA5_2 : XtraReport
 		string deFeiertage = "";
 		string atFeiertage = "";
 		string chFeiertage = "";
-		bool mehrereLaender = false;
-		int anzahlLaender = 0;
+		bool bMehrereLaender = false;
+		int iAnzahlLaender = 0;
 		int zeile = 1;
 		JahrStyle.Font = new Font(_szFontDeckblatt, 80f, FontStyle.Bold);
 		DeckblattStyle.Font = new Font(_szFontDeckblatt, 40f, FontStyle.Bold);
@@ -432,19 +432,19 @@ public class repPhotoMonateA5_2 : XtraReport
 		}
 		if (_bDeft)
 		{
-			anzahlLaender++;
+			iAnzahlLaender++;
 		}
 		if (_bAtft)
 		{
-			anzahlLaender++;
+			iAnzahlLaender++;
 		}
 		if (_bChft)
 		{
-			anzahlLaender++;
+			iAnzahlLaender++;
 		}
-		if (anzahlLaender > 1)
+		if (iAnzahlLaender > 1)
 		{
-			mehrereLaender = true;
+			bMehrereLaender = true;
 		}
 		int anzahlTagePerMonat = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
 		// Indexes the month name by monat - 1, so monat must be 1 to 12 from here on.
@@ -594,7 +594,7 @@ public class repPhotoMonateA5_2 : XtraReport
 		{
 			// Custom holidays are appended after the country list. They stay empty unless _bPft is
 			// set.
-			labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehrereLaender, deFeiertage, atFeiertage, chFeiertage) + customFeiertage;
+			labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, deFeiertage, atFeiertage, chFeiertage) + customFeiertage;
 		}
 	}
 

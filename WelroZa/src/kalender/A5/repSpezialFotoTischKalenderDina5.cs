@@ -171,8 +171,8 @@ namespace WelroZa.kalender.A5
             string szAtInfos = "";
             string szChInfos = "";
             string szPftInfos = "";
-            bool bFtInfo = false;
-            int iAnzahlArtftInfos = 0;
+            bool bMehrereLaender = false;
+            int iAnzahlLaender = 0;
             // Row 0 holds the day names, so days start in row 1.
             int iRowIndex = 1;
 
@@ -262,12 +262,12 @@ namespace WelroZa.kalender.A5
             else
             {
                 picDesignBox.Visible = true;
-                // bFtInfo is true only when at least two of the three country sets are switched
+                // bMehrereLaender is true only when at least two of the three country sets are switched
                 // on.
-                if (_bDeft) iAnzahlArtftInfos++;
-                if (_bAtft) iAnzahlArtftInfos++;
-                if (_bChft) iAnzahlArtftInfos++;
-                if (iAnzahlArtftInfos > 1) bFtInfo = true;
+                if (_bDeft) iAnzahlLaender++;
+                if (_bAtft) iAnzahlLaender++;
+                if (_bChft) iAnzahlLaender++;
+                if (iAnzahlLaender > 1) bMehrereLaender = true;
                 int iAnzahltage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
                                                                iJahr);
                 // Month names are looked up by the StandardLand registry value (default 0) and a
@@ -417,7 +417,7 @@ namespace WelroZa.kalender.A5
                 {
                     // The label is only written when _bPfti is set. szPftInfos stays empty unless
                     // _bPft is set.
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bFtInfo, szFtInfos, szAtInfos,
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFtInfos, szAtInfos,
                                                         szChInfos) + szPftInfos;
                 }
             }

@@ -388,7 +388,7 @@ namespace WelroZa.kalender.A6
             }
 
             
-            // More than one selected country sets bMehrereFT, which GetFeiertagsInfo receives to
+            // More than one selected country sets bMehrereLaender, which GetFeiertagsInfo receives to
             // lay out several holiday lists.
             if (bDeft) iAnzahlLaender++;
 
@@ -396,7 +396,7 @@ namespace WelroZa.kalender.A6
 
             if (bChft) iAnzahlLaender++;
 
-            var bMehrereFT = (iAnzahlLaender > 1) ?  true : false;
+            var bMehrereLaender = (iAnzahlLaender > 1) ?  true : false;
 
             var monatstage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(this.GetCurrentColumnValue("Monat")), jahr);
 
@@ -570,7 +570,7 @@ namespace WelroZa.kalender.A6
             // written when holiday info is enabled.
             if (bPfti)
             {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereFT, szFTInfos, szFTInfosAt, szFTInfosCh) + szFTDatum;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFTInfos, szFTInfosAt, szFTInfosCh) + szFTDatum;
             } 
         }
         #endregion EventHandler

@@ -264,10 +264,10 @@ namespace WelroZa.kalender.A6
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
 
             //Variablen initialisieren
-            int iArbeitstageDeMax = 0, iArbeitstageDeMin = 0, anzahlLaender = 0, iArbeitstageAtMax = 0, iArbeitstageAtMin = 0, iArbeitstageChMax = 0, iArbeitstageChMin = 0;
+            int iArbeitstageDeMax = 0, iArbeitstageDeMin = 0, iAnzahlLaender = 0, iArbeitstageAtMax = 0, iArbeitstageAtMin = 0, iArbeitstageChMax = 0, iArbeitstageChMin = 0;
             bool bBundesweit = false;
             string feiertagbeschreibung = "", szRegionen = "", beschreibungDe = "", beschreibungAt = "", beschreibungCh = "", beschreibungEvent = "";
-            bool mehrereLaender = false;
+            bool bMehrereLaender = false;
 
             var imgMonat = (Image) GetCurrentColumnValue("Photo");
 
@@ -379,20 +379,20 @@ namespace WelroZa.kalender.A6
             //Anzahl der aktiven Feiertagsländer prüfen
             if (_bDeft)
             {
-                anzahlLaender++;
+                iAnzahlLaender++;
             }
             if (_bAtft)
             {
-                anzahlLaender++;
+                iAnzahlLaender++;
             }
             if (_bChft)
             {
-                anzahlLaender++;
+                iAnzahlLaender++;
             }
             // Tells GetFeiertagsInfo that more than one country is active.
-            if (anzahlLaender > 1)
+            if (iAnzahlLaender > 1)
             {
-                mehrereLaender = true;
+                bMehrereLaender = true;
             }
 
             //Variablenoperationen
@@ -578,7 +578,7 @@ namespace WelroZa.kalender.A6
             if (_bPfti)
             {
                 // Custom event text is appended after the national holiday text.
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(mehrereLaender, beschreibungDe, beschreibungAt, beschreibungCh) + beschreibungEvent;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, beschreibungDe, beschreibungAt, beschreibungCh) + beschreibungEvent;
             }
         }
 

@@ -232,7 +232,7 @@ namespace WelroZa.kalender.Andere
             // produces one page.
             int year = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             Image the_Image = (Image)GetCurrentColumnValue("Photo");
-            int anzLaender = 0;
+            int iAnzahlLaender = 0;
             int tageImMonat;
             //Anz. der Ft/At im Kalender
             int iArbeitstageDe = 0, iArbeitstageDeOhneFt = 0;
@@ -245,7 +245,7 @@ namespace WelroZa.kalender.Andere
             string fttitel2 = "";
             string fttitel3 = "";
             string pft = "";
-            bool showAll = false;
+            bool bMehrereLaender = false;
 
             int zeile = 1;
 
@@ -345,24 +345,24 @@ namespace WelroZa.kalender.Andere
                 // Kalenderblatt
                 if (_mbdEft)
                 {
-                    anzLaender = anzLaender + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 }
 
                 if (_bAtft)
                 {
-                    anzLaender = anzLaender + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 }
 
                 if (_bChft)
                 {
-                    anzLaender = anzLaender + 1;
+                    iAnzahlLaender = iAnzahlLaender + 1;
                 }
 
                 // With more than one country enabled, GetFeiertagsInfo is told to show the holiday
                 // text of all of them.
-                if (anzLaender > 1)
+                if (iAnzahlLaender > 1)
                 {
-                    showAll = true;
+                    bMehrereLaender = true;
                 }
 
                 // Reached only for months other than 0. The day count comes from KalenderProcs for
@@ -539,7 +539,7 @@ namespace WelroZa.kalender.Andere
                 {
                     // The custom holiday list is appended after the public-holiday text. It stays
                     // empty unless _bPft is set.
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(showAll, fttitel, fttitel2, fttitel3) + pft;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, fttitel, fttitel2, fttitel3) + pft;
                 }
             }
         }

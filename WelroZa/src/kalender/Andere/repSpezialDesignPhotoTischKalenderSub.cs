@@ -137,7 +137,7 @@ namespace WelroZa.kalender.Andere
             var iArbeitstageAtOhneFt = 0;
             var iArbeitstageCh = 0;
             var iArbeitstageChOhneFt = 0;
-            bool bMehrfeiertage = false;
+            bool bMehrereLaender = false;
             string szFtNamen = "";
             string szFeiertageDe = "";
             string szFeiertageAt = "";
@@ -145,7 +145,7 @@ namespace WelroZa.kalender.Andere
             string szFeiertageCh = "";
             string szRegionen = "";
             bool bBundesweit = false;
-            int iFts = 0;
+            int iAnzahlLaender = 0;
             int iZeile = 1;
 
             // Custom designs are looked up by _iSpezialDesign - 1, while resource names use the
@@ -268,21 +268,21 @@ namespace WelroZa.kalender.Andere
 
             if (_bDeft)
             {
-                iFts++;
+                iAnzahlLaender++;
             }
             if (_bAtft)
             {
-                iFts++;
+                iAnzahlLaender++;
             }
             if (_bChft)
             {
-                iFts++;
+                iAnzahlLaender++;
             }
             // Notes from more than one regional holiday set are flagged so that GetFeiertagsInfo
             // can format them together.
-            if (iFts > 1)
+            if (iAnzahlLaender > 1)
             {
-                bMehrfeiertage = true;
+                bMehrereLaender = true;
             }
 
             int tage = KalenderProcs.GetAnzahlTagePerMonat(Monat, jahr);
@@ -464,7 +464,7 @@ namespace WelroZa.kalender.Andere
 
             if (_bPfti)
             {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrfeiertage, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
             }
         }
 

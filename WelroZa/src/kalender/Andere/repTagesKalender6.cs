@@ -109,29 +109,29 @@ namespace WelroZa.kalender.Andere
 			string szDeFeiertag = "";
 			string szAtFeiertag = "";
 			string szChFeiertag = "";
-			int iFtCounter = 0;
-			bool bPruefe = false;
+			int iAnzahlLaender = 0;
+			bool bMehrereLaender = false;
 			string szInfo = "";
 			
 			if (_bDeft == true)
 			{
-				iFtCounter++;
+				iAnzahlLaender++;
 			}
 			
 			if (_bAtft == true)
 			{
-				iFtCounter++;
+				iAnzahlLaender++;
 			}
 			
 			if (_bChft == true)
 			{
-				iFtCounter++;
+				iAnzahlLaender++;
 			}
 			
-			// bPruefe tells GetFeiertagsInfo that more than one country set is enabled.
-			if (iFtCounter > 1)
+			// bMehrereLaender tells GetFeiertagsInfo that more than one country set is enabled.
+			if (iAnzahlLaender > 1)
 			{
-				bPruefe = true;
+				bMehrereLaender = true;
 			}
 			
 			int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
@@ -248,7 +248,7 @@ namespace WelroZa.kalender.Andere
 				
 				if (_bPfti == true)
 				{
-					labFTInfos.Text = (bFeiertag == true) ? KalenderProcs.GetFeiertagsInfo(bPruefe, szDeFeiertag, szAtFeiertag, szChFeiertag) : "";
+					labFTInfos.Text = (bFeiertag == true) ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFeiertag, szAtFeiertag, szChFeiertag) : "";
 					labFTInfos.Text = labFTInfos.Text + szInfo;
 				}
 				

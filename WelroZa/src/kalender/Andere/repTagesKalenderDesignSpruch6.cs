@@ -134,14 +134,14 @@ namespace WelroZa.kalender.Andere
             string szFTNameAT = "";
             string szFTNameCH = "";
             string szEFTName;
-            int iFTCounter = 0;
-            bool bShowAllInfos = false;
+            int iAnzahlLaender = 0;
+            bool bMehrereLaender = false;
 
-            if (_bDeft) iFTCounter++;
-            if (_bAtft) iFTCounter++;
-            if (_bChft) iFTCounter++;
+            if (_bDeft) iAnzahlLaender++;
+            if (_bAtft) iAnzahlLaender++;
+            if (_bChft) iAnzahlLaender++;
             // Set when more than one country is enabled. It is passed to GetFeiertagsInfo.
-            if (iFTCounter > 1) bShowAllInfos = true;
+            if (iAnzahlLaender > 1) bMehrereLaender = true;
 
             // These column values come from the current data row. A null converts to 0; month 0
             // then means the cover page.
@@ -263,7 +263,7 @@ namespace WelroZa.kalender.Andere
                 if (_bPfti)
                 {
                     // When _bPfti is false the info line stays empty.
-                    labFTInfos.Text = bAktTagIstFt ? KalenderProcs.GetFeiertagsInfo(bShowAllInfos, szFTNameDE, szFTNameAT, szFTNameCH) : "";
+                    labFTInfos.Text = bAktTagIstFt ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFTNameDE, szFTNameAT, szFTNameCH) : "";
                     labFTInfos.Text += szEFTName;
                 }
                 else

@@ -137,27 +137,27 @@ namespace WelroZa.kalender.Andere
             var szDeFeiertag = "";
             var szAtFeiertag = "";
             var szChFeiertag = "";
-            var iAnzFt = 0;
-            var bShowAllInfos = false;
+            var iAnzahlLaender = 0;
+            var bMehrereLaender = false;
             var szEFTName = "";
 
             if (_bDeft)
             {
-                iAnzFt++;
+                iAnzahlLaender++;
             } // if
             if (_bAtft)
             {
-                iAnzFt++;
+                iAnzahlLaender++;
             } // if
             if (_bChft)
             {
-                iAnzFt++;
+                iAnzahlLaender++;
             } // if
             // With more than one country enabled, GetFeiertagsInfo receives true. It is still
             // called with only the name that matched.
-            if (iAnzFt > 1)
+            if (iAnzahlLaender > 1)
             {
-                bShowAllInfos = true;
+                bMehrereLaender = true;
             } // if
 
             var iAktJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
@@ -272,7 +272,7 @@ namespace WelroZa.kalender.Andere
             if (_bPfti)
             {
                 labFTInfos.Text = bFeiertag
-                    ? KalenderProcs.GetFeiertagsInfo(bShowAllInfos, szDeFeiertag, szAtFeiertag, szChFeiertag)
+                    ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFeiertag, szAtFeiertag, szChFeiertag)
                     : "";
                 labFTInfos.Text += szEFTName;
             } // if
