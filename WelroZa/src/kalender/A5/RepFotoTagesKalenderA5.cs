@@ -120,13 +120,13 @@ namespace WelroZa.kalender.A5
             labBildText.ForeColor = _colorBildText;
             labBildText.BackColor = _colorBildTextBg;
 
-            var bFt = false;
-            var ftinfoD = "";
-            var ftinfoAt = "";
-            var ftinfoCh = "";
+            var bIstFeiertag = false;
+            var szDeFtInfo = "";
+            var szAtFtInfo = "";
+            var szChFtInfo = "";
             var iAnzahlLaender = 0;
             var bMehrereLaender = false;
-            var ftSymb = "";
+            var szCustomFtInfo = "";
 
             if (_bDeft) iAnzahlLaender++;
 
@@ -188,32 +188,32 @@ namespace WelroZa.kalender.A5
 
             // Throws if Jahr, Monat and Tag do not form a valid date.
             _dtAktTag = new DateTime(iJahr, iMonat, iTag);
-            var iWoch = KalenderProcs.GetKalenderWoche(_dtAktTag);
-            var iWt = KalenderProcs.GetWochenTag(_dtAktTag);
+            var iKW = KalenderProcs.GetKalenderWoche(_dtAktTag);
+            var iWochenTag = KalenderProcs.GetWochenTag(_dtAktTag);
             // Countries are checked in the order DE, AT, CH, and the first match stops the rest.
             // Only that country's info string gets filled.
-            if (_bDeft) bFt = KalenderProcs.IstDeFeiertag(_dtAktTag, out ftinfoD, out _, out _, false);
-            if (_bAtft && !bFt) bFt = KalenderProcs.IstAtFeiertag(_dtAktTag, out ftinfoAt, out _, out _, false);
-            if (_bChft && !bFt) bFt = KalenderProcs.IstChFeiertag(_dtAktTag, out ftinfoCh, out _, out _, false);
+            if (_bDeft) bIstFeiertag = KalenderProcs.IstDeFeiertag(_dtAktTag, out szDeFtInfo, out _, out _, false);
+            if (_bAtft && !bIstFeiertag) bIstFeiertag = KalenderProcs.IstAtFeiertag(_dtAktTag, out szAtFtInfo, out _, out _, false);
+            if (_bChft && !bIstFeiertag) bIstFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out szChFtInfo, out _, out _, false);
 
             // Weekday numbers run 1..7, and 6 and 7 take the Sa and So styles. These blocks run in
             // order, and each later one overwrites the earlier: custom event over holiday over
             // Sunday over Saturday.
-            if (iWt == 6)
+            if (iWochenTag == 6)
             {
                 labTag.ForeColor = _cColorSa;
                 labTag.StylePriority.UseFont = false;
                 labTag.Font = new Font(_szFontSa, 70, FontStyle.Bold);
             }
 
-            if (iWt == 7)
+            if (iWochenTag == 7)
             {
                 labTag.ForeColor = _cColorSo;
                 labTag.StylePriority.UseFont = false;
                 labTag.Font = new Font(_szFontSo, 70, FontStyle.Bold);
             }
 
-            if (bFt)
+            if (bIstFeiertag)
             {
                 labTag.ForeColor = _cColorFt;
                 labTag.StylePriority.UseFont = false;
@@ -227,24 +227,24 @@ namespace WelroZa.kalender.A5
                 labTag.Font = new Font(_szFontEft, 70, FontStyle.Bold);
                 // The leading space separates the event name from any holiday text it gets
                 // appended to.
-                ftSymb = " " + Events.GetCustomFeiertag(iTag, iMonat, _szEventGruppe);
+                szCustomFtInfo = " " + Events.GetCustomFeiertag(iTag, iMonat, _szEventGruppe);
             }
 
             if (_bPfti)
             {
                 // A day that is not a holiday gets an empty string here, so an event name can
                 // still stand alone.
-                labFTInfos.Text = bFt ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, ftinfoD, ftinfoAt, ftinfoCh) : "";
-                labFTInfos.Text += ftSymb;
+                labFTInfos.Text = bIstFeiertag ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFtInfo, szAtFtInfo, szChFtInfo) : "";
+                labFTInfos.Text += szCustomFtInfo;
             }
 
             // Month names are indexed by the registry country (default 0) and by the month minus
             // one, for example March gives index 2.
             labMonat.Text = LaenderInfos.monate[iLand, iMonat - 1] + " " + iJahr.ToString(System.Globalization.CultureInfo.InvariantCulture);
             // tageLang is zero-based, so weekday 7 reads index 6.
-            labWochentag.Text = LaenderInfos.tageLang[iWt - 1];
+            labWochentag.Text = LaenderInfos.tageLang[iWochenTag - 1];
             labTag.Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
-            labWoche.Text = Resources.CONST_KW + iWoch.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            labWoche.Text = Resources.CONST_KW + iKW.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -225,7 +225,7 @@ namespace WelroZa.kalender.A5 {
          // Jahr, Monat, Photo and BildTitel come from the current data row. Photo must hold an
          // Image or null for this cast.
          int jahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-         Image im = (Image) GetCurrentColumnValue("Photo");
+         Image imgPhoto = (Image) GetCurrentColumnValue("Photo");
 
          int iArbeitstageDeMax = 0;
          int iArbeitstageDeMin = 0;
@@ -306,7 +306,7 @@ namespace WelroZa.kalender.A5 {
          int monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
          // Deckblatt
          if (monat == 0) {
-            picPhoto.Image = im;
+            picPhoto.Image = imgPhoto;
 
             tabMonat.Visible = false;
             labMonat.Visible = false;
@@ -350,7 +350,7 @@ namespace WelroZa.kalender.A5 {
             // The month name is picked by the stored standard country and monat - 1, so January
             // uses index 0.
             labMonat.Text = $@"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), (monat - 1)]} {jahr}";
-            picPhoto.Image = im;
+            picPhoto.Image = imgPhoto;
 
             // A null or empty caption collapses the shape to zero width, so no coloured band shows
             // behind an empty label.

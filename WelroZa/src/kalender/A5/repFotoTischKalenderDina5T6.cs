@@ -287,7 +287,7 @@ namespace WelroZa.kalender.A5
             labBildTitel.ForeColor = _bildColor;
 
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            Image oPhoto = (Image)GetCurrentColumnValue("Photo");
+            Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
 
             int iArbeitstageDeMax = 0;
             int iArbeitstageDeMin = 0;
@@ -342,7 +342,7 @@ namespace WelroZa.kalender.A5
 
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
 
-            Color myColor = Color.Transparent;
+            Color cColor = Color.Transparent;
             // Accent colour per page. Monat 0 (the cover) takes design element 1 and month n takes
             // element n + 1, so December uses element 13. Any other value also falls to element
             // 13. For example, Monat 3 with transparency 128 gives element 4 at about half
@@ -350,50 +350,50 @@ namespace WelroZa.kalender.A5
             switch (iMonat)
             {
                 case 0:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement1);
                     break;
                 case 1:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement2);
                     break;
                 case 2:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement3);
                     break;
                 case 3:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement4);
                     break;
                 case 4:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement5);
                     break;
                 case 5:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement6);
                     break;
                 case 6:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement7);
                     break;
                 case 7:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement8);
                     break;
                 case 8:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement9);
                     break;
                 case 9:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement10);
                     break;
                 case 10:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement11);
                     break;
                 case 11:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement12);
                     break;
                 default:
-                    myColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
+                    cColor = Color.FromArgb(_iDesignTransparenz, _cColorDesignElement13);
                     break;
             }
 
-            PanelKalender.BorderColor = myColor;
-            labMonat.ForeColor = myColor;
-            LabMonatJahr.ForeColor = myColor;
-            LineMonatJahr.ForeColor = myColor;
+            PanelKalender.BorderColor = cColor;
+            labMonat.ForeColor = cColor;
+            LabMonatJahr.ForeColor = cColor;
+            LineMonatJahr.ForeColor = cColor;
 
             // Clears the grid left by the previous page. Row 0 is the header and rows 1 to 6 are
             // the weeks. Cell 0 holds the week number, cells 1 to 5 are Monday to Friday, 6 is
@@ -443,7 +443,7 @@ namespace WelroZa.kalender.A5
             // and notes are hidden.
             if (iMonat == 0)
             {
-                picPhoto.Image = oPhoto;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
                 LabMonatJahr.Visible = false;
@@ -478,7 +478,7 @@ namespace WelroZa.kalender.A5
 
                 LabMonatJahr.Text = iJahr.ToString();
 
-                picPhoto.Image = oPhoto;
+                picPhoto.Image = imgPhoto;
                 if ((string)GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null)
                 {
                     float fTitelbreite = Procs.GetStringWidth(labBildTitel.Text, BildTitelStyle.Font) + 10;

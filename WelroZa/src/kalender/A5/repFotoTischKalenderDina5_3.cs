@@ -238,7 +238,7 @@ namespace WelroZa.kalender.A5
             picPhoto.BorderColor = _cColorKalendertage;
 
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            Image img = (Image)GetCurrentColumnValue("Photo");
+            Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
 
             int iArbeitstageDeMax = 0;
             int iArbeitstageDeMin = 0;
@@ -247,11 +247,11 @@ namespace WelroZa.kalender.A5
             int iArbeitstageChMax = 0;
             int iArbeitstageChMin = 0;
             bool bMehrereLaender = false;
-            String szName = "";
-            String szdeUrlaub = "";
+            String szFeiertag = "";
+            String szDeFt = "";
             String szRegionen = "";
-            String szAtUrlaub = "";
-            String szChUrlaub = "";
+            String szAtFt = "";
+            String szChFt = "";
             String szEigeneFeiertage = "";
             bool bBundesweit = false;
             int iAnzahlLaender = 0;
@@ -399,7 +399,7 @@ namespace WelroZa.kalender.A5
             // and hides the calendar parts that were switched on just above.
             if (iMonat == 0)
             {
-                picPhoto.Image = img;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
                 labMonat1.Visible = false;
@@ -447,7 +447,7 @@ namespace WelroZa.kalender.A5
                 // The copy sits 5 units right and about 3.5 units lower (units are tenths of a
                 // millimetre) and prints in black with the same text.
                 labMonat1.Text = labMonat.Text;
-                picPhoto.Image = img;
+                picPhoto.Image = imgPhoto;
                 if ((string) GetCurrentColumnValue("BildTitel") != "" && GetCurrentColumnValue("BildTitel") != null)
                 {
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
@@ -486,32 +486,32 @@ namespace WelroZa.kalender.A5
                         tabMonat.Rows[iZeile].Cells[7].BackColor = Color.Transparent;
                     }
 
-                    bool bFtag = false;
+                    bool bFeiertag = false;
                     if (_bDeft)
                     {
-                        bFtag = KalenderProcs.IstDeFeiertag(dt, out szName, out bBundesweit, out szRegionen, false);
+                        bFeiertag = KalenderProcs.IstDeFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
                         // With the German list on, a plain weekday (columns 1 to 5) raises both
                         // counters. A flagged weekday that is not a full holiday raises only the
                         // Max counter. A full holiday or any weekend day raises neither.
-                        if (!bFtag && (iWochenTag < 6))
+                        if (!bFeiertag && (iWochenTag < 6))
                         {
                             iArbeitstageDeMax++;
                             iArbeitstageDeMin++;
                         }
-                        else if (bFtag && !bBundesweit && (iWochenTag < 6))
+                        else if (bFeiertag && !bBundesweit && (iWochenTag < 6))
                         {
                             iArbeitstageDeMax++;
                         }
 
-                        if (bFtag)
+                        if (bFeiertag)
                         {
                             // Each flagged day appends "day.name " to the list. A day that is not
                             // a full holiday also gets its regions: day 6 named N with regions R
                             // adds "6.N  (R) ".
-                            szdeUrlaub = string.Format("{0}{1}.{2} ", szdeUrlaub, i, szName);
+                            szDeFt = string.Format("{0}{1}.{2} ", szDeFt, i, szFeiertag);
                             if (!bBundesweit)
                             {
-                                szdeUrlaub = szdeUrlaub + " (" + szRegionen + ") ";
+                                szDeFt = szDeFt + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -520,64 +520,64 @@ namespace WelroZa.kalender.A5
                     {
                         // Austria is always asked on its own, so the Austrian count and list use
                         // only the Austrian result. The day is marked if any country flags it.
-                        bool bAtTag = KalenderProcs.IstAtFeiertag(dt, out szName, out bBundesweit, out szRegionen, false);
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
 
-                        if (!bAtTag && (iWochenTag < 6))
+                        if (!bAtFeiertag && (iWochenTag < 6))
                         {
                             iArbeitstageAtMax++;
                             iArbeitstageAtMin++;
                         }
-                        else if (bAtTag && !bBundesweit && (iWochenTag < 6))
+                        else if (bAtFeiertag && !bBundesweit && (iWochenTag < 6))
                         {
                             iArbeitstageAtMax++;
                         }
 
-                        if (bAtTag)
+                        if (bAtFeiertag)
                         {
-                            szAtUrlaub = string.Format("{0}{1}.{2} ", szAtUrlaub, i, szName);
+                            szAtFt = string.Format("{0}{1}.{2} ", szAtFt, i, szFeiertag);
                             if (!bBundesweit)
                             {
-                                szAtUrlaub = szAtUrlaub + " (" + szRegionen + ") ";
+                                szAtFt = szAtFt + " (" + szRegionen + ") ";
                             }
                         }
 
-                        bFtag = bFtag || bAtTag;
+                        bFeiertag = bFeiertag || bAtFeiertag;
                     }
 
                     if (_bChft)
                     {
                         // As with Austria, Switzerland is asked on its own, so its count and list
                         // use only the Swiss result.
-                        bool bChTag = KalenderProcs.IstChFeiertag(dt, out szName, out bBundesweit, out szRegionen, false);
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(dt, out szFeiertag, out bBundesweit, out szRegionen, false);
 
                         // As in the two blocks above, the Swiss counters move only from Monday to
                         // Friday, so a flagged day on a weekend never counts here.
                         if (iWochenTag < 6)
                         {
-                            if (!bChTag && (iWochenTag < 6))
+                            if (!bChFeiertag && (iWochenTag < 6))
                             {
                                 iArbeitstageChMax++;
                                 iArbeitstageChMin++;
                             }
-                            else if (bChTag && !bBundesweit)
+                            else if (bChFeiertag && !bBundesweit)
                             {
                                 iArbeitstageChMax++;
                             }
                         }
 
-                        if (bChTag)
+                        if (bChFeiertag)
                         {
-                            szChUrlaub = string.Format("{0}{1}.{2} ", szChUrlaub, i, szName);
+                            szChFt = string.Format("{0}{1}.{2} ", szChFt, i, szFeiertag);
                             if (!bBundesweit)
                             {
-                                szChUrlaub = szChUrlaub + " (" + szRegionen + ") ";
+                                szChFt = szChFt + " (" + szRegionen + ") ";
                             }
                         }
 
-                        bFtag = bFtag || bChTag;
+                        bFeiertag = bFeiertag || bChFeiertag;
                     }
 
-                    if (bFtag)
+                    if (bFeiertag)
                     {
                         // UseFont is switched off so the cell's own Font is used instead of the
                         // style font. The reset loop switches it back on for columns 1 to 5 on the
@@ -623,7 +623,7 @@ namespace WelroZa.kalender.A5
                 // text on any page.
                 if (_bPfti)
                 {
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szdeUrlaub, szAtUrlaub, szChUrlaub) + szEigeneFeiertage;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFt, szAtFt, szChFt) + szEigeneFeiertage;
                 }
             }
         }

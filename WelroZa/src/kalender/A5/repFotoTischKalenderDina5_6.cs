@@ -146,7 +146,7 @@ namespace WelroZa.kalender.A5
             // Convert.ToInt32 turns a null column value into 0. A record without Monat is
             // therefore rendered as a cover page.
             int jahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            Image img = (Image)GetCurrentColumnValue("Photo");
+            Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
 
             var iArbeitstageDeMax = 0;
             var iArbeitstageDeMin = 0;
@@ -302,7 +302,7 @@ namespace WelroZa.kalender.A5
             // whatever an earlier cover record left, so the data must deliver month 0 first.
             if (iMonat == 0)
             {
-                picPhoto.Image = img;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
                 labFTInfos.Visible = false;
@@ -342,7 +342,7 @@ namespace WelroZa.kalender.A5
                 // Month names are stored at indexes 0 to 11, one row per country setting, hence
                 // iMonat - 1.
                 labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1] ?? "";
-                picPhoto.Image = img;
+                picPhoto.Image = imgPhoto;
 
                 // A null title passes the first test and is rejected by the second. A non-string
                 // value makes the cast throw.

@@ -165,7 +165,7 @@ namespace WelroZa.kalender.A5
             int iArbeitstageChMin = 0;
             bool bIstFeiertag = false;
             bool bBundesweit = false;
-            string szMerker = "";
+            string szFeiertag = "";
             string szRegionen = "";
             string szFtInfos = "";
             string szAtInfos = "";
@@ -322,7 +322,7 @@ namespace WelroZa.kalender.A5
                     bIstFeiertag = false;
                     if (_bDeft)
                     {
-                        bIstFeiertag = KalenderProcs.IstDeFeiertag(datTag, out szMerker, out bBundesweit, out szRegionen);
+                        bIstFeiertag = KalenderProcs.IstDeFeiertag(datTag, out szFeiertag, out bBundesweit, out szRegionen);
                         // DE counters: a Monday to Friday that is not a holiday counts in iArbeitstageDeMax
                         // and iArbeitstageDeMin. A Monday to Friday holiday whose bBundesweit is false
                         // still adds to iArbeitstageDeMax.
@@ -334,7 +334,7 @@ namespace WelroZa.kalender.A5
                         else if (bIstFeiertag == true && bBundesweit == false && iWochentag < 6) iArbeitstageDeMax++;
                         if (bIstFeiertag)
                         {
-                            szFtInfos = $"{szFtInfos}{iTag}.{szMerker} ";
+                            szFtInfos = $"{szFtInfos}{iTag}.{szFeiertag} ";
                             if (bBundesweit == false) szFtInfos = $"{szFtInfos} ({szRegionen}) ";
                         }
                     }
@@ -343,7 +343,7 @@ namespace WelroZa.kalender.A5
                         // This lookup runs on its own, so these counters and szAtInfos use only
                         // the Austrian result. bIstFeiertag stays true when any country marked
                         // the day.
-                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(datTag, out szMerker, out bBundesweit,
+                        bool bAtFeiertag = KalenderProcs.IstAtFeiertag(datTag, out szFeiertag, out bBundesweit,
                                                               out szRegionen);
                         if (bAtFeiertag == false && iWochentag < 6)
                         {
@@ -353,7 +353,7 @@ namespace WelroZa.kalender.A5
                         else if (bAtFeiertag == true && bBundesweit == false && iWochentag < 6) iArbeitstageAtMax++;
                         if (bAtFeiertag)
                         {
-                            szAtInfos = $"{szAtInfos}{iTag}.{szMerker} ";
+                            szAtInfos = $"{szAtInfos}{iTag}.{szFeiertag} ";
                             if (bBundesweit == false) szAtInfos = $"{szAtInfos} ({szRegionen}) ";
                         }
                         bIstFeiertag = bIstFeiertag || bAtFeiertag;
@@ -362,7 +362,7 @@ namespace WelroZa.kalender.A5
                     {
                         // The Swiss lookup runs on its own as well. For the CH counters, only Monday
                         // to Friday (iWochentag below 6) is ever counted.
-                        bool bChFeiertag = KalenderProcs.IstChFeiertag(datTag, out szMerker, out bBundesweit,
+                        bool bChFeiertag = KalenderProcs.IstChFeiertag(datTag, out szFeiertag, out bBundesweit,
                                                               out szRegionen);
                         if (iWochentag < 6)
                         {
@@ -375,7 +375,7 @@ namespace WelroZa.kalender.A5
                         }
                         if (bChFeiertag)
                         {
-                            szChInfos = $"{szChInfos}{iTag}.{szMerker} ";
+                            szChInfos = $"{szChInfos}{iTag}.{szFeiertag} ";
                             if (bBundesweit == false) szChInfos = $"{szChInfos} ({szRegionen}) ";
                         }
                         bIstFeiertag = bIstFeiertag || bChFeiertag;

@@ -296,7 +296,7 @@ namespace WelroZa.kalender.A6
 
             var szFTInfosCh = "";
 
-            var szFTDatum = "";
+            var szEigeneFeiertage = "";
 
             var iAnzahlLaender = 0;
 
@@ -420,25 +420,25 @@ namespace WelroZa.kalender.A6
                 shapeBildTitel.SizeF = new SizeF(0, shapeBildTitel.Height);
             }
             
-            // zeile is the week row, starting at 1, and tag is the column. This relies on GetWochenTag
+            // zeile is the week row, starting at 1, and wochenTag is the column. This relies on GetWochenTag
             // returning 1 for Monday through 7 for Sunday. A 31-day month spans at most six
             // Monday-based weeks, so zeile stays within rows 1 to 6.
-            for (var z = 1; z <= monatstage; z++)
+            for (var tag = 1; tag <= monatstage; tag++)
             {
-                var date = new DateTime(jahr, monat, z);
-                var tag = KalenderProcs.GetWochenTag(date);
-                tabMonat.Rows[zeile].Cells[tag].Text = z.ToString(CultureInfo.InvariantCulture);
+                var date = new DateTime(jahr, monat, tag);
+                var wochenTag = KalenderProcs.GetWochenTag(date);
+                tabMonat.Rows[zeile].Cells[wochenTag].Text = tag.ToString(CultureInfo.InvariantCulture);
                 // Rewritten for every day of the row. All days in one row share the same week, so
                 // the last write gives the same number.
                 tabMonat.Rows[zeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(date).ToString(CultureInfo.InvariantCulture);
 
-                if (tag == 6)
+                if (wochenTag == 6)
                 {
                     tabMonat.Rows[zeile].Cells[6].StylePriority.UseFont = true;
                     tabMonat.Rows[zeile].Cells[6].BackColor = Color.Gainsboro;
                 }
 
-                if (tag == 7)
+                if (wochenTag == 7)
                 {
                     tabMonat.Rows[zeile].Cells[7].StylePriority.UseFont = true;
                     tabMonat.Rows[zeile].Cells[7].BackColor = Color.Silver;
@@ -454,12 +454,12 @@ namespace WelroZa.kalender.A6
                     // weekday hit whose bBundesweit is false counts in the Max counter only. A full
                     // holiday or a weekend day counts toward neither.
                     bFT = KalenderProcs.IstDeFeiertag(date, out feiertagName, out bBundesweit, out szRegionen, false);
-                    if (!bFT && tag < 6)
+                    if (!bFT && wochenTag < 6)
                     {
                         iArbeitstageDeMax++;
                         iArbeitstageDeMin++;
                     }
-                    else if (bFT && !bBundesweit && tag < 6)
+                    else if (bFT && !bBundesweit && wochenTag < 6)
                     {
                         iArbeitstageDeMax++;
                     }
@@ -468,7 +468,7 @@ namespace WelroZa.kalender.A6
                     {
                         // Appends entries such as "3.Name ". The regions in parentheses are added only
                         // when the day is not a full holiday.
-                        szFTInfos = string.Format("{0}{1}.{2} ", szFTInfos, z, feiertagName);
+                        szFTInfos = string.Format("{0}{1}.{2} ", szFTInfos, tag, feiertagName);
 
                         if (!bBundesweit)
                         {
@@ -481,19 +481,19 @@ namespace WelroZa.kalender.A6
                 {
                     var bFTBisher = bFT;
                     bFT = KalenderProcs.IstAtFeiertag(date, out feiertagName, out bBundesweit, out szRegionen, false);
-                    if (!bFT && tag < 6)
+                    if (!bFT && wochenTag < 6)
                     {
                         iArbeitstageAtMax++;
                         iArbeitstageAtMin++;
                     }
-                    else if (bFT && !bBundesweit && tag < 6)
+                    else if (bFT && !bBundesweit && wochenTag < 6)
                     {
                         iArbeitstageAtMax++;
                     }
 
                     if (bFT)
                     {
-                        szFTInfosAt = string.Format("{0}{1}.{2} ", szFTInfosAt, z, feiertagName);
+                        szFTInfosAt = string.Format("{0}{1}.{2} ", szFTInfosAt, tag, feiertagName);
 
                         if (!bBundesweit)
                         {
@@ -510,9 +510,9 @@ namespace WelroZa.kalender.A6
 
                     // For this country only Monday to Friday are counted, so a note-only hit on a
                     // weekend adds nothing.
-                    if (tag < 6)
+                    if (wochenTag < 6)
                     {
-                        if (!bFT && tag < 6)
+                        if (!bFT && wochenTag < 6)
                         {
                             iArbeitstageChMax++;
                             iArbeitstageChMin++;
@@ -524,7 +524,7 @@ namespace WelroZa.kalender.A6
                     }
                     if (bFT)
                     {
-                        szFTInfosCh = string.Format("{0}{1}.{2} ", szFTInfosCh, z, feiertagName);
+                        szFTInfosCh = string.Format("{0}{1}.{2} ", szFTInfosCh, tag, feiertagName);
 
                         if (!bBundesweit)
                         {
@@ -536,25 +536,25 @@ namespace WelroZa.kalender.A6
 
                 if (bFT)
                 {
-                    tabMonat.Rows[zeile].Cells[tag].StylePriority.UseFont = false;
-                    tabMonat.Rows[zeile].Cells[tag].BackColor = Color.Silver;
-                    tabMonat.Rows[zeile].Cells[tag].ForeColor = cColorFt;
-                    tabMonat.Rows[zeile].Cells[tag].Font = new Font(szFontFt, 16, FontStyle.Bold);
+                    tabMonat.Rows[zeile].Cells[wochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[zeile].Cells[wochenTag].BackColor = Color.Silver;
+                    tabMonat.Rows[zeile].Cells[wochenTag].ForeColor = cColorFt;
+                    tabMonat.Rows[zeile].Cells[wochenTag].Font = new Font(szFontFt, 16, FontStyle.Bold);
                 }
                 // Runs after the holiday styling, so a custom event's colour and font win over a
                 // holiday's. The holiday background stays.
                 if (bPft)
                 {
-                    if (Events.IsCustomFeiertag(szEventGruppe, z, monat))
+                    if (Events.IsCustomFeiertag(szEventGruppe, tag, monat))
                     {
-                        tabMonat.Rows[zeile].Cells[tag].ForeColor = cColorEft;
-                        tabMonat.Rows[zeile].Cells[tag].StylePriority.UseFont = false;
-                        tabMonat.Rows[zeile].Cells[tag].Font = new Font(szFontEft, 16, FontStyle.Bold);
+                        tabMonat.Rows[zeile].Cells[wochenTag].ForeColor = cColorEft;
+                        tabMonat.Rows[zeile].Cells[wochenTag].StylePriority.UseFont = false;
+                        tabMonat.Rows[zeile].Cells[wochenTag].Font = new Font(szFontEft, 16, FontStyle.Bold);
                     }
                 }
 
                 // Moves to the next week row only after a Sunday has been placed.
-                if (tag == 7) { 
+                if (wochenTag == 7) { 
                     zeile++;
                 }
             }
@@ -563,14 +563,14 @@ namespace WelroZa.kalender.A6
 
             if (bPft)
             {
-                 szFTDatum = Events.GetCustomFeiertage(monat, szEventGruppe);
+                 szEigeneFeiertage = Events.GetCustomFeiertage(monat, szEventGruppe);
             }
          
             // The custom event dates are appended after the holiday text. The label is only
             // written when holiday info is enabled.
             if (bPfti)
             {
-                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFTInfos, szFTInfosAt, szFTInfosCh) + szFTDatum;
+                labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFTInfos, szFTInfosAt, szFTInfosCh) + szEigeneFeiertage;
             } 
         }
         #endregion EventHandler

@@ -209,20 +209,20 @@ namespace WelroZa.kalender.Andere
                     tabMonat.Rows[iTableRow].Cells[7].ForeColor = _cColorSo;
                 }
             }
-            var iMaxiTage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
+            var iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
             // The first index is the country read from the registry and the second is the
             // zero-based month. This only works for a month from 1 to 12.
             labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), monat - 1];
-            for (int iTage = 1; iTage <= iMaxiTage; iTage++)
+            for (int iTag = 1; iTag <= iAnzahlTage; iTag++)
             {
-                var daDatum = new DateTime(jahr, monat, iTage);
+                var daDatum = new DateTime(jahr, monat, iTag);
                 // The result is used directly as a cell index, so it must be 1 to 7 with Monday as
                 // 1. Sunday, 7, is what ends a row below.
                 int iWochentag = KalenderProcs.GetWochenTag(daDatum);
-                tabMonat.Rows[tableRow].Cells[iWochentag].Text = iTage.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                tabMonat.Rows[tableRow].Cells[iWochentag].Text = iTag.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 // This is rewritten for every day in the row, so the last day placed in the row
                 // sets the week number.
-                tabMonat.Rows[tableRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, monat, iTage)).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                tabMonat.Rows[tableRow].Cells[0].Text = KalenderProcs.GetKalenderWoche(new DateTime(jahr, monat, iTag)).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                 if (iWochentag == 6)
                 {
@@ -266,7 +266,7 @@ namespace WelroZa.kalender.Andere
                 // This comes after the national holiday, so its colour and font win. The
                 // background stays as set before. The match uses only day and month, so the year
                 // is ignored.
-                if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, iTage, monat))
+                if (_bPft && Events.IsCustomFeiertag(_szEventGruppe, iTag, monat))
                 {
                     tabMonat.Rows[tableRow].Cells[iWochentag].ForeColor =  _cColorEft;
                     tabMonat.Rows[tableRow].Cells[iWochentag].StylePriority.UseFont = false;

@@ -217,7 +217,7 @@ namespace WelroZa.kalender.Andere
         /// </summary>
         private void Detail_BeforePrint(object sender, PrintEventArgs e)
         {
-            string szFtMessage, szDeRegionen, szAtMessage, szAtRegionen, szChMessage, szChRegionen;
+            string szDeMessage, szDeRegionen, szAtMessage, szAtRegionen, szChMessage, szChRegionen;
 
             labJahr.ForeColor = _cJahr;
             labMonat.ForeColor = _cFarbeMonat;
@@ -226,7 +226,7 @@ namespace WelroZa.kalender.Andere
             // as a cover page.
             int iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             int iMonat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
-            Image picImage = (Image)GetCurrentColumnValue("Photo");
+            Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
             int iArbeitstageDe = 0, iArbeitstageDeOhneFt = 0, iArbeitstageAt = 0, iArbeitstageAtOhneFt = 0, iArbeitstageCh = 0, iArbeitstageChOhneFt = 0;
             bool bBundesweit = false;
             // The country index defaults to 0 when the registry has no value. It selects how the
@@ -256,7 +256,7 @@ namespace WelroZa.kalender.Andere
             // month.
             if (iMonat == 0)
             {
-                picPhoto.Image = picImage;
+                picPhoto.Image = imgPhoto;
                 tabMonate.Visible = false;
                 shapeBildTitel.Visible = false;
                 labJahr.Visible = true;
@@ -278,7 +278,7 @@ namespace WelroZa.kalender.Andere
                 // monate is indexed by the country and the zero-based month, so iMonat must be
                 // 1..12 here.
                 labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1], iJahr);
-                picPhoto.Image = picImage;
+                picPhoto.Image = imgPhoto;
 
                 if (GetCurrentColumnValue("BildTitel") != null)
                 {
@@ -363,13 +363,13 @@ namespace WelroZa.kalender.Andere
                         // The out messages are reset every day because a country that is switched
                         // off never assigns its message, and the holiday text below must not carry
                         // over from a previous day.
-                        szFtMessage = "";
+                        szDeMessage = "";
                         szAtMessage = "";
                         szChMessage = "";
 
                         if (_bDeft)
                         {
-                            bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szFtMessage, out bBundesweit, out szDeRegionen, true);
+                            bFeiertag = KalenderProcs.IstDeFeiertag(dtDatum, out szDeMessage, out bBundesweit, out szDeRegionen, true);
 
                             // Counters per country: iArbeitstageDe counts weekdays (6 and 7
                             // excluded) that are not holidays, plus any holiday whose bBundesweit is
@@ -429,7 +429,7 @@ namespace WelroZa.kalender.Andere
                                 tabMonate.Rows[i - 1].Cells[l].ForeColor = _cFt;
                                 tabMonate.Rows[i - 1].Cells[l].BackColor = Color.Silver;
                             }
-                            tabMonate.Rows[i - 1].Cells[2].Text = szKW + KalenderProcs.GetStandardShortLaenderInfo(iStandardLand, szFtMessage, szAtMessage, szChMessage, _bDeft, _bAtft, _bChft);
+                            tabMonate.Rows[i - 1].Cells[2].Text = szKW + KalenderProcs.GetStandardShortLaenderInfo(iStandardLand, szDeMessage, szAtMessage, szChMessage, _bDeft, _bAtft, _bChft);
                         }
                         else
                         {

@@ -16,12 +16,12 @@ namespace WelroZa.kalender.Andere
         /// Country switches in the order they are checked: Germany, Austria, Switzerland. The
         /// number of enabled switches decides whether the holiday text of all countries is shown.
         /// </summary>
-        private bool _mbdEft;
+        private bool _bDeft;
         private bool _bAtft;
         private bool _bChft;
         private bool _bPft;
         private bool _bPfti;
-        private bool _mbPG;
+        private bool _bCbg;
         private int _miBg;
         private Color _mcBildFarbe;
         private bool _mbbildSize;
@@ -54,10 +54,10 @@ namespace WelroZa.kalender.Andere
             _mcColorSo,
             _mcColorFt,
             _mcColorEft,
-            _mbBildColor,
+            _mcBildColor,
             _mcbildbgcolor;
 
-        private System.Drawing.Image _bgImage;
+        private System.Drawing.Image _imgBackground;
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.DetailBand Detail;
@@ -169,7 +169,7 @@ namespace WelroZa.kalender.Andere
         /// </summary>
         public repPhotoTischKalenderSub(bool deft, bool atft, bool chft, bool bPft, bool pfti, string eventGruppe, string fontDeckblatt, string fontMonat, string fontWoche, string fontKalendertage, string fontAtInfo, string fontTagenamen, string fontFtInfo, string fontSa, string fontSo, string fontFt, string fontEft, string bildfont, Color bildColor, Color cbildbgcolor, Color colorDeckblatt, Color colorMonat, Color colorWoche, Color colorKalendertage, Color colorAtInfo, Color colorTagenamen, Color colorFtInfo, Color colorSa, Color colorSo, Color colorFt, Color colorEft, bool cbg, int bg, bool bBildSize, bool showLink, string linkText)
         {
-            this._mbdEft = deft;
+            this._bDeft = deft;
             this._bAtft = atft;
             this._bChft = chft;
             this._bPft = bPft;
@@ -187,7 +187,7 @@ namespace WelroZa.kalender.Andere
             this._szFontFt = fontFt;
             this._szFontEft = fontEft;
             this._szBildFont = bildfont;
-            this._mbBildColor = bildColor;
+            this._mcBildColor = bildColor;
             this._mcbildbgcolor = cbildbgcolor;
 
             this._mcColorDeckblatt = colorDeckblatt;
@@ -202,7 +202,7 @@ namespace WelroZa.kalender.Andere
             this._mcColorFt = colorFt;
             this._mcColorEft = colorEft;
 
-            this._mbPG = cbg;
+            this._bCbg = cbg;
             this._miBg = bg;
 
             this._mbbildSize = bBildSize;
@@ -225,13 +225,13 @@ namespace WelroZa.kalender.Andere
             // its fill.
             shapeBildTitel.ForeColor = _mcbildbgcolor;
             shapeBildTitel.FillColor = _mcbildbgcolor;
-            labBildTitel.ForeColor = _mbBildColor;
+            labBildTitel.ForeColor = _mcBildColor;
 
             int mon;
             // Jahr, Monat, Photo and BildTitel are read from the current data row. Each row
             // produces one page.
             int year = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-            Image the_Image = (Image)GetCurrentColumnValue("Photo");
+            Image imgPhoto = (Image)GetCurrentColumnValue("Photo");
             int iAnzahlLaender = 0;
             int tageImMonat;
             //Anz. der Ft/At im Kalender
@@ -241,10 +241,10 @@ namespace WelroZa.kalender.Andere
             bool bBundesweit = false;
             string ftName = "";
             string szRegionen = "";
-            string fttitel = "";
-            string fttitel2 = "";
-            string fttitel3 = "";
-            string pft = "";
+            string szFeiertageDe = "";
+            string szFeiertageAt = "";
+            string szFeiertageCh = "";
+            string szEigeneFeiertage = "";
             bool bMehrereLaender = false;
 
             int zeile = 1;
@@ -321,7 +321,7 @@ namespace WelroZa.kalender.Andere
             if (mon == 0)
             {
                 // Deckblatt
-                picPhoto.Image = the_Image;
+                picPhoto.Image = imgPhoto;
                 tabMonat.Visible = false;
                 labMonat.Visible = false;
                 labJahr.Visible = true;
@@ -343,7 +343,7 @@ namespace WelroZa.kalender.Andere
             else
             {
                 // Kalenderblatt
-                if (_mbdEft)
+                if (_bDeft)
                 {
                     iAnzahlLaender = iAnzahlLaender + 1;
                 }
@@ -373,12 +373,12 @@ namespace WelroZa.kalender.Andere
                 labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), (mon - 1)] + " " + year;
 
                 //Photo auf der Seite
-                picPhoto.Image = the_Image;
+                picPhoto.Image = imgPhoto;
                 if (GetCurrentColumnValue("BildTitel") != null)
                 {
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                 }
-                labBildTitel.ForeColor = _mbBildColor;
+                labBildTitel.ForeColor = _mcBildColor;
                 // The shape is 50 wider than the measured caption text and is centred against
                 // 933.85, the photo's right edge (58.85 + 875). For example, a caption 200 wide
                 // gives a shape 250 wide.
@@ -394,12 +394,12 @@ namespace WelroZa.kalender.Andere
                 // goes in row 1, days 2–8 in row 2, and days 30–31 in row 6.
                 for (int day = 1; day <= tageImMonat; day++)
                 {
-                    DateTime mydate = new DateTime(year, mon, day);
-                    int wTag = KalenderProcs.GetWochenTag(mydate);
+                    DateTime dtDatum = new DateTime(year, mon, day);
+                    int wTag = KalenderProcs.GetWochenTag(dtDatum);
                     tabMonat.Rows[zeile].Cells[wTag].Text = day.ToString();
                     // Every day of a row writes the same week cell, so the last day written in
                     // that row is what shows.
-                    tabMonat.Rows[zeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(mydate).ToString();
+                    tabMonat.Rows[zeile].Cells[0].Text = KalenderProcs.GetKalenderWoche(dtDatum).ToString();
 
                     if (wTag == 6)
                     {
@@ -412,9 +412,9 @@ namespace WelroZa.kalender.Andere
 
                     bool isFtTag = false;
 
-                    if (this._mbdEft)
+                    if (this._bDeft)
                     {
-                        isFtTag = KalenderProcs.IstDeFeiertag(mydate, out ftName, out bBundesweit, out szRegionen, false);
+                        isFtTag = KalenderProcs.IstDeFeiertag(dtDatum, out ftName, out bBundesweit, out szRegionen, false);
                         // Monday to Friday without a holiday counts in both iArbeitstageDe and
                         // iArbeitstageDeOhneFt. A regional holiday from Monday to Friday counts only
                         // in iArbeitstageDe. A nation-wide holiday counts in neither.
@@ -432,10 +432,10 @@ namespace WelroZa.kalender.Andere
                         {
                             // Each holiday adds "day.name " to the text, and regional holidays
                             // also add " (info) ". For example, day 3 becomes "3.Name  (Info) ".
-                            fttitel = fttitel + day + "." + ftName + " ";
+                            szFeiertageDe = szFeiertageDe + day + "." + ftName + " ";
                             if (bBundesweit == false)
                             {
-                                fttitel = fttitel + " (" + szRegionen + ") ";
+                                szFeiertageDe = szFeiertageDe + " (" + szRegionen + ") ";
                             }
                         }
                     }
@@ -445,7 +445,7 @@ namespace WelroZa.kalender.Andere
                     // country reports a holiday.
                     if (this._bAtft)
                     {
-                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(mydate, out ftName, out bBundesweit, out szRegionen, false);
+                        bool isAtFtTag = KalenderProcs.IstAtFeiertag(dtDatum, out ftName, out bBundesweit, out szRegionen, false);
 
                         if (isAtFtTag == false && wTag < 6)
                         {
@@ -459,10 +459,10 @@ namespace WelroZa.kalender.Andere
 
                         if (isAtFtTag == true)
                         {
-                            fttitel2 = fttitel2 + day + "." + ftName + " ";
+                            szFeiertageAt = szFeiertageAt + day + "." + ftName + " ";
                             if (bBundesweit == false)
                             {
-                                fttitel2 = fttitel2 + " (" + szRegionen + ") ";
+                                szFeiertageAt = szFeiertageAt + " (" + szRegionen + ") ";
                             }
                         }
                         isFtTag = isFtTag || isAtFtTag;
@@ -470,7 +470,7 @@ namespace WelroZa.kalender.Andere
 
                     if (this._bChft)
                     {
-                        bool isChFtTag = KalenderProcs.IstChFeiertag(mydate, out ftName, out bBundesweit, out szRegionen, false);
+                        bool isChFtTag = KalenderProcs.IstChFeiertag(dtDatum, out ftName, out bBundesweit, out szRegionen, false);
 
                         // This country is counted only from Monday to Friday, so a regional
                         // holiday that falls on a weekend adds nothing to iArbeitstageCh.
@@ -489,10 +489,10 @@ namespace WelroZa.kalender.Andere
 
                         if (isChFtTag == true)
                         {
-                            fttitel3 = fttitel3 + day + "." + ftName + " ";
+                            szFeiertageCh = szFeiertageCh + day + "." + ftName + " ";
                             if (bBundesweit == false)
                             {
-                                fttitel3 = fttitel3 + " (" + szRegionen + ") ";
+                                szFeiertageCh = szFeiertageCh + " (" + szRegionen + ") ";
                             }
                         }
                         isFtTag = isFtTag || isChFtTag;
@@ -528,18 +528,18 @@ namespace WelroZa.kalender.Andere
                 }
 
                 // Countries that are switched off pass their counters as 0.
-                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_mbdEft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
+                labArbeitstage.Text = KalenderProcs.ShowArbeitsTage(_bDeft, _bAtft, _bChft, iArbeitstageDe, iArbeitstageDeOhneFt, iArbeitstageAt, iArbeitstageAtOhneFt, iArbeitstageCh, iArbeitstageChOhneFt);
 
                 if (this._bPft)
                 {
-                    pft = Events.GetCustomFeiertage(mon, this._mszEventGruppe);
+                    szEigeneFeiertage = Events.GetCustomFeiertage(mon, this._mszEventGruppe);
                 }
 
                 if (this._bPfti)
                 {
                     // The custom holiday list is appended after the public-holiday text. It stays
                     // empty unless _bPft is set.
-                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, fttitel, fttitel2, fttitel3) + pft;
+                    labFTInfos.Text = KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szFeiertageDe, szFeiertageAt, szFeiertageCh) + szEigeneFeiertage;
                 }
             }
         }
@@ -563,20 +563,20 @@ namespace WelroZa.kalender.Andere
 
             // A custom background is looked up by its index. Otherwise the built-in resource
             // "texture_" plus the index is used, so bg = 3 loads "texture_3".
-            if (this._mbPG == true)
+            if (this._bCbg == true)
             {
-                this._bgImage = CustomItems.GetCustomBackground(this._miBg);
+                this._imgBackground = CustomItems.GetCustomBackground(this._miBg);
             }
             else
             {
-                this._bgImage = (System.Drawing.Image)this._mResourceManager.GetObject(string.Format("texture_{0}", this._miBg));
+                this._imgBackground = (System.Drawing.Image)this._mResourceManager.GetObject(string.Format("texture_{0}", this._miBg));
             }
 
             // When no image is found, the watermark is left as it is and the pages print without a
             // texture.
-            if (this._bgImage != null)
+            if (this._imgBackground != null)
             {
-                Watermark.Image = this._bgImage;
+                Watermark.Image = this._imgBackground;
                 Watermark.ImageTiling = true;
                 Watermark.ImageTransparency = 0;
                 Watermark.ShowBehind = true;

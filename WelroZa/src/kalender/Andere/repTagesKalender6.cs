@@ -111,7 +111,7 @@ namespace WelroZa.kalender.Andere
 			string szChFeiertag = "";
 			int iAnzahlLaender = 0;
 			bool bMehrereLaender = false;
-			string szInfo = "";
+			string szEFTName = "";
 			
 			if (_bDeft == true)
 			{
@@ -188,7 +188,7 @@ namespace WelroZa.kalender.Andere
 				// This throws if Jahr, Monat and Tag do not form a real date.
 				_dtAktTag = new DateTime(iJahr, iMonat, iTag);
 				int iKw = KalenderProcs.GetKalenderWoche(_dtAktTag);
-				int iWoTa = KalenderProcs.GetWochenTag(_dtAktTag);
+				int iWochenTag = KalenderProcs.GetWochenTag(_dtAktTag);
 				// The country checks stop at the first hit, in the order DE, AT, CH. If a day is a
 				// holiday in both DE and AT, only szDeFeiertag is filled and the AT name stays
 				// empty.
@@ -205,7 +205,7 @@ namespace WelroZa.kalender.Andere
 					bFeiertag = KalenderProcs.IstChFeiertag(_dtAktTag, out szChFeiertag, out _, out _, false);
 				}
 				
-				if (iWoTa == 6) // SA?
+				if (iWochenTag == 6) // SA?
 				{
 					labTag.ForeColor = _cColorSa;
 					labTag.BackColor = Color.Silver;
@@ -214,7 +214,7 @@ namespace WelroZa.kalender.Andere
 					
 				}
 				
-				if (iWoTa == 7) // SO?
+				if (iWochenTag == 7) // SO?
 				{
 					labTag.ForeColor = _cColorSo;
 					labTag.BackColor = Color.Gainsboro;
@@ -242,14 +242,14 @@ namespace WelroZa.kalender.Andere
 						labTag.Font = new Font(_szFontEft, 100, FontStyle.Bold);
 						// The leading space separates the custom name from any country holiday
 						// text in front of it.
-						szInfo = " " + Events.GetCustomFeiertag(iTag, iMonat, _szEventGruppe);
+						szEFTName = " " + Events.GetCustomFeiertag(iTag, iMonat, _szEventGruppe);
 					}
 				}
 				
 				if (_bPfti == true)
 				{
 					labFTInfos.Text = (bFeiertag == true) ? KalenderProcs.GetFeiertagsInfo(bMehrereLaender, szDeFeiertag, szAtFeiertag, szChFeiertag) : "";
-					labFTInfos.Text = labFTInfos.Text + szInfo;
+					labFTInfos.Text = labFTInfos.Text + szEFTName;
 				}
 				
 				labJahr.Text = iJahr.ToString(CultureInfo.InvariantCulture);
@@ -257,7 +257,7 @@ namespace WelroZa.kalender.Andere
 				// Saturday (6) reads tageLang[5]. The row is the country read from the registry,
 				// which defaults to 0.
 				labMonat.Text = LaenderInfos.monate[iLand, iMonat-1];
-				labWochentag.Text = LaenderInfos.tageLang[iWoTa - 1];
+				labWochentag.Text = LaenderInfos.tageLang[iWochenTag - 1];
 				labTag.Text = iTag.ToString(CultureInfo.InvariantCulture);
 				labWoche.Text = Properties.Resources.CONST_KW + iKw.ToString(CultureInfo.InvariantCulture);
 			}

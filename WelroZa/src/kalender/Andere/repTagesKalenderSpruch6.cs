@@ -211,7 +211,7 @@ namespace WelroZa.kalender.Andere
             // The DateTime constructor throws if Jahr, Monat and Tag do not form a valid date.
             _dtAktTag = new DateTime(iAktJahr, iAktMonat, iAktTag);
             var iKw = KalenderProcs.GetKalenderWoche(_dtAktTag);
-            var iWt = KalenderProcs.GetWochenTag(_dtAktTag);
+            var iWochenTag = KalenderProcs.GetWochenTag(_dtAktTag);
 
             // Heutiges Datum ist bei einem Feiertag?
             if (_bDeft)
@@ -231,14 +231,14 @@ namespace WelroZa.kalender.Andere
 
             // Weekday numbers run from 1 to 7, with 6 for Saturday and 7 for Sunday. The holiday
             // block below runs later and overrides the weekend look.
-            if (iWt == 6) // Samstag?
+            if (iWochenTag == 6) // Samstag?
             {
                 labTag.ForeColor = _cColorSa;
                 labTag.BackColor = Color.Silver;
                 labTag.StylePriority.UseFont = false;
                 labTag.Font = new Font(_szFontSa, 100F, FontStyle.Bold);
             } // if
-            if (iWt == 7) // Sonntag?
+            if (iWochenTag == 7) // Sonntag?
             {
                 labTag.ForeColor = _cColorSo;
                 labTag.BackColor = Color.Gainsboro;
@@ -282,7 +282,7 @@ namespace WelroZa.kalender.Andere
             labMonat.Text = LaenderInfos.monate[iLand, iAktMonat - 1];
 
             // For example, Saturday (6) reads tageLang[5].
-            labWochentag.Text = LaenderInfos.tageLang[iWt - 1];
+            labWochentag.Text = LaenderInfos.tageLang[iWochenTag - 1];
             labTag.Text = iAktTag.ToString(CultureInfo.InvariantCulture);
             labWoche.Text = WelroZa.Properties.Resources.CONST_KW + iKw.ToString(CultureInfo.InvariantCulture);
 

@@ -87,15 +87,15 @@ namespace WelroZa.kalender.Andere
                 System.String szPersonalText = "";
                 System.String szFtInfo = "";
 
-                System.Int32 iTag = KalenderProcs.GetWochenTag(datum);
-                if (iTag == 6)
+                System.Int32 iWochenTag = KalenderProcs.GetWochenTag(datum);
+                if (iWochenTag == 6)
                 {
                     bNormaleFarbe = false;
                     cColorNormalTag = _cColorSa;
                     fNormalFont = new System.Drawing.Font(_szFontSa, 10F, System.Drawing.FontStyle.Bold);
                 }
 
-                if (iTag == 7)
+                if (iWochenTag == 7)
                 {
                     bNormaleFarbe = false;
                     cColorNormalTag = _cColorSo;
@@ -237,20 +237,20 @@ namespace WelroZa.kalender.Andere
             {
                 bFeiertag = false;
                 datum = new System.DateTime(iMonJahr, iMon, i);
-                System.Int32 iTag = KalenderProcs.GetWochenTag(datum);
+                System.Int32 iWochenTag = KalenderProcs.GetWochenTag(datum);
                 // GetWochenTag's value is used directly as the column index, so it must stay
                 // within 1..7, with 6 for Saturday and 7 for Sunday.
-                tabMonat.Rows[iRow].Cells[iTag].Text = i.ToString(CultureInfo.InvariantCulture);
+                tabMonat.Rows[iRow].Cells[iWochenTag].Text = i.ToString(CultureInfo.InvariantCulture);
                 // The week number is rewritten for every day in the row, so the last day written
                 // in that row decides the value.
                 tabMonat.Rows[iRow].Cells[0].Text = (KalenderProcs.GetKalenderWoche(new System.DateTime(iMonJahr, iMon, i))).ToString(CultureInfo.InvariantCulture);
-                if (iTag == 6)
+                if (iWochenTag == 6)
                 {
                     // Samstag
                     tabMonat.Rows[iRow].Cells[6].StylePriority.UseFont = true;
                     tabMonat.Rows[iRow].Cells[6].BackColor = Color.Gainsboro;
                 }
-                if (iTag == 7)
+                if (iWochenTag == 7)
                 {
                     // Sonntag
                     tabMonat.Rows[iRow].Cells[7].StylePriority.UseFont = true;
@@ -263,12 +263,12 @@ namespace WelroZa.kalender.Andere
                 if (_bDeft)
                 {
                     bFeiertag = KalenderProcs.IstDeFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
-                    if (!bFeiertag && iTag < 6)
+                    if (!bFeiertag && iWochenTag < 6)
                     {
                         iArbeitstageDe++;
                         iArbeitstageDeOhneFt++;
                     }
-                    else if (bFeiertag && !bBundesweit && iTag < 6)
+                    else if (bFeiertag && !bBundesweit && iWochenTag < 6)
                     {
                         iArbeitstageDe++;
                     }
@@ -276,12 +276,12 @@ namespace WelroZa.kalender.Andere
                 if (_bAtft)
                 {
                     System.Boolean bFeiertagAt = KalenderProcs.IstAtFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
-                    if (!bFeiertagAt && iTag < 6)
+                    if (!bFeiertagAt && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
                         iArbeitstageAtOhneFt++;
                     }
-                    else if (bFeiertagAt && !bBundesweit && iTag < 6)
+                    else if (bFeiertagAt && !bBundesweit && iWochenTag < 6)
                     {
                         iArbeitstageAt++;
                     }
@@ -290,9 +290,9 @@ namespace WelroZa.kalender.Andere
                 if (_bChft)
                 {
                     System.Boolean bFeiertagCh = KalenderProcs.IstChFeiertag(datum, out szFeiertag, out bBundesweit, out szRegionen, false);
-                    if (iTag < 6)
+                    if (iWochenTag < 6)
                     {
-                        if (!bFeiertagCh && iTag < 6)
+                        if (!bFeiertagCh && iWochenTag < 6)
                         {
                             iArbeitstageCh++;
                             iArbeitstageChOhneFt++;
@@ -308,20 +308,20 @@ namespace WelroZa.kalender.Andere
                 // Silver background and the weekend colour.
                 if (bFeiertag)
                 {
-                    tabMonat.Rows[iRow].Cells[iTag].StylePriority.UseFont = false;
-                    tabMonat.Rows[iRow].Cells[iTag].BackColor = Color.Silver;
-                    tabMonat.Rows[iRow].Cells[iTag].ForeColor = _cColorFt;
-                    tabMonat.Rows[iRow].Cells[iTag].Font = new System.Drawing.Font(_szFontFt, 5F, System.Drawing.FontStyle.Bold);
+                    tabMonat.Rows[iRow].Cells[iWochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[iRow].Cells[iWochenTag].BackColor = Color.Silver;
+                    tabMonat.Rows[iRow].Cells[iWochenTag].ForeColor = _cColorFt;
+                    tabMonat.Rows[iRow].Cells[iWochenTag].Font = new System.Drawing.Font(_szFontFt, 5F, System.Drawing.FontStyle.Bold);
                 }
                 // A personal event is applied last. It overrides the holiday's colour and font but
                 // keeps the Silver background.
                 if ((_bPft) && (Events.IsCustomFeiertag(_szEventGruppe, i, iMon)))
                 {
-                    tabMonat.Rows[iRow].Cells[iTag].ForeColor = _cColorEft;
-                    tabMonat.Rows[iRow].Cells[iTag].StylePriority.UseFont = false;
-                    tabMonat.Rows[iRow].Cells[iTag].Font = new System.Drawing.Font(_szFontEft, 5F, System.Drawing.FontStyle.Bold);
+                    tabMonat.Rows[iRow].Cells[iWochenTag].ForeColor = _cColorEft;
+                    tabMonat.Rows[iRow].Cells[iWochenTag].StylePriority.UseFont = false;
+                    tabMonat.Rows[iRow].Cells[iWochenTag].Font = new System.Drawing.Font(_szFontEft, 5F, System.Drawing.FontStyle.Bold);
                 }
-                if (iTag == 7)
+                if (iWochenTag == 7)
                 {
                     iRow++;
                 }

@@ -139,16 +139,16 @@ namespace WelroZa.kalender.Planer {
                 if (_bChft && !bft)
                     bft = KalenderProcs.IstChFeiertag(_dtAktTag, out ftCh, out _, out _, false);
 
-                int tag = KalenderProcs.GetWochenTag(_dtAktTag);
+                int iWochenTag = KalenderProcs.GetWochenTag(_dtAktTag);
 
                 // The code treats 6 as Saturday and 7 as Sunday. Any other value keeps the weekday
                 // name font and colour.
-                if (tag == 6) {
+                if (iWochenTag == 6) {
                     colorTemp = _cColorSa;
                     fontTemp  = new Font(_szFontSa, 12, FontStyle.Bold);
                 }
 
-                if (tag == 7) {
+                if (iWochenTag == 7) {
                     colorTemp = _cColorSo;
                     fontTemp  = new Font(_szFontSo, 12, FontStyle.Bold);
                 }
