@@ -583,7 +583,7 @@ namespace WelroZa.kalender.A5 {
                 bMehrereLaender = true;
             }
             // Monat here is 1..12, since 0 already returned.
-            int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
+            int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(monat,
                 jahr);
             // The month name comes from a table indexed by the registry StandardLand value
             // (default 0) and monat − 1. A null entry becomes an empty label.
@@ -592,7 +592,7 @@ namespace WelroZa.kalender.A5 {
             // trimmed name in MonatStyle's font, keeping its height.
             shapeMonatLine.SizeF = new SizeF(
                 Grafiken.TextPixelLength2(
-                    labMonat.Text.Trim().ToString(CultureInfo.InvariantCulture), MonatStyle.Font), shapeMonatLine.Size.Height);
+                    labMonat.Text.Trim(), MonatStyle.Font), shapeMonatLine.Size.Height);
                 
             // labMonatBlack is a second copy of the name at a slightly offset position, so it must
             // always carry the same text.

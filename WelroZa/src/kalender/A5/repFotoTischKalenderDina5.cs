@@ -346,7 +346,7 @@ namespace WelroZa.kalender.A5 {
             // ****************************************************************
             // Kalender
             // ****************************************************************
-            int iTageInDiesemMonat = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), jahr);
+            int iTageInDiesemMonat = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
             // The month name is picked by the stored standard country and monat - 1, so January
             // uses index 0.
             labMonat.Text = $@"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), (monat - 1)]} {jahr}";
@@ -358,7 +358,7 @@ namespace WelroZa.kalender.A5 {
                labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                // The shape is 50 units wider than the measured text and is centred across
                // _iReportWidth. That width is only set in the report-level BeforePrint.
-               shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50f, shapeBildTitel.Size.Height);
+               shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50f, shapeBildTitel.Size.Height);
                shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
             } else {
                labBildTitel.Text = "";

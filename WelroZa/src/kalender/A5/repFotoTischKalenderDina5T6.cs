@@ -471,7 +471,7 @@ namespace WelroZa.kalender.A5
                 // multi-country form.
                 if (iAnzahlLaender > 1) bMehrereLaender = true;
 
-                int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
+                int iAnzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
                 // Month names are indexed by the language read from the registry (default 0) and
                 // by month minus one, so Monat 1 reads entry 0.
                 labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1] ?? "";
@@ -486,7 +486,7 @@ namespace WelroZa.kalender.A5
                     shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(500F - (shapeBildTitel.SizeF.Width / 2F), shapeBildTitel.Location.Y);
 
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
-                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(System.Globalization.CultureInfo.InvariantCulture), BildTitelStyle.Font) * 1.4F, shapeBildTitel.Size.Height);
+                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) * 1.4F, shapeBildTitel.Size.Height);
                     shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                     // The shape takes the label's current width plus 10. Both are centred in the

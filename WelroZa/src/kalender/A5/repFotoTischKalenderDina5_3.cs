@@ -440,7 +440,7 @@ namespace WelroZa.kalender.A5
                     bMehrereLaender = true;
                 }
 
-                int iTageMonat = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
+                int iTageMonat = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
                 // The month name table is indexed by the country stored in the registry and by the
                 // month value minus one, so month values 1 to 12 map to entries 0 to 11.
                 labMonat.Text = string.Format("{0} {1}", LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1], iJahr);

@@ -550,7 +550,7 @@ namespace WelroZa.kalender.A5
                 // together with the per-country texts.
                 if (iAnzahlLaender > 1) bMehrereLaender = true;
 
-                var iTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
+                var iTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
                 // The month table is indexed by the StandardLand registry value (0 when not set)
                 // and by month minus one, so January reads index 0.
                 labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0),iMonat - 1] ?? "";

@@ -475,7 +475,7 @@ namespace WelroZa.kalender.A5
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                     // The caption box is the measured text length plus 20, centred on x = 1283. A
                     // length of 400 gives width 420 and left edge 1283 - 210 = 1073.
-                    shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text.Trim().ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 20), shapeBildTitel.Size.Height);
+                    shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text.Trim(), BildTitelStyle.Font) + 20), shapeBildTitel.Size.Height);
                     shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(1283 - shapeBildTitel.SizeF.Width / 2, shapeBildTitel.Location.Y);
                 }
                 else

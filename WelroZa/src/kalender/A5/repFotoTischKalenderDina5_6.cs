@@ -338,7 +338,7 @@ namespace WelroZa.kalender.A5
                     bMehrereLaender = true;
                 }
 
-                var iTageProMonat = KalenderProcs.GetAnzahlTagePerMonat(System.Convert.ToInt32(GetCurrentColumnValue("Monat")), jahr);
+                var iTageProMonat = KalenderProcs.GetAnzahlTagePerMonat(iMonat, jahr);
                 // Month names are stored at indexes 0 to 11, one row per country setting, hence
                 // iMonat - 1.
                 labMonat.Text = LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1] ?? "";

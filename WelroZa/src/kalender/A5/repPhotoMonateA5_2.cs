@@ -458,7 +458,7 @@ public class repPhotoMonateA5_2 : XtraReport
 			// The badge is the caption's text width plus 50, placed against the right edge. With
 			// A5 width 1480 and 60 margins: 1360 - 84 = 1276, so a 300-wide caption gives a
 			// 350-wide badge.
-			shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50f, shapeBildTitel.Size.Height);
+			shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50f, shapeBildTitel.Size.Height);
 			shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToRight(_iReportWidth - 84f, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
 		}
 		else

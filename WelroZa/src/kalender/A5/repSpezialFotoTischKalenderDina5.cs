@@ -268,7 +268,7 @@ namespace WelroZa.kalender.A5
                 if (_bAtft) iAnzahlLaender++;
                 if (_bChft) iAnzahlLaender++;
                 if (iAnzahlLaender > 1) bMehrereLaender = true;
-                int iAnzahltage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")),
+                int iAnzahltage = KalenderProcs.GetAnzahlTagePerMonat(iMonat,
                                                                iJahr);
                 // Month names are looked up by the StandardLand registry value (default 0) and a
                 // zero-based month, so for example month 1 uses index 0.
@@ -286,7 +286,7 @@ namespace WelroZa.kalender.A5
                     labBildTitel.Text = GetCurrentColumnValue("BildTitel").ToString();
                     // The pill is 50 wider than the measured caption. For example, a caption
                     // measuring 400 gives a pill width of 450.
-                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.Trim().ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50.0f,
+                    shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.Trim(), BildTitelStyle.Font) + 50.0f,
                                       shapeBildTitel.Size.Height);
                     // The centring uses _iReportWidth, which is set in the report-level
                     // BeforePrint. That handler runs before any detail row is printed.

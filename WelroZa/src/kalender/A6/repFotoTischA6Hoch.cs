@@ -396,9 +396,9 @@ namespace WelroZa.kalender.A6
 
             if (bChft) iAnzahlLaender++;
 
-            var bMehrereLaender = (iAnzahlLaender > 1) ?  true : false;
+            var bMehrereLaender = iAnzahlLaender > 1;
 
-            var monatstage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(this.GetCurrentColumnValue("Monat")), jahr);
+            var monatstage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
 
             // Month names are indexed by the StandardLand registry value (default 0) and monat -
             // 1, so monat must be 1 to 12 here.
@@ -411,7 +411,7 @@ namespace WelroZa.kalender.A6
             if ((System.String)this.GetCurrentColumnValue("BildTitel") != "" && this.GetCurrentColumnValue("BildTitel") != null)
             {
                 labBildTitel.Text = (this.GetCurrentColumnValue("BildTitel")).ToString();
-                shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
+                shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50, shapeBildTitel.Size.Height);
                 shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
             }
             else

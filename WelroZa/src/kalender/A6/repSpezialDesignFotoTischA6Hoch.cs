@@ -396,7 +396,7 @@ namespace WelroZa.kalender.A6
             }
 
             //Variablenoperationen
-            var anzahlTage = KalenderProcs.GetAnzahlTagePerMonat(Convert.ToInt32(GetCurrentColumnValue("Monat")), iJahr);
+            var anzahlTage = KalenderProcs.GetAnzahlTagePerMonat(iMonat, iJahr);
             // Month names are indexed by the StandardLand registry value (default 0) and the
             // zero-based month, so iMonat must be 1 to 12 here.
             labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), iMonat - 1]} {iJahr}";
@@ -413,7 +413,7 @@ namespace WelroZa.kalender.A6
                 // The shape is made 50 units wider than the measured caption and then centred
                 // across _iReportWidth. For example, a caption measuring 300 gives a 350 wide
                 // shape.
-                shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font)+50, shapeBildTitel.Size.Height);
+                shapeBildTitel.SizeF = new SizeF(Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font)+50, shapeBildTitel.Size.Height);
                 shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
             }
             else

@@ -292,7 +292,7 @@ namespace WelroZa.kalender.Andere
                     // The shape is the pixel width of the caption plus 50, centred using
                     // _iReportWidth. That value is only set in RepPhotoMonateStreifen_BeforePrint,
                     // so the report-level handler must run before the detail rows.
-                    shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50), shapeBildTitel.Size.Height);
+                    shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50), shapeBildTitel.Size.Height);
                     shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
                 }
                 else

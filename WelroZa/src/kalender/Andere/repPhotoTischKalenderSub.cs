@@ -382,7 +382,7 @@ namespace WelroZa.kalender.Andere
                 // The shape is 50 wider than the measured caption text and is centred against
                 // 933.85, the photo's right edge (58.85 + 875). For example, a caption 200 wide
                 // gives a shape 250 wide.
-                shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text.ToString(), BildTitelStyle.Font) + 50), shapeBildTitel.Size.Height);
+                shapeBildTitel.SizeF = new SizeF((Grafiken.TextPixelLength(labBildTitel.Text, BildTitelStyle.Font) + 50), shapeBildTitel.Size.Height);
                 shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(933.85f, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);
                 // The label starts 25 in from the shape, which is half of the 50 added above, so
                 // the text sits centred inside the shape.

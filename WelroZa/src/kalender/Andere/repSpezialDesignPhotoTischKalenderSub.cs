@@ -301,7 +301,7 @@ namespace WelroZa.kalender.Andere
                 shapeBildTitel.SizeF =
                    new SizeF(
                        Grafiken.TextPixelLength(
-                           labBildTitel.Text.ToString(CultureInfo.InvariantCulture), BildTitelStyle.Font) + 50,
+                           labBildTitel.Text, BildTitelStyle.Font) + 50,
                        shapeBildTitel.Size.Height);
 
                 shapeBildTitel.LocationFloat = new DevExpress.Utils.PointFloat(Procs.SetControlToMid(_iReportWidth, shapeBildTitel.SizeF.Width), shapeBildTitel.Location.Y);

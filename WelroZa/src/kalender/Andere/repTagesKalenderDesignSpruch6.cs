@@ -199,7 +199,7 @@ namespace WelroZa.kalender.Andere
                     labWMT.Visible = false;
                 }
 
-                int iAktLand = WindowsRegistry.GetRegistry("System", "StandardLand", 0); ;
+                int iAktLand = WindowsRegistry.GetRegistry("System", "StandardLand", 0);
 
                 // Only non-cover rows reach here. An impossible date such as 31 in month 4 throws
                 // ArgumentOutOfRangeException.
@@ -314,7 +314,6 @@ namespace WelroZa.kalender.Andere
                 // Builds the resource name from the index, for example _iBg 3 reads "texture_3". A
                 // missing resource yields null.
                 _imgBackground = (Image)_mResourceManager.GetObject($"texture_{_iBg}");
-                ;
             }
 
             // With no image, the watermark stays as it is and no texture is drawn.

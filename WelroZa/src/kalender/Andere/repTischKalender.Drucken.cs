@@ -39,7 +39,7 @@ namespace WelroZa.kalender.Andere
             System.String szFeiertag, szRegionen;
             System.Int32 iJahr = System.Convert.ToInt32(GetCurrentColumnValue("Jahr"));
             System.Int32 iKw = System.Convert.ToInt32(GetCurrentColumnValue("Woche"));
-            labWoche.Text = string.Format("KW : {0}", System.Convert.ToInt32(GetCurrentColumnValue("Woche")));
+            labWoche.Text = string.Format("KW : {0}", iKw);
             // The page's month and the year of its month box are taken from the first day of the week. A
             // week that starts on the 28th and ends in the next month therefore shows the earlier
             // month in the header and the table; week 1 may show December of the year before.

@@ -85,7 +85,6 @@ public partial class RepWochenPlanerA5D2 : XtraReport {
     /// </summary>
     private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
         var iJahr = Convert.ToInt32(GetCurrentColumnValue("Jahr"));
-        Convert.ToInt32(GetCurrentColumnValue("Monat"));
         var iWoche = Convert.ToInt32(GetCurrentColumnValue("Woche"));
         var szFtDe = "";
         var szFtAt = "";

@@ -289,7 +289,7 @@ namespace WelroZa.kalender.Planer
 
                 tabMonat.Rows[iTag - 1].Borders = BorderSide.All;
                 // tageLang is indexed 0–6, so GetWochenTag must return 1–7.
-                tabMonat.Rows[iTag - 1].Cells[0].Text = String.Format("{0} - {1}", iTag, LaenderInfos.tageLang[KalenderProcs.GetWochenTag(_dtAktTag) - 1]);
+                tabMonat.Rows[iTag - 1].Cells[0].Text = String.Format("{0} - {1}", iTag, LaenderInfos.tageLang[iWochentag - 1]);
 
                 if (_bDeft)
                 {
