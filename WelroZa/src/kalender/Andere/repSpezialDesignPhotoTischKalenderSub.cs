@@ -220,11 +220,11 @@ namespace WelroZa.kalender.Andere
                 tabMonat.Rows[i].Cells[7].ForeColor = _cColorSo;
             }
 
-            int Monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
+            int monat = Convert.ToInt32(GetCurrentColumnValue("Monat"));
             // Three 948-high detail bands fit on a 2970-high page (2844) and a fourth does not.
             // With records in order 0 to 12, months 2, 5, 8 and 11 end a page and 12 ends the run,
             // and only these show the bottom marks xrLine3 and xrLine4.
-            switch (Monat)
+            switch (monat)
             {
                 case 2:
                 case 5:
@@ -241,7 +241,7 @@ namespace WelroZa.kalender.Andere
             }
             // The cover page returns before the grid is filled, so no holiday lookups, working-day
             // text or notes are built for it.
-            if (Monat == 0)
+            if (monat == 0)
             {
                 picPhoto.Image = photo;
 
@@ -285,10 +285,10 @@ namespace WelroZa.kalender.Andere
                 bMehrereLaender = true;
             }
 
-            int tage = KalenderProcs.GetAnzahlTagePerMonat(Monat, jahr);
-            // The month name table is indexed by the registry country, 0 if not set, and by Monat
-            // - 1, so Monat must be 1 to 12 here. Month 0 has already returned above.
-            labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), Monat - 1]} {jahr}";
+            int tage = KalenderProcs.GetAnzahlTagePerMonat(monat, jahr);
+            // The month name table is indexed by the registry country, 0 if not set, and by monat
+            // - 1, so monat must be 1 to 12 here. Month 0 has already returned above.
+            labMonat.Text = $"{LaenderInfos.monate[WindowsRegistry.GetRegistry("System", "StandardLand", 0), monat - 1]} {jahr}";
             picPhoto.Image = photo;
 
             // Null and DBNull convert to an empty string, so null, DBNull and empty all fall into
@@ -316,7 +316,7 @@ namespace WelroZa.kalender.Andere
             //Wochentag ermitteln und Tag in entsprechendem Feld eintragen
             for (int i = 1; i <= tage; i++)
             {
-                DateTime datum = new DateTime(jahr, Monat, i);
+                DateTime datum = new DateTime(jahr, monat, i);
                 int wochentagszahl = KalenderProcs.GetWochenTag(datum);
                 // The weekday number is the column index: column 0 holds the week number, 1 to 5
                 // Monday to Friday, 6 Saturday and 7 Sunday, matching the header cells.
@@ -436,7 +436,7 @@ namespace WelroZa.kalender.Andere
                 // the custom color and font win.
                 if (_bPft)
                 {
-                    if (Events.IsCustomFeiertag(_szEventGruppe, i, Monat))
+                    if (Events.IsCustomFeiertag(_szEventGruppe, i, monat))
                     {
                         tabMonat.Rows[iZeile].Cells[wochentagszahl].ForeColor = _cColorEft;
                         tabMonat.Rows[iZeile].Cells[wochentagszahl].StylePriority.UseFont = false;
@@ -459,7 +459,7 @@ namespace WelroZa.kalender.Andere
             // notes. It stays empty when custom holidays are off.
             if (_bPft)
             {
-                szEigeneFeiertage = Events.GetCustomFeiertage(Monat, _szEventGruppe);
+                szEigeneFeiertage = Events.GetCustomFeiertage(monat, _szEventGruppe);
             }
 
             if (_bPfti)
