@@ -21,7 +21,7 @@ namespace WelroZa
         /// <summary>
         /// -1 means no stored record is selected.
         /// </summary>
-        private long _lAktIndex;
+        private long _lAktIndex = -1;
         private readonly int _iAktion;
         public Image picSelectedBild;
 

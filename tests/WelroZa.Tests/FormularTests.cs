@@ -48,6 +48,36 @@ public class FormularTests
 		}
 	}
 
+	[Fact]
+	public void BilderDbSpeichertEinBildOhneAuswahlAlsNeuenDatensatzUndDanachAlsAenderung()
+	{
+		Directory.CreateDirectory(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "WelroZa"));
+		var hBilder = Bilder.OpenBilderFile();
+		long lVorher = Bilder.GetAnzahlSaetze(hBilder);
+		Bilder.CloseBilderFile(hBilder);
+
+		// Wie aus dem Hauptfenster (Extras, Bilder-Datenbank): ohne ein Bild zu wählen Ändern,
+		// ein Bild laden und zweimal speichern.
+		using (var frm = new FormEditBilderDb(1))
+		{
+			frm.Show();
+			var btnAendern = Hauptfenster.Feld<SimpleButton>(frm, "btnAendern");
+			var btnSave = Hauptfenster.Feld<SimpleButton>(frm, "btnSave");
+			btnAendern.PerformClick();
+			Hauptfenster.Feld<PictureEdit>(frm, "picBild").Image = new Bitmap(40, 30);
+			Hauptfenster.Feld<TextBox>(frm, "inpTitel").Text = "See";
+			MitAntwort(frm, 0, btnSave.PerformClick);
+			btnAendern.PerformClick();
+			MitAntwort(frm, 0, btnSave.PerformClick);
+		}
+
+		hBilder = Bilder.OpenBilderFile();
+		Assert.Equal(lVorher + 1, Bilder.GetAnzahlSaetze(hBilder));
+		Assert.True(Bilder.FindRecord(hBilder, "F_INDEX=" + Bilder.GetLastNr(hBilder)));
+		Assert.Equal("See", Bilder.szTitel);
+		Bilder.CloseBilderFile(hBilder);
+	}
+
 	/// <summary>Führt die Aktion aus und klickt im Meldungsfenster, das sie zeigt, den Knopf Nummer iKnopf.</summary>
 	static void MitAntwort(Form frm, int iKnopf, Action aktion)
 	{
