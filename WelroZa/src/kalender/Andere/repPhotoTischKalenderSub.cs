@@ -284,6 +284,7 @@ namespace WelroZa.kalender.Andere
                     // and Sunday colours just below, and column 0 only has its text cleared.
                     if (celNr > 0 & celNr < 6)
                     {
+                        tabMonat.Rows[rowNr].Cells[celNr].StylePriority.UseFont = true;
                         tabMonat.Rows[rowNr].Cells[celNr].ForeColor = Color.Black;
                         tabMonat.Rows[rowNr].Cells[celNr].BackColor = Color.Transparent;
                     }
@@ -292,6 +293,8 @@ namespace WelroZa.kalender.Andere
                 }
                 tabMonat.Rows[rowNr].Cells[6].BackColor = Color.Transparent;
                 tabMonat.Rows[rowNr].Cells[7].BackColor = Color.Transparent;
+                tabMonat.Rows[rowNr].Cells[6].StylePriority.UseFont = true;
+                tabMonat.Rows[rowNr].Cells[7].StylePriority.UseFont = true;
                 //Farben für Sa/So einfügen
                 tabMonat.Rows[rowNr].Cells[6].ForeColor = this._mcColorSa;
                 tabMonat.Rows[rowNr].Cells[7].ForeColor = this._mcColorSo;
