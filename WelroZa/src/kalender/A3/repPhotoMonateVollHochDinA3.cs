@@ -375,10 +375,12 @@ namespace WelroZa.kalender.A3
                         // cells must read exactly "SA" and "SO".
                         if (tabMonat.Rows[0].Cells[iCell].Text == "SA")
                         {
+                            tabMonat.Rows[iRow].Cells[iCell].StylePriority.UseFont = true;
                             tabMonat.Rows[iRow].Cells[iCell].ForeColor = this._cColorSa;
                         }
                         else if (tabMonat.Rows[0].Cells[iCell].Text == "SO")
                         {
+                            tabMonat.Rows[iRow].Cells[iCell].StylePriority.UseFont = true;
                             tabMonat.Rows[iRow].Cells[iCell].ForeColor = this._cColorSo;
                         }
                         else
