@@ -203,6 +203,7 @@ namespace WelroZa.kalender.Andere
                         }
                         if (iTage > 0 && iTage < 6)
                         {
+                            tabMonat.Rows[iWoche].Cells[iTage].StylePriority.UseFont = true;
                             tabMonat.Rows[iWoche].Cells[iTage].ForeColor = Color.Black;    // Kalendertage
                             tabMonat.Rows[iWoche].Cells[iTage].BackColor = Color.Transparent;
                         }
