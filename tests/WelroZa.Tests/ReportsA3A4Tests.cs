@@ -181,4 +181,24 @@ public class ReportsA3A4Tests
 			}
 		}
 	}
+
+	[Fact]
+	public void FeiertagsschriftStehtNurAnFeiertagenAuchWennDieZelleImNaechstenMonatEinenWerktagTraegt()
+	{
+		var feiertage = Enumerable.Range(0, 365).Select(i => new DateTime(Jahr, 1, 1).AddDays(i))
+			.Where(d => KalenderProcs.IstDeFeiertag(d, out _, out _, out _)).Select(d => d.Day.ToString()).ToList();
+		var falsch = new List<string>();
+		using (FormMain frm = Hauptfenster.Starte())
+		{
+			frm.FontFeiertageFontname = "DejaVu Serif";
+			// Tischkalender, Wochen-Tischkalender und Fotokalender A3: eine Monatstabelle dient jedem Monat.
+			foreach (int iTyp in new[] { 5, 11, 36 })
+			{
+				List<string> tage = Erstelle(frm, iTyp).Pages.SelectMany(p => p.Bricks).Where(b => b.Font?.Name == "DejaVu Serif" && b.Text != "").Select(b => b.Text).ToList();
+				Assert.NotEmpty(tage);
+				falsch.AddRange(tage.Where(t => !feiertage.Contains(t)).Select(t => $"Typ {iTyp}: {t}"));
+			}
+		}
+		Assert.Empty(falsch);
+	}
 }

@@ -44,17 +44,12 @@ public class ReportsA5Tests
 	{
 		using (FormMain frm = Hauptfenster.Starte())
 		{
-			frm.FontKalendertageFontname = "DejaVu Sans";
-			frm.FontFeiertageFontname = "DejaVu Serif";
 			XtraReport rep = Erstelle(frm, 5, out FormKalender frmKalender);
 
 			// 13 Monatsblätter zu dritt auf 5 A4-Seiten hoch, dahinter die 2 Seiten der Standfüße.
 			Assert.Equal(7, rep.Pages.Count);
 			Assert.True(rep.Pages[0].Size.Height > rep.Pages[0].Size.Width);
 			Assert.Equal(Hauptfenster.Feld<Color>(frmKalender, "_cColorFt"), TagUnter(rep.Pages[0], "1", "Don").ForeColor);
-			Assert.Equal("DejaVu Serif", TagUnter(rep.Pages[0], "1", "Don").Font.Name);
-			// Der 2. März, April und Mai sind keine Feiertage; der 2. April steht in der Zelle des Neujahrstags.
-			Assert.DoesNotContain(rep.Pages[1].Bricks, b => b.Text == "2" && b.Font.Name == "DejaVu Serif");
 			// Seite 5 trägt nur den Dezember; der 1.12.2026 ist ein Dienstag.
 			TagUnter(rep.Pages[4], "1", "Die");
 			Assert.True(rep.Pages[5].Size.Width > rep.Pages[5].Size.Height);
